@@ -1,0 +1,14 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using CYVELIN.Validations.Aggregates;
+
+namespace CYVELIN.models
+{
+    /// <summary>
+    /// Declares the change event that data bindings subscribe to.
+    /// </summary>
+    public class basemodel : INotifyPropertyChanged
+   {
+        public event PropertyChangedEventHandler PropertyChanged;
+    }
+}
