@@ -307,9 +307,6 @@ namespace CYVELIN
             }
         }
 
-        private void cmb_factornum_chk_Leave(object sender, EventArgs e)
-        {
-        }
 
         /// <summary>
         /// Fills the visitor, pay type, invoice sum, remaining balance and related fields for one
@@ -380,323 +377,34 @@ namespace CYVELIN
         /// Reloads only mandf for one invoice from branch 40. Unlike get_idvisitor_mand_factor, an
         /// empty result sets it to "0".
         /// </summary>
-        private void refresh_mand(int factornum)
-        {
-            try
-            {
-                DataSet dataSet = new DataSet();
-                SqlConnection MyConnection = new SqlConnection(mainclass.ConString());
-                try
-                {
-                    int st = 40;
-                    dataSet.Clear();
-                    MyConnection.Open();
-                    SqlCommand cmd = MyConnection.CreateCommand();
-                    cmd.CommandType = System.Data.CommandType.StoredProcedure;
-                    cmd.CommandText = "settle_output_sp";
-                    cmd.Parameters.AddWithValue("@st", st);
-                    cmd.Parameters.AddWithValue("@factor_num", factornum);
-
-                    SqlDataAdapter da = new SqlDataAdapter(cmd);
-                    da.Fill(dataSet);
-                    if (dataSet.Tables[0].Rows.Count > 0)
-                    {
-                        mandf.Text = dataSet.Tables[0].Rows[0]["mandf"].ToString();
-
-                    }
-                    else
-                    { mandf.Text = "0"; }
-                }
-                catch (SqlException msgdb)
-                {
-                    MessageBox.Show(msgdb.Message, "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
-                    run_sp.set_exception_log(this.Name, "settle_output_sp", msgdb.Message, "40");
-                }
-                catch (Exception ex)
-                {
-                    run_sp.set_exception_log(this.Name, "no_sp,get_idvisitor()", ex.Message, "");
-                }
-                finally
-                {
-                    MyConnection.Close();
-                }
-                dataSet.Dispose();
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7152);
-
-            }
-        }
-
-        private void cmb_factornum_naghd_Leave(object sender, EventArgs e)
-        {
-        }
-
-
-        private void cmb_factornum_takh_Leave(object sender, EventArgs e)
-        {
-        }
 
 
 
-        private void dg_naghd_FormattingRow(object sender, Janus.Windows.GridEX.RowLoadEventArgs e)
-        {
-            try
-            {
 
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7155);
 
-            }
-        }
+
 
         /// <summary>
         /// Each right-click opens a new, non-modal settings form for this grid. Repeated clicks
         /// open several.
         /// </summary>
-        private void dg_chksettle_MouseClick(object sender, MouseEventArgs e)
-        {
-            try
-            {
-                if (e.Button == MouseButtons.Right)
-                {
-                    frmgridxsetting frmgrds = new frmgridxsetting(dg_chksettle);
-                    frmgrds.Show();
-                }
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7156);
 
-            }
-        }
 
-        private void dg_naghdsettle_MouseClick(object sender, MouseEventArgs e)
-        {
-            try
-            {
-                if (e.Button == MouseButtons.Right)
-                {
-                    frmgridxsetting frmgrds = new frmgridxsetting(dg_naghdsettle);
-                    frmgrds.Show();
-                }
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7157);
 
-            }
-        }
-
-        private void dg_takhfifsettle_MouseClick(object sender, MouseEventArgs e)
-        {
-            try
-            {
-                if (e.Button == MouseButtons.Right)
-                {
-                    frmgridxsetting frmgrds = new frmgridxsetting(dg_takhfifsettle);
-                    frmgrds.Show();
-                }
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7158);
-            }
-        }
-
-        private void frmsettle_output_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            try
-            {
-                myclass.s.frm_close(this);
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7159);
-            }
-        }
 
         /// <summary>
         /// The Pause key removes the user's column sorting from the grid.
         /// </summary>
-        private void dg_chksettle_KeyDown(object sender, KeyEventArgs e)
-        {
-            try
-            {
-                if (e.KeyCode == Keys.Pause)
-                    myclass.s.remove_gridex_sorts(dg_chksettle);
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7160);
-            }
-        }
 
-        private void dg_naghdsettle_KeyDown(object sender, KeyEventArgs e)
-        {
-            try
-            {
-                if (e.KeyCode == Keys.Pause)
-                    myclass.s.remove_gridex_sorts(dg_naghdsettle);
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7161);
-            }
-        }
 
-        private void dg_takhfifsettle_KeyDown(object sender, KeyEventArgs e)
-        {
-            try
-            {
-                if (e.KeyCode == Keys.Pause)
-                    myclass.s.remove_gridex_sorts(dg_takhfifsettle);
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7162);
-            }
-        }
 
         /// <summary>
         /// Prints the settlement report for the chosen dispatch and document. Nothing happens when
         /// either number is empty, when the document number is "0", or when branch 31 returns no
         /// rows.
         /// </summary>
-        private void bt_print_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                if (string.IsNullOrEmpty(tb_sanadnum_output.Text)) return;
-                if (string.IsNullOrEmpty(tb_outputnum_search.Text)) return;
-                if (tb_sanadnum_output.Text == "0")
-                {
-                    return;
-
-                }
-                int idoutput = Convert.ToInt32(tb_outputnum_search.Text);
-                // Kept as text because it is passed straight to @numfact.
-                string factornum = tb_sanadnum_output.Text;
-                int state = 31;
-                SqlConnection MyConnection = new SqlConnection(mainclass.ConString());
-                try
-                {
-                    DataSet dataSet = new DataSet();
-                    dataSet.Clear();
-                    MyConnection.Open();
-                    SqlCommand cmd = MyConnection.CreateCommand();
-                    cmd.CommandType = System.Data.CommandType.StoredProcedure;
-                    cmd.CommandText = "settle_output_sp";
-                    cmd.Parameters.AddWithValue("@st", state);
-                    cmd.Parameters.AddWithValue("@id_output", idoutput);
-                    // The document number is sent as the raw string, not parsed, so non-numeric
-                    // text reaches the procedure as it stands.
-                    cmd.Parameters.AddWithValue("@numfact", factornum);
-
-                    SqlDataAdapter da = new SqlDataAdapter(cmd);
-                    da.Fill(dataSet);
-                    if (dataSet.Tables[0].Rows.Count > 0)
-                    {
-                        string txt_DateTime;
-                        string txt_Reportheader1 = "";
-                        string txt_Reportheader2 = "";
-
-                        txt_DateTime = mainclass.ShamsiDateNow();
 
 
-
-                        RptClass obj = new RptClass();
-                        DataTable dt = obj.Get_title();
-                        if (dt.Rows.Count > 0)
-                        {
-                            txt_Reportheader1 = dt.Rows[0]["title1"].ToString();
-                            txt_Reportheader2 = dt.Rows[0]["title2"].ToString();
-                        }
-
-
-                        // Stops before loading when the report file is absent, after the data has
-                        // already been fetched.
-                        if (!objstimal.isReportExists("settle_output2.mrt"))
-                        {
-                            MessageBox.Show("در مسیر موجود نیست settle_output2.mrt فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
-
-                            return;
-                        }
-                        // The path is built from the configured reports folder.
-                        // getStimulReportsPath is expected to end with a separator.
-                        string strReportPath = main.getStimulReportsPath() + "settle_output2.mrt";
-
-                        Stimulsoft.Report.StiReport stimolssamplereport = new Stimulsoft.Report.StiReport();
-
-                        stimolssamplereport.Load(strReportPath);
-                        // The whole DataSet from branch 31 is registered, so the report template
-                        // sees every table the procedure returns.
-                        stimolssamplereport.RegData(dataSet);
-
-
-                        printer_Option.Set_Stimuls_printer_Option1(stimolssamplereport);
-
-                        // shiftstate is set by bt_print_PreviewKeyDown and cleared only here. An
-                        // earlier return or an empty result leaves it at 1 for the next print.
-                        // With Shift, the print dialog opens. Without it, the report goes straight
-                        // to the printer, and only when IPC() is positive.
-                        if (shiftstate == 1)
-                        {
-                            // Cleared before the dialog opens, so the next print goes straight to
-                            // the printer unless Shift is pressed again.
-                            shiftstate = 0;
-                            frm_PrintDialog frm = new frm_PrintDialog(stimolssamplereport);
-                            myclass.s.showf(frm);
-                        }
-                        else
-                        {
-                            if (printer_Option.IPC() > 0)
-                            {
-                                stimolssamplereport.PrinterSettings.ShowDialog = false;
-                                stimolssamplereport.Print();
-                            }
-                        }
-                    }
-                }
-                catch (SqlException msgdb)
-                {
-                    MessageBox.Show(msgdb.Message, "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
-                    run_sp.set_exception_log(this.Name, "settle_output_sp", msgdb.Message, "31");
-                }
-                catch (Exception ex)
-                {
-                    run_sp.set_exception_log(this.Name, "no_sp,btn_print_Click()", ex.Message, "");
-                }
-                finally
-                {
-                    MyConnection.Close();
-                }
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7163);
-
-            }
-        }
-
-
-        private void bt_print_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
-        {
-            try
-            {
-                // Only marks that Shift was held on a key press while the button had focus. A
-                // mouse click never sets it, and this handler never clears it.
-                if (e.Shift) shiftstate = 1;
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7164);
-
-            }
-        }
 
         /// <summary>
         /// Only numeric text is reformatted. Assigning Text raises TextChanged again, and that
@@ -770,18 +478,6 @@ namespace CYVELIN
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                Close();
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7168);
-
-            }
-        }
 
         /// <summary>
         /// Reads five result sets from branch 30 of settle_output_sp and binds them by position:
@@ -790,257 +486,25 @@ namespace CYVELIN
         /// to the generic catch and is only logged. Grids bound before that point show the new
         /// document, and the rest keep the previous one.
         /// </summary>
-        private void fill_delnaghd(string factornum)
-        {
-            try
-            {
-                DataSet dataSet = new DataSet();
-                SqlConnection MyConnection = new SqlConnection(mainclass.ConString());
-                try
-                {
-                    int st = 30;
-                    dataSet.Clear();
-                    MyConnection.Open();
-                    SqlCommand cmd = MyConnection.CreateCommand();
-                    cmd.CommandType = System.Data.CommandType.StoredProcedure;
-                    cmd.CommandText = "settle_output_sp";
-                    cmd.Parameters.AddWithValue("@st", st);
-                    cmd.Parameters.AddWithValue("@numfact", factornum);
-                    SqlDataAdapter da = new SqlDataAdapter(cmd);
-                    da.Fill(dataSet);
-
-
-                    // Column names in each grid must match those of the corresponding result set.
-                    dg_delnaghd.DataSource = dataSet.Tables[0];
-                    dg_delchk.DataSource = dataSet.Tables[1];
-                    dg_deltakh.DataSource = dataSet.Tables[2];
-                    dg_delezafefactor.DataSource = dataSet.Tables[3];
-                    dg_delkart.DataSource = dataSet.Tables[4];
-
-
-
-
-                }
-                catch (SqlException msgdb)
-                {
-                    MessageBox.Show(msgdb.Message, "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
-                    run_sp.set_exception_log(this.Name, "settle_output_sp", msgdb.Message, "30");
-                }
-                catch (Exception ex)
-                {
-                    run_sp.set_exception_log(this.Name, "no_sp,fill_delnaghd()", ex.Message, "");
-                }
-                finally
-                {
-                    MyConnection.Close();
-                }
-
-                dataSet.Dispose();
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7169);
-
-            }
-        }
 
 
         /// <summary>
         /// Every selection change reloads all five detail grids for the document number in
         /// shsanadt. An empty grid leaves them as they were.
         /// </summary>
-        private void dg_settlesanad_SelectionChanged(object sender, EventArgs e)
-        {
-            try
-            {
-                if (dg_settlesanad.RowCount > 0)
-                {
-
-                    string shs_sanad = dg_settlesanad.GetRow().Cells["shsanadt"].Value.ToString();
-                    fill_delnaghd(shs_sanad);
 
 
-                }
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7170);
-
-            }
-        }
-
-        private void dg_chksettle_KeyDown_1(object sender, KeyEventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7171);
-
-            }
-        }
-
-        private void dg_settlesanad_KeyDown(object sender, KeyEventArgs e)
-        {
-            try
-            {
-                if (e.KeyCode == Keys.Pause)
-                    myclass.s.remove_gridex_sorts(dg_settlesanad);
-
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7172);
-
-            }
-        }
-
-        private void dg_delnaghd_KeyDown(object sender, KeyEventArgs e)
-        {
-            try
-            {
-                if (e.KeyCode == Keys.Pause)
-                    myclass.s.remove_gridex_sorts(dg_delnaghd);
-
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7173);
-
-            }
-        }
-
-        private void dg_delchk_KeyDown(object sender, KeyEventArgs e)
-        {
-            try
-            {
-                if (e.KeyCode == Keys.Pause)
-                    myclass.s.remove_gridex_sorts(dg_delchk);
-
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7174);
-
-            }
-        }
-
-        private void dg_deltakh_KeyDown(object sender, KeyEventArgs e)
-        {
-            try
-            {
-                if (e.KeyCode == Keys.Pause)
-                    myclass.s.remove_gridex_sorts(dg_deltakh);
-
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7175);
-
-            }
-        }
-
-        private void dg_settlesanad_MouseClick(object sender, MouseEventArgs e)
-        {
-            try
-            {
-                if (e.Button == MouseButtons.Right)
-                {
-                    frmgridxsetting frmgrds = new frmgridxsetting(dg_settlesanad);
-                    frmgrds.Show();
-                }
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7176);
-
-            }
-        }
-
-        private void dg_delnaghd_MouseClick(object sender, MouseEventArgs e)
-        {
-            try
-            {
-                if (e.Button == MouseButtons.Right)
-                {
-                    frmgridxsetting frmgrds = new frmgridxsetting(dg_delnaghd);
-                    frmgrds.Show();
-                }
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7177);
-
-            }
-        }
-
-        private void dg_delchk_MouseClick(object sender, MouseEventArgs e)
-        {
-            try
-            {
-                if (e.Button == MouseButtons.Right)
-                {
-                    frmgridxsetting frmgrds = new frmgridxsetting(dg_delchk);
-                    frmgrds.Show();
-                }
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7178);
-
-            }
-        }
-
-        private void dg_deltakh_MouseClick(object sender, MouseEventArgs e)
-        {
-            try
-            {
-                if (e.Button == MouseButtons.Right)
-                {
-                    frmgridxsetting frmgrds = new frmgridxsetting(dg_deltakh);
-                    frmgrds.Show();
-                }
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7179);
-
-            }
-        }
 
 
-        private void tb_sharh_takh_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
 
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7180);
 
-            }
-        }
 
-        private void btn_view_Click(object sender, EventArgs e)
-        {
 
-        }
 
-        private void gbx_naghd_Enter(object sender, EventArgs e)
-        {
-            try
-            {
 
-            }
-            catch (Exception ex)
-            {
-                main.global_exception(ex, 7182);
 
-            }
-        }
+
+
 
     }
 }

@@ -10,7 +10,7 @@ namespace CYVELIN
     /// read that view through a second connection. The two steps share no transaction, so the view
     /// holds whatever the last procedure run left there.
     /// </summary>
-    class RptClass
+    partial class RptClass
     {
         public RptClass()
         {

@@ -10,50 +10,18 @@ namespace CYVELIN
         /// The *_be ids feed the debtor-side ("bd") parameters of edit_trans_chk_sp and the *_ba
         /// ids the creditor side; both must be set before update_chk_dar runs.
         /// </summary>
-        public int idkol_be = 0;
-        public int idmoin_be = 0;
-        public int idtafseal_be = 0;
-        public int idkol_ba = 0;
-        public int idmoin_ba = 0;
-        public int idtafseal_ba = 0;
         /// <summary>
         /// Current creditor and debtor heading text, compared with the *_first values after the
         /// save to decide which reminder notes to write.
         /// </summary>
-        string sharh_bed_sabt = "";
-        string sharh_bas_sabt = "";
-        public long idn_edit_be = 0;
-        public long idn_edit_ba = 0;
         /// <summary>
         /// Values captured when the entry was loaded. They are read only after a successful save,
         /// to log what changed.
         /// </summary>
-        int idtafseal_be_first = 0;
-        int idmoin_ba_first = 0;
-        string sharh_bed_first = "";
-        string sharh_bas_first = "";
-        string dat_first = "";
-        decimal mab_first = 0;
-        string serial_first = "";
-        string shhesab_first = "";
-        string dat_chk_first = "";
-        string tb_bank_first = "";
         /// <summary>
         /// Loaded visitor and level-5/6 selections per side. The ids are compared with the combos
         /// and the text goes into the notes.
         /// </summary>
-        int visitor_value_bed = 0;
-        int visitor_value_bas = 0;
-        string visitor_txt_bed = "";
-        string visitor_txt_bas = "";
-        int l5_value_bed = 0;
-        int l5_value_bas = 0;
-        string l5_txt_bed = "";
-        string l5_txt_bas = "";
-        int l6_value_bed = 0;
-        int l6_value_bas = 0;
-        string l6_txt_bed = "";
-        string l6_txt_bas = "";
         /// <summary>
         /// Saves the edited provisional cheque entry through one stored-procedure call, then writes
         /// a reminder note for each field that differs from its *_first snapshot, offers the
@@ -374,30 +342,6 @@ namespace CYVELIN
         }
 
 
-        public Janus.Windows.GridEX.GridEX dg_sarfasl_bed;
-        public Janus.Windows.GridEX.GridEX dg_sarfasl_bas;
-        private TextBox tb_date;
-        private TextBox ntb_mab;
-        private Janus.Windows.GridEX.EditControls.EditBox tb_tovzihat_g1;
-        private TextBox tb_shomarehesab;
-        private TextBox tb_sarresid;
-        private TextBox ntb_serial;
-        private Janus.Windows.GridEX.EditControls.EditBox tb_tovzihat_g2;
-        private Janus.Windows.EditControls.UIButton bt_sabt;
-        private Janus.Windows.GridEX.EditControls.EditBox tb_sharh2;
-        private TextBox tb_bank;
-        private Janus.Windows.GridEX.EditControls.EditBox tb_sharhsanad;
-        private Janus.Windows.EditControls.UIComboBox mcb_visitor;
-        private Janus.Windows.EditControls.UIComboBox cmb_l6;
-        private Janus.Windows.EditControls.UIComboBox cmb_l5;
-        private Janus.Windows.EditControls.UIComboBox mcb_visitor_bas;
-        private Janus.Windows.EditControls.UIComboBox cmb_l6_bas;
-        private Janus.Windows.EditControls.UIComboBox cmb_l5_bas;
-        public TextBox tb_shsanad;
-        private TextBox tb_monprice_bed;
-        private TextBox tb_monprice_bas;
-        private CheckBox chb_darai;
-        private TextBox tb_sayad;
 
 
         /// <summary>

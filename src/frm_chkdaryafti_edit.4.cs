@@ -7,12 +7,6 @@ namespace CYVELIN
 {
     public partial class frm_chkdaryafti_edit : Form
     {
-        Janus.Windows.EditControls.UIComboBox cmb_functiontype;
-        Janus.Windows.EditControls.UIComboBox cmb_mahalechk;
-        TextBox tb_sharhsanad;
-        Janus.Windows.GridEX.GridEX dg_chkfunction_editdar;
-        TextBox tb_datesanad;
-        ListBox cmb_vagozari;
         private void move_to_bank(double idsanad)
         {
             DateTime datesabt = mainclass.ToMiladiDate1(tb_datesanad.Text);

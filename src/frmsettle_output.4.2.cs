@@ -445,54 +445,8 @@ namespace CYVELIN
         /// The cheque, cash, discount and surcharge amount boxes all write their amount in words to
         /// the same tb_behorouf, so it shows whichever box changed last.
         /// </summary>
-        private void tb_mablagh_chk_TextChanged_1(object sender, EventArgs e)
-        {
-            try
-            {
-                // Non-numeric values return early, so the words from the previous valid amount
-                // remain.
-                if (!(mainclass.IsNumeric(tb_mablagh_chk.Value.ToString(), "", 0, 1)))
-                    return;
-                tb_behorouf.Text = mainclass.AdadBeHoruf(tb_mablagh_chk.Value.ToString());
-            }
-            catch (Exception exp)
-            {
-                main.global_exception(exp, 7165);
-            }
-        }
-
-        private void tb_mablagh_naghd_TextChanged(object sender, EventArgs e)
-        {
-
-            try
-            {
-                if (!(mainclass.IsNumeric(tb_mablagh_naghd.Value.ToString(), "", 0, 1)))
-                    return;
-                tb_behorouf.Text = mainclass.AdadBeHoruf(tb_mablagh_naghd.Value.ToString());
-            }
-            catch (Exception exp)
-            {
-                main.global_exception(exp, 7166);
-            }
-        }
-
-        private void tb_takhfif_factor_TextChanged(object sender, EventArgs e)
-        {
-
-            try
-            {
-                if (!(mainclass.IsNumeric(tb_takhfif_factor.Value.ToString(), "", 0, 1)))
-                    return;
-                tb_behorouf.Text = mainclass.AdadBeHoruf(tb_takhfif_factor.Value.ToString());
-            }
-            catch (Exception exp)
-            {
-                main.global_exception(exp, 7167);
-            }
 
 
-
-        }
 
         private void button2_Click(object sender, EventArgs e)
         {
@@ -803,19 +757,6 @@ namespace CYVELIN
             }
         }
 
-        private void tb_ezafefactor_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-                if (!(mainclass.IsNumeric(tb_ezafefactor.Value.ToString(), "", 0, 1)))
-                    return;
-                tb_behorouf.Text = mainclass.AdadBeHoruf(tb_ezafefactor.Value.ToString());
-            }
-            catch (Exception exp)
-            {
-                main.global_exception(exp, 7187);
-            }
-        }
 
         private void dg_delezafefactor_KeyDown(object sender, KeyEventArgs e)
         {

@@ -11,46 +11,9 @@ namespace CYVELIN
 {
     public partial class frmsettle_output : Form
     {
-        private void tb_ezafefactor_Leave(object sender, EventArgs e)
-        {
-        }
 
-        private void cmb_factornum_ezafe_Leave(object sender, EventArgs e)
-        {
 
-        }
 
-        private void dg_ezafe_factor_MouseClick(object sender, MouseEventArgs e)
-        {
-            try
-            {
-                // Right-click opens the column settings for this grid.
-                if (e.Button == MouseButtons.Right)
-                {
-                    frmgridxsetting f = new frmgridxsetting(dg_ezafe_factor);
-                    f.Show();
-                }
-            }
-            catch (Exception exc)
-            {
-                main.global_exception(exc, 7185);
-            }
-
-        }
-
-        private void dg_ezafe_factor_KeyDown(object sender, KeyEventArgs e)
-        {
-            try
-            {
-                // Pause clears the user's sorting on this grid.
-                if (e.KeyCode == Keys.Pause) CYVELIN.myclass.s.remove_gridex_sorts(dg_ezafe_factor);
-            }
-            catch (Exception exc)
-            {
-                main.global_exception(exc, 7186);
-            }
-
-        }
 
         /// <summary>
         /// Assigning Text inside this handler raises TextChanged again. Commas are therefore
@@ -79,35 +42,7 @@ namespace CYVELIN
 
         }
 
-        private void dg_delezafefactor_KeyDown(object sender, KeyEventArgs e)
-        {
-            try
-            {
-                if (e.KeyCode == Keys.Pause) CYVELIN.myclass.s.remove_gridex_sorts(dg_delezafefactor);
-            }
-            catch (Exception exc)
-            {
-                main.global_exception(exc, 7188);
-            }
 
-        }
-
-        private void dg_delezafefactor_MouseClick(object sender, MouseEventArgs e)
-        {
-            try
-            {
-                if (e.Button == MouseButtons.Right)
-                {
-                    frmgridxsetting f = new frmgridxsetting(dg_delezafefactor);
-                    f.Show();
-                }
-            }
-            catch (Exception exc)
-            {
-                main.global_exception(exc, 7189);
-            }
-
-        }
         private void btn_sabt_ezafe_Click(object sender, EventArgs e)
         {
             try

@@ -11,32 +11,6 @@ namespace CYVELIN
     public partial class kart_tolid : Form
     {
 
-        private void dg_sarfasl_bed_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Pause)// لغو تغییرات در دیتا گرید
-            {
-                myclass.s.remove_gridex_sorts(dg_sarfasl_bed_kart);
-
-            }
-            if (e.KeyCode == Keys.Delete)
-            {
-                // Both guards make sure there is a current row before its id cell is read.
-                if (dg_sarfasl_bed_kart.RowCount == 0)
-                {
-                    return;
-                }
-                if (dg_sarfasl_bed_kart.Row < 0)
-                {
-                    return;
-                }
-                Int32 id= Convert.ToInt32(dg_sarfasl_bed_kart.GetRow().Cells["id"].Value.ToString());
-
-                // The rows grid is reloaded even after a SQL error, because del_haz shows and logs
-                // that error without rethrowing.
-                del_haz(id);
-                refresh_dg_haz();
-            }
-        }
 
         private void btn_add_Click(object sender, EventArgs e)
         {

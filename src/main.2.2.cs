@@ -182,30 +182,6 @@ namespace  CYVELIN
         /// <summary>
         /// Unlocks an account. Status 3 is treated as locked, and unlocking sets it to -1.
         /// </summary>
-        public static void open_hesab()
-        {
-            string idc = InputBox.Show("لطفا شماره حساب را وارد كنيد", "باز كردن حساب قفل");
-            if (string.IsNullOrEmpty(idc.Trim())) return;
-            // The numeric check comes before idc is concatenated into the lookups and the update
-            // below.
-            if (!mainclass.IsNumeric(mainclass.Nz(idc.Trim(), "0"), "", 0, 0))
-            {
-                MessageBox.Show("چنين حسابي يافت نشد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); return;
-            }
-            if (string.IsNullOrEmpty(mainclass.Nz(mainclass.DLookup("id", "tafseal", "id= " + idc), "")))
-            {
-                MessageBox.Show("چنين حسابي يافت نشد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); return;
-            }
-            // A missing status counts as 0, which is reported as "not locked".
-            if (Convert.ToDouble(mainclass.Nz(mainclass.DLookup("stut", "tafseal", "id= " + idc), "0")) != 3)
-            {
-                MessageBox.Show("اين حساب قفل نيست", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); return;
-            }
-            mainclass.runsql("update tafseal set stut=-1 where id=" + idc);
-            MessageBox.Show("اين حساب باز شد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); 
-
-
-        }
        //print title of doc in sql 
         public static void printtitle(int cod, long nf, int typestut, long idt)
         {

@@ -16,8 +16,6 @@ namespace CYVELIN
         /// <summary>
         /// Returns the system default locale identifier.
         /// </summary>
-        [DllImport("kernel32.dll")]
-        private static extern int GetSystemDefaultLCID();
 
         /// <summary>
         /// Returns a copy of the grid's DataTable sorted like the grid. Precondition:
@@ -25,66 +23,6 @@ namespace CYVELIN
         /// bound table itself, so they stay on it after this call. Example: keys Name ascending and
         /// Date descending give "Name asc ,Date desc ".
         /// </summary>
-        public static DataTable get_data_with_sort(GridEX grid)
-        {
-            string expression = "";
-            string str2 = "";
-            for (int i = 0; i < grid.RootTable.SortKeys.Count; i++)
-            {
-                str2 = "";
-                str2 = grid.RootTable.SortKeys[i].SortOrder.ToString();
-                // SortOrder is compared by its enum name. Any value other than Ascending sorts
-                // descending.
-                if (str2 == "Ascending")
-                {
-                    str2 = " asc ";
-                }
-                else
-                {
-                    str2 = " desc ";
-                }
-                str2 = grid.RootTable.SortKeys[i].Column.DataMember.ToString() + str2;
-                expression = expression + str2;
-                // A comma goes between keys only, never after the last one. With no sort keys the
-                // expression stays empty and the view keeps the table's row order.
-                if (i != (grid.RootTable.SortKeys.Count - 1))
-                {
-                    expression = expression + ",";
-                }
-            }
-            if (expression == ",")
-            {
-                expression = "";
-            }
-            DataTable table = (DataTable) grid.DataSource;
-            for (int j = 0; j < grid.RootTable.Columns.Count; j++)
-            {
-                for (int m = 0; m < table.Columns.Count; m++)
-                {
-                    // Columns are matched by exact name against DataMember. Grid columns with no
-                    // table column are ignored.
-                    if (table.Columns[m].ColumnName.ToString() == grid.RootTable.Columns[j].DataMember.ToString())
-                    {
-                        if (grid.RootTable.Columns[j].Visible)
-                        {
-                            table.Columns[m].Caption = grid.RootTable.Columns[j].Caption;
-                        }
-                        else
-                        {
-                            // Hidden grid columns are not removed. They keep their data in the
-                            // returned table and only lose their caption.
-                            table.Columns[m].Caption = "";
-                        }
-                    }
-                }
-            }
-            DataView defaultView = table.DefaultView;
-            defaultView.Sort = expression;
-            // ToTable builds a new table in view order, so the bound table's row order is left
-            // unchanged.
-            DataTable table2 = defaultView.ToTable();
-            return table2;
-        }
 
     
 
@@ -302,23 +240,6 @@ namespace CYVELIN
         /// Renumbers printprc.radef as 1..n in id order, one update per row. Nothing changes when
         /// selsql returns null or no rows.
         /// </summary>
-        public static void nprintprc()
-        {
-            DataSet set = new DataSet();
-            set.Clear();
-            set = mainclass.selsql("select * from printprc order by id");
-            if (set != null)
-            {
-                if (set.Tables[0].Rows.Count >= 1)
-                {
-                    for (int i = 0; i < set.Tables[0].Rows.Count; i++)
-                    {
-                        mainclass.runsql("update printprc set radef= " + (i + 1) + " where id= " + set.Tables[0].Rows[i]["id"].ToString().Trim());
-                    }
-                    set.Dispose();
-                }
-            }
-        }
 
         /// <summary>
         /// Counts pcs rows whose pc_nam equals pcnam, ignoring case and outer spaces on both sides.
@@ -415,116 +336,18 @@ namespace CYVELIN
         /// exactly 9 characters after trimming, then run_sp.chk_cod_taf, then
         /// chk_cod_taf_with_obdato. The first failure returns false.
         /// </summary>
-        public static bool valed_cod_taf_all(TextBox tb_tafseal, decimal id_tbl_tafseal, decimal id_tbl_obdato)
-        {
-            bool flag = true;
-            if (tb_tafseal.Text.Trim().Length == 0)
-            {
-                MessageBox.Show("لطفا کد تفضیلی را مشخص کنید");
-                tb_tafseal.Focus();
-                flag = false;
-                return flag;
-            }
-            // This length is taken before trimming, so " 123456789" (10 characters) fails here
-            // even though the trimmed text has 9 digits.
-            if (tb_tafseal.Text.Length > 9)
-            {
-                MessageBox.Show("کد تفضیلی باید یک عدد مثبت و 9 رقمی باشد");
-                tb_tafseal.Focus();
-                flag = false;
-                return flag;
-            }
-            if (!mainclass.IsNumeric(tb_tafseal.Text, "", 0, 1))
-            {
-                MessageBox.Show("کد تفضیلی باید یک عدد مثبت و 9 رقمی باشد");
-                tb_tafseal.Focus();
-                flag = false;
-                return flag;
-            }
-            if (tb_tafseal.Text.Trim().Length != 9)
-            {
-                MessageBox.Show("کد تفضیلی باید یک عدد مثبت و 9 رقمی باشد");
-                tb_tafseal.Focus();
-                flag = false;
-                return flag;
-            }
-            // No message is shown here when this check fails.
-            if (!run_sp.chk_cod_taf(tb_tafseal.Text, id_tbl_tafseal.ToString()))
-            {
-                flag = false;
-                return flag;
-            }
-            if (!chk_cod_taf_with_obdato(tb_tafseal.Text, id_tbl_obdato))
-            {
-                MessageBox.Show(" لطفا کد تفضیل را اصلاح کنید\r\n   پنج رقم اول کد تفضیل باید با کد معین انتخاب شده برابر باشد ", "صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                flag = false;
-                return flag;
-            }
-            return flag;
-        }
 
         /// <summary>
         /// In edit mode only the emptiness check applies, and the duplicate check returns true at
         /// once. The text must still parse as a decimal, though, because Convert.ToDecimal runs
         /// before that check.
         /// </summary>
-        public static bool valed_id_taf_all(TextBox tb_id, bool edit_mod)
-        {
-            bool flag = true;
-            if (tb_id.Text.Trim().Length == 0)
-            {
-                MessageBox.Show("لطفا کد حساب را مشخص کنید");
-                tb_id.Focus();
-                flag = false;
-                return flag;
-            }
-            if ((tb_id.Text.Trim().Length > 9) && !edit_mod)
-            {
-                MessageBox.Show("کد حساب حداکثر میتواند 9 رقم باشد");
-                tb_id.Focus();
-                flag = false;
-                return flag;
-            }
-            if (!(mainclass.IsNumeric(tb_id.Text, "", 0, 1) || edit_mod))
-            {
-                MessageBox.Show("کد حساب باید یک عدد مثبت  باشد");
-                tb_id.Focus();
-                flag = false;
-                return flag;
-            }
-            if (!chk_id_tafseal_repide(Convert.ToDecimal(tb_id.Text), edit_mod))
-            {
-                MessageBox.Show("این کد تکراری است", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                tb_id.Focus();
-                flag = false;
-                return flag;
-            }
-            return flag;
-        }
 
         /// <summary>
         /// Adds one unit to dat. "d" is 1 day, "m" is 30 days and "y" is 0x16d (365) days, with the
         /// letter case ignored. Unknown units add 1 day. Example: "m" on 31 January of a non-leap
         /// year gives 2 March.
         /// </summary>
-        public static DateTime dateadd(string interval, int numb, DateTime dat)
-        {
-            DateTime time = dat;
-            TimeSpan span = new TimeSpan(1, 0, 0, 0);
-            if (interval.ToLower() == "d")
-            {
-                span = new TimeSpan(1, 0, 0, 0);
-            }
-            if (interval.ToLower() == "m")
-            {
-                span = new TimeSpan(30, 0, 0, 0);
-            }
-            if (interval.ToLower() == "y")
-            {
-                span = new TimeSpan(0x16d, 0, 0, 0);
-            }
-            return time.Add(span);
-        }
 
         /// <summary>
         /// reportName is loaded as given. The txt_title and txt_adres components are filled from
@@ -624,131 +447,20 @@ namespace CYVELIN
             return flag;
         }
 
-        private static bool chk_cod_taf_with_obdato(string tafseal, decimal id_tbl_obdato)
-        {
-            return true;
-        }
 
         /// <summary>
         /// Runs start_up_report in mode 7 for the current user and opens one form per returned row
         /// whose "cup" value passes mainclass.cup. The loop sits inside a single try, so the first
         /// failing row stops all later forms, and its form name is shown before the error.
         /// </summary>
-        public static void show_bigin_report(master f)
-        {
-            int num = rpti.curuserid();
-            SqlConnection selectConnection = new SqlConnection(mainclass.ConString());
-            SqlCommand selectCommand = new SqlCommand();
-            DataSet dataSet = new DataSet();
-            try
-            {
-                selectCommand.Connection = selectConnection;
-                selectConnection.Open();
-                selectCommand.CommandType = CommandType.StoredProcedure;
-                selectCommand.CommandText = "start_up_report";
-                // CommandTimeout is in seconds, so 0x16e360 allows 1,500,000 seconds.
-                selectCommand.CommandTimeout = 0x16e360;
-                selectCommand.Parameters.AddWithValue("@st", 7);
-                selectCommand.Parameters.AddWithValue("@iduser", num);
-                new SqlDataAdapter(selectCommand).Fill(dataSet);
-                // Fill has already run start_up_report once, so this runs the procedure a second
-                // time on the same open connection. Any side effects of the procedure happen twice
-                // per call.
-                selectCommand.ExecuteNonQuery();
-            }
-            catch (SqlException exception)
-            {
-                MessageBox.Show(exception.Message);
-                return;
-            }
-            catch (Exception exception2)
-            {
-                MessageBox.Show(exception2.Message);
-                return;
-            }
-            finally
-            {
-                selectConnection.Close();
-            }
-            string s = "";
-            try
-            {
-                for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
-                {
-                    s = dataSet.Tables[0].Rows[i]["formname"].ToString();
-                    int cupid = Convert.ToInt32(dataSet.Tables[0].Rows[i]["cup"].ToString());
-                    if (mainclass.cup(cupid))
-                    {
-                        Type type = Type.GetType("CYVELIN." + s);
-                        if (s == "daychkl")
-                        {
-                            daychkl mf = new daychkl(globalvarable.day_count_chk_d);
-                            CYVELIN.myclass.s.showf(mf);
-                            mf.BringToFront();
-                        }
-                        else if (s == "daychklp")
-                        {
-                            daychklp formu = new daychklp(globalvarable.day_count_chk_p);
-                            CYVELIN.myclass.s.showf(formu);
-                            formu.BringToFront();
-                        }
-                        else
-                        {
-                            // Any other name is created by reflection as "CYVELIN." plus the name, so
-                            // it needs a parameterless constructor. An unknown name leaves type
-                            // null, and Activator then throws into the catch below.
-                            Form form = Activator.CreateInstance(type) as Form;
-                            // The form named "a1" is opened through showf2 and pushed behind the
-                            // others. Every other form is brought to the front.
-                            if (s != "a1")
-                            {
-                                CYVELIN.myclass.s.showf(form);
-                                form.BringToFront();
-                            }
-                            else
-                            {
-                                CYVELIN.myclass.s.showf2(form);
-                                form.SendToBack();
-                            }
-                        }
-                    }
-                }
-            }
-            catch (Exception exception3)
-            {
-                MessageBox.Show(s.ToString(), "cyvelin");
-                MessageBox.Show(exception3.Message.setlenformsg(), "صبا");
-                run_sp.set_exception_log("main(class)", "no_sp,add_to_tolidlist()", exception3.Message.setlenformsg(), "");
-            }
-        }
         
         /// <summary>
         /// True only when temp_chkrec has no rows.
         /// </summary>
-        public static bool chk_temp_chkdar()
-        {
-            bool flag = true;
-            int num = mainclass.Dcount("id", "temp_chkrec", "");
-            if (num != 0)
-            {
-                flag = false;
-            }
-            return flag;
-        }
 
         /// <summary>
         /// True only when temp_chkpay has no rows.
         /// </summary>
-        public static bool chk_temp_chkpay()
-        {
-            bool flag = true;
-            int num = mainclass.Dcount("id", "temp_chkpay", "");
-            if (num != 0)
-            {
-                flag = false;
-            }
-            return flag;
-        }
 
         /// <summary>
         /// Reads database_user_id for this PC name, with a NULL column read as 0. When no row
@@ -831,24 +543,6 @@ namespace CYVELIN
         /// True when the first website row's websitnam address can be opened. Any failure gives
         /// false, including an empty table or a missing row.
         /// </summary>
-        public static bool CheckForInternetConnection()
-        {
-            try
-            {
-                DataSet set = mainclass.selsql("select * from website");
-                using (WebClient client = new WebClient())
-                {
-                    using (client.OpenRead(set.Tables[0].Rows[0]["websitnam"].ToString()))
-                    {
-                        return true;
-                    }
-                }
-            }
-            catch
-            {
-                return false;
-            }
-        }
 
         /// <summary>
         /// Executes webtrans mode 3, then reads webtrans mode 1 on the same open connection and
@@ -891,61 +585,10 @@ namespace CYVELIN
             return dataSet;
         }
 
-        public static int refresh_web()
-        {
-            return 0;
-        }
 
-        private static void web_set_cast_prc()
-        {
-        }
 
-        public static int updatecast_web()
-        {
-            return 0;
-        }
 
-        public static int updateprc_web()
-        {
-            return 0;
-        }
 
-        public static void InsertNs()
-        {
-        }
 
-        public static void add_to_tolid_list(DateTime dat, int idsanad, string username, string timetolid, string yadt, DateTime nowdate, int iduser)
-        {
-            try
-            {
-                conn.Open();
-                SqlCommand command = conn.CreateCommand();
-                command.CommandText = "add_to_tolidlist";
-                command.CommandTimeout = 15000;
-                command.CommandType = CommandType.StoredProcedure;
-                command.Parameters.AddWithValue("@dat", dat);
-                command.Parameters.AddWithValue("@idsanad", idsanad);
-                command.Parameters.AddWithValue("@username", username);
-                command.Parameters.AddWithValue("@timetolid", timetolid);
-                command.Parameters.AddWithValue("@yad", yadt);
-                command.Parameters.AddWithValue("@nowdate", nowdate);
-                command.Parameters.AddWithValue("@iduser", iduser);
-                command.ExecuteNonQuery();
-            }
-            catch (SqlException exception)
-            {
-                MessageBox.Show(exception.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                run_sp.set_exception_log("main(class)", "add_to_tolidlist", exception.Message.setlenformsg(), "0");
-            }
-            catch (Exception exception2)
-            {
-                run_sp.set_exception_log("main(class)", "no_sp,add_to_tolidlist()", exception2.Message.setlenformsg(), "");
-            }
-            finally
-            {
-                conn.Close();
-            }
-        }
-        public static SqlConnection ConnectionString;
     }
 }

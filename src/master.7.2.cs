@@ -12,7 +12,7 @@ namespace CYVELIN
     /// Application.OpenForms and focusing it. Handlers that skip that lookup open a new instance on
     /// every click.
     /// </summary>
-    public class master : System.Windows.Forms.Form
+    public partial class master : System.Windows.Forms.Form
     {
         /// <summary>
         /// Set to true only by the exit item, just before Application.Exit, so it is already true

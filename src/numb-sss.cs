@@ -9,8 +9,6 @@ namespace CYVELIN
 {
     public partial class numb : CYVELIN.orginal1
     {
-        private Janus.Windows.GridEX.EditControls.EditBox tb_mab_takh;
-        private Janus.Windows.GridEX.EditControls.EditBox tb_mand_numb2;
 
         /// <summary>
         /// Records a change to the average-price panel's visibility under the current user; SQL

@@ -151,53 +151,6 @@ namespace CYVELIN
     }
     #endregion
     #region insert_printtbl
-    public static bool insert_printtbls(
-    string numfactor,
-    int pri,
-    long numfact,
-        int typestut,int call_location
-    )
-    {
-        SqlConnection con = new SqlConnection(mainclass.ConString());
-        try
-        {
-            con.Open();
-            SqlCommand cmd = con.CreateCommand();
-            cmd.CommandType = CommandType.StoredProcedure;
-            cmd.CommandText = "printtbls_sellkala_rp_sp";
-            // Trim throws on a null numfactor; the general catch logs it and returns false.
-            cmd.Parameters.AddWithValue("@numfactor", numfactor.Trim());
-            cmd.Parameters.AddWithValue("@typestut", typestut);
-            // The date stored for the print job comes from this workstation's clock, not the
-            // server's.
-            cmd.Parameters.AddWithValue("@dat", System.DateTime.Now);
-            cmd.Parameters.AddWithValue("@ftype", pri);
-            cmd.Parameters.AddWithValue("@numfact", numfact);
-            cmd.Parameters.AddWithValue("@callloc", call_location);
-            SqlParameter result = cmd.Parameters.Add("@err", SqlDbType.Int);
-            result.Direction = ParameterDirection.Output;
-            cmd.ExecuteNonQuery();
-            int rs = (int)cmd.Parameters["@err"].Value;
-            // True here means only that the procedure finished without raising; the @err value
-            // does not change the result.
-            return true;
-        }
-        catch (SqlException er)
-        {
-            MessageBox.Show(er.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-            set_exception_log("run_sp(class)", "printtbls_sellkala_rp_sp", er.Message.setlenformsg(), "0");
-            return false;
-        }
-        catch (Exception er)
-        {
-            set_exception_log("run_sp(class)", "no_sp,insert_printtbls()", er.Message.setlenformsg(), "");
-            return false;
-        }
-        finally
-        {
-            con.Close();
-        }
-    }
         public static bool insert_printtbls_pishfactor(
     int pri, int idcast)
     {

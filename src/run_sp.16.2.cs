@@ -772,50 +772,6 @@ int takh, decimal mand1, decimal mand2, string tsh1, string tsh2, long idsanad, 
 
         #region chk_shfactor
 
-        public static bool chk_shfactor(int shfactor)
-        {
-
-            SqlConnection con = new SqlConnection(mainclass.ConString());
-            try
-            {
-                con.Open();
-                SqlCommand cmd = con.CreateCommand();
-                cmd.CommandType = CommandType.StoredProcedure;
-                cmd.CommandText = "copyfactor";
-                cmd.Parameters.AddWithValue("@st", 1);
-                cmd.Parameters.AddWithValue("@shfactor", shfactor);
-                SqlParameter output = cmd.Parameters.Add("@outvar", SqlDbType.Int);
-                output.Direction = ParameterDirection.Output;
-                cmd.ExecuteNonQuery();
-                int result = (int)cmd.Parameters["@outvar"].Value;
-                if (result == 0)
-                {
-                    return false;
-                }
-                else
-                {
-                    return true;
-                }
-            }
-            catch (SqlException ex)
-            {
-                MessageBox.Show(extention.setlenformsg(ex.Message), "نرم افزار حسابداري صبا", MessageBoxButtons.OK,
-                MessageBoxIcon.Error, MessageBoxDefaultButton.Button1,
-                MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "copyfactor", extention.setlenformsg(ex.Message), "1");
-            }
-            catch (Exception ex)
-            {
-                set_exception_log("run_sp(class)", "no_sp,chk_shfactor()", extention.setlenformsg(ex.Message), "");
-            }
-            finally
-            {
-                con.Close();
-            }
-            // A database error returns false, which is the same value as "no match" for this
-            // number.
-            return false;
-        }
         #endregion
         #endregion
     }

@@ -800,55 +800,6 @@ namespace CYVELIN
         #endregion
 
 
-        public static bool insert_anbaroutput(string desc, DateTime dat, string outputnam, int id_seller, int id_driver)
-        {
-            SqlConnection con = new SqlConnection(mainclass.ConString());
-            try
-            {
-                con.Open();
-                SqlCommand cmd = con.CreateCommand();
-                cmd.CommandType = CommandType.StoredProcedure;
-                cmd.CommandText = "frmoutput_sp";
-                // Mode 2 of frmoutput_sp records a warehouse dispatch. The seller and driver ids
-                // are passed through without any checks here.
-                cmd.Parameters.AddWithValue("@st", 2);
-                cmd.Parameters.AddWithValue("@description", desc);
-                cmd.Parameters.AddWithValue("@date_sodur", dat);
-                cmd.Parameters.AddWithValue("@outputnam", outputnam);
-                cmd.Parameters.AddWithValue("@id_seller", id_seller);
-                cmd.Parameters.AddWithValue("@id_driver", id_driver);
-
-                SqlParameter p = cmd.Parameters.Add("@err", SqlDbType.Int);
-                p.Direction = ParameterDirection.Output;
-                cmd.ExecuteNonQuery();
-
-
-
-                // A dispatch counts as recorded only when @err is 0.
-                int outpu = (int)cmd.Parameters["@err"].Value;
-                if (outpu == 0)
-                    return true;
-                else
-                    return false;
-            }
-            catch (SqlException ex)
-            {
-                //بازگشت علت خطا
-                MessageBox.Show(extention.setlenformsg(ex.Message), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                //قرار گرفتن پيام گرفتن نتايج در جدول لاگ
-                set_exception_log("run_sp", "frmoutput_sp", extention.setlenformsg(ex.Message), "2");
-                // Logged under the short source name "run_sp", as the blacklist readers are,
-                // rather than "run_sp(class)".
-                return false;
-            }
-            catch (Exception ex)
-            {
-                //قرار گرفتن پيام گرفتن نتايج در جدول لاگ
-                set_exception_log("run_sp", "no_sp,insert_anbaroutput()", extention.setlenformsg(ex.Message), "");
-                return false;
-            }
-            finally { con.Close(); }
-        }
 
     }
 }

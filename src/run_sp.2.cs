@@ -17,138 +17,15 @@ namespace CYVELIN
         /// Recalculates every item listed by check_numb_final, calling calculate_numbprc once per
         /// row with 1 as the first argument.
         /// </summary>
-        public static void asl_numb_all_kala()
-        {
-            System.Data.DataSet ds = check_numb_final();
-            int c = ds.Tables[ 0 ].Rows.Count;
-            int kala;
-            // i runs from 1 to the row count, so rows are read at i - 1. An empty table skips the
-            // loop entirely.
-            for (int i = 1; i <= c; i++)
-            {
-                // A null or non-numeric id makes Convert.ToInt32 throw. Nothing here catches it,
-                // so the remaining items are not processed and the exception reaches the caller.
-                kala = Convert.ToInt32(ds.Tables[ 0 ].Rows[ i - 1 ][ "id" ].ToString());
-                calculate_numbprc(( 1 ), Convert.ToInt32(kala));
-            }
-
-            ds.Dispose();
-        }
         /// <summary>
         /// Runs change_actype_sp with the new account type. Like the other procedure calls in this
         /// class, it opens its own connection, closes it in finally, and reports failures by
         /// message box and log instead of throwing.
         /// </summary>
-        public static void change_actype(int new_ac_type) 
-        {
-            System.Data.DataSet ds = new DataSet();
-            SqlConnection cn = new SqlConnection(mainclass.ConString());
-
-            try
-            {
-                cn.Open();
-                SqlCommand cm = cn.CreateCommand();
-                cm.CommandType = CommandType.StoredProcedure;
-                cm.CommandText = "change_actype_sp";
-                // CommandTimeout is in seconds. This value lets the procedure run far longer than
-                // the 30-second default before the client gives up.
-                cm.CommandTimeout = 1000000000;
-                cm.Parameters.AddWithValue("@new_ac_type" , new_ac_type);                
-                cm.ExecuteNonQuery();              
-                
-            }
-            catch (SqlException ex)
-            {
-                System.Windows.Forms.MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "change_rb_stut_sp", ex.Message.setlenformsg(), "0");
-            }
-            catch(Exception ex) 
-            {
-                System.Windows.Forms.MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "no_sp,change_rb_stut()", ex.Message.setlenformsg(), "");
-            }
-            finally
-            {
-                cn.Close();
-            }
-        }
         /// <summary>
         /// Runs set_tafseal_relation with no parameters. Failures are shown and logged, never
         /// thrown.
         /// </summary>
-        public static void set_tafseal_relation()
-        {
-            SqlConnection cn = new SqlConnection(mainclass.ConString());
-
-            try
-            {
-                cn.Open();
-                SqlCommand cm = cn.CreateCommand();
-                cm.CommandType = CommandType.StoredProcedure;
-                // No parameters are sent and the default 30-second timeout applies. A longer run
-                // ends in a SqlException that is shown and logged.
-                cm.CommandText = "set_tafseal_relation";                
-                cm.ExecuteNonQuery();
-
-            }
-            catch (SqlException ex)
-            {
-                System.Windows.Forms.MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "set_obdato_relation", ex.Message.setlenformsg(), "0");
-            }
-            catch (Exception ex)
-            {
-                System.Windows.Forms.MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "no_sp,set_obdato_relation()", ex.Message.setlenformsg(), "");
-            }
-            finally
-            {
-                cn.Close();
-            }
-        }
-        public static DataSet select_maxnumb()
-        {
-            DataSet ds = new DataSet();
-            // The connection object comes from mainclass.ConnectionString() rather than being
-            // built from ConString() as in the other methods.
-            SqlConnection cn = mainclass.ConnectionString();
-
-            try
-            {
-                cn.Open();
-                SqlCommand cm = new SqlCommand("maxnumb_sp", cn);
-                cm.CommandType = CommandType.StoredProcedure;
-                cm.Parameters.AddWithValue("@st", 1);
-
-                SqlDataAdapter da = new SqlDataAdapter(cm);
-                ds.Clear();
-                da.Fill(ds);
-                // Returning from inside try still runs finally, so the connection is closed on
-                // this path too.
-                if(ds.Tables.Count>0)
-                    return ds;
-
-                // A result with no tables is replaced by whatever mainclass.selsql returns for
-                // "select 0", so this path does not hand back the empty DataSet.
-                return mainclass.selsql("select 0");
-            }
-            catch (SqlException ex)
-            {
-                System.Windows.Forms.MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "maxnumb_sp", ex.Message.setlenformsg(), "0");
-            }
-            catch (Exception ex)
-            {
-                // Non-SQL failures are only logged, with no message box, and then fall through to
-                // the "select 0" result below.
-                set_exception_log("run_sp(class)", "no_sp,select_maxnumb()", ex.Message.setlenformsg(), "");
-            }
-            finally
-            {
-                cn.Close();
-            }
-            return mainclass.selsql("select 0");
-        }
         public static bool add_newmaser(int idarea, string nam, int precod_masir)
         {
             SqlConnection cn = new SqlConnection(mainclass.ConString());

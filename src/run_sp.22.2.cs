@@ -485,55 +485,6 @@ namespace CYVELIN
         /// Returns the first column of the first row from papersize_sp. Returns -1 after any
         /// exception. Callers must treat -1 as "unknown".
         /// </summary>
-        public static int papersize()
-        {
-            int i = 0;
-
-            DataTable dt = new DataTable();
-            SqlConnection con = new SqlConnection(mainclass.ConString());
-            SqlCommand cmd = con.CreateCommand();
-            try
-            {
-                con.Open();
-
-
-
-                // The adapter is built on dcm5. cmd's settings, including its timeout, are not
-                // applied to the query that fills dt.
-                SqlCommand dcm5 = new SqlCommand("papersize_sp", con);
-                cmd.CommandType = CommandType.StoredProcedure;
-                cmd.CommandText = "papersize_sp";
-                cmd.CommandTimeout = 15000000;
-
-                SqlDataAdapter da2 = new SqlDataAdapter(dcm5);
-                dt.Clear();
-                da2.Fill(dt);
-
-                // An empty result makes Rows[0] throw. That case goes to the general catch and
-                // gives -1 without any message.
-                i = Convert.ToInt32(dt.Rows[0][0]);
-                return i;
-            }
-            catch (SqlException e)
-            {
-                // Unlike the other methods, this message box puts a fixed Persian prefix before
-                // the SQL error text.
-                MessageBox.Show("خطا در ثبت دوره" + extention.setlenformsg(e.Message), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-
-                set_exception_log("run_sp(class)", "papersize_sp", extention.setlenformsg(e.Message), "");
-            }
-            catch (Exception e)
-            {
-                set_exception_log("run_sp(class)", "no_sp,papersize()", extention.setlenformsg(e.Message), "");
-            }
-            finally
-            {
-
-                con.Close();
-
-            }
-            return -1;
-        }
         /// <summary>
         /// Builds the trial balance from tarazazmayeshi_tafseal_sp for the given date range.
         /// Returns null on any failure, so callers must check for null before binding.

@@ -19,61 +19,6 @@ namespace CYVELIN
 {
     internal partial class run_sp
     {
-        public static bool chk_repeatkala_efte(int cod)
-        {
-            int num;
-            SqlConnection sqlConnection = new SqlConnection(mainclass.ConString());
-            try
-            {
-                try
-                {
-                    sqlConnection.Open();
-                    SqlCommand sqlCommand = sqlConnection.CreateCommand();
-                    sqlCommand.CommandText = "sanad_eftetahiye_sp";
-                    // CommandTimeout is in seconds. 1500000 seconds is about 17 days, so in
-                    // practice a slow run of this procedure is not cut off by the client.
-                    sqlCommand.CommandTimeout = 1500000;
-                    sqlCommand.CommandType = CommandType.StoredProcedure;
-                    sqlCommand.Parameters.AddWithValue("@st", 16);
-                    sqlCommand.Parameters.AddWithValue("@cod", cod);
-                    SqlParameter sqlParameter = sqlCommand.Parameters.Add("@outvar", SqlDbType.Int);
-                    sqlParameter.Direction = ParameterDirection.Output;
-                    sqlCommand.ExecuteNonQuery();
-                    // If the procedure leaves @outvar unset, its Value is DBNull, and the int cast
-                    // throws InvalidCastException. The general catch logs that without showing a
-                    // message, and the method returns false.
-                    num = (int)sqlCommand.Parameters["@outvar"].Value;
-                    // Only an @outvar of exactly 0 gives true. Every other value, and every
-                    // failure path, gives false.
-                    if (num == 0)
-                    {
-                        return true;
-                    }
-                    return false;
-                }
-                catch (SqlException sqlException)
-                {
-                    MessageBox.Show(sqlException.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign, false);
-                    // The log entry is filed under "mainclass(class)" rather than "run_sp(class)",
-                    // so log searches for this method must use that label. The last argument
-                    // records the @st value used.
-                    set_exception_log("mainclass(class)", "sanad_eftetahiye_sp", sqlException.Message.setlenformsg(), "16");
-                }
-                catch (Exception exception)
-                {
-                    // Non-SQL exceptions, including the cast of a missing output value, are only
-                    // logged. The user sees no message on this path.
-                    set_exception_log("mainclass(class)", "no_sp,chk_repeatkala_efte()", exception.Message.setlenformsg(), "");
-                }
-            }
-            finally
-            {
-                // Close runs on every path, including the early returns inside the try. Each call
-                // opens and closes its own connection.
-                sqlConnection.Close();
-            }
-            return false;
-        }
 
         public static DataSet select_anbar_efte()
         {

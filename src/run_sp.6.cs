@@ -488,51 +488,6 @@ namespace CYVELIN
 
         #region run_sp_add_to_haval
 
-        public static bool
-    run_sp_add_to_haval(string shtmp, double mab, DateTime nowdate, double idcast, string sharh, string bank, string numfacto, double totid, long stut, long idbank)
-        {
-            SqlConnection conection = mainclass.ConnectionString();
-            try
-            {
-                conection.Open();
-                SqlCommand insertComm = new SqlCommand("add_to_haval",
-                                                        conection);
-                insertComm.CommandType = System.Data.CommandType.StoredProcedure;
-                // Null strings here become missing parameters at the server, which surfaces as a
-                // SqlException.
-                insertComm.Parameters.AddWithValue("@sh", shtmp);
-                insertComm.Parameters.AddWithValue("@mab", mab);
-                insertComm.Parameters.AddWithValue("@nowdate", nowdate);
-                insertComm.Parameters.AddWithValue("@idcast", idcast);
-                insertComm.Parameters.AddWithValue("@sharh", sharh);
-                insertComm.Parameters.AddWithValue("@bank", bank);
-                insertComm.Parameters.AddWithValue("@numfacto", numfacto);
-                insertComm.Parameters.AddWithValue("@totid", totid);
-                insertComm.Parameters.AddWithValue("@stut", stut);
-                insertComm.Parameters.AddWithValue("@idbank", idbank);
-
-                insertComm.ExecuteNonQuery();
-                return true;
-
-            }
-            catch (SqlException ex)
-            {
-                MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "add_to_haval", ex.Message.setlenformsg(), "0");
-            }
-            catch (System.Exception ex)
-            {
-                set_exception_log("run_sp(class)", "no_sp,run_sp_add_to_haval()", ex.Message.setlenformsg(), "");
-            }
-            finally
-            {
-                conection.Close();
-
-            }
-            return false;
-
-
-        }
         #endregion
         #region run_sp_add_to_banksanad
 
@@ -540,175 +495,19 @@ namespace CYVELIN
         /// bed, bas and mand go as float because they are double. idchk is also a double, so large
         /// ids sent through it are limited to double precision.
         /// </summary>
-        public static bool
-    run_sp_add_to_banksanad(int idbank, double bed, double bas, double mand, string sharh, string typetmp, DateTime dat, string yad, string sh, string numfacto,long idcuruser,string curusernam,double idchk)
-        {
-            SqlConnection conection = mainclass.ConnectionString();
-            try
-            {
-                conection.Open();
-                SqlCommand insertComm = new SqlCommand("add_to_banksanad",
-                                                        conection);
-                insertComm.CommandType = System.Data.CommandType.StoredProcedure;
-                insertComm.Parameters.AddWithValue("@idbank", (idbank));
-                insertComm.Parameters.AddWithValue("@bed", (bed));
-                insertComm.Parameters.AddWithValue("@bas", (bas));
-                insertComm.Parameters.AddWithValue("@mand", (mand));
-                insertComm.Parameters.AddWithValue("@sharh", (sharh));
-                insertComm.Parameters.AddWithValue("@typetmp", (typetmp));
-                // The date is sent as text in the current culture's short date pattern, and its
-                // time of day is dropped. The procedure's conversion has to accept that pattern,
-                // so a machine with a different culture sends a differently formatted string.
-                insertComm.Parameters.AddWithValue("@dat", (dat.ToShortDateString()));
-                insertComm.Parameters.AddWithValue("@yad", (yad));
-                insertComm.Parameters.AddWithValue("@sh", (sh));
-                insertComm.Parameters.AddWithValue("@numfacto", (numfacto));
-                insertComm.Parameters.AddWithValue("@idcuruser", (idcuruser));
-                insertComm.Parameters.AddWithValue("@curusernam", (curusernam));
-                insertComm.Parameters.AddWithValue("@idchk", (idchk));
-
-                insertComm.ExecuteNonQuery();
-                return true;
-
-            }
-            catch (SqlException ex)
-            {
-                MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "add_to_banksanad", ex.Message.setlenformsg(), "0");
-            }
-            catch (System.Exception ex)
-            {
-                set_exception_log("run_sp(class)", "no_sp,run_sp_add_to_banksanad()", ex.Message.setlenformsg(), "");
-            }
-            finally
-            {
-                conection.Close();
-
-            }
-            return false;
-
-
-        }
         #endregion
         #region run_sp edit_stut_cast
-        public static bool run_sp_edit_stut_cast(int idcast,long  st)
-        {
-            SqlConnection conection = new SqlConnection(mainclass.ConString());
-
-            try
-            {
-                conection.Open();
-                SqlCommand SQLCreatePersonCmd = conection.CreateCommand();
-
-
-                SQLCreatePersonCmd.CommandText = "edit_stut_cast";
-                    SQLCreatePersonCmd.CommandTimeout = 15000;
-                    SQLCreatePersonCmd.CommandType = System.Data.CommandType.StoredProcedure;
-                    SQLCreatePersonCmd.Parameters.AddWithValue("@idcast", (idcast));
-                    SQLCreatePersonCmd.Parameters.AddWithValue("@st", (st));
-                    SQLCreatePersonCmd.ExecuteNonQuery();
-                    
-                return true;
-            }
-            catch (SqlException ex)
-            {
-                MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "edit_stut_cast", ex.Message.setlenformsg(), "0");
-            }
-            catch (System.Exception ex)
-            {
-                set_exception_log("run_sp(class)", "no_sp,run_sp_edit_stut_cast()", ex.Message.setlenformsg(), "");
-            }
-            finally
-            {
-                conection.Close();
-
-            }
-            return false;
-
-
-        }
         #endregion
         #region run_sp_transtopf
         /// <summary>
         /// idt is the only input, and true reports only that transtopf ran without an exception.
         /// </summary>
-        public static bool run_sp_transtopf(int idt)
-        {
-            SqlConnection conection = mainclass.ConnectionString();
-            try
-            {
-                conection.Open();
-                SqlCommand insertComm = new SqlCommand("transtopf",
-                                                        conection);
-                insertComm.CommandType = System.Data.CommandType.StoredProcedure;
-                insertComm.Parameters.AddWithValue("@idt", idt);
-
-                insertComm.ExecuteNonQuery();
-                return true;
-
-            }
-            catch (SqlException ex)
-            {
-                MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "transtopf", ex.Message.setlenformsg(), "0");
-            }
-            catch (System.Exception ex)
-            {
-                set_exception_log("run_sp(class)", "no_sp,run_sp_transtopf()", ex.Message.setlenformsg(), "");
-            }
-            finally
-            {
-                conection.Close();
-
-            }
-            return false;
-        }
         #endregion
         #region run_sp_chidcast
         /// <summary>
         /// idtot is sent as bigint while idcastt and idcasts are sent as int. Only an exception
         /// makes this return false.
         /// </summary>
-        public static bool run_sp_chidcast(long idtot, int idcastt, int idcasts)
-        {
-            SqlConnection conection = new SqlConnection(mainclass.ConString());
-
-            try
-            {
-                conection.Open();
-                SqlCommand SQLCreatePersonCmd = conection.CreateCommand();
-
-
-                SQLCreatePersonCmd.CommandText = "chidcast";
-                SQLCreatePersonCmd.CommandTimeout = 15000;
-                SQLCreatePersonCmd.CommandType = System.Data.CommandType.StoredProcedure;
-                SQLCreatePersonCmd.Parameters.AddWithValue("@idtot", idtot);
-                SQLCreatePersonCmd.Parameters.AddWithValue("@idcastt", idcastt);
-                SQLCreatePersonCmd.Parameters.AddWithValue("@idcasts", idcasts);
-                SQLCreatePersonCmd.ExecuteNonQuery();
-                    
-                    
-                    return true;
-            }
-            catch (SqlException ex)
-            {
-                MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "chidcast", ex.Message.setlenformsg(), "0");
-            }
-            catch (System.Exception ex)
-            {
-                set_exception_log("run_sp(class)", "no_sp,run_sp_chidcast()", ex.Message.setlenformsg(), "");
-            }
-            finally
-            {
-                conection.Close();
-
-            }
-            return false;
-
-
-        }
 
         #endregion
         #region run_sp_add_sanad_tmp
@@ -717,92 +516,12 @@ namespace CYVELIN
         /// bed and bas are long here, sent as bigint, unlike the double amounts in
         /// add_to_banksanad. dat is already a string and is passed unchanged.
         /// </summary>
-        public static bool
-    run_sp_add_sanad_tmp(int idkol, double idmoin, double idtafseal, string sharh, long bed, long bas, long typet, string bank, string sh, string shhasab, string dat, long idbank, long idrelat, double id)
-        {
-            SqlConnection conection = mainclass.ConnectionString();
-            try
-            {
-                conection.Open();
-                SqlCommand insertComm = new SqlCommand("add_sanad_tmp",
-                                                        conection);
-                insertComm.CommandType = System.Data.CommandType.StoredProcedure;
-                insertComm.Parameters.AddWithValue("@idkol", (idkol));
-                insertComm.Parameters.AddWithValue("@idmoin", (idmoin));
-                insertComm.Parameters.AddWithValue("@idtafseal", (idtafseal));
-                // A null sharh, sh or shhasab fails at Trim in the same way: logged only, no
-                // message, false returned.
-                insertComm.Parameters.AddWithValue("@sharh", (sharh.Trim()));
-                insertComm.Parameters.AddWithValue("@bed", (bed));
-                insertComm.Parameters.AddWithValue("@bas", (bas));
-                insertComm.Parameters.AddWithValue("@typet", (typet));
-                insertComm.Parameters.AddWithValue("@bank", (bank));
-                insertComm.Parameters.AddWithValue("@sh", (sh.Trim()));
-                insertComm.Parameters.AddWithValue("@shhasab", (shhasab.Trim()));
-                insertComm.Parameters.AddWithValue("@dat", (dat));
-                insertComm.Parameters.AddWithValue("@idbank", (idbank));
-                insertComm.Parameters.AddWithValue("@idrelat", (idrelat));
-                insertComm.Parameters.AddWithValue("@id", (id));
-                
-                insertComm.ExecuteNonQuery();
-                return true;
-
-            }
-            catch (SqlException ex)
-            {
-                MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "add_sanad_tmp", ex.Message.setlenformsg(), "0");
-            }
-            catch (System.Exception ex)
-            {
-                set_exception_log("run_sp(class)", "no_sp,run_sp_add_sanad_tmp()", ex.Message.setlenformsg(), "");
-            }
-            finally
-            {
-                conection.Close();
-
-            }
-            return false;
-        }
         #endregion
         #region run_sp_chsanad
         /// <summary>
         /// idsanad is a decimal, so AddWithValue infers its precision and scale from the value
         /// passed.
         /// </summary>
-        public static bool run_sp_chsanad(decimal idsanad)
-        {
-            SqlConnection conection = new SqlConnection(mainclass.ConString());
-            try
-            {
-                conection.Open();
-                SqlCommand insertComm = new SqlCommand("chsanad",
-                                                        conection);
-                insertComm.CommandType = System.Data.CommandType.StoredProcedure;
-                insertComm.Parameters.AddWithValue("@idsanad", idsanad);
-
-                insertComm.ExecuteNonQuery();
-                return true;
-
-            }
-            catch (SqlException ex)
-            {
-                MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "chsanad", ex.Message.setlenformsg(), "0");
-            }
-            catch (System.Exception ex)
-            {
-                set_exception_log("run_sp(class)", "no_sp,run_sp_chsanad()", ex.Message.setlenformsg(), "");
-            }
-            finally
-            {
-                conection.Close();
-
-            }
-            return false;
-
-
-        }
         #endregion
 
     }

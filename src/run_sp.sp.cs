@@ -489,62 +489,6 @@ namespace CYVELIN
         }
 
 
-        public static bool run_sp_add_to_naghd(string numfact, double bas, double bed, DateTime dat, long stut, string sharh, long sstut, string yad, double idcast, long idcuruser, string curusernam, int lastrec, double idchk, long idkol, long idmoin, long idtafseal, decimal takht, double mandt, string tsht, long idsanadt, long idsazt, long idbankt, long salbont, bool sarmayat, bool payt, long idpct,int radifid, int firstrec, int idvisitor)    
-        {
-            using (SqlConnection con = new SqlConnection(mainclass.ConString()))
-            {
-                try
-                {
-                    con.Open();
-                    SqlCommand cmd = con.CreateCommand();
-                    cmd.CommandText = "add_to_naghd";
-                    cmd.CommandTimeout = 15000;
-                    cmd.CommandType = CommandType.StoredProcedure;
-                    cmd.Parameters.AddWithValue("@numfact", numfact);
-                    cmd.Parameters.AddWithValue("@bas", bas);
-                    cmd.Parameters.AddWithValue("@bed", bed);
-                    cmd.Parameters.AddWithValue("@dat", dat);
-                    cmd.Parameters.AddWithValue("@stut", stut);
-                    cmd.Parameters.AddWithValue("@sharh", sharh);
-                    cmd.Parameters.AddWithValue("@sstut", sstut);
-                    cmd.Parameters.AddWithValue("@yad", yad);
-                    cmd.Parameters.AddWithValue("@idcast", idcast);
-                    cmd.Parameters.AddWithValue("@idcuruser", idcuruser);
-                    cmd.Parameters.AddWithValue("@curusernam", curusernam);
-                    // AddWithValue infers the SQL type from the CLR type, so @lastrec is sent as
-                    // int here but as bit in the other overload.
-                    cmd.Parameters.AddWithValue("@lastrec", lastrec); 
-                    cmd.Parameters.AddWithValue("@idchk", idchk);
-                    cmd.Parameters.AddWithValue("@idkol", idkol);
-                    cmd.Parameters.AddWithValue("@idmoin", idmoin);
-                    cmd.Parameters.AddWithValue("@idtafseal", idtafseal);
-                    cmd.Parameters.AddWithValue("@takh", takht);
-                    cmd.Parameters.AddWithValue("@mand", mandt);
-                    cmd.Parameters.AddWithValue("@tsh", tsht);
-                    cmd.Parameters.AddWithValue("@idsanad", idsanadt);
-                    cmd.Parameters.AddWithValue("@idsaz", idsazt);
-                    cmd.Parameters.AddWithValue("@idbank", idbankt);
-                    cmd.Parameters.AddWithValue("@salbon", salbont);
-                    cmd.Parameters.AddWithValue("@sarmaya", sarmayat);
-                    cmd.Parameters.AddWithValue("@pay", payt);
-                    cmd.Parameters.AddWithValue("@idpc", idpct);
-                    cmd.Parameters.AddWithValue("@radifid", radifid);
-                    cmd.Parameters.AddWithValue("@firstrec", firstrec);
-                    cmd.Parameters.AddWithValue("@idvisitor", idvisitor);
-                    cmd.ExecuteNonQuery();
-                    return true;
-                }
-                catch (SqlException ex)
-                {
-                    MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                    // The log source here is "run_sp", not "run_sp(class)" as in the other
-                    // methods, so log searches need both spellings.
-                    set_exception_log("run_sp", "add_to_naghd", ex.Message.setlenformsg(), "0");
-                }
-                catch (Exception ex) { set_exception_log("run_sp", "no_sp,run_sp_add_to_naghd()", ex.Message.setlenformsg(), ""); }
-            }
-            return false;
-        }
      
     }
 }

@@ -12,57 +12,6 @@ namespace CYVELIN
         /// when the procedure reports error code 0. Every failure has already been shown and logged
         /// when false comes back.
         /// </summary>
-        public static bool edit_sanadefte_final(DateTime dat, int iduser, string usernam)
-        {
-            int err = 0;
-            SqlConnection myco = new SqlConnection(mainclass.ConString());
-            try
-            {
-                myco.Open();
-                SqlCommand cmd = myco.CreateCommand();
-                cmd.CommandText = "sanad_eftetahiye_edit_sp";
-                // CommandTimeout is in seconds: 1,500,000 s is about 417 hours, which in practice
-                // means no client-side limit on this long edit.
-                cmd.CommandTimeout = 1500000;
-                cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@dat", dat);
-                cmd.Parameters.AddWithValue("@idcuruser", iduser);
-                cmd.Parameters.AddWithValue("@curusernam", usernam);
-                SqlParameter prm = cmd.Parameters.Add("@error", SqlDbType.Int);
-                prm.Direction = ParameterDirection.Output;
-                cmd.ExecuteNonQuery();
-                // The procedure must always set @error. If it is left NULL, Value is DBNull, the
-                // cast throws, and the general catch below handles it as an internal error.
-                err = (int)cmd.Parameters["@error"].Value;
-                // Only 0 counts as success. Any other code is shown to the user as a number and
-                // turned into false, so callers never see the code itself.
-                if (err == 0) return true;
-                else
-                {
-                    MessageBox.Show("شماره خطا" + err.ToString(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                    return false;
-                }
-            }
-            catch (SqlException ex)
-            {
-                MessageBox.Show(extention.setlenformsg(ex.Message), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "sanad_eftetahiye_edit_sp", ex.Message, "");
-            }
-            catch (Exception rr)
-            {
-                MessageBox.Show("خطای داخلی غیر از اس کیو الn/" + extention.setlenformsg(rr.Message), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                set_exception_log("run_sp(class)", "no_sp,edit_sanadefte_final()", rr.Message, "");
-            }
-            finally
-            {
-                myco.Close();
-            }
-            // Reached only after an exception, because both paths in the try return. By then the
-            // connection is closed and the error is logged, so the user sees a second, generic
-            // message and gets false.
-            MessageBox.Show("خطای داخلی متد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-            return false;
-        }
 
         /// <summary>
         /// Returns numbtxt_final from the first row, or "" when no row comes back or any error
