@@ -12,7 +12,7 @@ namespace CYVELIN
     /// tasvie_sandogh_sp and refreshes the open frm_tasvie_sandogh window. The form stays open for
     /// the next row.
     /// </summary>
-    public partial class frmAddMixDoc_tasvie : CYVELIN.orginal1
+    public class frmAddMixDoc_tasvie : CYVELIN.orginal1
     {
         frm_tasvie_sandogh sanadInstance;
         int iduser;

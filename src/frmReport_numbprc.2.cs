@@ -26,7 +26,7 @@ namespace CYVELIN
     /// Stock-check window listing item quantity discrepancies; the grid feeds printing, spreadsheet
     /// export and the recalculate-all loop.
     /// </summary>
-    public partial class frmReport_numbprc : Form
+    public class frmReport_numbprc : Form
     {
         private Janus.Windows.EditControls.UIButton bt_print;
         private Janus.Windows.EditControls.UIButton bt_exit;

@@ -15,7 +15,7 @@ namespace CYVELIN
     /// heading chosen in a combo box. Row a of Relations.Tables[0] and ComboBoxes[a] must stay in
     /// the same order, because saving pairs them by that shared index.
     /// </summary>
-    public partial class frm_Tafseal_Relation : orginal1
+    public class frm_Tafseal_Relation : orginal1
     {
         private Janus.Windows.EditControls.UIButton btn_save;
         private Janus.Windows.EditControls.UIButton btn_exit;

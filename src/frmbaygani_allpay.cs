@@ -9,7 +9,7 @@ namespace CYVELIN
 	/// Lists instalment sales, loads one sale's instalments on Enter, and archives the chosen sale
 	/// only when it has no unpaid instalment.
 	/// </summary>
-	public partial class frmbaygani_allpay : orginal1
+	public class frmbaygani_allpay : orginal1
 	{
 		private Janus.Windows.EditControls.UIGroupBox panel2;
 		/// <summary>

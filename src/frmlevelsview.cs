@@ -8,7 +8,7 @@ using Janus.Windows.GridEX;
 namespace CYVELIN
 {
     //frmlevelsview مربوط به فرم 
-    public partial class frmlevelsview : System.Windows.Forms.Form
+    public class frmlevelsview : System.Windows.Forms.Form
     {
         Janus.Windows.EditControls.UIGroupBox uiGroupBox1;
         private System.Windows.Forms.Label label2;

@@ -9,7 +9,7 @@ using Janus.Windows.GridEX;
 
 namespace CYVELIN
 {
-	public partial class frmreturn_faghsati : orginal1
+	public class frmreturn_faghsati : orginal1
 	{
 		private Janus.Windows.EditControls.UIGroupBox panel2;
 		private Janus.Windows.GridEX.EditControls.EditBox tb_Shomarehsabt;

@@ -12,7 +12,7 @@ using Janus.Windows.EditControls;
 
 namespace CYVELIN
 {
-    public partial class gozaresheasnad : orginal1
+    public class gozaresheasnad : orginal1
 	{
         private System.Windows.Forms.Label label1;
         private EditBox tb_azdate;

@@ -10,7 +10,7 @@ namespace CYVELIN
     /// <summary>
     /// Form for viewing the three-level account tree and adding entries to it.
     /// </summary>
-    public partial class levels : CYVELIN.orginal1
+    public class levels : CYVELIN.orginal1
     {
         public levels()
         {
@@ -39,6 +39,76 @@ namespace CYVELIN
         /// the row id as an int. Every first-level row costs one extra query, and every
         /// second-level row one more.
         /// </summary>
+        public void FillTreeView()
+        {
+            tv.Nodes.Clear();
+            DataTable kol = AllKol().Tables[0];
+            TreeNode tn1;
+            for (int i = 0; i < kol.Rows.Count; i++)
+            {
+                tn1 = new TreeNode();
+                tn1.Text = kol.Rows[i]["nam"].ToString();
+                tn1.Tag = Convert.ToInt32(kol.Rows[i]["id"]);
+                tn1.ForeColor = Color.Black;
+                tv.Nodes.Add(tn1);
+                DataTable obdato = AllObdato(Convert.ToInt32(kol.Rows[i]["Id"])).Tables[0];
+                for (int j = 0; j < obdato.Rows.Count; j++)
+                {
+                    tn1 = new TreeNode();
+                    tn1.Text = obdato.Rows[j]["nam"].ToString();
+                    tn1.Tag = Convert.ToInt32(obdato.Rows[j]["Id"]);
+                    tn1.ForeColor = Color.Blue;
+                    // tv.Nodes[i] lines up with kol row i only because the tree was cleared and
+                    // nodes are added in row order. The same holds for Nodes[j] and obdato row j.
+                    tv.Nodes[i].Nodes.Add(tn1);
+                    DataTable tafsili = AllTafseal(Convert.ToInt32(obdato.Rows[j]["id"])).Tables[0];
+
+                    for (int k = 0; k < tafsili.Rows.Count; k++)
+                    {
+                        tn1 = new TreeNode();
+                        tn1.Text = tafsili.Rows[k]["nam"].ToString();
+                        tn1.Tag = Convert.ToInt32(tafsili.Rows[k]["id"]);
+                        tn1.ForeColor = Color.Green;
+                        tv.Nodes[i].Nodes[j].Nodes.Add(tn1);
+                    }
+                }
+            }
+            // tn points at a node from before Clear(), which is no longer in the tree. The match
+            // is therefore made by id and depth, not by reference. Depth is compared too, so an id
+            // that exists at two levels cannot select the wrong node. The first match is selected
+            // and expanded so its new child is visible. If nothing matches, nothing is selected.
+            if (tn != null)
+            {
+
+                foreach (TreeNode tn1_1 in tv.Nodes)
+                {
+                    if (tn1_1.Tag.ToString() == tn.Tag.ToString() && tn1_1.Level.ToString() == tn.Level.ToString())
+                    {
+                        tv.SelectedNode = tn1_1;
+                        tv.SelectedNode.Expand();
+                        return;
+                    }
+                    foreach (TreeNode tn2 in tn1_1.Nodes)
+                    {
+                        if (tn2.Tag.ToString() == tn.Tag.ToString() && tn2.Level.ToString() == tn.Level.ToString())
+                        {
+                            tv.SelectedNode = tn2;
+                            tv.SelectedNode.Expand();
+                            return;
+                        }
+                        foreach (TreeNode tn3 in tn2.Nodes)
+                        {
+                            if (tn3.Tag.ToString() == tn.Tag.ToString() && tn3.Level.ToString() == tn.Level.ToString())
+                            {
+                                tv.SelectedNode = tn3;
+                                tv.SelectedNode.Expand();
+                                return;
+                            }
+                        }
+                    }
+                }
+            }
+        }
 
         /// <summary>
         /// Loads the first-level rows, which have no parent filter. Errors are shown and/or logged

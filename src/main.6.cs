@@ -105,6 +105,102 @@ namespace CYVELIN
         /// when fetching the data fails. A missing report file also returns false. Errors during
         /// loading or printing are shown and logged, but the method still returns true.
         /// </summary>
+        public static bool print_2D_barcod(int idtot, int shiftstate)
+        {
+
+
+            DataSet check_ds = new DataSet();
+            SqlConnection conn = new SqlConnection(mainclass.ConString());
+
+
+            SqlCommand cmd = new SqlCommand();
+            cmd.Connection = conn;
+            try
+            {
+
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandText = "print_2d_sp";
+                cmd.Parameters.AddWithValue("@idtot", idtot);
+
+                SqlDataAdapter da = new SqlDataAdapter(cmd);
+                da.Fill(check_ds);
+
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+            finally
+            {
+                conn.Close();
+            }
+
+
+            // Assumes the procedure returned at least one result set. Otherwise Tables[0] throws
+            // here, outside both try blocks.
+            DataTable dt = check_ds.Tables[0];
+
+            try
+            {
+                if (objstimal.isReportExists("print_2d_factor.mrt") == false)
+                {
+                    MessageBox.Show("در مسیر موجود نیست chkTotreport.mrt فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
+                    return false;
+                }
+
+
+                StiReport report = new StiReport();
+                // load report from mrt file
+
+                string path1 = getStimulReportsPath() + "\\print_2d_factor.mrt";
+                // The printer is chosen before Load, and the printer option helper runs after the
+                // data is registered.
+                report.PrinterSettings.PrinterName = globalvarable.printer_8cm;
+                report.Load(path1);
+
+                if (dt != null)
+                    report.RegData(dt);
+
+                printer_Option.Set_Stimuls_printer_Option1(report);
+
+
+
+
+
+                // shiftstate 1 opens the print dialog form. Any other value prints silently, and
+                // only when IPC() reports more than zero.
+                if (shiftstate == 1)
+                {
+                    frm_PrintDialog frm_print = new frm_PrintDialog(report);
+
+                    myclass.s.showf(frm_print);
+                }
+                else
+                {
+                    if (printer_Option.IPC() > 0)
+                    {
+                        report.PrinterSettings.ShowDialog = false;
+                        report.Print();
+                    }
+                }
+
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.setlenformsg().ToString(), "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
+                run_sp.set_exception_log("main", "no_sp,print_2d_barcod", ex.Message.setlenformsg().ToString(), "");
+
+            }
+
+            return true;
+
+        }
 
         /// <summary>
         /// Checks that the integer part of a number has at most 12 digits. A leading minus sign and
@@ -112,6 +208,69 @@ namespace CYVELIN
         /// "1234567890123.5" counts 13 digits and fails. ".5" counts none. Empty or blank input
         /// passes.
         /// </summary>
+        public static bool chk_len_adad(string n, int is_numb)
+        {
+            bool yn = true;
+
+
+
+            n = n.Trim();
+
+            if (n.Length > 0 && n.Substring(0, 1) == "-")
+            {
+                n = n.Substring(1);
+            }
+            string xn1;
+            int in1;
+            in1 = n.IndexOf(".");
+
+
+            xn1 = n;
+
+            if (in1 == 0)
+            {
+                xn1 = "0";
+            }
+
+
+            if (n.Length == 0)
+                return true;
+
+            if (in1 > -1)
+            {
+                xn1 = n.Substring(0, in1);
+            }
+
+
+
+
+            // is_numb picks the message: 1 for quantity, 0 for price, 2 for price times quantity.
+            // Any other value still returns false, but no message is shown.
+            if (xn1.Length > 12)
+            {
+                if (is_numb == 1)
+                {
+                    MessageBox.Show("تعداد نمی تواند از 12 رقم بزرگتز باشد \r\n  توجه کنید که تعداد جزء نمی تواند ار 12 رقم بزرگتر باشد", "صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
+                }
+                else if (is_numb == 0)
+                {
+                    MessageBox.Show("قیمت نمی تواند از 12 رقم بزرگتز باشد \r\n  توجه کنید که قیمت جزء نمی تواند ار 12 رقم بزرگتر باشد", "صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
+
+                }
+
+
+
+                if (is_numb == 2)
+                {
+                    MessageBox.Show("جمع قیمت در تعداد نمی تواند از 12 رقم بزرگتز باشد", "صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
+                }
+
+
+                yn = false;
+
+            }
+            return yn;
+        }
 
 
         /// <summary>
@@ -152,12 +311,149 @@ namespace CYVELIN
         /// shows a message and returns 0, so a connection error looks the same as an unregistered
         /// computer.
         /// </summary>
+        private static int chk_pcnam(string pcnam)
+        {
+
+
+            int result = 0;
+
+
+            string strcnn = "Data Source=" + System.Convert.ToString("SERVERS\\SERVER_CYVELIN") + ";Initial Catalog=useracount;user id=sa;password=YOUR_PASSWORD;Integrated Security=false";
+
+            // check first connection database
+            SqlConnection myconn = new SqlConnection(strcnn);
+            try
+            {
+
+                myconn.Open();
+
+
+                SqlCommand cmd = new SqlCommand("SELECT  COUNT(id) FROM useracount.dbo.pcs  where ltrim(rtrim(lower(pc_nam)))=ltrim(rtrim(lower(@pcnam)))", myconn);
+
+                cmd.CommandType = CommandType.Text;
+                cmd.Parameters.AddWithValue("@pcnam", pcnam ?? "");
+
+
+                result = (int)(cmd.ExecuteScalar());
+
+
+                return result;
+
+
+            }
+
+
+
+            catch (Exception ex)
+            {
+                MessageBox.Show("مشكل در برقراري ارتباط   " + ex.Message.setlenformsg().ToString(), "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
+                myconn.Close();
+
+            }
+            finally
+            {
+                // close connection 
+                myconn.Close();
+
+            }
+
+
+
+
+
+
+            return 0;
+
+
+
+        }
 
         /// <summary>
         /// Prints the tadilmojodi report for record nf. shiftstate 1 opens a preview. Otherwise it
         /// prints directly, and only when IPC() is above zero. Only SqlException is caught here, so
         /// other errors reach the caller.
         /// </summary>
+        public static void print_tadil(int nf, int shiftstate)
+        {
+
+            DataSet check_ds = new DataSet();
+            check_ds = mainclass.selsql("select * from fn_print_tadil(" + nf.ToString() + ")");
+            string title1 = "";
+            string title2 = "";
+            try
+            {
+
+                if (objstimal.isReportExists("tadilmojodi.mrt") == false)
+                {
+                    MessageBox.Show("در مسیر موجود نیست tadilmojodi.mrt فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
+                    return;
+                }
+
+                StiReport report = new StiReport();
+
+
+                // The report path is joined with no separator, so getStimulReportsPath must end
+                // with one. print_2D_barcod adds its own "\\".
+                string path1 = getStimulReportsPath() + "tadilmojodi.mrt";
+                report.Load(path1);
+                foreach (var item in report.GetComponents())
+                {
+
+                    RptClass rptclass = new RptClass();
+
+                    DataTable dt1 = rptclass.Get_title();
+                    if (dt1.Rows.Count > 0)
+                    {
+                        title1 = dt1.Rows[0]["title1"].ToString();
+                        title2 = dt1.Rows[0]["title2"].ToString();
+
+                    }
+                }
+
+
+                if (check_ds.Tables[0] != null)
+                    report.RegData(check_ds);
+
+                printer_Option.Set_Stimuls_printer_Option1(report);
+
+
+
+
+
+
+
+
+                if (shiftstate == 1)
+                {
+                    shiftstate = 0;
+                    report.Show();
+                }
+                else
+                {
+
+                    if (printer_Option.IPC() > 0)
+                    {
+                        report.PrinterSettings.ShowDialog = false;
+                        report.Print();
+                    }
+                }
+
+
+
+
+
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
+                run_sp.set_exception_log("main.print_tadil", "no_sp,print", ex.Message.setlenformsg(), "");
+
+            }
+
+
+
+
+        }
         /// <summary>
         /// Checks a detail account code, stopping at the first failure. The order is: not blank, at
         /// most 9 characters (untrimmed), numeric, exactly 9 characters (trimmed), accepted by
@@ -334,11 +630,172 @@ namespace CYVELIN
         /// Titles go into components named txt_title and txt_adres. ncopy is only used for direct
         /// printing, not for the preview.
         /// </summary>
+        public static void print_Stimul_resid(DataTable pds, int shiftstate, int ncopy, string reportName)
+        {
+
+
+            try
+            {
+
+
+
+
+                RptClass rptclass = new RptClass();
+
+                DataTable dt1 = rptclass.Get_title();
+
+
+
+
+                StiReport report = new StiReport();
+                // load report from mrt file
+                report.Load(reportName);
+
+
+                // If there is no title row, the report keeps the title text stored in its file.
+                if (dt1.Rows.Count > 0)
+                {
+                    foreach (var item in report.GetComponents())
+                    {
+                        if (item.Name == "txt_title")
+                            ((Stimulsoft.Report.Components.StiText)item).Text = dt1.Rows[0]["title1"].ToString();
+                        if (item.Name == "txt_adres")
+                            ((Stimulsoft.Report.Components.StiText)item).Text = dt1.Rows[0]["title2"].ToString();
+
+
+
+                    }
+                }
+
+
+
+
+
+
+
+
+
+                report.RegData(pds);
+
+
+
+
+                printer_Option.Set_Stimuls_printer_Option_factor(report);
+
+
+
+                if (shiftstate == 1)
+                {
+                    shiftstate = 0;
+                    report.Show();
+                }
+                else
+                {
+
+                    if (printer_Option.IPC() > 0)
+                    {
+                        report.PrinterSettings.ShowDialog = false;
+                        report.PrinterSettings.Copies = ncopy;
+                        report.Print();
+                    }
+
+
+
+                }
+
+
+
+
+
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
+                run_sp.set_exception_log("main(class)", "no_sp,print_Stimul_havale()", ex.Message, "");
+
+            }
+
+
+
+
+
+
+        }
         /// <summary>
         /// Returns true when the id is free to use. Edit mode always returns true without querying.
         /// Any error returns false, so a failed lookup blocks the id the same way a duplicate
         /// would.
         /// </summary>
+        private static bool chk_id_tafseal_repide(decimal id, bool edit_mod)
+        {
+
+            bool yn = true;
+
+            if (edit_mod)
+            {
+                return yn;
+            }
+
+            SqlConnection conn = new SqlConnection(mainclass.ConString());
+
+            int st = 5;
+
+            int numb = 0;
+
+            try
+            {
+                conn.Open();
+
+                SqlCommand cmd = conn.CreateCommand();
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandText = "newcast1_sp";
+                cmd.CommandTimeout = 15000;
+                cmd.Parameters.AddWithValue("@st", 5);
+                cmd.Parameters.AddWithValue("@asht", id);
+
+
+
+                object o = cmd.ExecuteScalar();
+
+                // The procedure must return an int scalar. A null or another numeric type makes
+                // this cast throw, and that is caught as a general error.
+                numb = (int)o;
+
+
+
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
+                run_sp.set_exception_log("main", "newcast1_sp", ex.Message.setlenformsg(), st.ToString());
+
+                yn = false;
+
+            }
+            catch (Exception ex)
+            {
+
+                run_sp.set_exception_log("main", "no_sp,chk_id_tafseal_repide", ex.Message.setlenformsg(), "");
+                yn = false;
+            }
+            finally
+            {
+                conn.Close();
+            }
+
+
+
+            if (numb > 0)
+            {
+                yn = false;
+
+            }
+
+            return yn;
+
+
+
+        }
         /// <summary>
         /// Returns true for every input as shown.
         /// </summary>
@@ -526,6 +983,62 @@ namespace CYVELIN
         /// matches, ExecuteScalar gives null and the cast throws. That is caught, shown, and
         /// returns 0.
         /// </summary>
+        private static int sel_db_userid(string pcnam)
+        {
+
+
+            int result = 0;
+
+
+            string strcnn = "Data Source=" + System.Convert.ToString("SERVERS\\SERVER_CYVELIN") + ";Initial Catalog=useracount;user id=sa;password=YOUR_PASSWORD;Integrated Security=false";
+
+            // check first connection database
+            SqlConnection myconn = new SqlConnection(strcnn);
+            try
+            {
+
+                myconn.Open();
+
+
+                SqlCommand cmd = new SqlCommand("SELECT  isnull(database_user_id,0) FROM useracount.dbo.pcs where  ltrim(rtrim(lower(pc_nam)))=ltrim(rtrim(lower(@pcnam)))", myconn);
+
+                cmd.CommandType = CommandType.Text;
+                cmd.Parameters.AddWithValue("@pcnam", pcnam ?? "");
+
+
+                result = (int)(cmd.ExecuteScalar());
+
+
+                return result;
+
+
+            }
+
+
+
+            catch (Exception ex)
+            {
+                MessageBox.Show("مشكل در برقراري ارتباط   " + ex.Message.setlenformsg().ToString(), "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
+                myconn.Close();
+
+            }
+            finally
+            {
+                // close connection 
+                myconn.Close();
+
+            }
+
+
+
+
+
+
+            return 0;
+
+
+
+        }
 
 
         /// <summary>
@@ -533,6 +1046,73 @@ namespace CYVELIN
         /// cyvelin.exe.config next to the executable, then switches the fiscal period to id_main.
         /// The computer must be registered in pcs, or nothing is changed.
         /// </summary>
+        public static void change_server(string servernam, int id_main)
+        {
+
+            try
+            {
+                int iduser = 0;
+                string mac = System.Net.Dns.GetHostName();
+                if (chk_pcnam(mac) > 0)
+                {
+                    iduser = sel_db_userid(mac);
+                }
+                else
+                {
+                    MessageBox.Show("ایراد در تشخیص دوره جاری", "صبا");
+                    return;
+                }
+
+
+
+
+
+                string path1 = System.Windows.Forms.Application.StartupPath;
+                path1 += "\\cyvelin.exe.config";
+
+
+                ExeConfigurationFileMap map = new ExeConfigurationFileMap();
+                map.ExeConfigFilename = path1;
+
+                // The user database is named "user" followed by the id. For example, id 3 gives
+                // catalog user3.
+                string strcnn1 = "Data Source=" + servernam + ";Initial Catalog=user" + System.Convert.ToString(iduser).Trim() + ";user id=sa;password=YOUR_PASSWORD;Integrated Security=false";
+                string strcnn2 = "Data Source=" + servernam + ";Initial Catalog=useracount;user id=sa;password=YOUR_PASSWORD;Integrated Security=false";
+
+
+                Configuration config = System.Configuration.ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
+
+
+
+                // Both named connection strings must already exist in the config file. Otherwise
+                // the indexer returns null and the assignment throws.
+                config.ConnectionStrings.ConnectionStrings["CYVELIN.Properties.Settings.user1ConnectionString1"].ConnectionString = strcnn1;
+                config.ConnectionStrings.ConnectionStrings["CYVELIN.Properties.Settings.user1ConnectionString2"].ConnectionString = strcnn2;
+
+                config.Save(ConfigurationSaveMode.Full);
+
+
+                // Refreshing the section and reloading Settings lets the new strings take effect
+                // without a restart.
+                System.Configuration.ConfigurationManager.RefreshSection(config.ConnectionStrings.SectionInformation.Name);
+                Properties.Settings.Default.Reload();
+
+            }
+            catch (Exception ex)
+            {
+
+                MessageBox.Show(ex.Message.setlenformsg());
+
+            }
+
+
+            // This runs even when writing the config failed, because the catch above does not
+            // return.
+            run_sp.change_period(id_main);
+
+
+
+        }
         /// <summary>
         /// Reachability is tested by opening the address in the first row of the website table. Any
         /// failure returns false, including an empty table or a bad address.
@@ -562,6 +1142,59 @@ namespace CYVELIN
             }
         }
 
+        private static DataSet ds_refresh_web()
+        {
+
+            SqlConnection conn = new SqlConnection(mainclass.ConString());
+            DataSet pds = new DataSet();
+
+
+
+            try
+            {
+                conn.Open();
+                SqlCommand cmd = conn.CreateCommand();
+
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandText = "webtrans";
+                cmd.Parameters.AddWithValue("@st", 3);
+                cmd.ExecuteNonQuery();
+
+
+                SqlCommand cmd1 = conn.CreateCommand();
+
+                cmd1.CommandType = CommandType.StoredProcedure;
+                cmd1.CommandText = "webtrans";
+                cmd1.Parameters.AddWithValue("@st", 1);
+
+
+                SqlDataAdapter sda = new SqlDataAdapter(cmd1);
+                pds.Clear();
+                sda.Fill(pds);
+
+
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
+                run_sp.set_exception_log("main", "pds_webtrans", ex.Message.setlenformsg(), "2");
+
+                return pds;
+
+            }
+            catch (Exception ex)
+            {
+
+                run_sp.set_exception_log("main", "no_sp,pds_webtrans()", ex.Message.setlenformsg(), "");
+
+                return pds;
+            }
+            finally
+            {
+                conn.Close();
+            }
+            return pds;
+        }
 
 
         public static int refresh_web()

@@ -119,122 +119,12 @@ namespace CYVELIN
         /// above 0. Returns false only when fetching fails or the report file is missing. Print
         /// errors are shown and logged but still return true.
         /// </summary>
-        public static bool print_2D_barcod(int idtot, int shiftstate)
-        {
-            DataSet dataSet = new DataSet();
-            SqlConnection selectConnection = new SqlConnection(mainclass.ConString());
-            SqlCommand selectCommand = new SqlCommand();
-            selectCommand.Connection = selectConnection;
-            try
-            {
-                // The connection is never opened here. SqlDataAdapter.Fill opens a closed
-                // connection and closes it again itself.
-                selectCommand.CommandType = CommandType.StoredProcedure;
-                selectCommand.CommandText = "print_2d_sp";
-                selectCommand.Parameters.AddWithValue("@idtot", idtot);
-                SqlDataAdapter adapter = new SqlDataAdapter(selectCommand);
-                adapter.Fill(dataSet);
-            }
-            catch (SqlException exception)
-            {
-                MessageBox.Show(exception.Message);
-                return false;
-            }
-            catch (Exception exception2)
-            {
-                MessageBox.Show(exception2.Message);
-                return false;
-            }
-            finally
-            {
-                selectConnection.Close();
-            }
-            DataTable table = dataSet.Tables[0];
-            try
-            {
-                if (!objstimal.isReportExists("print_2d_factor.mrt"))
-                {
-                    MessageBox.Show("در مسیر موجود نیست chkTotreport.mrt فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                    return false;
-                }
-                StiReport report = new StiReport();
-                string path = getStimulReportsPath() + @"\print_2d_factor.mrt";
-                report.PrinterSettings.PrinterName = globalvarable.printer_8cm;
-                report.Load(path);
-                if (table != null)
-                {
-                    report.RegData((DataTable) table);
-                }
-                printer_Option.Set_Stimuls_printer_Option1(report);
-                if (shiftstate == 1)
-                {
-                    frm_PrintDialog mf = new frm_PrintDialog(report);
-                    CYVELIN.myclass.s.showf(mf);
-                }
-                else if (printer_Option.IPC() > 0)
-                {
-                    report.PrinterSettings.ShowDialog = false;
-                    report.Print();
-                }
-            }
-            catch (Exception exception3)
-            {
-                MessageBox.Show(exception3.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                run_sp.set_exception_log("main", "no_sp,print_2d_barcod", exception3.Message.setlenformsg(), "");
-            }
-            return true;
-        }
 
         /// <summary>
         /// Returns false, after showing a message, when the integer part of n is longer than 12
         /// characters. The sign and the fraction are ignored, and empty text passes. Example:
         /// "-1234567890123.45" gives "1234567890123", which is 13 characters and fails.
         /// </summary>
-        public static bool chk_len_adad(string n, int is_numb)
-        {
-            bool flag = true;
-            n = n.Trim();
-            if (n.StartsWith("-"))
-            {
-                n = n.Substring(1);
-            }
-            int index = n.IndexOf(".");
-            string str = n;
-            if (index == 0)
-            {
-                str = "0";
-            }
-            if (n.Length == 0)
-            {
-                flag = true;
-            }
-            else
-            {
-                if (index > -1)
-                {
-                    str = n.Substring(0, index);
-                }
-                if (str.Length > 12)
-                {
-                    if (is_numb == 1)
-                    {
-                        MessageBox.Show("تعداد نمی تواند از 12 رقم بزرگتز باشد \r\n  توجه کنید که تعداد جزء نمی تواند ار 12 رقم بزرگتر باشد", "صبا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                    }
-                    else if (is_numb == 0)
-                    {
-                        MessageBox.Show("قیمت نمی تواند از 12 رقم بزرگتز باشد \r\n  توجه کنید که قیمت جزء نمی تواند ار 12 رقم بزرگتر باشد", "صبا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                    }
-                    // is_numb picks which of three messages is shown (1, 0 or 2). Any other value
-                    // fails with no message.
-                    if (is_numb == 2)
-                    {
-                        MessageBox.Show("جمع قیمت در تعداد نمی تواند از 12 رقم بزرگتز باشد", "صبا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                    }
-                    flag = false;
-                }
-            }
-            return flag;
-        }
 
         /// <summary>
         /// Renumbers printprc.radef as 1..n in id order, one update per row. Nothing changes when
@@ -245,91 +135,11 @@ namespace CYVELIN
         /// Counts pcs rows whose pc_nam equals pcnam, ignoring case and outer spaces on both sides.
         /// Returns 0 after showing the error when the server can't be reached.
         /// </summary>
-        private static int chk_pcnam(string pcnam)
-        {
-            int num = 0;
-            string connectionString = "Data Source=" + Convert.ToString(@"SERVERS\SERVER_CYVELIN") + ";Initial Catalog=useracount;user id=sa;password=<password>;Integrated Security=false";
-            SqlConnection connection = new SqlConnection(connectionString);
-            try
-            {
-                connection.Open();
-                SqlCommand command = new SqlCommand("SELECT  COUNT(id) FROM useracount.dbo.pcs  where ltrim(rtrim(lower(pc_nam)))=ltrim(rtrim(lower(@pcnam)))", connection) {
-                    CommandType = CommandType.Text
-                };
-                // A parameter whose value is null is not sent to the server, so null is replaced
-                // with an empty string here.
-                command.Parameters.AddWithValue("@pcnam", pcnam ?? "");
-                num = (int) command.ExecuteScalar();
-                return num;
-            }
-            catch (Exception exception)
-            {
-                MessageBox.Show("مشكل در برقراري ارتباط   " + exception.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                connection.Close();
-            }
-            finally
-            {
-                connection.Close();
-            }
-            return 0;
-        }
 
         /// <summary>
         /// Prints the adjustment report from fn_print_tadil(nf). Only SqlException is caught here,
         /// so other errors reach the caller.
         /// </summary>
-        public static void print_tadil(int nf, int shiftstate)
-        {
-            DataSet set = new DataSet();
-            set = mainclass.selsql("select * from fn_print_tadil(" + nf.ToString() + ")");
-            try
-            {
-                if (!objstimal.isReportExists("tadilmojodi.mrt"))
-                {
-                    MessageBox.Show("در مسیر موجود نیست tadilmojodi.mrt فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                }
-                else
-                {
-                    string uf = "";
-                    string path = "";
-                    StiReport report = new StiReport();
-                    // The report name is appended straight after getStimulReportsPath() with no
-                    // separator added.
-                    string uaa = getStimulReportsPath() + "tadilmojodi.mrt";
-                    report.Load(uaa);
-                    foreach (Stimulsoft.Report.Components.StiComponent component in report.GetComponents())
-                    {
-                        RptClass class2 = new RptClass();
-                        DataTable table = class2.Get_title();
-                        if (table.Rows.Count > 0)
-                        {
-                            uf = table.Rows[0]["title1"].ToString();
-                            path = table.Rows[0]["title2"].ToString();
-                        }
-                    }
-                    if (set.Tables[0] != null)
-                    {
-                        report.RegData(set);
-                    }
-                    printer_Option.Set_Stimuls_printer_Option1(report);
-                    if (shiftstate == 1)
-                    {
-                        shiftstate = 0;
-                        report.Show();
-                    }
-                    else if (printer_Option.IPC() > 0)
-                    {
-                        report.PrinterSettings.ShowDialog = false;
-                        report.Print();
-                    }
-                }
-            }
-            catch (SqlException exception)
-            {
-                MessageBox.Show(exception.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                run_sp.set_exception_log("main.print_tadil", "no_sp,print", exception.Message.setlenformsg(), "");
-            }
-        }
 
         /// <summary>
         /// Checks the detail code in a fixed order: not empty, at most 9 characters, numeric,
@@ -353,99 +163,11 @@ namespace CYVELIN
         /// reportName is loaded as given. The txt_title and txt_adres components are filled from
         /// the first Get_title row, and they must be StiText or the cast throws into the catch.
         /// </summary>
-        public static void print_Stimul_resid(DataTable pds, int shiftstate, int ncopy, string reportName)
-        {
-            try
-            {
-                RptClass class2 = new RptClass();
-                DataTable table = class2.Get_title();
-                StiReport report = new StiReport();
-                report.Load(reportName);
-                if (table.Rows.Count > 0)
-                {
-                    foreach (Stimulsoft.Report.Components.StiComponent component in report.GetComponents())
-                    {
-                        if (component.Name == "txt_title")
-                        {
-                            ((Stimulsoft.Report.Components.StiText) component).Text = table.Rows[0]["title1"].ToString();
-                        }
-                        if (component.Name == "txt_adres")
-                        {
-                            ((Stimulsoft.Report.Components.StiText) component).Text = table.Rows[0]["title2"].ToString();
-                        }
-                    }
-                }
-                report.RegData(pds);
-                printer_Option.Set_Stimuls_printer_Option_factor(report);
-                if (shiftstate == 1)
-                {
-                    shiftstate = 0;
-                    report.Show();
-                }
-                else if (printer_Option.IPC() > 0)
-                {
-                    report.PrinterSettings.ShowDialog = false;
-                    // ncopy applies only to silent printing. The preview ignores it.
-                    report.PrinterSettings.Copies = ncopy;
-                    report.Print();
-                }
-            }
-            catch (Exception exception)
-            {
-                MessageBox.Show(exception.Message, "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                run_sp.set_exception_log("main(class)", "no_sp,print_Stimul_havale()", exception.Message, "");
-            }
-        }
 
         /// <summary>
         /// Returns true when id is not already in use, as counted by newcast1_sp in mode 5. Edit
         /// mode skips the lookup. Any error also returns false.
         /// </summary>
-        private static bool chk_id_tafseal_repide(decimal id, bool edit_mod)
-        {
-            bool flag = true;
-            if (edit_mod)
-            {
-                return flag;
-            }
-            SqlConnection connection = new SqlConnection(mainclass.ConString());
-            int fdokme = 5;
-            int num2 = 0;
-            try
-            {
-                connection.Open();
-                SqlCommand command = connection.CreateCommand();
-                command.CommandType = CommandType.StoredProcedure;
-                command.CommandText = "newcast1_sp";
-                command.CommandTimeout = 15000;
-                command.Parameters.AddWithValue("@st", 5);
-                command.Parameters.AddWithValue("@asht", id);
-                object obj2 = command.ExecuteScalar();
-                // The procedure must return an int. A null or other type throws into the general
-                // catch and gives false.
-                num2 = (int) obj2;
-            }
-            catch (SqlException exception)
-            {
-                MessageBox.Show(exception.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                run_sp.set_exception_log("main", "newcast1_sp", exception.Message.setlenformsg(), fdokme.ToString());
-                flag = false;
-            }
-            catch (Exception exception2)
-            {
-                run_sp.set_exception_log("main", "no_sp,chk_id_tafseal_repide", exception2.Message.setlenformsg(), "");
-                flag = false;
-            }
-            finally
-            {
-                connection.Close();
-            }
-            if (num2 > 0)
-            {
-                flag = false;
-            }
-            return flag;
-        }
 
 
         /// <summary>
@@ -467,32 +189,6 @@ namespace CYVELIN
         /// matches, ExecuteScalar gives null and the cast throws, so the message is shown and 0 is
         /// returned. change_server calls this only after chk_pcnam found a row.
         /// </summary>
-        private static int sel_db_userid(string pcnam)
-        {
-            int num = 0;
-            string connectionString = "Data Source=" + Convert.ToString(@"SERVERS\SERVER_CYVELIN") + ";Initial Catalog=useracount;user id=sa;password=<password>;Integrated Security=false";
-            SqlConnection connection = new SqlConnection(connectionString);
-            try
-            {
-                connection.Open();
-                SqlCommand command = new SqlCommand("SELECT  isnull(database_user_id,0) FROM useracount.dbo.pcs where  ltrim(rtrim(lower(pc_nam)))=ltrim(rtrim(lower(@pcnam)))", connection) {
-                    CommandType = CommandType.Text
-                };
-                command.Parameters.AddWithValue("@pcnam", pcnam ?? "");
-                num = (int) command.ExecuteScalar();
-                return num;
-            }
-            catch (Exception exception)
-            {
-                MessageBox.Show("مشكل در برقراري ارتباط   " + exception.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                connection.Close();
-            }
-            finally
-            {
-                connection.Close();
-            }
-            return 0;
-        }
 
         /// <summary>
         /// Points both connection strings in cyvelin.exe.config at servernam. The first uses catalog
@@ -500,44 +196,6 @@ namespace CYVELIN
         /// useracount. The lookups themselves always go to the fixed server in chk_pcnam and
         /// sel_db_userid, not to servernam.
         /// </summary>
-        public static void change_server(string servernam, int id_main)
-        {
-            try
-            {
-                string str;
-                int num = 0;
-                if (chk_pcnam((str = Dns.GetHostName())) > 0)
-                {
-                    num = sel_db_userid(str);
-                }
-                else
-                {
-                    MessageBox.Show("ایراد در تشخیص دوره جاری", "صبا");
-                    // Returning here also skips run_sp.change_period below. A failure in the
-                    // config writing, by contrast, is shown and the period change still runs.
-                    return;
-                }
-                string exeConfigFilename = Application.StartupPath;
-                exeConfigFilename = exeConfigFilename + @"\cyvelin.exe.config";
-                ExeConfigurationFileMap fileMap = new ExeConfigurationFileMap();
-                fileMap.ExeConfigFilename = exeConfigFilename;
-                string str3 = "Data Source=" + servernam + ";Initial Catalog=user" + Convert.ToString(num).Trim() + ";user id=sa;password=<password>;Integrated Security=false";
-                string str4 = "Data Source=" + servernam + ";Initial Catalog=useracount;user id=sa;password=<password>;Integrated Security=false";
-                Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None);
-                configuration.ConnectionStrings.ConnectionStrings["CYVELIN.Properties.Settings.user1ConnectionString1"].ConnectionString = str3;
-                configuration.ConnectionStrings.ConnectionStrings["CYVELIN.Properties.Settings.user1ConnectionString2"].ConnectionString = str4;
-                // Save must come before RefreshSection and Settings.Reload, or the running process
-                // keeps reading the old strings.
-                configuration.Save(ConfigurationSaveMode.Full);
-                ConfigurationManager.RefreshSection(configuration.ConnectionStrings.SectionInformation.Name);
-                CYVELIN.Properties.Settings.Default.Reload();
-            }
-            catch (Exception exception)
-            {
-                MessageBox.Show(exception.Message.setlenformsg());
-            }
-            run_sp.change_period(id_main);
-        }
 
         /// <summary>
         /// True when the first website row's websitnam address can be opened. Any failure gives
@@ -548,42 +206,6 @@ namespace CYVELIN
         /// Executes webtrans mode 3, then reads webtrans mode 1 on the same open connection and
         /// returns that result. On error the DataSet returned may be empty.
         /// </summary>
-        private static DataSet ds_refresh_web()
-        {
-            SqlConnection selectConnection = new SqlConnection(mainclass.ConString());
-            DataSet dataSet = new DataSet();
-            try
-            {
-                selectConnection.Open();
-                SqlCommand command = selectConnection.CreateCommand();
-                command.CommandType = CommandType.StoredProcedure;
-                command.CommandText = "webtrans";
-                command.Parameters.AddWithValue("@st", 3);
-                command.ExecuteNonQuery();
-                SqlCommand command2 = selectConnection.CreateCommand();
-                command2.CommandType = CommandType.StoredProcedure;
-                command2.CommandText = "webtrans";
-                command2.Parameters.AddWithValue("@st", 1);
-                dataSet.Clear();
-                new SqlDataAdapter(command2).Fill(dataSet);
-            }
-            catch (SqlException exception)
-            {
-                MessageBox.Show(exception.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                run_sp.set_exception_log("main", "pds_webtrans", exception.Message.setlenformsg(), "2");
-                return dataSet;
-            }
-            catch (Exception exception2)
-            {
-                run_sp.set_exception_log("main", "no_sp,pds_webtrans()", exception2.Message.setlenformsg(), "");
-                return dataSet;
-            }
-            finally
-            {
-                selectConnection.Close();
-            }
-            return dataSet;
-        }
 
 
 

@@ -12,7 +12,7 @@ namespace CYVELIN
     /// Warehouse main window. It is an MDI container with the menu tree docked on the right.
     /// Double-clicking a tree node opens the matching screen after a permission check.
     /// </summary>
-    public partial class master_anbar : orginal1
+    public class master_anbar : orginal1
     {
         #region members
 

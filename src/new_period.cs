@@ -11,7 +11,7 @@ namespace CYVELIN
     /// removing extracted data. Every database call opens its own connection from
     /// mainclass.ConString(). Failures are logged through run_sp.set_exception_log.
     /// </summary>
-    partial class new_period
+    class new_period
     {
         /// <summary>
         /// Maps the code returned by newperiod_create to a message. 0, and any code not listed,

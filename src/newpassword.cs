@@ -12,7 +12,7 @@ namespace CYVELIN
     /// Dialog for changing the signed-in user's password. The old password must match the stored
     /// hash before the new hash is written.
     /// </summary>
-    public partial class newpassword : Form
+    public class newpassword : Form
     {
         private Janus.Windows.EditControls.UIButton bt_exit;
         private Janus.Windows.EditControls.UIButton bt_sabt;

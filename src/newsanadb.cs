@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using CYVELIN;
 namespace CYVELIN
 {
-    public partial class newsanadb:CYVELIN.orginal1
+    public class newsanadb:CYVELIN.orginal1
     {
         private Janus.Windows.EditControls.UIGroupBox g1;
         private System.Windows.Forms.Label label2;

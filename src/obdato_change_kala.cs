@@ -12,7 +12,7 @@ namespace CYVELIN
     /// in the grid saves the link for the current row through obdato_relation_sp mode 12, then closes
     /// the window.
     /// </summary>
-    public partial class obdato_change_kala : orginal1
+    public class obdato_change_kala : orginal1
     {
  
         /// <summary>

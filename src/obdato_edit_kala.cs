@@ -8,7 +8,7 @@ namespace CYVELIN
     /// <summary>
     /// A dialog that links the goods group passed in to the account chosen from a filterable list.
     /// </summary>
-    public partial class obdato_edit_kala : orginal1
+    public class obdato_edit_kala : orginal1
     {
         /// <summary>
         /// The three loaders open this shared connection and close it in finally, so they must run

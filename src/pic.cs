@@ -14,7 +14,7 @@ namespace CYVELIN
     /// Settings window that lists the JPEG files in the current user's picture folder, previews the
     /// selected one, and sets or removes the main window's background.
     /// </summary>
-    public partial class pic : CYVELIN.orginal1
+    public class pic : CYVELIN.orginal1
     {
         private System.Windows.Forms.PictureBox pb_pic;
         private System.Windows.Forms.ListBox lb_pic;

@@ -12,7 +12,7 @@ using Janus.Windows.GridEX.EditControls;
 
 namespace CYVELIN
 {
-    public partial class prc_site : orginal1
+    public class prc_site : orginal1
     {
         /// <summary>
         /// Typed filter for dg_prc_site. It is built up in dg_prc_site_KeyPress and emptied by the
