@@ -57,7 +57,6 @@ public partial class bayprctmp_edit : orginal1
     internal Janus.Windows.GridEX.EditControls.EditBox tb_takh;
     internal Janus.Windows.GridEX.EditControls.EditBox tb_kharid1;
     internal Janus.Windows.GridEX.EditControls.EditBox tb_tedad1;
-    private Janus.Windows.GridEX.EditControls.EditBox tb_idbayprctmp;
     internal Janus.Windows.EditControls.UIComboBox cmb_anbar;
     private Label label17;
     internal Janus.Windows.GridEX.EditControls.EditBox tb_per_av;

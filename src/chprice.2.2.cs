@@ -11,7 +11,6 @@ namespace CYVELIN
 {
     public partial class chprice :CYVELIN.orginal1
     {
-        private int shiftstate;
 
 
         private void chprice_KeyDown(object sender, KeyEventArgs e)

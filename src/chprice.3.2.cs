@@ -495,62 +495,8 @@ namespace CYVELIN
             sndr.SelectAll();
         }
 
-        private void tb_f1_detail_Leave(object sender, EventArgs e)
-        {
-            // The bulk total is recomputed only after a price text has changed since price_ch was
-            // last cleared; tabbing through untouched fields leaves the stored totals as they are.
-            if (price_ch == 1) 
-            {
-            // The unit count is converted without a check, so a blank or non-numeric count throws
-            // here before the price is read.
-            decimal ted = Convert.ToDecimal(tb_tedadvahed.Text);
-            // Bulk price = unit price × units per pack; for example 12,500 per unit with 24 units
-            // gives 300000, shown without thousands separators.
-            if (mainclass.IsNumeric(tb_f1_detail.Text.Replace(",", ""), "", 0, 1)) {decimal mabl = Convert.ToDecimal(tb_f1_detail.Text.Replace(",", ""));
-                tb_f1_kol.Text = Convert.ToString(mabl * ted); calculate_sood();
-            } else { tb_f1_kol.Text = "";}
-            }
-            // leave_green runs whether or not the total was recomputed.
-            s.leave_green(sender);
-        }
 
-        private void tb_f2_detail_Leave(object sender, EventArgs e)
-        {
-            if (price_ch == 1) 
-            {
-                decimal ted = Convert.ToDecimal(tb_tedadvahed.Text);
-                if (mainclass.IsNumeric(tb_f2_detail.Text.Replace(",", ""), "", 0, 1)) {decimal mabl = Convert.ToDecimal(tb_f2_detail.Text.Replace(",", ""));
-                tb_f2_kol.Text = Convert.ToString(mabl * ted); calculate_sood();
-                } else { tb_f2_kol.Text = "";}
-            }
-            s.leave_green(sender);
-        }
 
-        private void tb_f3_detail_Leave(object sender, EventArgs e)
-        {
-            if (price_ch == 1) 
-            {
-                decimal ted = Convert.ToDecimal(tb_tedadvahed.Text);
-                if (mainclass.IsNumeric(tb_f3_detail.Text.Replace(",", ""), "", 0, 1))
-                {
-                    decimal mabl = Convert.ToDecimal(tb_f3_detail.Text.Replace(",", ""));
-                    tb_f3_kol.Text = Convert.ToString(mabl * ted); calculate_sood();
-                }
-                else { tb_f3_kol.Text = ""; }
-            }
-            s.leave_green(sender);
-        }
 
-        private void tb_f4_detail_Leave(object sender, EventArgs e)
-        {
-            if (price_ch == 1) 
-            {
-                decimal ted = Convert.ToDecimal(tb_tedadvahed.Text);
-                if (mainclass.IsNumeric(tb_f4_detail.Text.Replace(",", ""), "", 0, 1)) {decimal mabl = Convert.ToDecimal(tb_f4_detail.Text.Replace(",", ""));
-                tb_f4_kol.Text = Convert.ToString(mabl * ted); calculate_sood();
-                } else { tb_f4_kol.Text = "";}
-            }
-            s.leave_green(sender);
-        }
     }
 }

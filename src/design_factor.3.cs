@@ -13,7 +13,7 @@ using CYVELIN.View;
 
 namespace CYVELIN
 {
-    public partial class design_factor : View1.orginal1
+    public partial class design_factor : orginal1
     {
         //****************************************************************************************************************///////// تنظيمات فاکتورها
         private void print_Stimul_mainfactor(DataSet pds, string reportName)

@@ -9,7 +9,6 @@ namespace CYVELIN
     public partial class extract_avma : CYVELIN.orginal1 
     {
 
-      private string title1, title2;
       /// <summary>
       /// These two profit totals start at zero for every new instance of the form.
       /// </summary>
@@ -89,10 +88,6 @@ namespace CYVELIN
       
       
       
-      public extract_avma()
-    {
-        InitializeComponent();
-    }
       
       /// <summary>
       /// The print preview dialog and the grid print document are created together with the form

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace CYVELIN.Forms
 {
-    public partial class frmmohasebehoghogh : Form
+    public partial class frmmohasebehoghogh_4 : Form
     {
         /// <summary>
         /// The record the screen edits. A grid double-click replaces it, so handlers must read this
@@ -16,7 +16,7 @@ namespace CYVELIN.Forms
         /// </summary>
         mohasebehoghogh mohasebehoghogh;
         List<mohasebehoghogh> mohasebehoghoghList;
-        public frmmohasebehoghogh()
+        public frmmohasebehoghogh_4()
         {
             InitializeComponent();
         }
