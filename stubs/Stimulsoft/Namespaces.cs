@@ -1,0 +1,31 @@
+// Stand-in for Stimulsoft Reports; not the maker's code. The program names these namespaces
+// in using lines but calls nothing in them; each holds one internal marker so the name exists.
+namespace Stimulsoft { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Base { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Base.Calendar { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Base.Design { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Base.Drawing { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Base.Json { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Base.Json.Linq { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Base.Localization { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Base.Localization.Cultures { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Base.Serializing { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Controls { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Controls.Design { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Controls.Dictionary { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Controls.Win { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Controls.Win.Design { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Report.Chart { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Report.Data { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Report.Design { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Report.Dialogs { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Report.Engine { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Report.Events { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Report.Export { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Report.Gauge { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Report.Main { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Report.Preview { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Report.Print { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Report.Units { internal static class NamespaceMarker { } }
+namespace Stimulsoft.Report.Win { internal static class NamespaceMarker { } }
+namespace StiEx { internal static class NamespaceMarker { } }
