@@ -80,7 +80,7 @@ namespace CYVELIN
             this.تشکیلدورهجدیدToolStripMenuItem.Name = "تشکیلدورهجدیدToolStripMenuItem";
             this.تشکیلدورهجدیدToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
             this.تشکیلدورهجدیدToolStripMenuItem.Text = "تشکیل دوره جدید";
-            this.تشکیلدورهجدیدToolStripMenuItem.Click += new System.EventHandler(this.تشکیلدورهجدیدToolStripMenuItem_Click);
+            this.تشکیلدورهجدیدToolStripMenuItem.Click += new System.EventHandler(this.تشكيلدورهجديدToolStripMenuItem_Click);
             // 
             // فعالکردندورههاToolStripMenuItem1
             // 
@@ -315,7 +315,7 @@ namespace CYVELIN
             this.کالایجدیدToolStripMenuItem.Name = "کالایجدیدToolStripMenuItem";
             this.کالایجدیدToolStripMenuItem.Size = new System.Drawing.Size(203, 22);
             this.کالایجدیدToolStripMenuItem.Text = "تعریف کالاها";
-            this.کالایجدیدToolStripMenuItem.Click += new System.EventHandler(this.کالاهاToolStripMenuItem_Click);
+            this.کالایجدیدToolStripMenuItem.Click += new System.EventHandler(this.كالاهاToolStripMenuItem_Click);
             // 
             // بانكهاToolStripMenuItem
             // 
@@ -1008,7 +1008,7 @@ namespace CYVELIN
             this.سفارشکالاToolStripMenuItem1.Name = "سفارشکالاToolStripMenuItem1";
             this.سفارشکالاToolStripMenuItem1.Size = new System.Drawing.Size(232, 22);
             this.سفارشکالاToolStripMenuItem1.Text = "سفارش کالا";
-            this.سفارشکالاToolStripMenuItem1.Click += new System.EventHandler(this.سفارشکالاToolStripMenuItem1_Click);
+            this.سفارشکالاToolStripMenuItem1.Click += new System.EventHandler(this.سفارشکالاToolStripMenuItem_Click);
             // 
             // toolStripMenuItem8
             // 

@@ -993,7 +993,7 @@ namespace CYVELIN
             this.چاپچكToolStripMenuItem.Size = new System.Drawing.Size(162, 22);
             this.چاپچكToolStripMenuItem.Text = "چاپ چك";
             this.چاپچكToolStripMenuItem.Visible = false;
-            this.چاپچكToolStripMenuItem.Click += new System.EventHandler(this.چاپچكToolStripMenuItem_Click_1);
+            this.چاپچكToolStripMenuItem.Click += new System.EventHandler(this.چاپچکToolStripMenuItem_Click);
             // 
             // چاپچکToolStripMenuItem
             // 

@@ -305,7 +305,7 @@ namespace CYVELIN
             this.گزارشمنابعومصارفToolStripMenuItem1.Name = "گزارشمنابعومصارفToolStripMenuItem1";
             this.گزارشمنابعومصارفToolStripMenuItem1.Size = new System.Drawing.Size(201, 22);
             this.گزارشمنابعومصارفToolStripMenuItem1.Text = "گزارش منابع و مصارف";
-            this.گزارشمنابعومصارفToolStripMenuItem1.Click += new System.EventHandler(this.گزارشمنابعومصارفToolStripMenuItem1_Click);
+            this.گزارشمنابعومصارفToolStripMenuItem1.Click += new System.EventHandler(this.گزارشمنابعومصارفToolStripMenuItem_Click);
             // گزارشدستهبندیاسنادToolStripMenuItem1
             this.گزارشدستهبندیاسنادToolStripMenuItem1.Name = "گزارشدستهبندیاسنادToolStripMenuItem1";
             this.گزارشدستهبندیاسنادToolStripMenuItem1.Size = new System.Drawing.Size(201, 22);
@@ -315,7 +315,7 @@ namespace CYVELIN
             this.گزارشعملیاتکاربرToolStripMenuItem1.Name = "گزارشعملیاتکاربرToolStripMenuItem1";
             this.گزارشعملیاتکاربرToolStripMenuItem1.Size = new System.Drawing.Size(201, 22);
             this.گزارشعملیاتکاربرToolStripMenuItem1.Text = "گزارش عملیات کاربر";
-            this.گزارشعملیاتکاربرToolStripMenuItem1.Click += new System.EventHandler(this.گزارشعملیاتکاربرToolStripMenuItem1_Click);
+            this.گزارشعملیاتکاربرToolStripMenuItem1.Click += new System.EventHandler(this.گزارشعملیاتکاربرToolStripMenuItem_Click);
             // نمودارتغییراتسرمایهToolStripMenuItem
             this.نمودارتغییراتسرمایهToolStripMenuItem.Name = "نمودارتغییراتسرمایهToolStripMenuItem";
             this.نمودارتغییراتسرمایهToolStripMenuItem.Size = new System.Drawing.Size(201, 22);
@@ -525,7 +525,7 @@ namespace CYVELIN
             this.گزارشسررسیدفاکتورهاToolStripMenuItem1.Size = new System.Drawing.Size(271, 22);
             this.گزارشسررسیدفاکتورهاToolStripMenuItem1.Text = "گزارش سررسید فاکتورهای فروش ";
             this.گزارشسررسیدفاکتورهاToolStripMenuItem1.Visible = false;
-            this.گزارشسررسیدفاکتورهاToolStripMenuItem1.Click += new System.EventHandler(this.گزارشسررسیدفاکتورهاToolStripMenuItem1_Click);
+            this.گزارشسررسیدفاکتورهاToolStripMenuItem1.Click += new System.EventHandler(this.گزارشسررسیدفاکتورهاToolStripMenuItem_Click);
             // گزارشخلاصهخریذوفروش2ToolStripMenuItem
 
 
