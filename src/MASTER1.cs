@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using pec.pcpos;
 using CYVELIN;
 using TINYLib;
 using System.Data.SqlTypes;
-using PcPOSLib;
-using CYVELIN.MyClass;
 using System.Net.Mail;
 using System.Net.Mime;
 using System.Security.Cryptography;

@@ -371,7 +371,7 @@ namespace CYVELIN
             toolStripMenuItem48.Size = new System.Drawing.Size(255, 22);
             toolStripMenuItem48.Text = "گزلرش تفکیکی سطوح";
             toolStripMenuItem48.Visible = false;
-            toolStripMenuItem48.Click += new System.EventHandler(toolStripMenuItem48_Click);
+            toolStripMenuItem48.Click += new System.EventHandler(گزلرشتفکیکیسطوحToolStripMenuItem_Click);
             // 
             // toolStripMenuItem49
             // 
@@ -572,7 +572,7 @@ namespace CYVELIN
             گزارشسررسیدفروشToolStripMenuItem.Name = "گزارشسررسیدفروشToolStripMenuItem";
             گزارشسررسیدفروشToolStripMenuItem.Size = new System.Drawing.Size(247, 22);
             گزارشسررسیدفروشToolStripMenuItem.Text = "گزارش سررسید فاکتورهای فروش ";
-            گزارشسررسیدفروشToolStripMenuItem.Click += new System.EventHandler(گزارشسررسیدفروشToolStripMenuItem_Click);
+            گزارشسررسیدفروشToolStripMenuItem.Click += new System.EventHandler(گزارشسررسیدفاکتورهاToolStripMenuItem_Click);
             // 
             // motefareghe
             // 
@@ -671,7 +671,7 @@ namespace CYVELIN
             تهيهنسخهپشتيبانToolStripMenuItem.Name = "تهيهنسخهپشتيبانToolStripMenuItem";
             تهيهنسخهپشتيبانToolStripMenuItem.Size = new System.Drawing.Size(198, 22);
             تهيهنسخهپشتيبانToolStripMenuItem.Text = "تهيه نسخه پشتيبان";
-            تهيهنسخهپشتيبانToolStripMenuItem.Click += new System.EventHandler(تهيهنسخهپشتيبانToolStripMenuItem_Click_1);
+            تهيهنسخهپشتيبانToolStripMenuItem.Click += new System.EventHandler(تهيهنسخهپشتيبانToolStripMenuItem_Click);
             // 
             // تهيهنسخهپشتيبانToolStripMenuItem1
             // 

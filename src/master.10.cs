@@ -118,7 +118,7 @@ namespace CYVELIN
             else
             {
                 // This screen has no open-window check, so each click adds another instance.
-                prc_new Frm = new prc_new();
+                prc_anbar Frm = new prc_anbar();
                 myclass.s.showf(Frm);
             }
         }

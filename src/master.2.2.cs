@@ -707,7 +707,7 @@ namespace CYVELIN
                 MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 return;
             }
-            prc_new NewKala = new prc_new();
+            prc_anbar NewKala = new prc_anbar();
             myclass.s.showf(NewKala);
 
         }

@@ -632,13 +632,13 @@ namespace CYVELIN
         {
             if (!mainclass.cup(51)) { MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); return; }
             // Stock levels. Only one prcview is kept open.
-            Form f2 = (prcview)Application.OpenForms["prcview"];
+            Form f2 = (prcview_anbar)Application.OpenForms["prcview_anbar"];
             if (f2 != null)
                 f2.Focus();
 
             else
             {
-                prcview fs = new prcview();
+                prcview_anbar fs = new prcview_anbar();
 
                 myclass.s.showf(fs);
 

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-using CYVELIN.myClasses;
-using CYVELIN.Read_Serial_Scale;
 
 using CYVELIN;
 using System.Data.OleDb;

@@ -329,4 +329,16 @@ namespace CYVELIN
             timer3_chklock.Enabled = true;
         }
     }
+
+    /// <summary>
+    /// master's handlers report an exception as r.global_exception(n); it goes on to
+    /// main.global_exception, as the other forms call it.
+    /// </summary>
+    static class master_exception
+    {
+        public static void global_exception(this Exception e, int block)
+        {
+            main.global_exception(e, block);
+        }
+    }
 }

@@ -516,14 +516,14 @@ namespace CYVELIN
             }
             else
             {
-                Form X = (Form)Application.OpenForms["extract_avma"];
+                Form X = (Form)Application.OpenForms["extract_avma_sabt"];
                 if (X != null)
                 {
                     X.Focus();
                 }
                 else
                 {
-                    extract_avma fm = new extract_avma(); myclass.s.showf(fm);
+                    extract_avma_sabt fm = new extract_avma_sabt(); myclass.s.showf(fm);
                 }
             }
         }
@@ -2183,6 +2183,1122 @@ namespace CYVELIN
         private void گزارشتفکیکیحسابهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
+        }
+
+        private void گزارشحسابهايكلToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void دفاترالکترونیکToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["daftar_electronic"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    daftar_electronic fm = new daftar_electronic(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشحداقلموجودیکالاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["frmReport_minnumb"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    frmReport_minnumb fm = new frmReport_minnumb(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["report_ch_price"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    report_ch_price fm = new report_ch_price(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشکالاهایفروشنرفتهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void گزارشپیشبینیخریدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["Sefaresh_Kala"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    Sefaresh_Kala fm = new Sefaresh_Kala(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشتاریخانقضاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["frmexpdat_report1"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    frmexpdat_report1 fm = new frmexpdat_report1(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشگردشحسابدایکالاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["report_acounting_prc"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    report_acounting_prc fm = new report_acounting_prc(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشخارجکردنعوارضومالایتازقیمتفروشToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["extract_avma"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    extract_avma fm = new extract_avma(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشفروشاقساطیبهتفکیکشمارهحسابخریدارمجموعToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["frmRe_agtotal"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    frmRe_agtotal fm = new frmRe_agtotal(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشفروشاقساطیبهتفکیکشمارهحسابشخصوشمارهثبتاقساطToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["frmRe_agcastandidts"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    frmRe_agcastandidts fm = new frmRe_agcastandidts(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["frmRe_groupagcast"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    frmRe_groupagcast fm = new frmRe_groupagcast(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void toolStripMenuItem15_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["ag"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    ag fm = new ag(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void اسنادبایگانیToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["agb"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    agb fm = new agb(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشاقساطToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["agreport"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    agreport fm = new agreport(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void لیستاقساطدریافتیبیندوتاریخمشخصToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["frmRe_agpay"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    frmRe_agpay fm = new frmRe_agpay(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشسودسطوحToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["sood_level"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    sood_level fm = new sood_level(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void toolStripMenuItem21_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void نمودارسودکلکالاهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["Chart_sud_fr_kol"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    Chart_sud_fr_kol fm = new Chart_sud_fr_kol(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشگردشومبلغومقداریکالابراساسبهایتمامشدهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void گزارشمنطقهومسیرToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["frm_report_maser"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    frm_report_maser fm = new frm_report_maser(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void دسترسیکاربرانبهسرفصلهایحسابداریToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["userpermisson_sarfasl"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    userpermisson_sarfasl fm = new userpermisson_sarfasl(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void toolStripMenuItem56_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["change_user_profile"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    change_user_profile fm = new change_user_profile(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void تشکیلفایلTTmsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void راهنماToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            helpsaba.show(this);
+        }
+
+        private void ثبتکدریجسترToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void نوعشمارهگذاریاسنادToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void تنظیماتپیسیپوزToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void کپیسندToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["copysanad"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    copysanad fm = new copysanad(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void اشخاصToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["newcast1"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    newcast1 fm = new newcast1(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void انبارهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void دستهچکجدیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(86))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["chkbook"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    chkbook fm = new chkbook(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void تغییرقیمتگروهیToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["ch_price_per"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    ch_price_per fm = new ch_price_per(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void دریافتفاکتورازفایلاکساToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void دریافتوپرداختToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["payandresive"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    payandresive fm = new payandresive(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void تسویهخریدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(1118))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["Set_Tasvie"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    Set_Tasvie fm = new Set_Tasvie(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void ثبتاطلاعاتشرکتToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void تعریفکارمندToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void تعریفعناوینکاریToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["frmonvankari"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    Forms.frmonvankari fm = new Forms.frmonvankari(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void ثبتحکمجدیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                return;
+            }
+            // A new decree (id 0) is for one employee, picked first as frmkosorat picks one.
+            tools.KarmandPicker k = new tools.KarmandPicker(9);
+            k.ShowDialog();
+            if (k.DialogResult != DialogResult.OK)
+                return;
+            models.ahkamkarmand hokm = new models.ahkamkarmand();
+            hokm.idkarmand = k.SelectedKamand.id;
+            hokm.karmand = k.SelectedKamand;
+            Forms.frmahkamkarmand fm = new Forms.frmahkamkarmand(hokm);
+            fm.ShowDialog();
+        }
+
+        private void gggToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void فایلبیمهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void دریافتفاکتورهایویزیتورToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["web_factors_castomer"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    web_factors_castomer fm = new web_factors_castomer(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void ثبتپیشفاکتورخریذToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                return;
+            }
+            // The supplier is picked first; cast hands the choice back with Tag "web_cast".
+            cast f = new cast();
+            f.Tag = "web_cast";
+            myclass.s.showf_showdialog(f);
+            if (f.DialogResult != DialogResult.OK || f.idcast_str == "")
+                return;
+            frmresid_anbarkh fm = new frmresid_anbarkh();
+            fm.tb_cod.Text = f.idcast_str;
+            fm.tb_nam.Text = f.nam_str;
+            fm.tb_resid.Text = "0";
+            f.Dispose();
+            myclass.s.showf(fm);
+        }
+
+        private void لیستپیشفاکتورهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["resid_kalakh"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    resid_kalakh fm = new resid_kalakh(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشپیشفاکتورهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void لیستکالاهایپیشفاکتورToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["report_pishfactor2"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    report_pishfactor2 fm = new report_pishfactor2(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void جمعکالاهایدریافتنشدهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void لیستکاملکالاهایسفارشدادهشدهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void testToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["frm_tasvie_sandogh"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    frm_tasvie_sandogh fm = new frm_tasvie_sandogh(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشغرقههاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["calc_ghorfa"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    calc_ghorfa fm = new calc_ghorfa(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void تغییرقیمتفروشازفایلاکسلToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void ثبتآیتمهایحقوقیToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(1211))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["frm_appointment_list"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    frm_appointment_list fm = new frm_appointment_list(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void بروزرسانیمحاسباتفایفوToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // The FIFO (profit) calculation checks its own permission and shows its progress.
+            thread_calc_sood.calc();
+        }
+
+        private void تبدیلکالاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["convert_prc"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    convert_prc fm = new convert_prc(0, "", 0); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void تغییررمزونوعپرذاختمشتریToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void toolStripMenuItem25_Click_2(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void تغییررمزویزیتورToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["change_password_visitor"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    change_password_visitor fm = new change_password_visitor(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void برنامهریزیمسیرویزیتورToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["visitor_prog"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    visitor_prog fm = new visitor_prog(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void محدودکذئنسقفتاییدفاکتورToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["limit_user"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    limit_user fm = new limit_user(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void تنظیمقیمتفروشToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(1098))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["prcview_last"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    prcview_last fm = new prcview_last(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void تعریفگروهترازوToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void تعریفترازوهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["scales"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    scales fm = new scales(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void لیستکدهایترازوToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void toolStripMenuItem60_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void تخفیفایماهانهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void گزارشحسابهایدارایتغییرماندهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["report_change_mand_cast"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    report_change_mand_cast fm = new report_change_mand_cast(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void toolStripMenuItem58_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["summery_type"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    summery_type fm = new summery_type(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشکلیگردشحسلبهاToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void گزارشگردشکلبهتفکیکتاریخToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void فرمتستToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void نمودارتغییراتسرمایهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void toolStripMenuItem24_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void جمعبندیکالاهایفروشرفتهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void toolStripMenuItem57_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void گزارشبنهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["report_bon"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    report_bon fm = new report_bon(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشجمعبندیفروشومرجوعیToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["reportprc_group"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    reportprc_group fm = new reportprc_group(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشخلاصهخریذوفروش2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["ReportTotSales2"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    ReportTotSales2 fm = new ReportTotSales2(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشمشتریهایبدونفروشToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["report_castomer_no_seal"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    report_castomer_no_seal fm = new report_castomer_no_seal(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void گزارشکلیماندهویزیتورToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!mainclass.cup(0))
+            {
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            else
+            {
+                Form X = (Form)Application.OpenForms["frm_sum_mand_visitor"];
+                if (X != null)
+                {
+                    X.Focus();
+                }
+                else
+                {
+                    frm_sum_mand_visitor fm = new frm_sum_mand_visitor(); myclass.s.showf(fm);
+                }
+            }
+        }
+
+        private void جستجودرشرحاسنادToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
+        }
+
+        private void جستجودرشرحچکToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // no form of the program does this yet
         }
     }
 }
