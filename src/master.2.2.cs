@@ -593,7 +593,7 @@ namespace CYVELIN
                 MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 return;
             }
-            sarmaya f = new sarmaya();
+            Re_sarmaya f = new Re_sarmaya();
             myclass.s.showf(f);
         }
 

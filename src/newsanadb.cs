@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using CYVELIN;
 namespace CYVELIN
 {
-    public class newsanadb:CYVELIN.orginal1
+    public class newsanad:CYVELIN.orginal1
     {
         private Janus.Windows.EditControls.UIGroupBox g1;
         private System.Windows.Forms.Label label2;
@@ -66,6 +66,7 @@ namespace CYVELIN
         private Janus.Windows.GridEX.EditControls.EditBox tb_behorouf;
         private System.Windows.Forms.Label label4;
         public Janus.Windows.GridEX.EditControls.NumericEditBox ntb_ref;
+        public System.Windows.Forms.CheckBox cb_akh;
         /// <summary>
         /// Shared by every handler here. Each opens it inside try and closes it in finally, so no
         /// method may call another that opens it while it is open.
@@ -85,7 +86,7 @@ namespace CYVELIN
         public int idtafseal_dg = 0;
         public string tafsealnam_dg = "";
         private System.ComponentModel.IContainer components = null;
-        public newsanadb()
+        public newsanad()
         {
             InitializeComponent();
         }
@@ -483,7 +484,10 @@ namespace CYVELIN
                         // keeps its initial 0 and the code below takes the success branch.
                         if (ishaveshsanad)
                         {
-                            res = run_sp.newsanadins_edit_sp(shsanad, bed, bes, dat1, kind, sharh, endsan, designno, typesanad, reserve, userid, username, idpc1, ishaveshsanad, val1,0);
+                            // ekh marks a closing voucher (سند اختتامیه); viewsanad sets cb_akh from
+                            // the voucher's ekh when it reopens one.
+                            int ekh = cb_akh.Checked ? 1 : 0;
+                            res = run_sp.newsanadins_edit_sp(shsanad, bed, bes, dat1, kind, sharh, endsan, designno, typesanad, reserve, userid, username, idpc1, ishaveshsanad, val1, ekh);
                         }
                         // This reset happens before the result is checked and before this.Close(),
                         // so the FormClosed handler sees "0" and skips truncating sanadtmp on
@@ -1977,7 +1981,7 @@ namespace CYVELIN
         private void InitializeComponent()
         {
             Janus.Windows.GridEX.GridEXLayout dg_sarfasl_newsanad_DesignTimeLayout = new Janus.Windows.GridEX.GridEXLayout();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(newsanadb));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(newsanad));
             Janus.Windows.GridEX.GridEXLayout dg_listsand_DesignTimeLayout = new Janus.Windows.GridEX.GridEXLayout();
             this.g1 = new Janus.Windows.EditControls.UIGroupBox();
             this.ntb_ref = new Janus.Windows.GridEX.EditControls.NumericEditBox();
@@ -1985,6 +1989,7 @@ namespace CYVELIN
             this.op2 = new System.Windows.Forms.RadioButton();
             this.op1 = new System.Windows.Forms.RadioButton();
             this.tb_sharhsanad = new System.Windows.Forms.TextBox();
+            this.cb_akh = new System.Windows.Forms.CheckBox();
             this.tb_dat1 = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
@@ -2051,6 +2056,7 @@ namespace CYVELIN
             this.g1.Controls.Add(this.op2);
             this.g1.Controls.Add(this.op1);
             this.g1.Controls.Add(this.tb_sharhsanad);
+            this.g1.Controls.Add(this.cb_akh);
             this.g1.Controls.Add(this.tb_dat1);
             this.g1.Controls.Add(this.label2);
             this.g1.Controls.Add(this.label1);
@@ -2096,15 +2102,23 @@ namespace CYVELIN
             this.op1.Visible = false;
             this.tb_sharhsanad.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.tb_sharhsanad.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tb_sharhsanad.Location = new System.Drawing.Point(140, 16);
+            this.tb_sharhsanad.Location = new System.Drawing.Point(240, 16);
             this.tb_sharhsanad.MaxLength = 250;
             this.tb_sharhsanad.Name = "tb_sharhsanad";
-            this.tb_sharhsanad.Size = new System.Drawing.Size(435, 22);
+            this.tb_sharhsanad.Size = new System.Drawing.Size(335, 22);
             this.tb_sharhsanad.TabIndex = 1;
             this.tb_sharhsanad.Tag = "label2,in";
             this.tb_sharhsanad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tb_sharhsanad_KeyDown);
             this.tb_sharhsanad.Leave += new System.EventHandler(this.tb_sharhsanad_Leave);
             this.tb_sharhsanad.Enter += new System.EventHandler(this.tb_sharhsanad_Enter);
+            this.cb_akh.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.cb_akh.AutoSize = true;
+            this.cb_akh.Location = new System.Drawing.Point(142, 18);
+            this.cb_akh.Name = "cb_akh";
+            this.cb_akh.Size = new System.Drawing.Size(92, 18);
+            this.cb_akh.TabIndex = 2;
+            this.cb_akh.Text = "سند اختتامیه";
+            this.cb_akh.UseVisualStyleBackColor = true;
             this.tb_dat1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.tb_dat1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tb_dat1.Location = new System.Drawing.Point(634, 16);
@@ -2739,7 +2753,7 @@ namespace CYVELIN
             this.Controls.Add(this.g1);
             this.Controls.Add(this.cb_amaliat);
             this.Controls.Add(this.label6);
-            this.Name = "newsanadb";
+            this.Name = "newsanad";
             this.ShowInTaskbar = true;
             this.Text = "ثبت جديد";
             this.Load += new System.EventHandler(this.newsanad_Load);
