@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using DordeLin;
 namespace CYVELIN
 {
     public partial class Chart_fr_kh_kol : Form

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using System.Drawing;
-using DundasWinChart;
 using System.Drawing.Imaging;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;

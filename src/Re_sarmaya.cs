@@ -7,8 +7,6 @@ using Janus.Windows.EditControls;
 using System.Data;
 using CYVELIN;
 using System.Data.Linq;
-using PCPOS;
-using Kiccc.ing.DigitalClock;
 using System.Management;
 namespace CYVELIN
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using CYVELIN.Classes;
-using demo;
 namespace CYVELIN
 {
     public partial class Re_tarazkoltype_kol : Form

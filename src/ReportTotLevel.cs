@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
-using PosLib;
 namespace CYVELIN
 {
     public partial class ReportTotLevel : orginal1

@@ -7,10 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Net;
 using System.Net.Sockets;
-using PcPosTools;
 using Janus.Windows.GridEX;
-using PCPOS;
-using PcPos;
 namespace CYVELIN
 {   
     public partial class a1 : orginal1

@@ -3,10 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Stimulsoft.Report;
-using myPic;
 using Intek;
-using DecodeLib;
-using NonCover;
 using System.Linq;
 
 

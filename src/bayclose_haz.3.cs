@@ -3,14 +3,11 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Janus.Windows.GridEX;
-using FarsiLibrary.Utils;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Microsoft.SqlServer.Management;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Sdk;
-using Microsoft.SqlServer.Management.Sdk.Sfc;
 namespace CYVELIN
 {
     public partial class bayclose_haz : Form

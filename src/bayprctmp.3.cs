@@ -6,8 +6,6 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Design;
 using Stimulsoft.Report.Dictionary;
 using System.Data.OleDb;
-using pec.pcpos;
-using pec.pcpos.OrderService;
 namespace CYVELIN
 {
     public partial class bayprctmp : orginal1 

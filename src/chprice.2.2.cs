@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Persia;
 using Janus.Windows.GridEX;
 using PosInterface;
-using PcPos;
 
 
 namespace CYVELIN

@@ -3,7 +3,6 @@ using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI.Dock;
-using PcPos;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

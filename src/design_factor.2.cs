@@ -3,8 +3,6 @@ using System;
 using System.Drawing;
 
 using System.Windows.Forms;
-using pos_pc;
-using PcPos;
 using CYVELIN.Classes;
 using Janus.Windows.UI.Dock;
 

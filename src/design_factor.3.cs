@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-using DBConfig;
 using CYVELIN.My_Class;
 using CYVELIN.View1;
 using Stimulsoft.Report;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
-using Intek.POS.PcPosLibrary;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
@@ -19,7 +18,6 @@ using Microsoft;
 using System.Data.SqlClient;
 using Janus.Windows.GridEX;
 using System.IO.Ports;
-using VPC.ECR.POS;
 
 namespace CYVELIN
 {

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Janus.Windows.GridEX;
-using adm;
 using Janus.Windows.EditControls;
 using CYVELIN.global_para;
 using CYVELIN.extends;

@@ -7,7 +7,6 @@ using Stimulsoft.Base.Drawing;
 using Stimulsoft.Base.Design;
 using Stimulsoft.Report.Dialogs;
 using System.Data;
-using MyGeneralTools;
 namespace CYVELIN
 { 
     public partial class  extract_avma: CYVELIN.orginal1

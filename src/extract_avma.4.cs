@@ -5,12 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
-using BLL;
 using System.Text;
-using PosServices;
-using PosServices.Base;
-using PosServices.Messages;
-using PosServices.Params;
 using Stimulsoft.Report;
 using Brush = System.Drawing.Brush;
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Janus.Windows.GridEX;
-using CMClasses;
 using Commander;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;

@@ -14,10 +14,7 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 
 
-using PcPos; 
 
-using PosClient;
-using Obj;
 #endregion
 
 namespace CYVELIN

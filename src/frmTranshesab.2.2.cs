@@ -8,11 +8,9 @@ using System.Drawing.Drawing2D;
 using Microsoft.SqlServer.Management.Smo;
 using Microsoft.SqlServer.Management.Common;
 using Commander;
-using DbManipulation;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using TosanProtocol;
-using SamanPcToPos;
 
 namespace CYVELIN
 {

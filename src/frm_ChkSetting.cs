@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using ClassLib;
 
 namespace CYVELIN
 {

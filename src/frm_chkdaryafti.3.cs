@@ -1,7 +1,5 @@
 namespace CYVELIN
 {
-    using pasargad.lib;
-    using pec.pcpos.poslib;
     using CYVELIN.class1;
     using CYVELIN.POSRegDBDataSetTableAdapters;
     using System;

@@ -3,8 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
-using PublicVariables;
-using PoskhtePc;
 
 namespace CYVELIN
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Sepidar.ING.SaleDevice.PcPos;
-using Sepidar.ING.SaleDevice.SPPoint;
 
 
 namespace CYVELIN

@@ -6,7 +6,6 @@ using Janus.Windows.GridEX;
 using System.Drawing.Printing;
 using Stimulsoft.Report;
 using Kiccc.Ing.PcPos;
-using pec.pcpos;
 
 namespace CYVELIN
 {

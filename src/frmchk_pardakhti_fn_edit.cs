@@ -1,8 +1,5 @@
 namespace CYVELIN
 {
-    using ClassDatase;
-    using ClassOfStimiReport;
-    using MyFilter;
     using System;
     using System.Data;
     using System.Data.SqlClient;

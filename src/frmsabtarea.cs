@@ -9,7 +9,6 @@ using Janus.Windows.UI.Dock;
 using Janus.Windows.GridEX;
 using Janus.Windows.CalendarCombo;
 using Stimulsoft.Base.Calendar;
-using MsgBox;
 
 namespace CYVELIN
 {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using Persia;
 using Janus.Windows.GridEX;
-using PcPos;
 using VPCPOS;
 
 

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using cls_db;
-using cls_access;
 
 namespace CYVELIN
 {

@@ -7,7 +7,6 @@ using Janus.Windows.GridEX;
 
 using AccessToDB = CYVELIN.DLL.vb.AccessToDB;
 using check = CYVELIN.DLL.vb.check;
-using database = Commander.database;
 using popup = CYVELIN.DLL.vb.popup;
 
 

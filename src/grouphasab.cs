@@ -1,5 +1,4 @@
 using System;
-using ClassLibrary;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Stimulsoft.Report;

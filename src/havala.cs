@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Logic.myclass;
 using Janus.Windows.GridEX;
 namespace CYVELIN
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Linq;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Dock;
-using pcpos;
 
 namespace CYVELIN
 {

@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Windows.Forms.DataVisualization.Charting;
 using Janus.Windows.GridEX;
-using pec.pcpos;
 
 namespace CYVELIN
 {

@@ -7,7 +7,7 @@ namespace CYVELIN
     using System.Data.SqlTypes ; 
     using System.Data.Sql ; 
     using Stimulsoft.Report.Components ;
-    using fm_party; using NCR_MERCURY; using PosInterface;
+    using PosInterface;
  
     public partial class payandresive : Form
     { 

@@ -7,16 +7,12 @@ using System.Data.SqlClient;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Persia;
-using SamatPos;
-using Tosan;
 using VPCPOS;
 using System.Management;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;
-using Zoad.POSLibrary;
-using Intek.Concierge.Kiccc;
 namespace CYVELIN
 {
     public partial class payandresive : Form

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.IO.Ports;
 using CYVELIN.myclass;
 using CYVELIN.DataSet;
-using Digital_Clock;
 namespace CYVELIN
 {
     public partial class payandresive : Form

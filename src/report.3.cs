@@ -13,7 +13,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using Microsoft.SqlServer.Management.Smo;
 using Microsoft.SqlServer.Management.Common;
-using Microsoft.SqlServer.Management.Smo.Agent;
 using PosInterface;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;

@@ -5,13 +5,8 @@ using Janus.Windows.UI.CommandBars ;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
-using PcPos;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using POS_PC_CCS;
-using POS_PC_v3.functions;
-using POS_PC_v3.controller;
-using POS_PC_v3.entity;
 
 
 namespace CYVELIN

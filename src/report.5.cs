@@ -8,9 +8,6 @@ using System.Data;
 using System.Data.Sql;
 using Janus.Windows.EditControls;
 
-using Com.Saderat.Iran.Rayan.Payment.V1.Core.OnlinePayment;
-using Intek.Iran.Payment.Payable.V1;
-using Com.Saderat.Iran.Rayan.Payment.V1.Core.DkError;
 
 
 

@@ -10,9 +10,6 @@ using System.Data.Sql;
 using System.Data.SqlClient;
 using Janus.Data;
 using Janus.Windows.GridEX.EditControls;
-using datefa;
-using db;
-using commanderM;
 using System.Drawing.Printing;
 using VPCPOS;
 

@@ -12,15 +12,11 @@ using System.Drawing;
 using Microsoft.Win32;
 using System.Data.Linq;
 using TINYLib;
-using pec.Device.Tina;
 using System.Management;
 using Janus.Windows.GridEX;
 using System.Security.Cryptography;
-using CodeEndex;
 using System.Drawing.Design;
 using System.Runtime.CompilerServices;
-using PcToPOS;
-using PecPos;
 using System.DirectoryServices;
 
 

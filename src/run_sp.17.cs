@@ -8,7 +8,6 @@ using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Smo.Mail;
 #endregion
 namespace CYVELIN
 {                               

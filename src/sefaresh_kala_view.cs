@@ -6,8 +6,6 @@ using System.Data;
 using System.IO;
 using System.Drawing.Imaging;
 using Janus.Windows.GridEX;
-using mclass;
-using globalvariable;
 
 
 namespace CYVELIN

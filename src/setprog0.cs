@@ -8,19 +8,14 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.IO.Ports;
 using System.Security.Principal;//use Identity
-using VhpmMonitor;
-using Vhpm.Util;
 using TosanProtocol;
 using System.Net.Sockets;//(IPAddress, IPHostEntry, IPendPoint, ... )
 using System.Net;//(Dns)
 using Microsoft.SqlServer.Management.Smo;
 using Microsoft.SqlServer.Management.Common;
 using System.Management;
-using Vhpm.Domain;
-using Jsp;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report;
-using SamanCommander;
 
 
 namespace CYVELIN

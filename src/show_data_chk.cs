@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Data;
 using CYVELIN.myclass;
-using myModule;
 
 namespace CYVELIN
 {

@@ -9,7 +9,6 @@ using Stimulsoft.Controls.Win;
 using Stimulsoft.Report;
 using Microsoft.Win32;
 using System.Xml.Serialization;
-using pec.pcpos;
 using PosInterface;
 using System.Drawing.Printing;
 

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using System;
-using PcPos;
 using System.Data.SqlClient;
 using Janus.Windows.GridEX;
 using Janus.Data;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using StiEx;
 using Janus.Windows.GridEX;
 using System.Data.SqlClient;
 using Janus.Windows.GridEX.EditControls;
@@ -9,7 +8,6 @@ using Stimulsoft.Controls.Win.DotNetBar;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using System.Data.Linq;
-using mod;
 
 namespace CYVELIN
 {

@@ -8,7 +8,6 @@ using System.Data;
 using CYVELIN.Controls;
 using Janus.Windows.EditControls;
 using CYVELIN.myclass;
-using taskpip;
 using CYVELIN.Validations;
 using CYVELIN.models;
 

@@ -1,5 +1,4 @@
 using Janus.Windows.GridEX;
-using PcPos;
 using CYVELIN.models;
 using CYVELIN.myclass;
 using CYVELIN.tools;
