@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using System.Globalization;
 using CYVELIN.myclass;
-using extention = CYVELIN.myclass.extention;
 
 namespace CYVELIN
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Management;
 using Janus.Windows.GridEX;
-using CyvelinAccBack.CyvelinCommon;
 
 namespace CYVELIN
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using CYVELIN.Classes;
 namespace CYVELIN
 {
     public partial class Re_tarazkoltype_kol : Form

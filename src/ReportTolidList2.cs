@@ -8,7 +8,6 @@ using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.GridEX.Export;
 using Stimulsoft.Report;
-using CYVELIN.AsliGhofleClasses;
 
 namespace CYVELIN
 {

@@ -1,5 +1,4 @@
 using System;
-using CYVELIN_PERPOS;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Stimulsoft.Report;

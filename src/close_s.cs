@@ -11,7 +11,6 @@ using Janus.Windows.UI.Dock;
 using Janus.Windows.UI.Tab;
 using Janus.Windows.UI;
 
-using CYVELIN.pos.class_pos;
 
 namespace CYVELIN
 {

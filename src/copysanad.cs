@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Threading;
 using CYVELIN;
-using CYVELIN.Packages;
 using Stimulsoft.Report;
 using Janus.Windows.GridEX;
 namespace CYVELIN

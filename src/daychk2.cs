@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CYVELIN.MainClass;
 using System.Data.SqlClient;
 
 namespace CYVELIN

@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
 using Stimulsoft.Report;
-using CYVELIN.globalvarable;
-using CYVELIN.Code;
 
 namespace CYVELIN
 {

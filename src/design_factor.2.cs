@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
 
 using System.Windows.Forms;
-using CYVELIN.Classes;
 using Janus.Windows.UI.Dock;
 
 namespace CYVELIN

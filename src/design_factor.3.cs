@@ -4,11 +4,8 @@ using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-using CYVELIN.My_Class;
-using CYVELIN.View1;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using CYVELIN.View;
 
 namespace CYVELIN
 {

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Janus.Windows.GridEX;
 using Janus.Windows.EditControls;
-using CYVELIN.global_para;
-using CYVELIN.extends;
 
 
 namespace CYVELIN

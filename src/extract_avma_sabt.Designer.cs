@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI;
 using CYVELIN;
-using CYVELIN.MyClass;
 
 namespace CYVELIN
 {

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CYVELIN.myclass;
-using CYVELIN.Backup;
 
 namespace CYVELIN
 {

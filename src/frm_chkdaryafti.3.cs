@@ -1,7 +1,5 @@
 namespace CYVELIN
 {
-    using CYVELIN.class1;
-    using CYVELIN.POSRegDBDataSetTableAdapters;
     using System;
     using System.Data;
     using System.Data.SqlClient;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using CyvelinGdsLibrary.Reports.DataSetTableAdapters;
 using System.Net.NetworkInformation;
 using CYVELIN;
 using CYVELIN.myclass;

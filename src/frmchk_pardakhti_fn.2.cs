@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Janus.Windows.GridEX;
 using st= CYVELIN.myclass;
-using CYVELIN.Model;
 using Stimulsoft.Report;
 
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.Sql;
 using Janus.Windows.GridEX;
-using mylib;
 using Janus.Windows.UI.Dock;
 
 namespace CYVELIN

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using MyLib;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.GridEX.EditControls;
 using System.Drawing.Printing;

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 
 using Janus.Windows.GridEX;
 
-using AccessToDB = CYVELIN.DLL.vb.AccessToDB;
-using check = CYVELIN.DLL.vb.check;
-using popup = CYVELIN.DLL.vb.popup;
 
 
 

@@ -8,7 +8,6 @@ using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Print;
 using CYVELIN.myclass;
-using CYVELIN.classCyvelinBindingTableAdapters;
 
 namespace CYVELIN
 {

@@ -20,7 +20,6 @@ using Microsoft.Win32;
 
 using System.Drawing;
 using System.Globalization;
-using CYVELIN.run_sp;
 using System.Text.RegularExpressions;
 using System.DirectoryServices;
 using System.Management;

@@ -13,7 +13,6 @@ using Janus.Windows.GridEX;
 using CYVELIN;
 using System.Security.Cryptography;
 using Microsoft.Win32;
-using CYVELIN.Entities;
 
 namespace CYVELIN
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using CYVELIN.BL;
 
 
 namespace CYVELIN

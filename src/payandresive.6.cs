@@ -5,7 +5,6 @@ using Janus.Windows.EditControls;
 using System.Data.SqlClient;
 using System.IO.Ports;
 using CYVELIN.myclass;
-using CYVELIN.DataSet;
 namespace CYVELIN
 {
     public partial class payandresive : Form

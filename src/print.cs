@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CYVELIN.Classes;
 using System.Drawing.Printing;
 using Janus.Windows.GridEX;
 using System.Drawing;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Data;
-using JanusDataSet;
 using System.Windows.Forms;
 using System.Drawing.Design;
 using System.Drawing.Drawing2D;

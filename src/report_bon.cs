@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CYVELIN.Classes;
 using System.Data.SqlClient;
 using Microsoft.Win32;
 

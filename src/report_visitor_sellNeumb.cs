@@ -1,6 +1,5 @@
 #region Using Directives
 
-using CYVELIN.BS;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;

@@ -1,5 +1,4 @@
 using Janus.Windows.UI.Dock;
-using CYVELIN.Report;
 using System;
 using System.Data;
 using System.Data.SqlClient;

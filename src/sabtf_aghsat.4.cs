@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CYVELIN.MyclassTableAdapters;
 using Janus.Windows.GridEX;
 using System.Data.SqlClient;
 using System.Data.OleDb;

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using CYVELIN.BAL;
-using CYVELIN.DAL;
 using System.Data;
 
 namespace CYVELIN

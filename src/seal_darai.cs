@@ -9,7 +9,6 @@ using System.Data.OleDb;
 using System.Management;
 using ZedGraph;
 using System.Drawing.Drawing2D;
-using CYVELIN.code.init_factor;
 namespace CYVELIN
 {
     public partial class seal_darai : orginal1

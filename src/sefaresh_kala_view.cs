@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using myclass;
 using System;
 using Janus.Windows.GridEX.EditControls;
 using System.Data;

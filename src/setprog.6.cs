@@ -11,7 +11,6 @@ using System.Data.Linq.SqlClient;
 using System.Data.Linq;
 using System.Net.Mail;
 using System.Windows.Forms.DataVisualization.Charting;
-using CYVELIN.DataLayer;
 using System.Management;
 using Intek.PcPosLibrary;
 using Kiccc.Ing.PcPos;

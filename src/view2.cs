@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using CYVELIN.ds;
 using CYVELIN.myclass;
 using System.Data.SqlClient;
 using System.Data.Linq;

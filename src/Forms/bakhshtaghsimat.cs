@@ -5,7 +5,6 @@ using Janus.Windows.UI.Dock;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using System.Data;
-using CYVELIN.Controls;
 using Janus.Windows.EditControls;
 using CYVELIN.myclass;
 using CYVELIN.Validations;

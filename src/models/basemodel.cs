@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using CYVELIN.Validations.Aggregates;
 
 namespace CYVELIN.models
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using CYVELIN.tools;
 using CYVELIN.Validations.CustomAttributes;
-using CYVELIN.Validations.Aggregates;
 
 namespace CYVELIN.models
 {
