@@ -9,6 +9,6 @@ cmd=(mono "$runner" tests/CYVELIN.Tests/bin/Debug/CYVELIN.Tests.dll -noshadow)
 if [ -z "${DISPLAY:-}" ]; then cmd=(xvfb-run -a "${cmd[@]}"); fi
 set +e
 "${cmd[@]}" | tee /dev/stderr | awk '/Total: [0-9]+,/ { gsub(",", ""); t += $3; e += $5; f += $7; s += $9 }
-  END { printf "%d passed, %d failed, %d skipped\n", t - e - f - s, e + f, s }'
+  END { printf "\n%d passed, %d failed, %d skipped\n", t - e - f - s, e + f, s }'
 rc=${PIPESTATUS[0]}
 exit "$rc"
