@@ -15,7 +15,6 @@ using System.Security.Cryptography;
 
 using Janus.Windows.UI;
 using System.Drawing.Printing;
-using MarketingSystem;
 using System.Management;
 using System.Security.Principal;
 namespace CYVELIN
@@ -501,7 +500,7 @@ namespace CYVELIN
                 {
                   
 
-                    MarketingSystem.RptClass rptc = new MarketingSystem.RptClass();
+                    RptClass rptc = new RptClass();
                     // Receipt titles come from the first row, if there is one. Otherwise both
                     // titles stay empty.
                     DataTable dt2 = rptc.Get_title();

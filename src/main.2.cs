@@ -83,7 +83,7 @@ namespace CYVELIN
                     DataTable dt = new DataTable();
                     dt = get_data_with_sort(dg);
                     stireport.RegData(dt);
-                    CYVELIN.myclass.printer_Option.Set_Stimuls_printer_Option1(stireport);
+                    printer_Option.Set_Stimuls_printer_Option1(stireport);
 
                     if (shift_stut == 1)
                     {
@@ -92,7 +92,7 @@ namespace CYVELIN
                     }
                     else
                     {
-                        if (CYVELIN.myclass.printer_Option.IPC() > 0 )
+                        if (printer_Option.IPC() > 0 )
                         {
                             stireport.PrinterSettings.ShowDialog = false;
                             stireport.Print();
@@ -105,7 +105,7 @@ namespace CYVELIN
                     MessageBox.Show(extention.setlenformsg(e.Message).ToString(), "صبا", MessageBoxButtons.OK,
                         MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     // The log entry is filed under the grid's parent form name.
-                    run_sp.run_sp.set_exception_log((dg.ParentForm).Name, "no_sp,Btn_ListPrint_Click()", extention.setlenformsg(e.Message),"");
+                    run_sp.set_exception_log((dg.ParentForm).Name, "no_sp,Btn_ListPrint_Click()", extention.setlenformsg(e.Message),"");
 
 
                 }

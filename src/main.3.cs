@@ -233,7 +233,7 @@ namespace CYVELIN
                 // Checked first so an empty string never reaches IsNumeric or the split. Text that
                 // is neither numeric nor contains a "." gives 0.
                 if (numbt.Length == 0) return 0;
-                if (mainclass.IsNumeric(numbt) == true)
+                if (mainclass.IsNumeric(numbt, "", 0, 0) == true)
                     result = Convert.ToDecimal(numbt) * boxt;
                 // The scan starts at index 1, so a leading "." is never taken as the separator.
                 // ".5" stays on the numeric path and gives 0.5*boxt. Only the first "." found

@@ -10,6 +10,9 @@ namespace CYVELIN
 {
     class mainclass
     {
+        // The caption of the program's message boxes.
+        public static string msgtitle = "نرم افزار حسابداري صبا";
+
         public static string ConString()
         {
             string cs = ConfigurationManager.ConnectionStrings["CYVELIN.Properties.Settings.user1ConnectionString1"].ConnectionString;

@@ -296,7 +296,7 @@ namespace CYVELIN
             if (mainclass.cup(86) == false) { MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري نمونه", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); }
             else
             {
-                chkbook Frm = new chkbook();
+                add Frm = new add();
                 myclass.s.showf(Frm);
             }
         }

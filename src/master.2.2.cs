@@ -556,7 +556,7 @@ namespace CYVELIN
                 MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 return;
             }
-            get_bank_data f = new get_bank_data();
+            gardeshhesab f = new gardeshhesab();
             myclass.s.showf(f);
         }
 

@@ -2670,7 +2670,7 @@ namespace CYVELIN
                 }
                 else
                 {
-                    chkbook fm = new chkbook(); myclass.s.showf(fm);
+                    add fm = new add(); myclass.s.showf(fm);
                 }
             }
         }

@@ -122,11 +122,11 @@ namespace CYVELIN
             catch (SqlException ex)
                 {
                 MessageBox.Show("خطا در ثبت دوره" + extention.setlenformsg(ex.Message), "نرم افزار حسابداري نمونه", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                CYVELIN.mainclass.set_exception_log("run_sp(class)", "papersize_sp", (extention.setlenformsg(ex.Message)), "");
+                run_sp.set_exception_log("run_sp(class)", "papersize_sp", (extention.setlenformsg(ex.Message)), "");
                 }
             catch (Exception ex)
                 {
-                mainclass.set_exception_log("run_sp(class)", "no_sp,papersize()", (extention.setlenformsg(ex.Message)), "");
+                run_sp.set_exception_log("run_sp(class)", "no_sp,papersize()", (extention.setlenformsg(ex.Message)), "");
                 return -1;
                 }
             finally
@@ -172,12 +172,12 @@ namespace CYVELIN
             catch (SqlException ex)
                 {
                 MessageBox.Show((extention.setlenformsg(ex.Message)), "نرم افزار حسابداري نمونه", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                CYVELIN.mainclass.set_exception_log("run_sp(class)", "tarazazmayeshi_tafseal_sp", (extention.setlenformsg(ex.Message)), "");
+                run_sp.set_exception_log("run_sp(class)", "tarazazmayeshi_tafseal_sp", (extention.setlenformsg(ex.Message)), "");
                 return null;
                 }
             catch (Exception ex)
                 {
-                CYVELIN.mainclass.set_exception_log("run_sp(class)", "no_sp,tarazazmayeshi_tafseal(DateTime startdate, DateTime enddate))", (extention.setlenformsg(ex.Message)), "");
+                run_sp.set_exception_log("run_sp(class)", "no_sp,tarazazmayeshi_tafseal(DateTime startdate, DateTime enddate))", (extention.setlenformsg(ex.Message)), "");
                 return null;
                 }
             finally
@@ -214,12 +214,12 @@ namespace CYVELIN
             catch (SqlException ex)
                 {
                 MessageBox.Show((extention.setlenformsg(ex.Message)), "نرم افزار حسابداري نمونه", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                CYVELIN.mainclass.set_exception_log("run_sp(class)", "tarazazmayeshi_sp", (extention.setlenformsg(ex.Message)), "");
+                run_sp.set_exception_log("run_sp(class)", "tarazazmayeshi_sp", (extention.setlenformsg(ex.Message)), "");
                 return null;
                 }
             catch (Exception ex)
                 {
-                CYVELIN.mainclass.set_exception_log("run_sp(class)", "no_sp,tarazazmayeshi(DateTime startdate, DateTime enddate))", (extention.setlenformsg(ex.Message)), "");
+                run_sp.set_exception_log("run_sp(class)", "no_sp,tarazazmayeshi(DateTime startdate, DateTime enddate))", (extention.setlenformsg(ex.Message)), "");
                 return null;
                 }
             finally
@@ -256,12 +256,12 @@ namespace CYVELIN
             catch (SqlException ex)
                 {
                 MessageBox.Show((extention.setlenformsg(ex.Message)), "نرم افزار حسابداري نمونه", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                CYVELIN.mainclass.set_exception_log("run_sp(class)", "tarazazmayeshi_obdato_sp", (extention.setlenformsg(ex.Message)), "");
+                run_sp.set_exception_log("run_sp(class)", "tarazazmayeshi_obdato_sp", (extention.setlenformsg(ex.Message)), "");
                 return null;
                 }
             catch (Exception ex)
                 {
-                CYVELIN.mainclass.set_exception_log("run_sp(class)", "no_sp,tarazazmayeshi_obdato(DateTime startdate, DateTime enddate))", (extention.setlenformsg(ex.Message)), "");
+                run_sp.set_exception_log("run_sp(class)", "no_sp,tarazazmayeshi_obdato(DateTime startdate, DateTime enddate))", (extention.setlenformsg(ex.Message)), "");
                 return null;
                 }
             finally

@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using Stimulsoft.Report;
+using Janus.Windows.GridEX;
 
 namespace CYVELIN
 {
