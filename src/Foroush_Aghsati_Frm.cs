@@ -105,7 +105,7 @@ namespace CYVELIN
         {
             // The description is rebuilt on every committed buyer selection, and also in
             // cmb_Kharidar_Leave, so any text typed into it before that is replaced.
-            txt_sharh.Text = "فروش قسطی به آقای/خانم  " + cmb_Kharidar.Text.Nz("") + " بابت";
+            txt_sharh.Text = "فروش قسطی به آقای/خانم  " + mainclass.Nz(cmb_Kharidar.Text, "") + " بابت";
             DataTable dt = new DataTable();
             if (loadstate == false)
             {
@@ -163,19 +163,19 @@ namespace CYVELIN
                     cmb_Kharidar.SelectedIndex = -1;
                 }
 
-                else if (txt_mabghestbandi.Text.Trim().IsNumeric("", 0, 1) == false)
+                else if (mainclass.IsNumeric(txt_mabghestbandi.Text.Trim(), "", 0, 1) == false)
                 {
                     MessageBox.Show("لطفا مبلغ قسط بندی را با دقت وارد کنید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     txt_mabghestbandi.Focus();
                     txt_mabghestbandi.SelectAll();
                 }
-                else if (txt_mabsood.Text.Trim().IsNumeric("", 0, 1) == false)
+                else if (mainclass.IsNumeric(txt_mabsood.Text.Trim(), "", 0, 1) == false)
                 {
                     MessageBox.Show("لطفا مبلغ سود را با دقت وارد کنید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     txt_mabsood.Focus();
                     txt_mabsood.SelectAll();
                 }
-                else if ((txt_tedadghest.Text.Nz("0") == "0") || (txt_tedadghest.Text.IsNumeric("", 0, 1) == false))
+                else if ((mainclass.Nz(txt_tedadghest.Text, "0") == "0") || (mainclass.IsNumeric(txt_tedadghest.Text, "", 0, 1) == false))
                 {
                     MessageBox.Show("لطفا تعداد اقساط را با دقت وارد کنید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     txt_tedadghest.Focus();
@@ -188,7 +188,7 @@ namespace CYVELIN
                     txt_tarikhavalin.Focus();
                     txt_tarikhavalin.SelectAll();
                 }
-                else if ((string.IsNullOrEmpty(txt_tedadroozha.Text.Trim())) || (txt_tedadroozha.Text.IsNumeric("", 0, 1) == false))
+                else if ((string.IsNullOrEmpty(txt_tedadroozha.Text.Trim())) || (mainclass.IsNumeric(txt_tedadroozha.Text, "", 0, 1) == false))
                 {
                     MessageBox.Show("لطفا تعداد روزهای هر دوره را با دقت وارد کنید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     txt_tedadroozha.Focus();
@@ -200,7 +200,7 @@ namespace CYVELIN
                     txt_darsadsood.Focus();
                 }
 
-                else if (txt_darsadsood.Text.IsNumeric("", 0, 1) == false)
+                else if (mainclass.IsNumeric(txt_darsadsood.Text, "", 0, 1) == false)
                 {
                     MessageBox.Show("لطفا در صد سود تاخیر را وارد با دقت کنید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     txt_darsadsood.Focus();
@@ -308,11 +308,11 @@ namespace CYVELIN
 
                     //main section
                     //set first date
-                    dtp = Convert.ToDateTime(txt_tarikhavalin.Text.Trim().ToSmalMiladiDate());
+                    dtp = Convert.ToDateTime(mainclass.ToSmalMiladiDate(txt_tarikhavalin.Text.Trim()));
                     // The 30-day branch below reads this text at fixed offsets (year 0-3, month
                     // 5-6, day 8-9). The text therefore has to keep that layout, with separators
                     // at positions 4 and 7.
-                    txt_tarikhavalin.Text = txt_tarikhavalin.Text.machdate();
+                    txt_tarikhavalin.Text = main.machdate(txt_tarikhavalin.Text);
 
                     //insert into table temp dates
                     for (i = 1; i <= Convert.ToInt32(txt_tedadghest.Text); i++)
@@ -419,8 +419,8 @@ namespace CYVELIN
                             else
                                 dy = daytarikh.ToString();
 
-                            tarikhgharardad = Convert.ToDateTime((yeartarikh.ToString().Trim() + "/" +
-                                mnt.Trim() + "/" + dy.Trim()).ToSmalMiladiDate());
+                            tarikhgharardad = Convert.ToDateTime(mainclass.ToSmalMiladiDate(yeartarikh.ToString().Trim() + "/" +
+                                mnt.Trim() + "/" + dy.Trim()));
 
 
                             try
@@ -472,13 +472,13 @@ namespace CYVELIN
                     int dayread;
                     dayread = Convert.ToInt32(txt_tedadroozha.Text.Trim());
                     int masteshomin = 1;
-                    dat = Convert.ToDateTime(txt_tarikhavalin.Text.Trim().ToSmalMiladiDate());
+                    dat = Convert.ToDateTime(mainclass.ToSmalMiladiDate(txt_tarikhavalin.Text.Trim()));
 
 
 
                     int dstoreghs;
                     dstoreghs = Convert.ToInt32(txt_tedadroozha.Text.Trim());
-                    tarikhsood = Convert.ToDateTime(txt_tarikhavalin.Text.Trim().ToSmalMiladiDate());
+                    tarikhsood = Convert.ToDateTime(mainclass.ToSmalMiladiDate(txt_tarikhavalin.Text.Trim()));
                     decimal drsadreghdrbank;
                     drsadreghdrbank = Convert.ToDecimal(txt_darsadsood.Text.Trim());
                     tarikhgharardad = Convert.ToDateTime(text14t.Text);
@@ -610,14 +610,14 @@ namespace CYVELIN
             {
                 // Nz("0") == "0" also rejects an explicit zero, so the financed amount has to be a
                 // non-zero whole number.
-                if ((txt_mabghestbandi.Text.Nz("0") == "0") || (txt_mabghestbandi.Text.IsNumeric("", 0, 1) == false))
+                if ((mainclass.Nz(txt_mabghestbandi.Text, "0") == "0") || (mainclass.IsNumeric(txt_mabghestbandi.Text, "", 0, 1) == false))
                 {
                     MessageBox.Show("لطفا مبلغ قسط بندی را با دقت وارد کنید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     txt_mabghestbandi.Focus();
                     txt_mabghestbandi.SelectAll();
                     return;
                 }
-                else if (!txt_mabghestbandi.Text.Trim().isint())
+                else if (!mainclass.isint(txt_mabghestbandi.Text.Trim()))
                 {
                     MessageBox.Show("مبلغ قسط بندی نمی تواند اعشاری باشد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     txt_mabghestbandi.Focus();
@@ -641,10 +641,10 @@ namespace CYVELIN
             if (!string.IsNullOrEmpty(txt_tarikhavalin.Text.Trim()))
             {
 
-                string dt = txt_tarikhavalin.Text.Trim().machdate();
+                string dt = main.machdate(txt_tarikhavalin.Text.Trim());
 
 
-                if (dt.isdatep() == false)
+                if (main.isdatep(dt) == false)
                 {
                     MessageBox.Show("این تاریخ بدون ارزش است", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     txt_tarikhavalin.SelectAll();
@@ -657,7 +657,7 @@ namespace CYVELIN
                     // text14t is a hidden copy of the first due date in the Gregorian form that
                     // the save reads back. It is only refreshed here, when a valid date leaves
                     // this box.
-                    text14t.Text = dt.ToMiladiDate();
+                    text14t.Text = mainclass.ToMiladiDate(dt);
                 }
             }
         }
@@ -667,14 +667,14 @@ namespace CYVELIN
             myclass.s.leave(sender);
             if (!string.IsNullOrEmpty(txt_mabsood.Text.Trim()))
             {
-                if (txt_mabsood.Text.Trim().IsNumeric("", 0, 1) == false)
+                if (mainclass.IsNumeric(txt_mabsood.Text.Trim(), "", 0, 1) == false)
                 {
                     MessageBox.Show("لطفا مبلغ سود را با دقت وارد کنید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     txt_mabsood.Focus();
                     txt_mabsood.SelectAll();
                     return;
                 }
-                else if (!txt_mabsood.Text.Trim().isint())
+                else if (!mainclass.isint(txt_mabsood.Text.Trim()))
                 {
                     MessageBox.Show("مبلغ سود نمی تواند اعشاری باشد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     txt_mabsood.Focus();
@@ -685,8 +685,8 @@ namespace CYVELIN
             }
             // Unlike the handler for the financed amount, this one treats an empty count, financed
             // amount or profit as 0 through Nz.
-            if (Convert.ToInt32(txt_tedadghest.Text.Trim().Nz("0")) != 0)
-                txt_mabharghest.Text = (Convert.ToString((Convert.ToDecimal(txt_mabghestbandi.Text.Trim().Nz("0")) + Convert.ToDecimal(txt_mabsood.Text.Trim().Nz("0"))) / Convert.ToDecimal(txt_tedadghest.Text.Trim())));
+            if (Convert.ToInt32(mainclass.Nz(txt_tedadghest.Text.Trim(), "0")) != 0)
+                txt_mabharghest.Text = (Convert.ToString((Convert.ToDecimal(mainclass.Nz(txt_mabghestbandi.Text.Trim(), "0")) + Convert.ToDecimal(mainclass.Nz(txt_mabsood.Text.Trim(), "0"))) / Convert.ToDecimal(txt_tedadghest.Text.Trim())));
             else txt_mabharghest.Text = "0";
 
         }
@@ -695,7 +695,7 @@ namespace CYVELIN
         {
             myclass.s.leave(sender);
             // An empty or zero count is rejected before the check for decimals.
-            if ((txt_tedadghest.Text.Nz("0") == "0") || (txt_tedadghest.Text.IsNumeric("", 0, 1) == false))
+            if ((mainclass.Nz(txt_tedadghest.Text, "0") == "0") || (mainclass.IsNumeric(txt_tedadghest.Text, "", 0, 1) == false))
             {
                 MessageBox.Show("لطفا تعداد اقساط را با دقت وارد کنید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 txt_tedadghest.Focus();
@@ -707,7 +707,7 @@ namespace CYVELIN
                 if (!string.IsNullOrEmpty(txt_tedadghest.Text.Trim()))
                 {
 
-                    if (!txt_tedadghest.Text.Trim().isint())
+                    if (!mainclass.isint(txt_tedadghest.Text.Trim()))
                     {
                         MessageBox.Show("تعداد اقساط نمی تواند اعشاری باشد ", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         txt_tedadghest.Focus();
@@ -717,9 +717,9 @@ namespace CYVELIN
                 }
 
                 // Rounded to 2 decimals, e.g. 12,000,000 / 7 shows as 1714285.71.
-                if (Convert.ToInt32(txt_tedadghest.Text.Trim().Nz("0")) != 0)
-                    txt_mabharghest.Text = Convert.ToString(Math.Round(((Convert.ToDecimal(txt_mabghestbandi.Text.Trim().Nz("0")) +
-                        Convert.ToDecimal(txt_mabsood.Text.Trim().Nz("0"))) / Convert.ToDecimal(txt_tedadghest.Text.Trim())), 2));
+                if (Convert.ToInt32(mainclass.Nz(txt_tedadghest.Text.Trim(), "0")) != 0)
+                    txt_mabharghest.Text = Convert.ToString(Math.Round(((Convert.ToDecimal(mainclass.Nz(txt_mabghestbandi.Text.Trim(), "0")) +
+                        Convert.ToDecimal(mainclass.Nz(txt_mabsood.Text.Trim(), "0"))) / Convert.ToDecimal(txt_tedadghest.Text.Trim())), 2));
 
 
                 else txt_mabharghest.Text = "0";
@@ -809,7 +809,7 @@ namespace CYVELIN
         private void cmb_Kharidar_Leave(object sender, EventArgs e)
         {
             myclass.s.leave(sender);
-            txt_sharh.Text = "فروش قسطی به آقای/خانم " + cmb_Kharidar.Text.Nz("") + "بابت";
+            txt_sharh.Text = "فروش قسطی به آقای/خانم " + mainclass.Nz(cmb_Kharidar.Text, "") + "بابت";
 
         }
 
@@ -818,7 +818,7 @@ namespace CYVELIN
             myclass.s.leave(sender);
             if (!string.IsNullOrEmpty(txt_mabharghest.Text.Trim()))
             {
-                if (txt_mabharghest.Text.IsNumeric("", 0, 1) == false)
+                if (mainclass.IsNumeric(txt_mabharghest.Text, "", 0, 1) == false)
                 {
 
                     MessageBox.Show("لطفا مبلغ هر قسط را با دقت وارد کنید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
@@ -838,7 +838,7 @@ namespace CYVELIN
         private void txt_tedadroozha_Leave(object sender, EventArgs e)
         {
             myclass.s.leave(sender);
-            if ((string.IsNullOrEmpty(txt_tedadroozha.Text.Trim())) || (txt_tedadroozha.Text.IsNumeric("", 0, 1) == false))
+            if ((string.IsNullOrEmpty(txt_tedadroozha.Text.Trim())) || (mainclass.IsNumeric(txt_tedadroozha.Text, "", 0, 1) == false))
             {
                 MessageBox.Show("لطفا تعداد روزهای هر دوره را با دقت وارد کنید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 txt_tedadroozha.Focus();
@@ -846,7 +846,7 @@ namespace CYVELIN
             }
             else if (!string.IsNullOrEmpty(txt_tedadroozha.Text.Trim()))
             {
-                if (!txt_tedadroozha.Text.Trim().isint())
+                if (!mainclass.isint(txt_tedadroozha.Text.Trim()))
                 {
                     MessageBox.Show("تعداد روزهای هر دوره نمی تواند اعشاری باشد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     txt_tedadroozha.Focus();

@@ -154,7 +154,7 @@ namespace CYVELIN
             string str3 = mainclass.ShamsiDateNow();
             try
             {
-                if (!this.objstimal.isReportExists("Allchkreport.mrt"))
+                if (!objstimal.isReportExists("Allchkreport.mrt"))
                 {
                     MessageBox.Show("در مسیر موجود نیست Allchkreport.mrt فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 }

@@ -409,7 +409,7 @@ public class chkpar_tz : System.Windows.Forms.Form
 						return;
 					}
 
-					if (mainclass.IsNumeric(tb_shcheck.Text.ToString(),""))
+					if (mainclass.IsNumeric(tb_shcheck.Text.ToString(),"", 0, 0))
 					{
 						if (string.IsNullOrEmpty(this.ntb_mab_dar.Text.Trim()))
 						{
@@ -418,7 +418,7 @@ public class chkpar_tz : System.Windows.Forms.Form
 							this.ntb_mab_dar.SelectAll();
 							return;
 						}
-						if (!mainclass.IsNumeric(this.ntb_mab_dar.Value.ToString(),""))
+						if (!mainclass.IsNumeric(this.ntb_mab_dar.Value.ToString(),"", 0, 0))
 						{
 							MessageBox.Show("مبلغ ارزش عدد ندارد","نرم افزار حسابداري صبا",MessageBoxButtons.OK,MessageBoxIcon.Error, MessageBoxDefaultButton.Button1,MessageBoxOptions.RightAlign);
 							this.ntb_mab_dar.Focus();
@@ -560,7 +560,7 @@ public class chkpar_tz : System.Windows.Forms.Form
 						return;
 					}
 
-					if (mainclass.IsNumeric(tb_shcheck.Text.ToString(),""))
+					if (mainclass.IsNumeric(tb_shcheck.Text.ToString(),"", 0, 0))
 					{
 						if (string.IsNullOrEmpty(this.ntb_mab_dar.Text.Trim()))
 						{
@@ -569,7 +569,7 @@ public class chkpar_tz : System.Windows.Forms.Form
 							this.ntb_mab_dar.SelectAll();
 							return;
 						}
-						if (!mainclass.IsNumeric(this.ntb_mab_dar.Value.ToString(),""))
+						if (!mainclass.IsNumeric(this.ntb_mab_dar.Value.ToString(),"", 0, 0))
 						{
 							MessageBox.Show("مبلغ ارزش عدد ندارد","نرم افزار حسابداري صبا",MessageBoxButtons.OK,MessageBoxIcon.Error, MessageBoxDefaultButton.Button1,MessageBoxOptions.RightAlign);
 							this.ntb_mab_dar.Focus();

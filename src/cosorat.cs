@@ -63,7 +63,7 @@ namespace CYVELIN
             string mab = mainclass.Nz(tb_mab.Value.ToString().Trim(), "0");
             if (string.IsNullOrEmpty(mab.Trim()))
             { MessageBox.Show("لطفا مبلغ را وارد کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); tb_mab.Focus(); tb_mab.SelectAll(); return; }
-            if (!mainclass.IsNumeric(mab))
+            if (!mainclass.IsNumeric(mab, "", 0, 0))
             { MessageBox.Show(" اين عدد بدون ارزش است", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); tb_mab.Focus(); tb_mab.SelectAll(); return; }
             // Zero and negative amounts are rejected. Only a positive amount reaches either
             // branch.

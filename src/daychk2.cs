@@ -260,7 +260,7 @@ namespace CYVELIN
 
                 RptClass rc = new RptClass();
                 DataTable dtitle = rc.Get_title();
-                DateTime dt =CYVELIN.MainClass.main.ptoe(tb_date.Text);
+                DateTime dt =CYVELIN.main.ptoe(tb_date.Text);
                 string t1 = "";
                 string t2 = "";
                 // Without a title row both report titles stay empty and printing continues.
@@ -279,7 +279,7 @@ namespace CYVELIN
                     return;
                 }
 
-                string path = CYVELIN.MainClass.main.getStimulReportsPath() + "chk4Report.mrt";
+                string path = CYVELIN.main.getStimulReportsPath() + "chk4Report.mrt";
                 Stimulsoft.Report.StiReport m = new Stimulsoft.Report.StiReport();
                 m.Load(path);
 

@@ -34,7 +34,7 @@ namespace CYVELIN
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري آرشا", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                run_sp.set_exception_log(Name, "NoSP, btn_SelectFile_Click()", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "NoSP, btn_SelectFile_Click()", ex.Message.setlenformsg(), "");
             }
         }
 
@@ -56,7 +56,7 @@ namespace CYVELIN
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري آرشا", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                run_sp.set_exception_log(Name, "NoSP, fileDialogSelectFile_FileOk()", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "NoSP, fileDialogSelectFile_FileOk()", ex.Message.setlenformsg(), "");
             }
         }
 
@@ -113,7 +113,7 @@ namespace CYVELIN
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري آرشا", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                run_sp.set_exception_log(Name, "NoSP, getColumnsHeader()", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "NoSP, getColumnsHeader()", ex.Message.setlenformsg(), "");
             }
         }
 
@@ -183,7 +183,7 @@ namespace CYVELIN
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري آرشا", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                run_sp.set_exception_log(Name, "NosSP, fillGrid()", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "NosSP, fillGrid()", ex.Message.setlenformsg(), "");
             }
         }
         private void fillcmb_mahalechk()
@@ -221,7 +221,7 @@ namespace CYVELIN
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري آرشا", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                run_sp.set_exception_log(Name, "no_sp,fillcmb_mahalechk()", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "no_sp,fillcmb_mahalechk()", ex.Message.setlenformsg(), "");
             }
             finally
             {
@@ -602,13 +602,13 @@ namespace CYVELIN
             {
                 {
                     MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري آرشا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                    run_sp.set_exception_log(Name, "btn_Import_Click()", ex.Message.setlenformsg());
+                    run_sp.set_exception_log(Name, "btn_Import_Click()", ex.Message.setlenformsg(), "");
                 }
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري آرشا", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                run_sp.set_exception_log(Name, "btn_Import_Click()", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "btn_Import_Click()", ex.Message.setlenformsg(), "");
             }
         }
 
@@ -649,7 +649,7 @@ namespace CYVELIN
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "نرم افزار حسابداري آرشا", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                run_sp.set_exception_log(Name, "GetGroupKalaID", ex.Message);
+                run_sp.set_exception_log(Name, "GetGroupKalaID", ex.Message, "");
                 return -1;
             }
         }
@@ -702,7 +702,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(Name, "setRowColor", ex.Message);
+                run_sp.set_exception_log(Name, "setRowColor", ex.Message, "");
             }
         }
 
@@ -738,7 +738,7 @@ namespace CYVELIN
 
             catch (Exception ex)
             {
-                run_sp.set_exception_log(Name, "no_sp,repeatyname()", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "no_sp,repeatyname()", ex.Message.setlenformsg(), "");
             }
             finally
             {
@@ -783,7 +783,7 @@ namespace CYVELIN
 
             catch (Exception ex)
             {
-                run_sp.set_exception_log(Name, "no_sp,repeatbarcod()", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "no_sp,repeatbarcod()", ex.Message.setlenformsg(), "");
             }
             finally
             {
@@ -867,7 +867,7 @@ namespace CYVELIN
 
             catch (Exception ex)
             {
-                run_sp.set_exception_log(Name, "no_sp, isTafsealExist", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "no_sp, isTafsealExist", ex.Message.setlenformsg(), "");
             }
 
             return false;
@@ -898,7 +898,7 @@ namespace CYVELIN
 
             catch (Exception ex)
             {
-                run_sp.set_exception_log(Name, "no_sp, idTafseal", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "no_sp, idTafseal", ex.Message.setlenformsg(), "");
             }
 
             return -1;
@@ -925,7 +925,7 @@ namespace CYVELIN
 
             catch (Exception ex)
             {
-                run_sp.set_exception_log(Name, "no_sp, isBankExist", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "no_sp, isBankExist", ex.Message.setlenformsg(), "");
             }
 
             return false;
@@ -955,7 +955,7 @@ namespace CYVELIN
 
             catch (Exception ex)
             {
-                run_sp.set_exception_log(Name, "no_sp, idBank", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "no_sp, idBank", ex.Message.setlenformsg(), "");
             }
 
             return -1;
@@ -985,7 +985,7 @@ namespace CYVELIN
 
             catch (Exception ex)
             {
-                run_sp.set_exception_log(Name, "no_sp, idTafsealBank", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "no_sp, idTafsealBank", ex.Message.setlenformsg(), "");
             }
 
             return -1;
@@ -1018,7 +1018,7 @@ namespace CYVELIN
 
             catch (Exception ex)
             {
-                run_sp.set_exception_log(Name, "no_sp, loadComboTafseal", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "no_sp, loadComboTafseal", ex.Message.setlenformsg(), "");
             }
         }
 
@@ -1055,7 +1055,7 @@ namespace CYVELIN
 
             catch (Exception ex)
             {
-                run_sp.set_exception_log(Name, "no_sp,filllist_mahalechk()", ex.Message.setlenformsg());
+                run_sp.set_exception_log(Name, "no_sp,filllist_mahalechk()", ex.Message.setlenformsg(), "");
             }
             finally
             {

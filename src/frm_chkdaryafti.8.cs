@@ -100,7 +100,7 @@ namespace CYVELIN
             {
                 // The report template must exist in the reports folder; without it the print stops
                 // here with a message and nothing is sent to the printer.
-                if (!this.objstimal.isReportExists("chkdaryaftani_report.mrt"))
+                if (!objstimal.isReportExists("chkdaryaftani_report.mrt"))
                 {
                     MessageBox.Show("در مسیر موجود نیست chkdaryaftani_report.mrt فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري نمونه", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     return;

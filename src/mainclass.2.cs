@@ -1289,7 +1289,7 @@ namespace CYVELIN
             }
             return retvalue;
         }
-        public static bool IsNumeric(string value, string Payam, int ShowPayam, int downzero)
+        public static bool IsNumeric(string value, string Payam = "", int ShowPayam = 0, int downzero = 0)
         {
             try
             {

@@ -665,7 +665,7 @@ int takh, decimal mand1, decimal mand2, string tsh1, string tsh2, long idsanad, 
         /// Every call shows exp_message in a plain box first, even when the log write later fails.
         /// Callers that also show their own box therefore display the error twice.
         /// </summary>
-        public static void set_exception_log(string form_name, string sp_name, string exp_message, string state)
+        public static void set_exception_log(string form_name, string sp_name, string exp_message, string state = "")
         {
             
             MessageBox.Show(extention.setlenformsg(exp_message), "cyvelin");

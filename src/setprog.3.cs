@@ -279,6 +279,7 @@ namespace CYVELIN
                 // 0, 1 and 2 pick one of three costing options. Any other value leaves all three
                 // radio buttons as they were.
                 int tmp = Convert.ToInt32(ds.Tables[0].Rows[0]["gfs83"].ToString());
+                gfs83_first = tmp;
                 if (tmp == 0)
                 {
                     rb_fifo.Checked = true;

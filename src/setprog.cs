@@ -29,7 +29,7 @@ private void bt_sabt_Click(object sender, System.EventArgs e)
 
     // Only the first failing check in this else-if chain is reported. Nothing after the chain runs
     // unless every check passes, so no save happens.
-    if (!(string.IsNullOrEmpty(tb_havalnum.Text )) && !mainclass.IsNumeric(tb_havalnum.Text.Trim()) )
+    if (!(string.IsNullOrEmpty(tb_havalnum.Text )) && !mainclass.IsNumeric(tb_havalnum.Text.Trim(), "", 0, 0) )
     {
 
         MessageBox.Show("لطفا نسخه های حواله انبار را اصلاح کنید","نرم افزار حسابداري صبا",MessageBoxButtons.OK,MessageBoxIcon.Error,MessageBoxDefaultButton.Button1,MessageBoxOptions.RightAlign);
@@ -44,7 +44,7 @@ private void bt_sabt_Click(object sender, System.EventArgs e)
         tb_havalnum.Focus();
     }
         
-    else if (!(string.IsNullOrEmpty(tb_factorp_num.Text )) && !mainclass.IsNumeric(tb_factorp_num.Text.Trim() ) )
+    else if (!(string.IsNullOrEmpty(tb_factorp_num.Text )) && !mainclass.IsNumeric(tb_factorp_num.Text.Trim() , "", 0, 0) )
       {
 
           MessageBox.Show("لطفا تعداد نسخه های چاپ فاکتور برای بار اول را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
@@ -63,7 +63,7 @@ private void bt_sabt_Click(object sender, System.EventArgs e)
         MessageBox.Show("لطفا مبنای رتبه بندی مشتری را با دقت وارد کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
         cmb_base_ranking.Focus();
     }
-    else if (!(string.IsNullOrEmpty(tb_dayedit .Text )) && !mainclass.IsNumeric(tb_dayedit.Text.Trim()) )
+    else if (!(string.IsNullOrEmpty(tb_dayedit .Text )) && !mainclass.IsNumeric(tb_dayedit.Text.Trim(), "", 0, 0) )
       {
           MessageBox.Show("لطفا تعداد روز را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
           tb_dayedit.SelectAll();
@@ -99,13 +99,13 @@ private void bt_sabt_Click(object sender, System.EventArgs e)
 
         // count_p and count_d are not optional. Both go through Convert.ToInt32 for @gfs33 and
         // @gfs34 inside the save's try block.
-        if (!mainclass.IsNumeric(count_p.Text.Trim()))
+        if (!mainclass.IsNumeric(count_p.Text.Trim(), "", 0, 0))
         {
             MessageBox.Show("لطفا تعداد روزهای پیش نمایش چک پرداختنی را وارد کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
             count_p.SelectAll();
             count_p.Focus();
         }
-        else if (!mainclass.IsNumeric(count_d.Text.Trim()))
+        else if (!mainclass.IsNumeric(count_d.Text.Trim(), "", 0, 0))
         {
             MessageBox.Show("لطفا تعداد روزهای پیش نمایش چک دریافتنی را وارد کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
             count_d.SelectAll();

@@ -34,7 +34,7 @@ namespace CYVELIN
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_rmargin.Text.Trim()))
+            if (!mainclass.IsNumeric(tb_rmargin.Text.Trim(), "", 0, 0))
             {
                 MessageBox.Show("لطفا حاشیه راست را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_rmargin.SelectAll();
@@ -42,7 +42,7 @@ namespace CYVELIN
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_lmargin.Text.Trim()))
+            if (!mainclass.IsNumeric(tb_lmargin.Text.Trim(), "", 0, 0))
             {
                 MessageBox.Show("لطفا حاشیه چپ را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_lmargin.SelectAll();
@@ -50,7 +50,7 @@ namespace CYVELIN
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_top_margin.Text.Trim()))
+            if (!mainclass.IsNumeric(tb_top_margin.Text.Trim(), "", 0, 0))
             {
                 MessageBox.Show("لطفا حاشیه بالا را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_top_margin.SelectAll();
@@ -58,7 +58,7 @@ namespace CYVELIN
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_bmargin.Text.Trim()))
+            if (!mainclass.IsNumeric(tb_bmargin.Text.Trim(), "", 0, 0))
             {
                 MessageBox.Show("لطفا حاشیه پایین را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_bmargin.SelectAll();
@@ -66,7 +66,7 @@ namespace CYVELIN
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_rmargin_Landscape.Text.Trim()))
+            if (!mainclass.IsNumeric(tb_rmargin_Landscape.Text.Trim(), "", 0, 0))
             {
                 MessageBox.Show("لطفا حاشیه راست حالت افقی را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_rmargin_Landscape.SelectAll();
@@ -74,7 +74,7 @@ namespace CYVELIN
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_lmargin_Landscape.Text.Trim()))
+            if (!mainclass.IsNumeric(tb_lmargin_Landscape.Text.Trim(), "", 0, 0))
             {
                 MessageBox.Show("لطفا حاشیه چپ حالت افقی را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_lmargin_Landscape.SelectAll();
@@ -82,7 +82,7 @@ namespace CYVELIN
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_top_margin_Landscape.Text.Trim()))
+            if (!mainclass.IsNumeric(tb_top_margin_Landscape.Text.Trim(), "", 0, 0))
             {
                 MessageBox.Show("لطفا حاشیه بالا حالت افقی را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_top_margin_Landscape.SelectAll();
@@ -90,7 +90,7 @@ namespace CYVELIN
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_bmargin_Landscape.Text.Trim()))
+            if (!mainclass.IsNumeric(tb_bmargin_Landscape.Text.Trim(), "", 0, 0))
             {
                 MessageBox.Show("لطفا حاشیه پایین حالت افقی را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_bmargin_Landscape.SelectAll();
@@ -113,7 +113,7 @@ namespace CYVELIN
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_rmargin_tag.Text.Trim()))
+            if (!mainclass.IsNumeric(tb_rmargin_tag.Text.Trim(), "", 0, 0))
             {
                 MessageBox.Show("لطفا حاشیه راست را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_rmargin_tag.SelectAll();
@@ -121,7 +121,7 @@ namespace CYVELIN
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_Lmargin_tag.Text.Trim()))
+            if (!mainclass.IsNumeric(tb_Lmargin_tag.Text.Trim(), "", 0, 0))
             {
                 MessageBox.Show("لطفا حاشیه چپ را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_Lmargin_tag.SelectAll();
@@ -129,7 +129,7 @@ namespace CYVELIN
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_Tmargin_tag.Text.Trim()))
+            if (!mainclass.IsNumeric(tb_Tmargin_tag.Text.Trim(), "", 0, 0))
             {
                 MessageBox.Show("لطفا حاشیه بالا را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_Tmargin_tag.SelectAll();
@@ -137,7 +137,7 @@ namespace CYVELIN
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_Bmargin_tag.Text.Trim()))
+            if (!mainclass.IsNumeric(tb_Bmargin_tag.Text.Trim(), "", 0, 0))
             {
                 MessageBox.Show("لطفا حاشیه پایین را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_Bmargin_tag.SelectAll();
