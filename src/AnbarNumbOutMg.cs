@@ -70,7 +70,7 @@ namespace CYVELIN
 			// This is checked after the branch above, so Shift+F11 opens the calculator whether or
 			// not the Ctrl branch ran.
 			if ((e.Modifiers & Keys.Shift) == Keys.Shift && e.KeyCode == Keys.F11)
-				mainvar1.showcalculator();
+				s.showcalculator();
 		}
 
 		private void form_Load(object sender, System.EventArgs e)
@@ -83,7 +83,7 @@ namespace CYVELIN
 				return;
 			}
 			f = 1;
-			mainvar1.frm_load(this);
+			s.frm_load(this);
 			// In version 6 the group-by box is hidden.
 			if (globalvarable.vers == 6) {
 				dg_AnbarNumbOuMg.GroupByBoxVisible = false;
@@ -98,22 +98,22 @@ namespace CYVELIN
 
 		private void form_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			mainvar1.save_form_setting(this);
+			s.save_form_setting(this);
 		}
 
 		private void form_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			mainvar1.frm_close(this);
+			s.frm_close(this);
 		}
 
 		private void dg_list_Enter(object sender, System.EventArgs e)
 		{
-			mainvar1.dg_e(dg_AnbarNumbOuMg);
+			s.dg_e(dg_AnbarNumbOuMg);
 		}
 
 		private void dg_list_Leave(object sender, System.EventArgs e)
 		{
-			mainvar1.dg_l(dg_AnbarNumbOuMg);
+			s.dg_l(dg_AnbarNumbOuMg);
 		}
 
 		private void dg_list_MouseClick(object sender, MouseEventArgs e)
@@ -179,12 +179,12 @@ namespace CYVELIN
 
 		private void bt_exit_Enter(object sender, System.EventArgs e)
 		{
-			mainvar1.btn_e(bt_exit);
+			s.btn_e(bt_exit);
 		}
 
 		private void bt_exit_Leave(object sender, System.EventArgs e)
 		{
-			mainvar1.btn_l(bt_exit);
+			s.btn_l(bt_exit);
 		}
 
 		private void bt_exit_Click(object sender, System.EventArgs e)
@@ -398,7 +398,7 @@ namespace CYVELIN
 		/// </summary>
 		private void txtidtot_Leave(object sender, System.EventArgs e)
 		{
-			mainvar1.leave(sender);
+			s.leave(sender);
 			if (string.IsNullOrEmpty(txtidtot.Text.Trim())) {
 				return;
 			}
@@ -425,7 +425,7 @@ namespace CYVELIN
 
 		private void txtidtot_Enter(object sender, System.EventArgs e)
 		{
-			mainvar1.enter(sender);
+			s.enter(sender);
 		}
 
 		private void dg_AnbarNumbOutMg2_MouseClick(object sender, MouseEventArgs e)

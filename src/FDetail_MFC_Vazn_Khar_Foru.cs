@@ -226,7 +226,7 @@ namespace CYVELIN
 
 
                     cRtype = Convert.ToInt32(dscount.Tables[0].Rows[cin]["RType"]);
-                    cfield = (dscount.Tables[0].Rows[cin]["RField"].ToString()).Nz("");
+                    cfield = mainclass.Nz((dscount.Tables[0].Rows[cin]["RField"].ToString()), "");
                     czero = Convert.ToInt32(dscount.Tables[0].Rows[cin]["check_zero"]);
                     DataSet ds_count = checkCount(cRtype);
                     // c_sel counts the ticked items of this RType and c_all counts all of them,

@@ -95,7 +95,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp_Fill_combo()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp_Fill_combo()", extention.setlenformsg(ex.Message), "");
 
                 return;
             }
@@ -149,7 +149,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,UpdatData_Grid()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp,UpdatData_Grid()", extention.setlenformsg(ex.Message), "");
 
             }
             finally
@@ -203,7 +203,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp_Load_Grid()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp_Load_Grid()", extention.setlenformsg(ex.Message), "");
 
                 ds.Dispose();
                 return;
@@ -489,7 +489,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp_Fill_selectGrid()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp_Fill_selectGrid()", extention.setlenformsg(ex.Message), "");
 
             }
             finally
@@ -529,7 +529,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp_Fill_Grid_Group()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp_Fill_Grid_Group()", extention.setlenformsg(ex.Message), "");
 
             }
             finally
@@ -574,7 +574,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp_countcond()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp_countcond()", extention.setlenformsg(ex.Message), "");
 
                 return ds;
 
@@ -618,7 +618,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp_RadioChange()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp_RadioChange()", extention.setlenformsg(ex.Message), "");
 
                 return;
 
@@ -674,7 +674,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp_checkCount()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp_checkCount()", extention.setlenformsg(ex.Message), "");
 
                 return ds;
             }
@@ -739,7 +739,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp_SaveReport()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp_SaveReport()", extention.setlenformsg(ex.Message), "");
                 return;
             }
 
@@ -790,7 +790,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp_SaveReport", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp_SaveReport", extention.setlenformsg(ex.Message), "");
 
 
                 return;
@@ -847,7 +847,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp_start_Reg()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp_start_Reg()", extention.setlenformsg(ex.Message), "");
 
 
 
@@ -912,7 +912,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp_Fill_ResultGrid()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp_Fill_ResultGrid()", extention.setlenformsg(ex.Message), "");
 
                 return;
 
@@ -981,7 +981,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp_Darsad_Define()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp_Darsad_Define()", extention.setlenformsg(ex.Message), "");
 
 
             }
@@ -1278,7 +1278,7 @@ namespace CYVELIN
                     MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1,
                     MessageBoxOptions.RightAlign);
 
-                run_sp.set_exception_log(this.Name, "no_sp,Btn_ListPrint_Click()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp,Btn_ListPrint_Click()", extention.setlenformsg(ex.Message), "");
             }
 
 
@@ -1334,7 +1334,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp_Grid_Group_CellValueChanged()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp_Grid_Group_CellValueChanged()", extention.setlenformsg(ex.Message), "");
 
 
 
@@ -1451,7 +1451,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp_Btnfilter_Click()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp_Btnfilter_Click()", extention.setlenformsg(ex.Message), "");
 
             }
         }

@@ -641,7 +641,7 @@ namespace CYVELIN
                                     fd = Convert.ToDateTime(dst.Tables[0].Rows[0]["da"].ToString());
                                 }
                             }
-                            dsg = mainclass.mkala(0, 0, 2, fd, "", 0, 0, 0);
+                            dsg = mainclass.mkala(0, 0, 2, fd, "", 0);
                         }
                         catch (Exception xe)
                         {

@@ -57,12 +57,12 @@ namespace CYVELIN
 
         private void refresh_dg()
         {
-            if (!tb_az.Text.isdatep())
+            if (!main.isdatep(tb_az.Text))
             {
                 MessageBox.Show("تاریخ شروع معتبر نیست");
                 return;
             }
-            if (!tb_ta.Text.isdatep())
+            if (!main.isdatep(tb_ta.Text))
             {
                 MessageBox.Show("تاریخ پایان معتبر نیست");
                 return;
@@ -75,8 +75,8 @@ namespace CYVELIN
             string date2 = "";
             // Both dates are checked with isdatep before conversion, so ToSmalMiladiDate only
             // receives text that passed validation.
-            date1 = tb_az.Text.ToSmalMiladiDate();
-            date2 = tb_ta.Text.ToSmalMiladiDate();
+            date1 = mainclass.ToSmalMiladiDate(tb_az.Text);
+            date2 = mainclass.ToSmalMiladiDate(tb_ta.Text);
             try
             {
                 // An empty selected value returns from inside the try, so the grid assignment

@@ -28,6 +28,9 @@ namespace CYVELIN
         int colNum = 0;
         int rowNum = 0;
 
+        // The number of each bank is its button's position on gardeshhesab's toolbar.
+        enum BankData { Tejarat = 0, Melat = 1, EnterprisesExport = 2, Melli = 3, Saman = 4 }
+
         public GetHtmlTableData(int Bank_Type)
         {
             bank_Type = Bank_Type;

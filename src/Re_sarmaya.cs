@@ -287,7 +287,7 @@ namespace CYVELIN
             {
                 // Only one prcview window is kept. An open one is focused rather than a second one
                 // created.
-                Form openfrm = (prcview)Application.OpenForms["prcview"];
+                Form openfrm = (prcview_anbar)Application.OpenForms["prcview_anbar"];
 
                 if (openfrm != null)
                 {
@@ -295,7 +295,7 @@ namespace CYVELIN
                 }
                 else
                 {
-                    prcview frm = new prcview();
+                    prcview_anbar frm = new prcview_anbar();
                     myclass.s.showf(frm);
                 }
 

@@ -360,7 +360,7 @@ namespace CYVELIN
                 {
                     shiftstate = 0;
 
-                    CYVELIN.AsliGhofleClasses.frm_PrintDialog f5 = new frm_PrintDialog(osr);
+                    CYVELIN.frm_PrintDialog f5 = new frm_PrintDialog(osr);
                     myclass.s.showf(f5);
 
                 }

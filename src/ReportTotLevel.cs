@@ -118,14 +118,14 @@ namespace CYVELIN
             catch (System.Data.SqlClient.SqlException e)
             {
                 MessageBox.Show(extention.setlenformsg(e.Message), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                run_sp.set_exception_log(this.Name, "list_select()", extention.setlenformsg(e.Message));
+                run_sp.set_exception_log(this.Name, "list_select()", extention.setlenformsg(e.Message), "");
                 return false;
             }
             catch (Exception e)
             {
                 // Non-SQL errors are only logged. The user gets no message and the method returns
                 // false.
-                run_sp.set_exception_log(this.Name, "no_sp,list_select()", extention.setlenformsg(e.Message));
+                run_sp.set_exception_log(this.Name, "no_sp,list_select()", extention.setlenformsg(e.Message), "");
                 return false;
             }
         }
@@ -349,7 +349,7 @@ namespace CYVELIN
             catch (Exception ex)
             {
                 MessageBox.Show(extention.setlenformsg(ex.Message), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                run_sp.set_exception_log(this.Name, "no_sp,bt_print_Click()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp,bt_print_Click()", extention.setlenformsg(ex.Message), "");
             }
         }
 

@@ -91,7 +91,7 @@ namespace CYVELIN
             }
             catch (SqlException exc)
             {
-                MessageBox.Show(extention.setlenformsg(exc.Message), nameofsoft, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(exc.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "sum()", extention.setlenformsg(exc.Message), "");
                 return false;
             }
@@ -144,7 +144,7 @@ namespace CYVELIN
             }
             catch (SqlException exc)
             {
-                MessageBox.Show(extention.setlenformsg(exc.Message), nameofsoft, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(exc.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "list_select()", extention.setlenformsg(exc.Message), "");
                 return false;
             }
@@ -307,7 +307,7 @@ namespace CYVELIN
                 // Printing stops with a message when the template file cannot be found.
                 if (!objstimal.isReportExists("VisitorTotReport.mrt"))
                 {
-                    MessageBox.Show("در مسیر موجود نیست VisitorTotReport.mrt فایل\n!!!!توقف عملیات چاپ", nameofsoft, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    MessageBox.Show("در مسیر موجود نیست VisitorTotReport.mrt فایل\n!!!!توقف عملیات چاپ", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     return;
                 }
                 Stimulsoft.Report.StiReport report = new Stimulsoft.Report.StiReport();
@@ -362,7 +362,7 @@ namespace CYVELIN
             }
             catch (Exception ex1)
             {
-                MessageBox.Show(extention.setlenformsg(ex1.Message), nameofsoft, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(ex1.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "no_sp,bt_print_Click()", extention.setlenformsg(ex1.Message), "");
             }
         }
@@ -385,7 +385,7 @@ namespace CYVELIN
             tb_az_sabt.Text = nday;
             if (!main.isdatep(tb_az_sabt.Text))
             {
-                MessageBox.Show("لطفا تاريخ را به صورت صحيح وارد كنيد", nameofsoft, MessageBoxButtons.OK, MessageBoxIcon.Asterisk,
+                MessageBox.Show("لطفا تاريخ را به صورت صحيح وارد كنيد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk,
                              MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 // An invalid date keeps focus here, and the list is not refreshed.
                 tb_az_sabt.Focus();
@@ -490,7 +490,7 @@ namespace CYVELIN
 		{
             if (!mainclass.cup(78))
             {
-                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", nameofsoft, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 Close();
             }
             else

@@ -388,7 +388,7 @@ namespace CYVELIN
             // The method list must be bound before the selection is cleared below.
             this.load_typesPishbiniSefareshKala();
             CYVELIN.myclass.s.frm_load(this);
-            this.rpti.userset();
+            rpti.userset();
             if (globalvarable.grid_setting)
             {
                 this.Sefaresh_Kala_report.LoadComponentSettings();

@@ -159,7 +159,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.setlenformsg(), _Name, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(ex.Message.setlenformsg(), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "Chart_Data", ex.Message.setlenformsg(), "");
             }
         }
@@ -180,7 +180,7 @@ namespace CYVELIN
 
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.setlenformsg(), _Name, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(ex.Message.setlenformsg(), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "FDetail_MainFPrc_sum_chart_Load", ex.Message.setlenformsg(), "");
             }
             // With KeyPreview on, the form's KeyDown sees Escape and Shift+F11 even while a button
@@ -205,7 +205,7 @@ namespace CYVELIN
 
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.setlenformsg(), _Name, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(ex.Message.setlenformsg(), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "Btn_Column_Click", ex.Message.setlenformsg(), "");
             }
         }
@@ -360,7 +360,7 @@ namespace CYVELIN
 
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.setlenformsg(), _Name, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(ex.Message.setlenformsg(), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "Btn_Pie_Click", ex.Message.setlenformsg(), "");
             }
         }

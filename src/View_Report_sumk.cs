@@ -79,7 +79,7 @@ namespace CYVELIN
                 cb_ReportName.SelectedIndex = -1;
             }
             catch (SqlException ex)
-            { MessageBox.Show(ex.Message.setlenformsg(), mainclass.MsgCptn, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); run_sp.set_exception_log(this.Name, "view_Repor_sum_sp_1001()", ex.Message.setlenformsg(), "1"); return; }
+            { MessageBox.Show(ex.Message.setlenformsg(), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); run_sp.set_exception_log(this.Name, "view_Repor_sum_sp_1001()", ex.Message.setlenformsg(), "1"); return; }
             catch (Exception ex)
             { run_sp.set_exception_log(this.Name, "no_sp_Fill_combo()", ex.Message.setlenformsg(), ""); return; }
             finally
@@ -350,7 +350,7 @@ namespace CYVELIN
             }
             catch (SqlException ex)
             {
-                MessageBox.Show(ex.Message.setlenformsg(), mainclass.MsgCptn, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(ex.Message.setlenformsg(), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "view_Repor_sum_sp_1001", ex.Message.setlenformsg(), "2");
             }
             catch (Exception ex)
@@ -382,7 +382,7 @@ namespace CYVELIN
             }
             catch (SqlException ex)
             {
-                MessageBox.Show(ex.Message.setlenformsg(), mainclass.MsgCptn, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(ex.Message.setlenformsg(), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "view_Repor_sum_sp_1001", ex.Message.setlenformsg(), "3"); return dsscond1;
             }
             catch (Exception ex)
@@ -411,7 +411,7 @@ namespace CYVELIN
             }
             catch (SqlException ex)
             {
-                MessageBox.Show(ex.Message.setlenformsg(), mainclass.MsgCptn, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(ex.Message.setlenformsg(), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "view_Repor_sum_sp_1001", ex.Message.setlenformsg(), "4");
                 return;
             }
@@ -449,7 +449,7 @@ namespace CYVELIN
                 this.View_Report_sum_Report.DataSource = dsresultgrid.Tables[0];
             }
             catch (SqlException ex)
-            { MessageBox.Show(ex.Message.setlenformsg(), mainclass.MsgCptn, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); run_sp.set_exception_log(this.Name, "،view_Repor_sum_sp_1001", ex.Message.setlenformsg(), "6"); return; }
+            { MessageBox.Show(ex.Message.setlenformsg(), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); run_sp.set_exception_log(this.Name, "،view_Repor_sum_sp_1001", ex.Message.setlenformsg(), "6"); return; }
             catch (Exception ex)
             { run_sp.set_exception_log(this.Name, "no_sp_Fill_ResultGrid()", ex.Message.setlenformsg(), ""); return; }
             finally
@@ -471,7 +471,7 @@ namespace CYVELIN
             }
             catch (SqlException ex)
             {
-                MessageBox.Show(ex.Message.setlenformsg(), mainclass.MsgCptn, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(ex.Message.setlenformsg(), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "view_Repor_sum_sp", ex.Message.setlenformsg(), "5");
                 return;
             }

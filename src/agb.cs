@@ -48,7 +48,7 @@ namespace CYVELIN
             }
             catch (Exception s)
             {
-                run_sp.set_exception_log(this.Name, "fill_dg_Ghest()", s.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "fill_dg_Ghest()", s.Message.setlenformsg(), "");
             }
             finally
             {
@@ -84,7 +84,7 @@ namespace CYVELIN
             }
             catch (Exception s)
             {
-                run_sp.set_exception_log(this.Name, "fill_dg_Ghestbandi()", s.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "fill_dg_Ghestbandi()", s.Message.setlenformsg(), "");
             }
             finally
             {
@@ -136,7 +136,7 @@ namespace CYVELIN
             // The Delete key reloads the full list.
             if (!string.IsNullOrEmpty(tb_Shomarehsabt.Text.Trim()))
             {
-                if (!tb_Shomarehsabt.Text.Trim().IsNumeric("", 0,1))
+                if (!mainclass.IsNumeric(tb_Shomarehsabt.Text.Trim(), "", 0,1))
                 { MessageBox.Show("این عبارت ارزش عددی ندارد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK,
                                MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                       tb_Shomarehsabt.SelectAll();
@@ -171,7 +171,7 @@ namespace CYVELIN
             }
             catch (Exception s)
             {
-                run_sp.set_exception_log(this.Name, "tb_Shomarehsabt_Leave()", s.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "tb_Shomarehsabt_Leave()", s.Message.setlenformsg(), "");
                 return;
             }
             finally
@@ -217,7 +217,7 @@ namespace CYVELIN
             }
             catch (Exception s)
             {
-                run_sp.set_exception_log(this.Name, "tb_Shomarehsabt_Leave()", s.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "tb_Shomarehsabt_Leave()", s.Message.setlenformsg(), "");
                 return;
             }
             finally
@@ -251,12 +251,12 @@ namespace CYVELIN
                 MessageBox.Show(s1.Message.setlenformsg(),
                                "نرم افزار حسابداري صبا", MessageBoxButtons.OK,
                                MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                run_sp.set_exception_log(this.Name, "payreport_id_sp", s1.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "payreport_id_sp", s1.Message.setlenformsg(), "");
                 return;
             }
             catch (Exception s)
             {
-                run_sp.set_exception_log(this.Name, "bt_chaperesid_Click()", s.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "bt_chaperesid_Click()", s.Message.setlenformsg(), "");
                 return;
             }
             finally
@@ -317,7 +317,7 @@ namespace CYVELIN
                 MessageBox.Show(" پرينتر و يا تنظيمات مربوط به آن را بررسي نماييد",
                                "صبا", MessageBoxButtons.OK,
                                MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                run_sp.set_exception_log(this.Name, "no_sp,bt_chap_Click()", s.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "no_sp,bt_chap_Click()", s.Message.setlenformsg(), "");
             }
         }
         /// <summary>

@@ -33,8 +33,8 @@ private void tb_kharid_Leave(object sender, EventArgs e)
                     ind = tb_kharid.Text.IndexOf('/');
                     temp1 = tb_kharid.Text.Substring(0, ind);
                     temp2 = tb_kharid.Text.Substring(ind + 1);
-                    if (!mainclass.IsNumeric(temp1)) return;
-                    if (!mainclass.IsNumeric(temp2)) return;
+                    if (!mainclass.IsNumeric(temp1, "", 0, 0)) return;
+                    if (!mainclass.IsNumeric(temp2, "", 0, 0)) return;
                     if (Convert.ToDecimal(temp2) == 0) return;
                     price = Convert.ToDecimal(temp1) / Convert.ToDecimal(temp2);
                     price = Math.Round(price, 6);
@@ -47,8 +47,8 @@ private void tb_kharid_Leave(object sender, EventArgs e)
                     ind = tb_kharid.Text.Replace(",", "").IndexOf('*');
                     temp1 = tb_kharid.Text.Replace(",", "").Substring(0, ind);
                     temp2 = tb_kharid.Text.Replace(",", "").Substring(ind + 1);
-                    if (!mainclass.IsNumeric(temp1)) return;
-                    if (!mainclass.IsNumeric(temp2)) return;
+                    if (!mainclass.IsNumeric(temp1, "", 0, 0)) return;
+                    if (!mainclass.IsNumeric(temp2, "", 0, 0)) return;
                     price = Convert.ToDecimal(temp1) * Convert.ToDecimal(temp2);
                     tb_kharid.Text = price.ToString();
                 }
@@ -748,8 +748,8 @@ private void tb_kharid_Leave(object sender, EventArgs e)
                      ind = tb_tedad1.Text.Replace(",", "").IndexOf('*');
                      temp1 = tb_tedad1.Text.Replace(",", "").Substring(0, ind);
                      temp2 = tb_tedad1.Text.Replace(",", "").Substring(ind + 1);
-                     if (!mainclass.IsNumeric(temp1)) return;
-                     if (!mainclass.IsNumeric(temp2)) return;
+                     if (!mainclass.IsNumeric(temp1, "", 0, 0)) return;
+                     if (!mainclass.IsNumeric(temp2, "", 0, 0)) return;
                      price = Convert.ToDecimal(temp1) * Convert.ToDecimal(temp2);
                      tb_tedad1.Text = price.ToString();
                  }

@@ -23,8 +23,8 @@ namespace CYVELIN {
                 khat_taj = tb_kharid1.Text.IndexOf('/');
                 s1 = tb_kharid1.Text.Substring(0, khat_taj);
                 s2 = tb_kharid1.Text.Substring(khat_taj + 1);
-                if (!mainclass.IsNumeric(s1, "")) return;
-                if (!mainclass.IsNumeric(s2, "")) return;
+                if (!mainclass.IsNumeric(s1, "", 0, 0)) return;
+                if (!mainclass.IsNumeric(s2, "", 0, 0)) return;
                 if (Convert.ToDecimal(s2) == 0) return;
                 price_kol = Convert.ToDecimal(s1) / Convert.ToDecimal(s2);
                 price_kol = Math.Round(price_kol, 6);
@@ -36,8 +36,8 @@ namespace CYVELIN {
                 khat_taj = tb_kharid1.Text.Replace(",", "").IndexOf('*');
                 s1 = tb_kharid1.Text.Replace(",", "").Substring(0, khat_taj);
                 s2 = tb_kharid1.Text.Replace(",", "").Substring(khat_taj + 1);
-                if (!mainclass.IsNumeric(s1, "")) return;
-                if (!mainclass.IsNumeric(s2, "")) return;
+                if (!mainclass.IsNumeric(s1, "", 0, 0)) return;
+                if (!mainclass.IsNumeric(s2, "", 0, 0)) return;
                 price_kol = Convert.ToDecimal(s1) * Convert.ToDecimal(s2);
                 tb_kharid1.Text = price_kol.ToString();
             }
@@ -51,17 +51,17 @@ namespace CYVELIN {
             } else if (!mainclass.IsNumeric(tb_kharid1.Text.Replace(",", ""), "", 0, 1)) {
                 MessageBox.Show(" لطفا قیمت را اصلاح کنید", "صبا");
                 tb_kharid1.Focus(); tb_kharid1.SelectAll(); ;
-            } else if (!myclass.mainclass.valid_price(tb_kharid.Text.Replace(",", ""), tb_kharid1.Text.Replace(",", ""))) {
+            } else if (!mainclass.valid_price(tb_kharid.Text.Replace(",", ""), tb_kharid1.Text.Replace(",", ""))) {
                 tb_kharid1.Focus(); tb_kharid1.SelectAll(); ;
 
             } else {
-                price = myclass.mainclass.calc_price(tb_kharid.Text.Replace(",", ""), tb_kharid1.Text.Replace(",", ""), tb_tedaddarvahed.Text.Replace(",", ""));
+                price = mainclass.calc_price(tb_kharid.Text.Replace(",", ""), tb_kharid1.Text.Replace(",", ""), tb_tedaddarvahed.Text.Replace(",", ""));
                 // pric_ch is 1 only if a tb_euprice or tb_euprice1 text change happened since
                 // tb_euprice1 was last entered. Only then is tb_kharid rewritten as price times
                 // tedad, e.g. 2,500 × 12 = 30,000.
                 if (pric_ch == 1) {
-                    tb_kharid.Text = myclass.mainclass.num_format(Convert.ToString(price * tedad));
-                    tb_kharid1.Text = myclass.mainclass.num_format(tb_kharid1.Text.Replace(",", ""));
+                    tb_kharid.Text = mainclass.num_format(Convert.ToString(price * tedad));
+                    tb_kharid1.Text = mainclass.num_format(tb_kharid1.Text.Replace(",", ""));
                 }
                 rpti.userset();
                 // With price_outrang 1, an out-of-range price is refused outright. Any other value
@@ -125,7 +125,7 @@ namespace CYVELIN {
             // tb_tedaddarvahed is the count per unit; the total is that count times the unit
             // price, e.g. 12 × 1,500 = 18000.
             meghdartakhfif = Convert.ToDecimal(tb_tedaddarvahed.Text.Replace(",", ""));
-            if (!myclass.mainclass.valid_price(tb_euprice.Text.Replace(",", ""), tb_euprice1.Text.Replace(",", ""))) {
+            if (!mainclass.valid_price(tb_euprice.Text.Replace(",", ""), tb_euprice1.Text.Replace(",", ""))) {
                 tb_euprice1.Focus(); tb_euprice1.SelectAll(); ;
 
             } else {
@@ -170,7 +170,7 @@ namespace CYVELIN {
                 // SuppressKeyPress stops the Return key from reaching the box once it has been
                 // handled here.
                 e.SuppressKeyPress = true;
-                if (mainclass.IsNumeric(tb_takh.Text, "")) {
+                if (mainclass.IsNumeric(tb_takh.Text, "", 0, 0)) {
                     calc_per();
                 } else {
                     MessageBox.Show("این عبارت ارزش عددی ندارد");
@@ -208,7 +208,7 @@ namespace CYVELIN {
         }
         //---
         private void tb_takh_Leave(object sender, EventArgs e) {
-            if (mainclass.IsNumeric(tb_takh.Text, "")) {
+            if (mainclass.IsNumeric(tb_takh.Text, "", 0, 0)) {
                 calc_per();
             } else {
                 MessageBox.Show("این عبارت ارزش عددی ندارد");
@@ -234,7 +234,7 @@ namespace CYVELIN {
                 // through ToShamsiDate. An invalid date only shows a message, and tb_expdat keeps
                 // its previous text.
                 if (valid_dat_en(editBox1.Text)) {
-                    tb_expdat.Text = myclass.mainclass.ToShamsiDate(editBox1.Text);
+                    tb_expdat.Text = mainclass.ToShamsiDate(editBox1.Text);
                 } else {
                     MessageBox.Show("تاریخ نامعتبر است");
                 }
@@ -310,7 +310,7 @@ namespace CYVELIN {
                     } else {
                         // The pro-forma number must be registered for the party in tb_idcast.
                         // Otherwise the user stays in this box.
-                        if (!myclass.run_sp.chk_pf(Convert.ToInt32(tb_idcast.Text), Convert.ToInt32(tb_pfactor.Text))) {
+                        if (!run_sp.chk_pf(Convert.ToInt32(tb_idcast.Text), Convert.ToInt32(tb_pfactor.Text))) {
                             MessageBox.Show("این شماره پیش فاکتور در حساب این شخص ثبت نشده است", "صبا");
                             tb_pfactor.Focus();
                             tb_pfactor.SelectAll();
@@ -366,7 +366,7 @@ namespace CYVELIN {
             // never loses focus.
             if (editBox1.Text.Length > 0) {
                 if (valid_dat_en(editBox1.Text)) {
-                    tb_expdat.Text = myclass.mainclass.ToShamsiDate(editBox1.Text);
+                    tb_expdat.Text = mainclass.ToShamsiDate(editBox1.Text);
                 } else {
                     MessageBox.Show("تاریخ نامعتبر است");
                 }
@@ -387,7 +387,7 @@ namespace CYVELIN {
             tedad = Convert.ToInt32(tb_tedaddarvahed.Text.Replace(",", ""));
             idanbar = Convert.ToInt32(cmb_anbar.SelectedValue.ToString());
             // The stock is read from fn_prc() for this mainid and warehouse.
-            decimal numb = Convert.ToDecimal(myclass.mainclass.DLookup("numb", "fn_prc()", "mainid=" + mainid + " and idanbar=" + idanbar));
+            decimal numb = Convert.ToDecimal(mainclass.DLookup("numb", "fn_prc()", "mainid=" + mainid + " and idanbar=" + idanbar));
             decimal prc = 0;
             // A per-unit count of 0 would divide by zero, so 0 is shown instead.
             if (tedad != 0) {

@@ -90,7 +90,7 @@ namespace CYVELIN
 
                 tb_nam.Text = ds.Tables[0].Rows[0]["nam"].ToString(); 
                 tb_unam.Text = ds.Tables[0].Rows[0]["unam"].ToString();
-                ntb_foroshejoze.Text = ds.Tables[0].Rows[0]["price"].ToString().Nz("0").cut_per();
+                ntb_foroshejoze.Text = mainclass.cut_per(mainclass.Nz(ds.Tables[0].Rows[0]["price"].ToString(), "0"));
                 // Convert.ToBoolean on the text accepts only "True" or "False" in any case, and
                 // throws on anything else, including an empty value.
                 f_j = Convert.ToBoolean(ds.Tables[0].Rows[0]["f_j"].ToString());
@@ -102,14 +102,14 @@ namespace CYVELIN
                 tb_idcast.Text = bay.tb_sh.Text;
                 tb_stut.Text = "2";
                 tb_dat.Text = System.DateTime.Now.Date.ToString();
-                tb_akharinkharid.Text =ds.Tables[0].Rows[0]["pric"].ToString().Nz("0").cut_per();
+                tb_akharinkharid.Text =mainclass.cut_per(mainclass.Nz(ds.Tables[0].Rows[0]["pric"].ToString(), "0"));
                 tb_akharinkharidforoshande.Text = "";
-                tb_wi.Text = ds.Tables[0].Rows[0]["wi"].ToString().Nz("0");
+                tb_wi.Text = mainclass.Nz(ds.Tables[0].Rows[0]["wi"].ToString(), "0");
 
-                tb_min_joz.Text = ds.Tables[0].Rows[0]["lowprice"].ToString().num_format();
-                tb_max_joz.Text = ds.Tables[0].Rows[0]["hightprice"].ToString().num_format();
-                tb_min_kol.Text = ds.Tables[0].Rows[0]["lowpricekol"].ToString().num_format();
-                tb_max_kol.Text = ds.Tables[0].Rows[0]["hightpricekol"].ToString().num_format();
+                tb_min_joz.Text = mainclass.num_format(ds.Tables[0].Rows[0]["lowprice"].ToString());
+                tb_max_joz.Text = mainclass.num_format(ds.Tables[0].Rows[0]["hightprice"].ToString());
+                tb_min_kol.Text = mainclass.num_format(ds.Tables[0].Rows[0]["lowpricekol"].ToString());
+                tb_max_kol.Text = mainclass.num_format(ds.Tables[0].Rows[0]["hightpricekol"].ToString());
                 int active_numb2= Convert.ToInt32(ds.Tables[0].Rows[0]["active_numb2"].ToString());
                 // The second quantity is shown only when active_numb2 is 1. Further down, its
                 // saved value is loaded only if the field is visible, so otherwise it stays "0".
@@ -173,13 +173,13 @@ namespace CYVELIN
                     // 1.
                     if (globalvarable.gfs2 == 1)
                     {
-                        tb_akharinkharidforoshande.Text =Convert.ToDecimal(  ds2.Tables[0].Rows[0]["mpric"].ToString().Nz("0")).ToString().num_format();
-                        ntb_foroshejoze.Text = ds.Tables[0].Rows[0]["price"].ToString().Nz("0").cut_per().num_format();
-                        tb_akharinkharid.Text = ds.Tables[0].Rows[0]["pric"].ToString().Nz("0").cut_per().num_format();
+                        tb_akharinkharidforoshande.Text =mainclass.num_format(Convert.ToDecimal(  mainclass.Nz(ds2.Tables[0].Rows[0]["mpric"].ToString(), "0")).ToString());
+                        ntb_foroshejoze.Text = mainclass.num_format(mainclass.cut_per(mainclass.Nz(ds.Tables[0].Rows[0]["price"].ToString(), "0")));
+                        tb_akharinkharid.Text = mainclass.num_format(mainclass.cut_per(mainclass.Nz(ds.Tables[0].Rows[0]["pric"].ToString(), "0")));
                     }
                     else
                     {
-                        pric = Convert.ToDecimal(ds2.Tables[0].Rows[0]["mpric"].ToString().Nz("0"));
+                        pric = Convert.ToDecimal(mainclass.Nz(ds2.Tables[0].Rows[0]["mpric"].ToString(), "0"));
                       
                           
                         // When cup(363) is false, the vendor's and the last purchase price fields
@@ -191,8 +191,8 @@ namespace CYVELIN
                             // multiplication do not reach the text. For example, 0.3333333 × 3 =
                             // 0.9999999, which becomes 1.00000.
                             w = decimal.Round(w * 100000, 0) / 100000;
-                            tb_akharinkharidforoshande.Text = w.ToString().num_format();
-                            tb_akharinkharidforoshande1.Text = pric.ToString().num_format();
+                            tb_akharinkharidforoshande.Text = mainclass.num_format(w.ToString());
+                            tb_akharinkharidforoshande1.Text = mainclass.num_format(pric.ToString());
                         }
                         else
                         {
@@ -206,20 +206,20 @@ namespace CYVELIN
 
                         // These overwrite the raw sale and purchase prices written earlier. Those
                         // raw values stay only when the second query returns no row.
-                        pric = Convert.ToDecimal(ds.Tables[0].Rows[0]["price"].ToString().Nz("0"));
+                        pric = Convert.ToDecimal(mainclass.Nz(ds.Tables[0].Rows[0]["price"].ToString(), "0"));
                         w = pric * box;
                         w = decimal.Round(w * 100000, 0) / 100000;
 
-                        ntb_foroshejoze.Text = w.ToString().cut_per().num_format();
-                        ntb_foroshejoze1.Text = pric.ToString().cut_per().num_format();
+                        ntb_foroshejoze.Text = mainclass.num_format(mainclass.cut_per(w.ToString()));
+                        ntb_foroshejoze1.Text = mainclass.num_format(mainclass.cut_per(pric.ToString()));
 
-                        pric = Convert.ToDecimal(ds.Tables[0].Rows[0]["pric"].ToString().Nz("0"));
+                        pric = Convert.ToDecimal(mainclass.Nz(ds.Tables[0].Rows[0]["pric"].ToString(), "0"));
                         w = pric * box;
                         w = decimal.Round(w * 100000, 0) / 100000;
 
 
-                        tb_akharinkharid.Text = w.ToString().cut_per().num_format();
-                        tb_akharinkharid1.Text = pric.ToString().cut_per().num_format();
+                        tb_akharinkharid.Text = mainclass.num_format(mainclass.cut_per(w.ToString()));
+                        tb_akharinkharid1.Text = mainclass.num_format(mainclass.cut_per(pric.ToString()));
                     }
                 }
 
@@ -229,12 +229,12 @@ namespace CYVELIN
                 DataSet ds3 = run_sp.selfrom_bayprctmp(Convert.ToInt32(tb_idbayprctmp.Text));
                 if (ds3.Tables[0].Rows.Count > 0)
                 {
-                    tb_cod.Text = (ds3.Tables[0].Rows[0]["cod"].ToString().Nz("0"));
-                    tb_darsad.Text = (ds3.Tables[0].Rows[0]["ptk"].ToString().Nz("0"));
-                    tb_per_ma.Text = (ds3.Tables[0].Rows[0]["per_ma"].ToString().Nz("0"));
-                    tb_per_av.Text = (ds3.Tables[0].Rows[0]["per_av"].ToString().Nz("0"));
-                    yad.Text = (ds3.Tables[0].Rows[0]["yad"].ToString().Nz(""));
-                    tb_pfactor.Text = (ds3.Tables[0].Rows[0]["pfactor"].ToString().Nz("0"));
+                    tb_cod.Text = (mainclass.Nz(ds3.Tables[0].Rows[0]["cod"].ToString(), "0"));
+                    tb_darsad.Text = (mainclass.Nz(ds3.Tables[0].Rows[0]["ptk"].ToString(), "0"));
+                    tb_per_ma.Text = (mainclass.Nz(ds3.Tables[0].Rows[0]["per_ma"].ToString(), "0"));
+                    tb_per_av.Text = (mainclass.Nz(ds3.Tables[0].Rows[0]["per_av"].ToString(), "0"));
+                    yad.Text = (mainclass.Nz(ds3.Tables[0].Rows[0]["yad"].ToString(), ""));
+                    tb_pfactor.Text = (mainclass.Nz(ds3.Tables[0].Rows[0]["pfactor"].ToString(), "0"));
                     tb_cod_darie.Text = ds3.Tables[0].Rows[0]["cod_darie"].ToString();
                     if (tb_numb2.Visible)
                     {
@@ -247,24 +247,24 @@ namespace CYVELIN
                     tb_bachnumber.Text = ds3.Tables[0].Rows[0]["bachnumber"].ToString();
                     if (globalvarable.gfs2 == 1)
                     {
-                        tb_kharid.Text = "." + (ds3.Tables[0].Rows[0]["pric"].ToString().Trim().Nz("0"));
-                        tb_euprice.Text = "." + ds3.Tables[0].Rows[0]["euprice"].ToString().Trim().Nz("0");
-                        tb_tedad.Text = (ds3.Tables[0].Rows[0]["numbf"].ToString().Nz("0"));
+                        tb_kharid.Text = "." + (mainclass.Nz(ds3.Tables[0].Rows[0]["pric"].ToString().Trim(), "0"));
+                        tb_euprice.Text = "." + mainclass.Nz(ds3.Tables[0].Rows[0]["euprice"].ToString().Trim(), "0");
+                        tb_tedad.Text = (mainclass.Nz(ds3.Tables[0].Rows[0]["numbf"].ToString(), "0"));
                     }
                     else
                     {
 
                         pric = Convert.ToDecimal(ds3.Tables[0].Rows[0]["pric"].ToString().Trim());
-                        tb_kharid1.Text = pric.ToString().num_format();
+                        tb_kharid1.Text = mainclass.num_format(pric.ToString());
                         w = pric * box;
                         w = decimal.Round(w * 100000, 0) / 100000;
-                        tb_kharid.Text = w.ToString().num_format();
+                        tb_kharid.Text = mainclass.num_format(w.ToString());
 
-                        pric = Convert.ToDecimal(ds3.Tables[0].Rows[0]["euprice"].ToString().Trim().Nz("0"));
-                        tb_euprice1.Text = pric.ToString().num_format();
+                        pric = Convert.ToDecimal(mainclass.Nz(ds3.Tables[0].Rows[0]["euprice"].ToString().Trim(), "0"));
+                        tb_euprice1.Text = mainclass.num_format(pric.ToString());
                         w = pric * box;
                         w = decimal.Round(w * 100000, 0) / 100000;
-                        tb_euprice.Text = w.ToString().num_format();
+                        tb_euprice.Text = mainclass.num_format(w.ToString());
 
                         // The stored quantity is in single units and is split into whole packages
                         // plus a remainder. For example, 27 units with 12 per package shows 2
@@ -298,24 +298,24 @@ namespace CYVELIN
                         cmb_anbar.SelectedValue = Convert.ToInt32(ds3.Tables[0].Rows[0]["idanbar"]);
                     }
                     catch { }
-                    tb_expdat.Text = ds3.Tables[0].Rows[0]["exp_dat"].ToString().Nz("");
+                    tb_expdat.Text = mainclass.Nz(ds3.Tables[0].Rows[0]["exp_dat"].ToString(), "");
 
                     //برای بازیابی مجدد زمانیکه فاکتور خرید تغییر نکرده
-                    numb_first =Convert.ToDecimal( ds3.Tables[0].Rows[0]["numb"].ToString().Nz("0"));
-                    numbtxt_first =  ds3.Tables[0].Rows[0]["numbf"].ToString().Nz("0");
-                    pric_first = Convert.ToDecimal(ds3.Tables[0].Rows[0]["pric"].ToString().Trim().Nz("0"));
-                    ptk_first = Convert.ToDecimal(ds3.Tables[0].Rows[0]["ptk"].ToString().Nz("0"));
-                    yad_first = ds3.Tables[0].Rows[0]["yad"].ToString().Nz("");
-                    idanbar_first = Convert.ToInt32(ds3.Tables[0].Rows[0]["idanbar"].ToString().Nz("0"));
+                    numb_first =Convert.ToDecimal( mainclass.Nz(ds3.Tables[0].Rows[0]["numb"].ToString(), "0"));
+                    numbtxt_first =  mainclass.Nz(ds3.Tables[0].Rows[0]["numbf"].ToString(), "0");
+                    pric_first = Convert.ToDecimal(mainclass.Nz(ds3.Tables[0].Rows[0]["pric"].ToString().Trim(), "0"));
+                    ptk_first = Convert.ToDecimal(mainclass.Nz(ds3.Tables[0].Rows[0]["ptk"].ToString(), "0"));
+                    yad_first = mainclass.Nz(ds3.Tables[0].Rows[0]["yad"].ToString(), "");
+                    idanbar_first = Convert.ToInt32(mainclass.Nz(ds3.Tables[0].Rows[0]["idanbar"].ToString(), "0"));
                     // Reads the combo text after SelectedValue was set above, so this captures the
                     // saved warehouse's name. If no match was made, it captures whatever the combo
                     // already showed.
                     anbarnam_first = cmb_anbar.Text.Trim();
-                    per_ma_first = Convert.ToDecimal(ds3.Tables[0].Rows[0]["per_ma"].ToString().Nz("0"));
-                    per_av_first = Convert.ToDecimal(ds3.Tables[0].Rows[0]["per_av"].ToString().Nz("0"));
-                    euprice_first =Convert.ToDecimal( ds3.Tables[0].Rows[0]["euprice"].ToString().Trim().Nz("0"));
-                    expdat_first = ds3.Tables[0].Rows[0]["exp_dat"].ToString().Nz("");
-                    cod_darie_first = ds3.Tables[0].Rows[0]["cod_darie"].ToString().Nz("");
+                    per_ma_first = Convert.ToDecimal(mainclass.Nz(ds3.Tables[0].Rows[0]["per_ma"].ToString(), "0"));
+                    per_av_first = Convert.ToDecimal(mainclass.Nz(ds3.Tables[0].Rows[0]["per_av"].ToString(), "0"));
+                    euprice_first =Convert.ToDecimal( mainclass.Nz(ds3.Tables[0].Rows[0]["euprice"].ToString().Trim(), "0"));
+                    expdat_first = mainclass.Nz(ds3.Tables[0].Rows[0]["exp_dat"].ToString(), "");
+                    cod_darie_first = mainclass.Nz(ds3.Tables[0].Rows[0]["cod_darie"].ToString(), "");
                 }
                 this.yad.Focus();
             
@@ -406,7 +406,7 @@ namespace CYVELIN
 
             if (globalvarable.gfs2 == 1)
             {
-                tb_tedad.Text = tb_tedad.Text.cut_extra_zero();
+                tb_tedad.Text = mainclass.cut_extra_zero(tb_tedad.Text);
                 if (tb_tedad.Text.Contains("."))
                 {
                     tb_tedad.Text = tb_tedad.Text.Replace(".", "..");
@@ -480,7 +480,7 @@ namespace CYVELIN
             if (!string.IsNullOrEmpty(tb_darsad.Text.Trim()))
             {
                 decimal f;
-                if (!tb_darsad.Text.IsNumeric(0, 1))
+                if (!mainclass.IsNumeric(tb_darsad.Text, "", 0, 1))
                 {
                     System.Windows.Forms.MessageBox.Show("اين عبارت ارزش عددي ندارد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     tb_darsad.Focus(); tb_darsad.SelectAll();

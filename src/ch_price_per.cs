@@ -69,14 +69,14 @@ namespace CYVELIN
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_peradd.Text))
+            if (!mainclass.IsNumeric(tb_peradd.Text, "", 0, 0))
             {
                 System.Windows.Forms.MessageBox.Show("لطفا در صد را اصلاح کنید");
                 tb_peradd.Focus();
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_round1.Text))
+            if (!mainclass.IsNumeric(tb_round1.Text, "", 0, 0))
             {
                 System.Windows.Forms.MessageBox.Show("لطفا عدد رند را اصلاح کنید");
                 tb_round1.Focus();
@@ -138,7 +138,7 @@ namespace CYVELIN
             }
             catch (Exception exg)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,ch_price_per()", exg.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "no_sp,ch_price_per()", exg.Message.setlenformsg(), "");
             }
             finally
             {
@@ -175,7 +175,7 @@ namespace CYVELIN
             }
             catch (Exception exg)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,ch_price_per()", exg.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "no_sp,ch_price_per()", exg.Message.setlenformsg(), "");
             }
             finally
             {
@@ -202,14 +202,14 @@ namespace CYVELIN
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_permin.Text))
+            if (!mainclass.IsNumeric(tb_permin.Text, "", 0, 0))
             {
                 System.Windows.Forms.MessageBox.Show("لطفا در صد را اصلاح کنید");
                 tb_permin.Focus();
                 return;
             }
 
-            if (!mainclass.IsNumeric(tb_round2.Text))
+            if (!mainclass.IsNumeric(tb_round2.Text, "", 0, 0))
             {
                 System.Windows.Forms.MessageBox.Show("لطفا عدد رند را اصلاح کنید");
                 tb_round2.Focus();
@@ -294,7 +294,7 @@ namespace CYVELIN
             }
             catch (Exception exg)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,ch_price_per()", exg.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "no_sp,ch_price_per()", exg.Message.setlenformsg(), "");
             }
             finally
             {

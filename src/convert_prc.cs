@@ -51,7 +51,7 @@ namespace CYVELIN
             {
                 // SQL errors are shown and logged with the step number. Other exception types are
                 // not caught in this method.
-                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "convert_prc", extention.setlenformsg(exx.Message), "5");
             }
             finally
@@ -91,7 +91,7 @@ namespace CYVELIN
             }
             catch (SqlException exx)
             {
-                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "convert_prc", extention.setlenformsg(exx.Message), "6");
             }
             finally
@@ -152,7 +152,7 @@ namespace CYVELIN
                 }
                 catch (SqlException exx)
                 {
-                    MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     run_sp.set_exception_log(this.Name, "convert_prc", extention.setlenformsg(exx.Message), "10");
                 }
                 catch (Exception ex)
@@ -206,7 +206,7 @@ namespace CYVELIN
                 }
                 catch (SqlException exx)
                 {
-                    MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     run_sp.set_exception_log(this.Name, "convert_prc", extention.setlenformsg(exx.Message), "10");
                 }
                 catch (Exception ex)
@@ -292,7 +292,7 @@ namespace CYVELIN
             catch (SqlException exx)
             {
                 MessageBox.Show(j.ToString());
-                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "convert_prc", extention.setlenformsg(exx.Message), "1");
             }
             catch (Exception ex)
@@ -320,7 +320,7 @@ namespace CYVELIN
             // Without permission 10285 the form closes from inside Load, before any data is read.
             if (mainclass.cup(10285) == false)
             {
-                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 this.Close();
             }
             else
@@ -414,7 +414,7 @@ namespace CYVELIN
             }
             catch (SqlException exx)
             {
-                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "convert_prc", extention.setlenformsg(exx.Message), "14");
             }
             catch (Exception ex)
@@ -706,8 +706,8 @@ namespace CYVELIN
             }
             catch (SqlException exx)
             {
-                MessageBox.Show(jm.ToString(),fa.mainsrtmsg);
-                MessageBox.Show(extention.setlenformsg(exx.Message).ToString(), fa.mainsrtmsg);
+                MessageBox.Show(jm.ToString(),mainclass.msgtitle);
+                MessageBox.Show(extention.setlenformsg(exx.Message).ToString(), mainclass.msgtitle);
             }
         }
 
@@ -715,7 +715,7 @@ namespace CYVELIN
         {
             if (run_sp.chk_permis_sanad() == false)
             {
-                MessageBox.Show("امکان ثبت  جدید در این دوره وجود ندارد", mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); ;
+                MessageBox.Show("امکان ثبت  جدید در این دوره وجود ندارد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); ;
                 return;
             }
 
@@ -726,13 +726,13 @@ namespace CYVELIN
             }
             if (dg_used_detail_freecp.RowCount == 0)
             {
-                MessageBox.Show("حداقل یک ماده اولیه لازم است", mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); ;
+                MessageBox.Show("حداقل یک ماده اولیه لازم است", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); ;
                 return;
             }
             else
                 if (dg_prc_tolid_freecp.RowCount == 0)
             {
-                MessageBox.Show("حداقل یک محصول لازم است", mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("حداقل یک محصول لازم است", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 return;
 
             }
@@ -741,7 +741,7 @@ namespace CYVELIN
 
             if (mainclass.IsNumeric(ntb_ref.Text, "", 0, 0) == false)
             {
-                MessageBox.Show("لطفا رفرنس را  با دقت مشخص کنید ", mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); ;
+                MessageBox.Show("لطفا رفرنس را  با دقت مشخص کنید ", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign); ;
                 ntb_ref.Focus();
                 return;
             }
@@ -769,7 +769,7 @@ namespace CYVELIN
             }
             catch (SqlException exx)
             {
-                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "tolid_free", extention.setlenformsg(exx.Message), "12");
             }
             catch (Exception ex)
@@ -804,7 +804,7 @@ namespace CYVELIN
             }
             catch (SqlException exx)
             {
-                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "convert_prc", extention.setlenformsg(exx.Message), "2");
             }
             catch (Exception ex)
@@ -851,7 +851,7 @@ namespace CYVELIN
             }
             catch (SqlException exx)
             {
-                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "convert_prc", extention.setlenformsg(exx.Message), "12");
             }
             catch (Exception ex)
@@ -885,13 +885,13 @@ namespace CYVELIN
             // failure puts focus back on tb_date.
             if (main.isdatep(tb_date.Text) == false)
             {
-                MessageBox.Show("لطفا تاریخ را اصلاح کنید", mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("لطفا تاریخ را اصلاح کنید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_date.Focus();
                 return;
             }
             if (main.Is_DateLimitOK(tb_date.Text) == false)
             {
-                MessageBox.Show("تاریخ خارج از محدوده مجاز ثبت اسناد است", mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("تاریخ خارج از محدوده مجاز ثبت اسناد است", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_date.Focus();
                 return;
             }
@@ -901,7 +901,7 @@ namespace CYVELIN
 
             if (main.Is_DateOkForFuture(tb_date.Text) == false)
             {
-                MessageBox.Show("امکان ثبت سند به تاریخ آینده وجود ندارد", mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("امکان ثبت سند به تاریخ آینده وجود ندارد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_date.Focus();
                 return;
             }
@@ -957,12 +957,12 @@ namespace CYVELIN
             }
             catch (SqlException exx)
             {
-                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "convert_prc", extention.setlenformsg(exx.Message), "3");
             }
             catch (Exception ex)
             {
-                MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "no_sp,bt_sabt_Click()", extention.setlenformsg(ex.Message), "");
 
             }
@@ -1141,7 +1141,7 @@ namespace CYVELIN
             }
             catch (SqlException exx)
             {
-                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "convert_prc", extention.setlenformsg(exx.Message), "7");
             }
             finally
@@ -1181,7 +1181,7 @@ namespace CYVELIN
             }
             catch (SqlException exx)
             {
-                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "convert_prc", extention.setlenformsg(exx.Message), "7");
             }
             finally
@@ -1216,7 +1216,7 @@ namespace CYVELIN
             }
             catch (SqlException exx)
             {
-                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "convert_prc", extention.setlenformsg(exx.Message), "9");
             }
             finally
@@ -1260,7 +1260,7 @@ namespace CYVELIN
             }
             catch (SqlException exx)
             {
-                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(exx.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "convert_prc", extention.setlenformsg(exx.Message), "16");
             }
             finally
@@ -1295,7 +1295,7 @@ namespace CYVELIN
             string ss = main.machdate(tb_date.Text.Trim());
             if (main.isdatep(ss) == false)
             {
-                MessageBox.Show("لطفا تاريخ را به صورت صحيح وارد كنيد", mainclass.strMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("لطفا تاريخ را به صورت صحيح وارد كنيد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_date.Focus();
             }
             else

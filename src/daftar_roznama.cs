@@ -638,7 +638,7 @@ namespace CYVELIN
             // 
             // tb_d1
             // 
-            this.tb_d1.BorderStyle = BorderStyle.FixedSingle;
+            this.tb_d1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tb_d1.Font = new Font("Tahoma", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
             this.tb_d1.Location = new Point(211, 15);
             this.tb_d1.MaxLength = 10;
@@ -652,7 +652,7 @@ namespace CYVELIN
             // 
             // tb_d2
             // 
-            this.tb_d2.BorderStyle = BorderStyle.FixedSingle;
+            this.tb_d2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tb_d2.Font = new Font("Tahoma", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
             this.tb_d2.Location = new Point(13, 15);
             this.tb_d2.MaxLength = 10;

@@ -90,11 +90,11 @@ namespace CYVELIN
                                 "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error,
                                 MessageBoxDefaultButton.Button1,
                                 MessageBoxOptions.RightAlign);
-                globalvarable.run_sp.set_exception_log(Name, "sandogh_sp", extention.setlenformsg(ex.Message), st.ToString());
+                run_sp.set_exception_log(Name, "sandogh_sp", extention.setlenformsg(ex.Message), st.ToString());
             }
             catch (Exception ex)
             {
-                globalvarable.run_sp.set_exception_log(Name, "sandogh_sp", extention.setlenformsg(ex.Message), st.ToString());
+                run_sp.set_exception_log(Name, "sandogh_sp", extention.setlenformsg(ex.Message), st.ToString());
             }
             finally { conn.Close(); ds1.Dispose(); }
         }
@@ -118,7 +118,7 @@ namespace CYVELIN
                 da.Fill(ds1);
                 this.mcb_sandogh.DisplayMember = "nam";
                 this.mcb_sandogh.ValueMember = "id";
-                this.mcb_sandogh.DataSource = globalvarable.run_sp.sel_sandogh(1);
+                this.mcb_sandogh.DataSource = run_sp.sel_sandogh(1);
                 this.mcb_sandogh.Text = "";
                 // With no box chosen, refresh treats the view as all boxes.
                 this.mcb_sandogh.SelectedIndex = -1;
@@ -129,11 +129,11 @@ namespace CYVELIN
                                 "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error,
                                 MessageBoxDefaultButton.Button1,
                                 MessageBoxOptions.RightAlign);
-                globalvarable.run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), st.ToString());
+                run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), st.ToString());
             }
             catch (Exception ex)
             {
-                globalvarable.run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), st.ToString());
+                run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), st.ToString());
             }
             finally { this.conn.Close(); ds1.Dispose(); }
         }
@@ -241,7 +241,7 @@ namespace CYVELIN
                 {
                     // Checking for the template first gives a clear message for a missing file,
                     // instead of ending in the printer-error handler below.
-                    if (globalvarable.objstimal.isReportExists("daynaghd_report.mrt") == false)
+                    if (objstimal.isReportExists("daynaghd_report.mrt") == false)
                     {
                         MessageBox.Show("در مسیر موجود نیست daynaghd_report.mrt فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error,
                                MessageBoxDefaultButton.Button1,
@@ -286,7 +286,7 @@ namespace CYVELIN
                     MessageBox.Show(" پرينتر و يا تنظيمات مربوط به آن را بررسي نماييد", "صبا", MessageBoxButtons.OK, MessageBoxIcon.Error,
                                     MessageBoxDefaultButton.Button1,
                                     MessageBoxOptions.RightAlign);
-                    globalvarable.run_sp.set_exception_log(this.Name, "no_sp,Btn_ListPrint_Click()", extention.setlenformsg(ee.Message), "");
+                    run_sp.set_exception_log(this.Name, "no_sp,Btn_ListPrint_Click()", extention.setlenformsg(ee.Message), "");
                 }
             }
         }
@@ -398,7 +398,7 @@ namespace CYVELIN
                 cmd.CommandTimeout = 15000;
                 cmd.CommandType = CommandType.StoredProcedure;
                 st = 8; cmd.Parameters.AddWithValue("@st", st);
-                cmd.Parameters.AddWithValue("@id_user", globalvarable.rpti.curuserid());
+                cmd.Parameters.AddWithValue("@id_user", rpti.curuserid());
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 ds1.Clear();
                 da.Fill(ds1);
@@ -409,11 +409,11 @@ namespace CYVELIN
                                 "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error,
                                 MessageBoxDefaultButton.Button1,
                                 MessageBoxOptions.RightAlign);
-                globalvarable.run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "8");
+                run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "8");
             }
             catch (Exception ex)
             {
-                globalvarable.run_sp.set_exception_log(this.Name, "no_sp,sandogh_permis()", extention.setlenformsg(ex.Message), "");
+                run_sp.set_exception_log(this.Name, "no_sp,sandogh_permis()", extention.setlenformsg(ex.Message), "");
             }
             finally { conn.Close(); }
             // Returns true only when column c of the first row is 0. refresh takes false to mean
@@ -525,11 +525,11 @@ namespace CYVELIN
                                     "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error,
                                     MessageBoxDefaultButton.Button1,
                                     MessageBoxOptions.RightAlign);
-                    globalvarable.run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "3");
+                    run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "3");
                 }
                 catch (Exception ex)
                 {
-                    globalvarable.run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "3");
+                    run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "3");
                 }
                 finally { conn.Close(); }
                 if (dsr != null)
@@ -570,11 +570,11 @@ namespace CYVELIN
                                     "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error,
                                     MessageBoxDefaultButton.Button1,
                                     MessageBoxOptions.RightAlign);
-                    globalvarable.run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "4");
+                    run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "4");
                 }
                 catch (Exception ex)
                 {
-                    globalvarable.run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "4");
+                    run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "4");
                 }
                 finally { conn.Close(); }
                 if (dsr != null)
@@ -633,11 +633,11 @@ namespace CYVELIN
                                     "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error,
                                     MessageBoxDefaultButton.Button1,
                                     MessageBoxOptions.RightAlign);
-                    globalvarable.run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "5");
+                    run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "5");
                 }
                 catch (Exception ex)
                 {
-                    globalvarable.run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "5");
+                    run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "5");
                 }
                 finally { conn.Close(); }
                 if (dsr != null)
@@ -694,11 +694,11 @@ namespace CYVELIN
                                     "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error,
                                     MessageBoxDefaultButton.Button1,
                                     MessageBoxOptions.RightAlign);
-                    globalvarable.run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "6");
+                    run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "6");
                 }
                 catch (Exception ex)
                 {
-                    globalvarable.run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "6");
+                    run_sp.set_exception_log(this.Name, "sandogh_sp", extention.setlenformsg(ex.Message), "6");
                 }
                 finally { conn.Close(); }
                 if (dsr != null)
@@ -816,7 +816,7 @@ namespace CYVELIN
 
         private void daynaghd_Load(object sender, EventArgs e)
         {
-            globalvarable.rpti.userset();
+            rpti.userset();
             // A saved grid layout is loaded only when grid_setting is on. Form settings are saved
             // in daynaghd_FormClosing.
             if (globalvarable.grid_setting == true) dg_listdaynaghd.LoadComponentSettings();

@@ -65,7 +65,7 @@ namespace CYVELIN
             catch (System.Data.SqlClient.SqlException ex)
             {
                 // Only SQL errors are shown to the user; other exceptions are only logged.
-                MessageBox.Show(extention.setlenformsg(ex.Message), strings.strcaption, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "frm_deletedsanad_sp", extention.setlenformsg(ex.Message), "1");
             }
             catch (Exception ex)
@@ -101,7 +101,7 @@ namespace CYVELIN
                 }
                catch (System.Data.SqlClient.SqlException ex)
                 {
-                    MessageBox.Show(extention.setlenformsg(ex.Message), strings.strcaption, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                      run_sp.set_exception_log(this.Name, "frm_deletedsanad_sp", extention.setlenformsg(ex.Message), "1");
                 }
                catch (Exception ex)
@@ -152,7 +152,7 @@ namespace CYVELIN
             }
             catch (System.Data.SqlClient.SqlException ex)
             {
-                MessageBox.Show(extention.setlenformsg(ex.Message), strings.strcaption, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                  run_sp.set_exception_log(this.Name, "frm_deletedsanad_sp", extention.setlenformsg(ex.Message), "2");
             }
             catch (Exception ex)
@@ -306,7 +306,7 @@ namespace CYVELIN
             string az_dat2 = main.machdate(tb_az_date.Text);
             if (!main.isdatep(az_dat2))
             {
-                MessageBox.Show("اين تاريخ معتبر نيست", strings.strcaption, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("اين تاريخ معتبر نيست", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 t1.Text = "";
                 return;
             }
@@ -333,14 +333,14 @@ namespace CYVELIN
            // not pasted text.
            if (!string.IsNullOrEmpty(ntb_az_sanad.Text.Trim()) && !mainclass.IsNumeric(ntb_az_sanad.Text.Trim(), "", 0, 1))
             {
-                MessageBox.Show("لطفا شماره ثبت را اصلاح كنيد", strings.strcaption, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("لطفا شماره ثبت را اصلاح كنيد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 ntb_az_sanad.Focus();
                 ntb_az_sanad.SelectAll();
                 return;
             }
            if (!string.IsNullOrEmpty(ntb_ta_sanad.Text.Trim()) && !mainclass.IsNumeric(ntb_ta_sanad.Text.Trim(), "", 0, 1))
             {
-                MessageBox.Show("لطفا شماره ثبت را اصلاح كنيد", strings.strcaption, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("لطفا شماره ثبت را اصلاح كنيد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 ntb_ta_sanad.Focus();
                 ntb_ta_sanad.SelectAll();
                 return;
@@ -491,7 +491,7 @@ namespace CYVELIN
             string ta_dat2 = main.machdate(tb_ta_date.Text);
             if (!main.isdatep(ta_dat2))
             {
-                MessageBox.Show("اين تاريخ معتبر نيست", strings.strcaption, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("اين تاريخ معتبر نيست", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 t2.Text = "";
                 return;
             }
@@ -513,7 +513,7 @@ namespace CYVELIN
             string ta_dat2_str = main.machdate(ta_dat2.Text);
             if (!(main.isdatep(ta_dat2_str)))
             {
-                MessageBox.Show("اين تاريخ معتبر نيست", strings.strcaption, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("اين تاريخ معتبر نيست", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 t22.Text = "";
                 return;
             }
@@ -535,7 +535,7 @@ namespace CYVELIN
             string az_dat2_str = main.machdate(az_dat2.Text);
             if (!(main.isdatep(az_dat2_str)))
             {
-                MessageBox.Show("اين تاريخ معتبر نيست", strings.strcaption, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("اين تاريخ معتبر نيست", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 t21.Text = "";
                 return;
             }

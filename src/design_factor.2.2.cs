@@ -456,7 +456,7 @@ namespace CYVELIN
                                 rpti.userset();
                                 // The report is reloaded only on success, so later prints use the
                                 // new visibility, widths and orders without restarting the form.
-                                this.objstimal.load_report_mainfactor();
+                                objstimal.load_report_mainfactor();
                                 // The success message is shown before the form closes at the end
                                 // of the handler.
                                 MessageBox.Show("تنظيمات با موفقيت ثبت شد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);

@@ -345,7 +345,7 @@ namespace CYVELIN
                 // Passing false renders without showing a progress window.
                 stiRep.Render(false);
                 rate = 125;
-                Create_Stimul_Text(stiRep);
+                objstimal.Create_Stimul_Text_mainfactor(stiRep);
                 rate = 126;
                 stiViewer_print.Report = stiRep;
                 rate = 127;

@@ -219,7 +219,7 @@ namespace CYVELIN
                 StiR.RegData(pds);
                 StiR.Render(false);
                 // preview the report  
-                Create_Stimul_Text(StiR);
+                objstimal.Create_Stimul_Text_mainfactor(StiR);
 
                 A5stiViewer_print.Report = StiR;
                 A5stiViewer_print.Refresh();

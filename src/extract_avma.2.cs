@@ -64,7 +64,7 @@ namespace CYVELIN
             }
             // A number bound is added only when the text is numeric. Blank or non-numeric text
             // silently drops the bound, and both bounds are inclusive.
-            if (mainclass.IsNumeric(tb_azfa.Text.Trim()))
+            if (mainclass.IsNumeric(tb_azfa.Text.Trim(), "", 0, 0))
             {
                 if (ssql.Length == 0)
                 {
@@ -75,7 +75,7 @@ namespace CYVELIN
                     ssql = ssql + " and (idtot >= " + tb_azfa.Text.Trim() + ")";
                 }
             }
-            if (mainclass.IsNumeric(tb_tafa.Text.Trim()))
+            if (mainclass.IsNumeric(tb_tafa.Text.Trim(), "", 0, 0))
             {
                 if (ssql.Length == 0){ ssql = "(idtot <= " + tb_tafa.Text.Trim() + ")"; } else {ssql = ssql + " and (idtot <= " + tb_tafa.Text.Trim() + ")";}
             }

@@ -204,7 +204,7 @@ namespace CYVELIN
                     cb_amaliat.SelectedIndex = 0;
 
                 myclass.s.frm_load(this);
-                this.rpti.userset();
+                rpti.userset();
 
                 if (globalvarable.grid_setting)
                 {

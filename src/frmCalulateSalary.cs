@@ -74,7 +74,7 @@ namespace CYVELIN
                 }
                 catch (Exception ex)
                 {
-                    run_sp.set_exception_log(this.Name, "no_sp, FillPersonnelCombo()", ex.Message.setlenformsg());
+                    run_sp.set_exception_log(this.Name, "no_sp, FillPersonnelCombo()", ex.Message.setlenformsg(), "");
                 }
                 finally
                 {
@@ -123,7 +123,7 @@ namespace CYVELIN
                 }
                 catch (Exception ex)
                 {
-                    run_sp.set_exception_log(this.Name, "no_sp, FillItemCombo()", ex.Message.setlenformsg());
+                    run_sp.set_exception_log(this.Name, "no_sp, FillItemCombo()", ex.Message.setlenformsg(), "");
                 }
                 finally
                 {
@@ -163,7 +163,7 @@ namespace CYVELIN
                 }
                 catch (Exception ex)
                 {
-                    run_sp.set_exception_log(this.Name, "no_sp, FillGrid()", ex.Message.setlenformsg());
+                    run_sp.set_exception_log(this.Name, "no_sp, FillGrid()", ex.Message.setlenformsg(), "");
                 }
                 finally
                 {
@@ -216,7 +216,7 @@ namespace CYVELIN
                 }
                 catch (Exception ex)
                 {
-                    run_sp.set_exception_log(this.Name, "no_sp, CheckIfExist()", ex.Message.setlenformsg());
+                    run_sp.set_exception_log(this.Name, "no_sp, CheckIfExist()", ex.Message.setlenformsg(), "");
                 }
                 finally
                 {
@@ -258,7 +258,7 @@ namespace CYVELIN
                 }
                 catch (Exception ex)
                 {
-                    run_sp.set_exception_log(this.Name, "no_sp, CheckIfExist()", ex.Message.setlenformsg());
+                    run_sp.set_exception_log(this.Name, "no_sp, CheckIfExist()", ex.Message.setlenformsg(), "");
                 }
                 finally
                 {
@@ -328,7 +328,7 @@ namespace CYVELIN
                 }
                 catch (Exception ex)
                 {
-                    run_sp.set_exception_log(this.Name, "no_sp, btn_InsUpPerItem_Click()", ex.Message.setlenformsg());
+                    run_sp.set_exception_log(this.Name, "no_sp, btn_InsUpPerItem_Click()", ex.Message.setlenformsg(), "");
                 }
                 finally
                 {
@@ -500,7 +500,7 @@ namespace CYVELIN
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                run_sp.set_exception_log(this.Name, "cmb_PerName_SelectedIndexChanged", ex.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "cmb_PerName_SelectedIndexChanged", ex.Message.setlenformsg(), "");
             }
             finally
             {
@@ -706,7 +706,7 @@ namespace CYVELIN
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                run_sp.set_exception_log(this.Name, "No_Sp_calculate_khales_Item", ex.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "No_Sp_calculate_khales_Item", ex.Message.setlenformsg(), "");
             }
             finally
             {
@@ -749,7 +749,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "FillGridDropDownListItems", ex.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "FillGridDropDownListItems", ex.Message.setlenformsg(), "");
             }
             finally
             {
@@ -781,7 +781,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "FillGridDropDownListItems2", ex.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "FillGridDropDownListItems2", ex.Message.setlenformsg(), "");
             }
             finally
             {
@@ -1002,7 +1002,7 @@ namespace CYVELIN
                     }
                     catch (Exception ex)
                     {
-                        run_sp.set_exception_log(this.Name, "btn_sabt_Click", ex.Message.setlenformsg());
+                        run_sp.set_exception_log(this.Name, "btn_sabt_Click", ex.Message.setlenformsg(), "");
                     }
                     finally
                     {
@@ -1042,7 +1042,7 @@ namespace CYVELIN
                 }
                 catch (Exception ex)
                 {
-                    run_sp.set_exception_log(this.Name, "btn_sabt_Click", ex.Message.setlenformsg());
+                    run_sp.set_exception_log(this.Name, "btn_sabt_Click", ex.Message.setlenformsg(), "");
                 }
                 finally
                 {
@@ -1083,7 +1083,7 @@ namespace CYVELIN
                     }
                     catch (Exception ex)
                     {
-                        run_sp.set_exception_log(this.Name, "btn_sabt_Click", ex.Message.setlenformsg());
+                        run_sp.set_exception_log(this.Name, "btn_sabt_Click", ex.Message.setlenformsg(), "");
                     }
                     finally
                     {
@@ -1122,7 +1122,7 @@ namespace CYVELIN
                     }
                     catch (Exception ex)
                     {
-                        run_sp.set_exception_log(this.Name, "btn_sabt_Click", ex.Message.setlenformsg());
+                        run_sp.set_exception_log(this.Name, "btn_sabt_Click", ex.Message.setlenformsg(), "");
                     }
                     finally
                     {
@@ -1148,7 +1148,7 @@ namespace CYVELIN
                 }
                 catch (Exception ex)
                 {
-                    run_sp.set_exception_log(this.Name, "btn_sabt_Click", ex.Message.setlenformsg());
+                    run_sp.set_exception_log(this.Name, "btn_sabt_Click", ex.Message.setlenformsg(), "");
                 }
                 finally
                 {
@@ -1157,7 +1157,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "btn_sabt_Click", ex.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "btn_sabt_Click", ex.Message.setlenformsg(), "");
             }
         }
 
@@ -1250,7 +1250,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "LoadDataIfExist", ex.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "LoadDataIfExist", ex.Message.setlenformsg(), "");
             }
             finally
             {

@@ -706,7 +706,7 @@ namespace CYVELIN
             this.dg_SalItemKosoorat.Font = new Font("Tahoma", 9.75f);
             this.dg_SalItemKosoorat.GridLineStyle = GridLineStyle.DashDot;
             this.dg_SalItemKosoorat.GroupByBoxVisible = false;
-            this.dg_SalItemKosoorat.HeaderFormatStyle.TextAlignment = TextAlignment.Center;
+            this.dg_SalItemKosoorat.HeaderFormatStyle.TextAlignment = Janus.Windows.GridEX.TextAlignment.Center;
             this.dg_SalItemKosoorat.Location = new Point(7, 0xb8);
             this.dg_SalItemKosoorat.Name = "dg_SalItemKosoorat";
             this.dg_SalItemKosoorat.RecordNavigator = true;

@@ -120,6 +120,50 @@ namespace CYVELIN
         }
 
 
+        /// <summary>
+        /// «مشاهده»: fills the grid with the goods' input, output and stock between the two dates
+        /// through report_input_output_kala_sp, for the chosen goods group (0 when none is chosen).
+        /// @st is 1 when the goods going out are priced at their sale price (op_price).
+        /// </summary>
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            startDate = tb_FromDate.Text.Trim();
+            endDate = tb_ToDate.Text.Trim();
+            int idgroup = 0;
+            if (comboBox1.SelectedIndex >= 0 && comboBox1.SelectedValue != null)
+                idgroup = Convert.ToInt32(comboBox1.SelectedValue);
+            System.Data.SqlClient.SqlConnection con = mainclass.ConnectionString();
+            try
+            {
+                con.Open();
+                System.Data.SqlClient.SqlCommand cmd = con.CreateCommand();
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandText = "report_input_output_kala_sp";
+                cmd.CommandTimeout = 15000;
+                cmd.Parameters.AddWithValue("@st", op_price.Checked ? 1 : 0);
+                cmd.Parameters.AddWithValue("@date_from", startDate);
+                cmd.Parameters.AddWithValue("@date_to", endDate);
+                cmd.Parameters.AddWithValue("@idgroup", idgroup);
+                System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter(cmd);
+                DataTable dt = new DataTable();
+                da.Fill(dt);
+                dg_reportInputOutputKala.DataSource = dt;
+            }
+            catch (System.Data.SqlClient.SqlException ex)
+            {
+                MessageBox.Show(CYVELIN.extention.setlenformsg(ex.Message), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                run_sp.set_exception_log(this.Name, "report_input_output_kala_sp", CYVELIN.extention.setlenformsg(ex.Message), "1");
+            }
+            catch (Exception ex)
+            {
+                run_sp.set_exception_log(this.Name, "no_sp,btnSearch_Click", CYVELIN.extention.setlenformsg(ex.Message), "");
+            }
+            finally
+            {
+                con.Close();
+            }
+        }
+
         private void btnExit_Click(object sender, EventArgs e)
         {
             Close();

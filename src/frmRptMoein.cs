@@ -122,7 +122,7 @@ namespace CYVELIN
             #endregion
 
             // The checks above guarantee a selected item, so SelectedValue is not null here.
-            int kol = Convert.ToInt32(mcb_az_kol.SelectedValue.ToString().Trim().Nz("0"));
+            int kol = Convert.ToInt32(mainclass.Nz(mcb_az_kol.SelectedValue.ToString().Trim(), "0"));
             //----------------------------------------------
             #region select min obdato & max obdato
             try
@@ -191,9 +191,9 @@ namespace CYVELIN
                 R["Tdate"] = tb_ta_date.Text;
                 // The header prints the combo texts, not the resolved ids. A range widened to the
                 // stored bounds therefore prints whatever the empty combos show.
-                R["Fmoein"] = mcb_az_obdato.Text.Nz("");
+                R["Fmoein"] = mainclass.Nz(mcb_az_obdato.Text, "");
                 R["hesabkol"] = mcb_az_kol.Text;
-                R["Tmoein"] = mcb_ta_obdato.Text.Nz("");
+                R["Tmoein"] = mainclass.Nz(mcb_ta_obdato.Text, "");
                 R["txtsharh"] = tb_sharh.Text;                
                 // The print date is today's Shamsi date, independent of the chosen range.
                 R["date"] = mainclass.ShamsiDateNow();
@@ -216,9 +216,9 @@ namespace CYVELIN
                 R["name"] = "گزارش حساب هاي معين با شرح";
                 R["Fdate"] = tb_az_date.Text;
                 R["Tdate"] = tb_ta_date.Text;
-                R["Fmoein"] = mcb_az_obdato.Text.Nz(""); 
+                R["Fmoein"] = mainclass.Nz(mcb_az_obdato.Text, ""); 
                 R["hesabkol"] = mcb_az_kol.Text;
-                R["Tmoein"] = mcb_ta_obdato.Text.Nz("");
+                R["Tmoein"] = mainclass.Nz(mcb_ta_obdato.Text, "");
                 R["txtsharh"] = tb_sharh.Text;
                 R["date"] = mainclass.ShamsiDateNow();
                 R.Render();
@@ -277,7 +277,7 @@ namespace CYVELIN
                 tb_tmoin.Text = "0";
             #endregion
 
-            int kol = Convert.ToInt32(mcb_az_kol.SelectedValue.ToString().Trim().Nz("0"));
+            int kol = Convert.ToInt32(mainclass.Nz(mcb_az_kol.SelectedValue.ToString().Trim(), "0"));
             //----------------------------------------------
             #region select min obdato & max obdato
             try
@@ -321,9 +321,9 @@ namespace CYVELIN
             R["name"] = "گزارش حساب هاي معين بستانكار";
             R["Fdate"] = tb_az_date.Text;
             R["Tdate"] = tb_ta_date.Text;
-            R["Fmoein"] = mcb_az_obdato.Text.Nz("");
+            R["Fmoein"] = mainclass.Nz(mcb_az_obdato.Text, "");
             R["hesabkol"] = mcb_az_kol.Text;
-            R["Tmoein"] = mcb_ta_obdato.Text.Nz("");
+            R["Tmoein"] = mainclass.Nz(mcb_ta_obdato.Text, "");
             R["txtsharh"] = tb_sharh.Text;
             R["date"] = mainclass.ShamsiDateNow();
             R.Render();
@@ -387,7 +387,7 @@ namespace CYVELIN
                 tb_tmoin.Text = "0";
             #endregion
 
-            int kol = Convert.ToInt32(mcb_az_kol.SelectedValue.ToString().Trim().Nz("0"));
+            int kol = Convert.ToInt32(mainclass.Nz(mcb_az_kol.SelectedValue.ToString().Trim(), "0"));
             //-----------------------------------------------
             #region select min obdato & max obdato
             try
@@ -440,9 +440,9 @@ namespace CYVELIN
             R["name"] = "گزارش حساب هاي معين بدهكار";
             R["Fdate"] = tb_az_date.Text;
             R["Tdate"] = tb_ta_date.Text;
-            R["Fmoein"] = mcb_az_obdato.Text.Nz("");
+            R["Fmoein"] = mainclass.Nz(mcb_az_obdato.Text, "");
             R["hesabkol"] = mcb_az_kol.Text;
-            R["Tmoein"] = mcb_ta_obdato.Text.Nz("");
+            R["Tmoein"] = mainclass.Nz(mcb_ta_obdato.Text, "");
             R["txtsharh"] = tb_sharh.Text;
             R["date"] = mainclass.ShamsiDateNow();
             R.Render();
@@ -859,7 +859,7 @@ namespace CYVELIN
             {
                 // Sub-accounts are loaded only for a numeric value, because the value is sent as
                 // the integer @kolid.
-                if (mcb_az_kol.SelectedValue.ToString().IsNumeric())
+                if (mainclass.IsNumeric(mcb_az_kol.SelectedValue.ToString(), "", 0, 0))
                 {
                     mcb_az_obdato.Enabled = true;
                     mcb_ta_obdato.Enabled = true;

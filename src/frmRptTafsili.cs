@@ -50,7 +50,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,kol_select()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp,kol_select()", extention.setlenformsg(ex.Message), "");
             }
             finally
             {
@@ -85,7 +85,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,obdato_select()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp,obdato_select()", extention.setlenformsg(ex.Message), "");
             }
             finally
             {
@@ -124,7 +124,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,tafseal_select()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp,tafseal_select()", extention.setlenformsg(ex.Message), "");
             }
             finally
             {
@@ -264,7 +264,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,bt_preview_Click()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp,bt_preview_Click()", extention.setlenformsg(ex.Message), "");
             }
             finally
             {
@@ -480,7 +480,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,bt_kolbes_Click()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp,bt_kolbes_Click()", extention.setlenformsg(ex.Message), "");
             }
             finally
             {
@@ -628,7 +628,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,bt_kol_bed_Click()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp,bt_kol_bed_Click()", extention.setlenformsg(ex.Message), "");
             }
             finally
             {
@@ -1110,7 +1110,7 @@ namespace CYVELIN
                     }
                     catch (Exception ex)
                     {
-                        run_sp.set_exception_log(this.Name, "no_sp,mcb_az_kol_Leave()", extention.setlenformsg(ex.Message));
+                        run_sp.set_exception_log(this.Name, "no_sp,mcb_az_kol_Leave()", extention.setlenformsg(ex.Message), "");
                     }
                     finally
                     {
@@ -1213,7 +1213,7 @@ namespace CYVELIN
                     }
                     catch (Exception ex)
                     {
-                        run_sp.set_exception_log(this.Name, "no_sp,mcb_obdato_Leave()", extention.setlenformsg(ex.Message));
+                        run_sp.set_exception_log(this.Name, "no_sp,mcb_obdato_Leave()", extention.setlenformsg(ex.Message), "");
                     }
 
                     finally

@@ -23,7 +23,7 @@ namespace CYVELIN
         /// </summary>
         private string reports_path()
         {
-            return mainclass.getStimulReportsPath().Replace('\\', Path.DirectorySeparatorChar);
+            return main.getStimulReportsPath().Replace('\\', Path.DirectorySeparatorChar);
         }
 
         private void frm_Stimul_Designer_Load(object sender, EventArgs e)

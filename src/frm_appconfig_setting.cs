@@ -450,7 +450,7 @@ namespace CYVELIN
                 int cb_db_user_id = 0;
             bool op_insert = true;
                 string pcnam = System.Net.Dns.GetHostName();
-                string username = cmb_user.Text.Trim().Nz("");
+                string username = mainclass.Nz(cmb_user.Text.Trim(), "");
                 if (string.IsNullOrEmpty(username.Trim()))
                     return;
 

@@ -642,7 +642,7 @@ namespace CYVELIN
 
         private void btn_help_Click(object sender, EventArgs e)
         {
-            CYVELIN.myclass.helpsaba.show(this);
+            CYVELIN.helpsaba.show(this);
         }
 
         private void frm_GroupsOfKOL_Resize(object sender, EventArgs e)

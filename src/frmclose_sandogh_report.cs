@@ -48,7 +48,7 @@ namespace CYVELIN
             }
             catch (SqlException ex)
             {
-                MessageBox.Show(ex.Message.setlenformsg(), MessageClasses.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(ex.Message.setlenformsg(), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
             }
             finally
             {
@@ -72,7 +72,7 @@ namespace CYVELIN
             // box does.
             this.KeyPreview = true;
             select_dg();
-            myclass.GL.frm_load(this);
+            myclass.s.frm_load(this);
         }
 
         private void bt_exit_Click(object sender, EventArgs e)
@@ -121,7 +121,7 @@ namespace CYVELIN
                 #region print
                 if (!objstimal.isReportExists("close_sandogh_rep.mrt"))
                 {
-                    MessageBox.Show("در مسیر موجود نیست close_sandogh_rep.mrt فایل\n!!!!توقف عملیات چاپ", MessageClasses.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    MessageBox.Show("در مسیر موجود نیست close_sandogh_rep.mrt فایل\n!!!!توقف عملیات چاپ", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     return;
                 }
                 string path = main.getStimulReportsPath() + "close_sandogh_rep.mrt";
@@ -155,7 +155,7 @@ namespace CYVELIN
                 {
                     shiftstate = 0;
                     frm_PrintDialog frmprint = new frm_PrintDialog(report);
-                    GL.showf(frmprint);
+                    s.showf(frmprint);
                 }
                 else
                 {
@@ -172,7 +172,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.setlenformsg(), MessageClasses.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(ex.Message.setlenformsg(), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "no_sp,bt_print_Click()", ex.Message.setlenformsg(), "");
             }
         }
@@ -181,7 +181,7 @@ namespace CYVELIN
         {
             if (dg_close_sandogh_rep.RowCount > 0)
             {
-                if (e.KeyCode == Keys.Pause) myclass.GL.remove_gridex_sorts(dg_close_sandogh_rep);
+                if (e.KeyCode == Keys.Pause) myclass.s.remove_gridex_sorts(dg_close_sandogh_rep);
                 if (e.KeyCode == Keys.Enter)
                 {
                     e.SuppressKeyPress = true;
@@ -216,7 +216,7 @@ namespace CYVELIN
 
         private void frmclose_sandogh_FormClosed(object sender, FormClosedEventArgs e)
         {
-            myclass.GL.frm_close(this);
+            myclass.s.frm_close(this);
         }
 
         private void frmclose_sandogh_KeyDown(object sender, KeyEventArgs e)
@@ -232,12 +232,12 @@ namespace CYVELIN
 
         private void dg_idcasttmp_close_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Pause) myclass.GL.remove_gridex_sorts(dg_idcasttmp_close);
+            if (e.KeyCode == Keys.Pause) myclass.s.remove_gridex_sorts(dg_idcasttmp_close);
         }
 
         private void dg_prctmp_close_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Pause) myclass.GL.remove_gridex_sorts(dg_prctmp_close);
+            if (e.KeyCode == Keys.Pause) myclass.s.remove_gridex_sorts(dg_prctmp_close);
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace CYVELIN
                 }
                 catch (SqlException ex)
                 {
-                    MessageBox.Show(ex.Message.setlenformsg(), MessageClasses.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    MessageBox.Show(ex.Message.setlenformsg(), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 }
                 finally
                 {
@@ -312,7 +312,7 @@ namespace CYVELIN
                 }
                 catch (SqlException ex)
                 {
-                    MessageBox.Show(ex.Message.setlenformsg(), MessageClasses.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    MessageBox.Show(ex.Message.setlenformsg(), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 }
                 finally
                 {
@@ -398,32 +398,32 @@ namespace CYVELIN
 
         private void frmclose_sandogh_report_FormClosing(object sender, FormClosingEventArgs e)
         {
-            myclass.GL.save_form_setting(this);
+            myclass.s.save_form_setting(this);
         }
 
         private void ntb_az_Enter(object sender, EventArgs e)
         {
-            myclass.GL.enter(sender);
+            myclass.s.enter(sender);
         }
 
         private void ntb_ta_Enter(object sender, EventArgs e)
         {
-            myclass.GL.enter(sender);
+            myclass.s.enter(sender);
         }
 
         private void ntb_az_Leave(object sender, EventArgs e)
         {
-            myclass.GL.leave(sender);
+            myclass.s.leave(sender);
         }
 
         private void ntb_ta_Leave(object sender, EventArgs e)
         {
-            myclass.GL.leave(sender);
+            myclass.s.leave(sender);
         }
 
         private void bt_ex1_Click(object sender, EventArgs e)
         {
-            myclass.GL.sendToExcell(dg_close_sandogh_rep);
+            myclass.s.sendToExcell(dg_close_sandogh_rep);
         }
 
         /// <summary>
@@ -431,7 +431,7 @@ namespace CYVELIN
         /// </summary>
         private void uiButton1_Click(object sender, EventArgs e)
         {
-            myclass.GL.sendToExcell(dg_idcasttmp_close);
+            myclass.s.sendToExcell(dg_idcasttmp_close);
         }
 
         /// <summary>
@@ -439,7 +439,7 @@ namespace CYVELIN
         /// </summary>
         private void uiButton2_Click(object sender, EventArgs e)
         {
-            myclass.GL.sendToExcell(dg_prctmp_close);
+            myclass.s.sendToExcell(dg_prctmp_close);
         }
 
         private void btn_help_Click(object sender, EventArgs e)
@@ -473,13 +473,13 @@ namespace CYVELIN
             }
             if (!main.isdatep(main.machdate(tb_d1.Text.Trim())))
             {
-                MessageBox.Show("این تاریخ معتبر نیست", MessageClasses.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("این تاریخ معتبر نیست", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_d1.Focus();
                 return;
             }
             if (!main.isdatep(main.machdate(tb_d2.Text.Trim())))
             {
-                MessageBox.Show("این تاریخ معتبر نیست", MessageClasses.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("این تاریخ معتبر نیست", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_d2.Focus();
                 return;
             }
@@ -502,7 +502,7 @@ namespace CYVELIN
 
         private void tb_d1_Leave(object sender, EventArgs e)
         {
-            myclass.GL.leave(sender);
+            myclass.s.leave(sender);
             // Empty text is left alone. Text whose machdate form is not a date is kept as typed,
             // so the search button can reject it with a message.
             string sdate = tb_d1.Text;
@@ -539,7 +539,7 @@ namespace CYVELIN
 
         private void tb_d2_Leave(object sender, EventArgs e)
         {
-            myclass.GL.leave(sender);
+            myclass.s.leave(sender);
             string sdate = tb_d2.Text;
             sdate = sdate.Trim();
             if (sdate.Length != 0)
@@ -570,7 +570,7 @@ namespace CYVELIN
             tnff2 = Convert.ToInt32(dg_idcasttmp_close.GetValue("tnff2"));
             dat_e = Convert.ToDateTime(dg_idcasttmp_close.GetValue("dat_e"));
                 frm_del_kala frm = new frm_del_kala(idcast, tnff2, dat_e);
-                myclass.GL.showf(frm);
+                myclass.s.showf(frm);
            
         }
 
@@ -589,12 +589,12 @@ namespace CYVELIN
 
         private void tb_d1_Enter(object sender, EventArgs e)
         {
-            myclass.GL.enter(sender);
+            myclass.s.enter(sender);
         }
 
         private void tb_d2_Enter(object sender, EventArgs e)
         {
-            myclass.GL.enter(sender);
+            myclass.s.enter(sender);
         }
     }
 }

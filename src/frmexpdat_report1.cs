@@ -114,7 +114,7 @@ namespace CYVELIN
                 // Only SQL errors are shown to the user. They are logged with the report mode as
                 // extra data.
                 MessageBox.Show(ex.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                myclass.run_sp.set_exception_log(Name, "expdat_report1_sp", ex.Message.setlenformsg(), I.ToString());
+                run_sp.set_exception_log(Name, "expdat_report1_sp", ex.Message.setlenformsg(), I.ToString());
             }
             catch (Exception ex)
             {

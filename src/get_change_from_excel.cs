@@ -435,7 +435,7 @@ namespace CYVELIN
                 dg_change_excel.Row =j;
                 dg_change_excel.GetRow(j).Cells[colid].Value = txt;
 
-                if (!mainclass.IsNumeric(txt))
+                if (!mainclass.IsNumeric(txt, "", 0, 0))
                 {
                     dg_change_excel.Row = j;
                     dg_change_excel.GetRow(j).Cells[dg_change_excel.RootTable.Columns.Count - 1].Value = "1";
@@ -465,7 +465,7 @@ namespace CYVELIN
                 dg_change_excel.Row =j;
                 dg_change_excel.GetRow(j).Cells[colid].Value = txt;
 
-                if (!mainclass.IsNumeric(txt))
+                if (!mainclass.IsNumeric(txt, "", 0, 0))
                 {
                     dg_change_excel.Row = j;
                     dg_change_excel.GetRow(j).Cells[dg_change_excel.RootTable.Columns.Count - 1].Value = "1";
@@ -493,7 +493,7 @@ namespace CYVELIN
                  dg_change_excel.Row =j;
                    dg_change_excel.GetRow(j).Cells[colid].Value = txt;
 
-                if (!mainclass.IsNumeric(txt))
+                if (!mainclass.IsNumeric(txt, "", 0, 0))
                 {
                     dg_change_excel.Row =j;
                     dg_change_excel.GetRow(j).Cells[dg_change_excel.RootTable.Columns.Count - 1].Value = "1";
@@ -520,7 +520,7 @@ namespace CYVELIN
                 dg_change_excel.Row =j;
                    dg_change_excel.GetRow(j).Cells[colid].Value = txt;
 
-                if (!mainclass.IsNumeric(txt))
+                if (!mainclass.IsNumeric(txt, "", 0, 0))
                 {
                     dg_change_excel.Row = j;
                     dg_change_excel.GetRow(j).Cells[dg_change_excel.RootTable.Columns.Count - 1].Value = "1";
@@ -659,7 +659,7 @@ namespace CYVELIN
                    
                 }
                 else {
-                    if (!mainclass.IsNumeric(cod_taf))
+                    if (!mainclass.IsNumeric(cod_taf, "", 0, 0))
                     {
                         red_stut = 1;
                         dg_change_excel.Row = j;

@@ -205,7 +205,7 @@ namespace CYVELIN
             // Nothing is printed when the grid is empty, and shiftstate then stays as it was.
             if (dg_listhassanad.RowCount > 0)
             {
-                Modules.RptClass mod = new Modules.RptClass();
+                RptClass mod = new RptClass();
                 DataTable dt = mod.Get_title();
                 string tarikhaz = "";
                 string tarikhta = "";
@@ -581,7 +581,7 @@ namespace CYVELIN
         {
             if(e.Button==MouseButtons.Right)
             {
-                frmgridxsetting f = new CYVELIN.Forms.frmgridxsetting(this.dg_listhassanad);
+                frmgridxsetting f = new CYVELIN.frmgridxsetting(this.dg_listhassanad);
                 f.Show();
             
             }

@@ -107,30 +107,7 @@ namespace CYVELIN
                     else lantyp = true;
                     string aqu = "";
                     aqu = mainclass.DLookup("acceptor", "irankish_acceptor", "");
-                    send_irankish frm = new send_irankish();
-                    frm.txtSerial.Text = serial;
-                    frm.txtTerminal.Text = pno;
-                    frm.txtAcceptor.Text = aqu;
-                    if (lantyp)
-                    {
-                        frm.rbTcp.Checked = false;
-                        frm.rbSerial.Checked = true;
-                        frm.cmbCom.Text = "COM" + port_no.ToString().Trim();
-
-                    }
-                    else
-                    {
-                        frm.rbSerial.Checked = false;
-                        frm.rbTcp.Checked = true;
-                        frm.cmbCom.Text = "1100";
-                        
-
-                    }
-                    frm.txtIpAddress.Text = ip;
-                    frm.txtAmount.Text = mab10.ToString();
-                    frm.btnSale_Click(null, null);
-                    ok = true;
-                    frm.Dispose();
+                    ok = send_to_iran_kish.send(lantyp, serial, aqu, pno, port_no.ToString(), ip, mab10.ToString());
                 }
                 if (dll_no == 12)         // par navin
                 {

@@ -135,5 +135,10 @@ namespace CYVELIN
         {
             myclass.s.enter(this);
         }
+
+        private void tb_kala_before_Leave(object sender, EventArgs e)
+        {
+            myclass.s.leave(this);
+        }
     }
 }

@@ -37,7 +37,7 @@ namespace CYVELIN
 				catch (Exception ex2)
 				{
 					MessageBox.Show(ex2.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-					run_sp.set_exception_log(Name, "nosp:hazf_sanad_kart_tolid", ex2.Message.setlenformsg());
+					run_sp.set_exception_log(Name, "nosp:hazf_sanad_kart_tolid", ex2.Message.setlenformsg(), "");
 				}
 				finally
 				{
@@ -75,7 +75,7 @@ namespace CYVELIN
 			catch (Exception ex2)
 			{
 				MessageBox.Show(ex2.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-				run_sp.set_exception_log(Name, "nosp:refresh_dg_naghd", ex2.Message.setlenformsg());
+				run_sp.set_exception_log(Name, "nosp:refresh_dg_naghd", ex2.Message.setlenformsg(), "");
 			}
 			finally
 			{
@@ -123,7 +123,7 @@ namespace CYVELIN
 			}
 			catch (Exception ex2)
 			{
-				run_sp.set_exception_log(Name, "no_sp,bt_sabt_Click()", ex2.Message.setlenformsg());
+				run_sp.set_exception_log(Name, "no_sp,bt_sabt_Click()", ex2.Message.setlenformsg(), "");
 			}
 			finally
 			{
@@ -157,7 +157,7 @@ namespace CYVELIN
 			}
 			catch (Exception ex4)
 			{
-				run_sp.set_exception_log(Name, "no_sp,chk_data()", ex4.Message.setlenformsg());
+				run_sp.set_exception_log(Name, "no_sp,chk_data()", ex4.Message.setlenformsg(), "");
 			}
 			finally
 			{
@@ -276,7 +276,7 @@ namespace CYVELIN
 				}
 				catch (Exception ex2)
 				{
-					run_sp.set_exception_log(Name, "no_sp,chk_data()", ex2.Message.setlenformsg());
+					run_sp.set_exception_log(Name, "no_sp,chk_data()", ex2.Message.setlenformsg(), "");
 				}
 				finally
 				{
@@ -322,7 +322,7 @@ namespace CYVELIN
 				catch (Exception ex3)
 				{
 					MessageBox.Show(ex3.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-					run_sp.set_exception_log(Name, "no_sp,btn_print_sabt_Click()", ex3.Message.setlenformsg());
+					run_sp.set_exception_log(Name, "no_sp,btn_print_sabt_Click()", ex3.Message.setlenformsg(), "");
 				}
 			}
 		}
@@ -361,7 +361,7 @@ namespace CYVELIN
 				}
 				catch (Exception ex2)
 				{
-					run_sp.set_exception_log(Name, "no_sp,chk_data()", ex2.Message.setlenformsg());
+					run_sp.set_exception_log(Name, "no_sp,chk_data()", ex2.Message.setlenformsg(), "");
 				}
 				finally
 				{
@@ -407,7 +407,7 @@ namespace CYVELIN
 				catch (Exception ex3)
 				{
 					MessageBox.Show(ex3.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-					run_sp.set_exception_log(Name, "no_sp,btn_print_mosh__Click()", ex3.Message.setlenformsg());
+					run_sp.set_exception_log(Name, "no_sp,btn_print_mosh__Click()", ex3.Message.setlenformsg(), "");
 				}
 			}
 		}

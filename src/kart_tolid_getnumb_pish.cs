@@ -72,7 +72,7 @@ namespace CYVELIN
                 if (dg_list_detail_kart.RowCount > 0)
                 {
                     var idkl = Convert.ToInt64(dg_list_detail_kart.GetRow().Cells["id"].Value);
-                    if (!mainclass.IsNumeric(tb_numbkala.Text.Replace(",", ""), "", 0))
+                    if (!mainclass.IsNumeric(tb_numbkala.Text.Replace(",", ""), "", 0, 0))
                     {
                         MessageBox.Show("لطفا تعداد کالا را به صورت صحيح وارد كنيد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         tb_numbkala.SelectAll();
@@ -84,7 +84,7 @@ namespace CYVELIN
                     // parsing. Otherwise "1,250" would not convert.
                     var numb = Convert.ToDecimal(mainclass.Nz(tb_numbkala.Text.Replace(",", ""), "0"));
                     var unit = dg_list_detail_kart.GetRow().Cells["unit"].Value.ToString();
-                    if (mainclass.IsNumeric(tb_numbkala.Text.Replace(",", "").Trim(), "اين عدد قابل قبول نيست", 1))
+                    if (mainclass.IsNumeric(tb_numbkala.Text.Replace(",", "").Trim(), "اين عدد قابل قبول نيست", 1, 0))
                     {
                         var numb_k = mainclass.DLookup("numb", "fn_prc()", "id=" + idkl);
                         // Stock comes from fn_prc() for the selected item. Only a quantity above
@@ -98,25 +98,25 @@ namespace CYVELIN
                         // Length, width and count are optional and may be left empty. If one is
                         // filled, it must be numeric. They are saved as raw text alongside the
                         // computed quantity.
-                        if (!mainclass.IsNumeric(tb_tadad.Text, "", 0) && tb_tadad.Text.Trim().Length != 0)
+                        if (!mainclass.IsNumeric(tb_tadad.Text, "", 0, 0) && tb_tadad.Text.Trim().Length != 0)
                         {
                             MessageBox.Show(" لطفا تعداد را اصلاح کنید");
                             tb_tadad.Focus();
                             return;
                         }
-                        if (!mainclass.IsNumeric(tb_tol.Text, "", 0) && tb_tol.Text.Trim().Length != 0)
+                        if (!mainclass.IsNumeric(tb_tol.Text, "", 0, 0) && tb_tol.Text.Trim().Length != 0)
                         {
                             MessageBox.Show(" لطفا طول را اصلاح کنید");
                             tb_tol.Focus();
                             return;
                         }
-                        if (!mainclass.IsNumeric(tb_arz.Text, "", 0) && tb_arz.Text.Trim().Length != 0)
+                        if (!mainclass.IsNumeric(tb_arz.Text, "", 0, 0) && tb_arz.Text.Trim().Length != 0)
                         {
                             MessageBox.Show(" لطفا عرض را اصلاح کنید");
                             tb_arz.Focus();
                             return;
                         }
-                        if (!mainclass.IsNumeric(tb_price.Text.Replace(",", ""), "", 0))
+                        if (!mainclass.IsNumeric(tb_price.Text.Replace(",", ""), "", 0, 0))
                         {
                             MessageBox.Show("لطفا قیمت توافقی را مشخص کنید");
                             return;
@@ -184,7 +184,7 @@ namespace CYVELIN
                     // Mode 2 repeats the format, part-sale and whole-number checks of mode 1
                     // before the same insert.
                     var idkl = Convert.ToInt32(dg_list_detail_kart.GetRow().Cells["id"].Value);
-                    if (!mainclass.IsNumeric(tb_numbkala.Text.Replace(",", ""), "", 0))
+                    if (!mainclass.IsNumeric(tb_numbkala.Text.Replace(",", ""), "", 0, 0))
                     {
                         MessageBox.Show("لطفا تعداد کالا را به صورت صحيح وارد كنيد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         tb_numbkala.SelectAll();
@@ -193,28 +193,28 @@ namespace CYVELIN
                     }
                     var numb = Convert.ToDecimal(mainclass.Nz(tb_numbkala.Text.Replace(",", ""), "0"));
                     var unit = dg_list_detail_kart.GetRow().Cells["unit"].Value.ToString();
-                    if (mainclass.IsNumeric(tb_numbkala.Text.Replace(",", "").Trim(), "اين عدد قابل قبول نيست", 1))
+                    if (mainclass.IsNumeric(tb_numbkala.Text.Replace(",", "").Trim(), "اين عدد قابل قبول نيست", 1, 0))
                     {
                         var numb_k = mainclass.DLookup("numb", "fn_prc()", "id=" + idkl);
-                        if (!mainclass.IsNumeric(tb_tadad.Text, "", 0) && tb_tadad.Text.Trim().Length != 0)
+                        if (!mainclass.IsNumeric(tb_tadad.Text, "", 0, 0) && tb_tadad.Text.Trim().Length != 0)
                         {
                             MessageBox.Show(" لطفا تعداد را اصلاح کنید");
                             tb_tadad.Focus();
                             return;
                         }
-                        if (!mainclass.IsNumeric(tb_tol.Text, "", 0) && tb_tol.Text.Trim().Length != 0)
+                        if (!mainclass.IsNumeric(tb_tol.Text, "", 0, 0) && tb_tol.Text.Trim().Length != 0)
                         {
                             MessageBox.Show(" لطفا طول را اصلاح کنید");
                             tb_tol.Focus();
                             return;
                         }
-                        if (!mainclass.IsNumeric(tb_arz.Text, "", 0) && tb_arz.Text.Trim().Length != 0)
+                        if (!mainclass.IsNumeric(tb_arz.Text, "", 0, 0) && tb_arz.Text.Trim().Length != 0)
                         {
                             MessageBox.Show(" لطفا عرض را اصلاح کنید");
                             tb_arz.Focus();
                             return;
                         }
-                        if (!mainclass.IsNumeric(tb_price.Text.Replace(",", ""), "", 0))
+                        if (!mainclass.IsNumeric(tb_price.Text.Replace(",", ""), "", 0, 0))
                         {
                             MessageBox.Show("لطفا قیمت توافقی را مشخص کنید");
                             return;
@@ -347,7 +347,7 @@ namespace CYVELIN
             var arz = tb_arz.Text;
             var tadad = tb_tadad.Text;
 
-            if (mainclass.IsNumeric(tol, "", 0) && mainclass.IsNumeric(arz, "", 0) && mainclass.IsNumeric(tadad, "", 0))
+            if (mainclass.IsNumeric(tol, "", 0, 0) && mainclass.IsNumeric(arz, "", 0, 0) && mainclass.IsNumeric(tadad, "", 0, 0))
             {
                 // Quantity is length × width × count. For example, 2.5 × 1.2 × 4 gives 12.0. If
                 // any of the three is not numeric, the quantity box keeps what the user typed.

@@ -1093,7 +1093,7 @@ namespace CYVELIN
                 return;
             }
             int id = Convert.ToInt32(ntb_shlist.Text);
-            pda_list f = new CYVELIN.pda_list(1, id, 0, 0);
+            pda_list f = new CYVELIN.pda_list(1, id);
             myclass.s.showf_showdialog(f);
 
             // Reloads with mode 8, group 0 and the current sstr, writing into the class-level ds.

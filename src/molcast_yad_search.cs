@@ -528,7 +528,7 @@ namespace CYVELIN
             this.molcast_yad_search_gridRes.GridLineStyle = GridLineStyle.Solid;
             this.molcast_yad_search_gridRes.GroupByBoxVisible = false;
             this.molcast_yad_search_gridRes.GroupTotalRowFormatStyle.ForeColor = Color.Blue;
-            this.molcast_yad_search_gridRes.HeaderFormatStyle.TextAlignment = TextAlignment.Center;
+            this.molcast_yad_search_gridRes.HeaderFormatStyle.TextAlignment = Janus.Windows.GridEX.TextAlignment.Center;
             this.molcast_yad_search_gridRes.Location = new Point(12, 70);
             this.molcast_yad_search_gridRes.Name = "molcast_yad_search_gridRes";
             this.molcast_yad_search_gridRes.NewRowFormatStyle.ForeColor = Color.DarkGray;

@@ -29,7 +29,7 @@ namespace CYVELIN
                 tb_monunit_nam.Focus();
                 return;
             }
-            if (!mainclass.IsNumeric(mainclass.Nz(tb_price.Text, "0")))
+            if (!mainclass.IsNumeric(mainclass.Nz(tb_price.Text, "0"), "", 0, 0))
             {
                 MessageBox.Show("قیمت وارد شده ارزش عددی ندارد", "نرم افزار حسابداري نمونه", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign, false);
                 tb_price.Focus();

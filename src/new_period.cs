@@ -629,7 +629,7 @@ namespace CYVELIN
                     }
                     DataSet dsb=new DataSet();
                     // mkala is called for its side effects. The returned DataSet is not read.
-                    dsb=mainclass.mkala(0,0,2,ff,"",0,0,0);
+                    dsb=mainclass.mkala(0,0,2,ff,"",0);
 
 
                 }

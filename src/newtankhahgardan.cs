@@ -222,12 +222,12 @@ namespace CYVELIN
             {
             
               string nam = tb_nam_tankhahgardan.Text.Trim();
-            string uch= tb_nam_tankhahgardan.Text.Trim().uch();
+            string uch= mainclass.uch(tb_nam_tankhahgardan.Text.Trim());
             uch=uch.Trim();
-              string tel = tb_tel_tankhahgardan.Text.Trim().Nz("");
-              string adr = tb_adr_tankhahgardan.Text.Trim().Nz("");
+              string tel = mainclass.Nz(tb_tel_tankhahgardan.Text.Trim(), "");
+              string adr = mainclass.Nz(tb_adr_tankhahgardan.Text.Trim(), "");
 
-              string yad = tb_yad_tankhahgardan.Text.Trim().Nz("");
+              string yad = mainclass.Nz(tb_yad_tankhahgardan.Text.Trim(), "");
               int idmoin =Convert.ToInt32(cmb_tankhahgroup_newtankhah.SelectedValue);
 
               // Unlike the first combo, nothing checks for a selection here. A null SelectedValue
@@ -568,9 +568,9 @@ namespace CYVELIN
             if (cmb_tankhahgroup_newtankhah.Items.Count > 0)
                 cmb_tankhahgroup_newtankhah.SelectedValue = Convert.ToInt32(dg_tankhah.GetRow().Cells["idmoin"].Value);
             cmb_tankhahgroup_newtankhah2.SelectedValue = Convert.ToInt32(dg_tankhah.GetRow().Cells["idmoin2"].Value); 
-            tb_tel_tankhahgardan.Text = dg_tankhah.GetRow().Cells["tel"].Value.ToString().Nz("");
-            tb_adr_tankhahgardan.Text = dg_tankhah.GetRow().Cells["adr"].Value.ToString().Nz("");
-            tb_yad_tankhahgardan.Text = dg_tankhah.GetRow().Cells["yad"].Value.ToString().Nz("");
+            tb_tel_tankhahgardan.Text = mainclass.Nz(dg_tankhah.GetRow().Cells["tel"].Value.ToString(), "");
+            tb_adr_tankhahgardan.Text = mainclass.Nz(dg_tankhah.GetRow().Cells["adr"].Value.ToString(), "");
+            tb_yad_tankhahgardan.Text = mainclass.Nz(dg_tankhah.GetRow().Cells["yad"].Value.ToString(), "");
             if (cmb_edit.Items.Count > 0) cmb_edit.SelectedIndex = 1;
             btn_sbt_tankhahgardan.Text = cmb_edit.SelectedItem.Value.ToString();
             tb_nam_tankhahgardan.Focus();
@@ -623,7 +623,7 @@ namespace CYVELIN
 
                 // When no balance row comes back, the balance counts as 0.
                 if (ds.Tables[0].Rows.Count > 0)
-                    mand = Convert.ToDecimal(ds.Tables[0].Rows[0]["mand"].ToString().Nz("0"));
+                    mand = Convert.ToDecimal(mainclass.Nz(ds.Tables[0].Rows[0]["mand"].ToString(), "0"));
                 else
                     mand = 0;
 

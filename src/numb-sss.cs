@@ -279,9 +279,9 @@ namespace CYVELIN
                     string tdx2 = tb_tedad.Text.Substring(idx+1);
                     // These returns exit the whole handler, not just the try block, so text that
                     // is not "a*b" skips the price update and every quantity check below.
-                    if (!mainclass.IsNumeric(tdx))
+                    if (!mainclass.IsNumeric(tdx, "", 0, 0))
                         return ;
-                    if (!mainclass.IsNumeric(tdx2))
+                    if (!mainclass.IsNumeric(tdx2, "", 0, 0))
                         return ;
 
                     tedx = Convert.ToDecimal(tdx) * Convert.ToDecimal(tdx2);
@@ -304,7 +304,7 @@ namespace CYVELIN
             decimal price;
             // A price that is not numeric counts as 0 in the quantity calculation rather than
             // blocking it.
-            if (mainclass.IsNumeric(cmb_ghimate_forosh.Text))
+            if (mainclass.IsNumeric(cmb_ghimate_forosh.Text, "", 0, 0))
             {
                 price = Convert.ToDecimal(cmb_ghimate_forosh.Text);
             }

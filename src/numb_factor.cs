@@ -352,7 +352,7 @@ namespace CYVELIN
                     sh = System.Math.Round(sh, 0);
                     cmb_ghimate_forosh.Text = mainclass.num_format(sh.ToString());
                 }
-                tb_yad.Text = mainclass.Nz(ds1.Tables[0].Rows[0]["yad"].ToString());
+                tb_yad.Text = mainclass.Nz(ds1.Tables[0].Rows[0]["yad"].ToString(), "");
                 tb_darsad.Text = mainclass.Nz(ds1.Tables[0].Rows[0]["ptk"].ToString(), "0");
                 tb_numbprctmp.Text = mainclass.Nz(ds1.Tables[0].Rows[0]["numb"].ToString(), "0");
                 tb_darsad_visitor.Text = mainclass.Nz(ds1.Tables[0].Rows[0]["per_visitor"].ToString(), "0");
@@ -362,10 +362,10 @@ namespace CYVELIN
                 // formatted text boxes. sabt compares the saved values against it to decide which
                 // change entries to write.
                 numb_first = Convert.ToDecimal(mainclass.Nz(ds1.Tables[0].Rows[0]["numb"].ToString(), "0"));
-                numbtxt_first = (mainclass.Nz(ds1.Tables[0].Rows[0]["tedad"].ToString()));
+                numbtxt_first = (mainclass.Nz(ds1.Tables[0].Rows[0]["tedad"].ToString(), ""));
                 price_first = Convert.ToDecimal(mainclass.Nz(ds1.Tables[0].Rows[0]["price"].ToString().Trim(), "0"));
                 ptk_first = Convert.ToDecimal(mainclass.Nz(ds1.Tables[0].Rows[0]["ptk"].ToString(), "0"));
-                yad_first = (mainclass.Nz(ds1.Tables[0].Rows[0]["yad"].ToString()));
+                yad_first = (mainclass.Nz(ds1.Tables[0].Rows[0]["yad"].ToString(), ""));
                 per_av_first = Convert.ToDecimal(mainclass.Nz(ds1.Tables[0].Rows[0]["per_av"].ToString(), "0"));
                 per_ma_first = Convert.ToDecimal(mainclass.Nz(ds1.Tables[0].Rows[0]["per_ma"].ToString(), "0"));
                 per_visitor_first = Convert.ToDecimal(mainclass.Nz(ds1.Tables[0].Rows[0]["per_visitor"].ToString(), "0"));
@@ -670,11 +670,11 @@ namespace CYVELIN
                     decimal a;
                     string t1 = tb_tedad.Text.Substring(0, i);
                     string t2 = tb_tedad.Text.Substring(i + 1);
-                    if (!mainclass.IsNumeric(t1, ""))
+                    if (!mainclass.IsNumeric(t1, "", 0, 0))
                     {
                         return;
                     }
-                    if (!mainclass.IsNumeric(t2, ""))
+                    if (!mainclass.IsNumeric(t2, "", 0, 0))
                     {
                         return;
                     }
@@ -698,7 +698,7 @@ namespace CYVELIN
                     return;
                 }
                 String sh; decimal price1 = 0;
-                if (mainclass.IsNumeric(cmb_ghimate_forosh.Text, ""))
+                if (mainclass.IsNumeric(cmb_ghimate_forosh.Text, "", 0, 0))
                 {
                     price1 = Convert.ToDecimal((cmb_ghimate_forosh.Text));
                 }
@@ -1015,7 +1015,7 @@ namespace CYVELIN
                         tb_tedad.Focus();
                         tb_tedad.SelectAll();
                     }
-                    else if (!(mainclass.IsNumeric(tb_darsad.Text, "")))
+                    else if (!(mainclass.IsNumeric(tb_darsad.Text, "", 0, 0)))
                     {
                         MessageBox.Show("لطفا درصد تخفيف را اصلاح كنيد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         tb_darsad.Focus();
@@ -1036,7 +1036,7 @@ namespace CYVELIN
                     else
                     {
                         decimal numb = tedad;
-                        if (!(mainclass.IsNumeric(tb_darsad.Text, "")))
+                        if (!(mainclass.IsNumeric(tb_darsad.Text, "", 0, 0)))
                         {
                             MessageBox.Show("لطفا درصد تخفيف را اصلاح كنيد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                             tb_darsad.Focus();
@@ -1237,7 +1237,7 @@ namespace CYVELIN
                                 decimal ptk = Convert.ToDecimal(tb_darsad.Text);
                                 double wi = Convert.ToDouble(me_factor.Tables[0].Rows[0]["wi"]);
                                 DateTime ReturnDate = System.DateTime.Now.Date;
-                                string yad = mainclass.Nz(tb_yad.Text);
+                                string yad = mainclass.Nz(tb_yad.Text, "");
                                 double per_visitor = Convert.ToDouble(mainclass.Nz(tb_darsad_visitor.Text, "0"));
                                 int idprc_tmp = Convert.ToInt32(tb_idprctmp.Text);
                                 double per_ma = 0, per_av = 0;
@@ -1274,7 +1274,7 @@ namespace CYVELIN
                                                 // numbtxt_first.
                                                 if (numb != numb_first)
                                                 {
-                                                    string numbtxt = mainclass.Nz(run_sp.selfrom_prctmp_numbtxt(numb, box));
+                                                    string numbtxt = mainclass.Nz(run_sp.selfrom_prctmp_numbtxt(numb, box), "");
                                                     yaddtxt = "";
                                                     yaddtxt = "تغییر تعداد کالای  " + tb_nam.Text.Trim() + " از "
                                                      + numbtxt_first.Trim() + " به  " + numbtxt.Trim() + " در ثبت موقت شماره " + s1;
@@ -1605,11 +1605,11 @@ namespace CYVELIN
                 s1 = cmb_ghimate_forosh.Text.Replace(",", "").Substring(0, i);
                 s2 = cmb_ghimate_forosh.Text.Replace(",", "").Substring(i + 1);
 
-                if (!mainclass.IsNumeric(s1, ""))
+                if (!mainclass.IsNumeric(s1, "", 0, 0))
                 {
                     return;
                 }
-                if (!mainclass.IsNumeric(s2, ""))
+                if (!mainclass.IsNumeric(s2, "", 0, 0))
                 {
                     return;
                 }
@@ -1756,11 +1756,11 @@ namespace CYVELIN
 
                         t1 = tb_tedad2.Text.Substring(0, i);
                         t2 = tb_tedad2.Text.Substring(i + 1);
-                        if (!mainclass.IsNumeric(t1, ""))
+                        if (!mainclass.IsNumeric(t1, "", 0, 0))
                         {
                             return;
                         }
-                        if (!mainclass.IsNumeric(t2, ""))
+                        if (!mainclass.IsNumeric(t2, "", 0, 0))
                         {
                             return;
                         }
@@ -1780,7 +1780,7 @@ namespace CYVELIN
                 }
                 String ss;
                 decimal price1 = 0;
-                if (mainclass.IsNumeric(cmb_ghimate_forosh.Text, ""))
+                if (mainclass.IsNumeric(cmb_ghimate_forosh.Text, "", 0, 0))
                 {
                     price1 = Convert.ToDecimal((cmb_ghimate_forosh.Text));
                 }
@@ -2119,7 +2119,7 @@ namespace CYVELIN
             {
                 e.SuppressKeyPress = true;
                 string sh = tb_mab_takh.Text.Replace(",", "");
-                if (mainclass.IsNumeric(sh, ""))
+                if (mainclass.IsNumeric(sh, "", 0, 0))
                 {
                     try
                     {

@@ -60,7 +60,7 @@ namespace CYVELIN
                 {
                     // The item id comes from the current row of the parent's grid, read once at
                     // show time. Changing the parent selection later does not reload this dialog.
-                    me = CYVELIN.myclass.run_sp.selnumbq_numbq_haval(Convert.ToInt32(a1.dg_sanbar_sef.GetRow().Cells["id"].Value));
+                    me = run_sp.selnumbq_numbq_haval(Convert.ToInt32(a1.dg_sanbar_sef.GetRow().Cells["id"].Value));
                 }
                 if (me.Tables[0].Rows.Count > 0)
                 {
@@ -330,7 +330,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,filldg_expdat_eup()", extention.setlenformsg(ex.Message));
+                run_sp.set_exception_log(this.Name, "no_sp,filldg_expdat_eup()", extention.setlenformsg(ex.Message), "");
             }
             if (ds.Tables.Count > 0)
             {

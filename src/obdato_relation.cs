@@ -2326,7 +2326,7 @@ namespace CYVELIN
 
         private void btn_help_Click(object sender, EventArgs e)
         {
-            Class.helpsaba.show(this);
+            helpsaba.show(this);
         }
 
         /// <summary>

@@ -620,7 +620,7 @@ namespace CYVELIN
                 this.Close();
             }
             myclass.s.frm_load(this);
-            elnazrpt.rpti.userset();
+            rpti.userset();
 
 
             // Saved grid layout is applied only when the global grid_setting flag is on.

@@ -85,10 +85,10 @@ namespace CYVELIN
                 return;
             }
 
-            string pc_nam = tb_pc_nam.Text.Nz("");
-            string pcs = tb_pcs.Text.Nz("");
+            string pc_nam = mainclass.Nz(tb_pc_nam.Text, "");
+            string pcs = mainclass.Nz(tb_pcs.Text, "");
             // The user name shown in the combo box, not its id, is stored as the database name.
-            string database_name = cmb_databaseuser.Text.Nz("");
+            string database_name = mainclass.Nz(cmb_databaseuser.Text, "");
             int iduser = Convert.ToInt32(cmb_databaseuser.SelectedValue);
             bool sandogh = chbx_sandogh.Checked;
             int id_sndogh = 0;

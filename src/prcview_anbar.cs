@@ -173,7 +173,7 @@ namespace CYVELIN
                     lsttype = 1;
                     int grayk = 0;
                     int anbarak = 0;
-                    dsr = mainclass.mkala(grayk, anbarak, lsttype, dat, tb_search.Text, 0, 0, 0);
+                    dsr = mainclass.mkala(grayk, anbarak, lsttype, dat, tb_search.Text, 0);
                     // Tables[1] is read only when Tables[0] has rows, so an empty result shows 0
                     // rather than reaching into a summary row that may be absent.
                     if (dsr.Tables[0].Rows.Count > 0)
@@ -189,7 +189,7 @@ namespace CYVELIN
                     int anbarak = 0;
                     string grk = gr.SelectedValue.ToString();
                     int grayk = Convert.ToInt32(grk.Trim());
-                    dsr = mainclass.mkala(grayk, anbarak, lsttype, dat, tb_search.Text, 0, 0, 0);
+                    dsr = mainclass.mkala(grayk, anbarak, lsttype, dat, tb_search.Text, 0);
                     if (dsr.Tables[0].Rows.Count > 0)
                         ntb_gamekol.Text = mainclass.Nz(dsr.Tables[1].Rows[0]["sumkol"].ToString(), "0");
                     else ntb_gamekol.Text = "0";
@@ -203,7 +203,7 @@ namespace CYVELIN
                     int grayk = 0;
                     string ank = comb_anbar.SelectedValue.ToString();
                     int anbarak = Convert.ToInt32(ank.Trim());
-                    dsr = mainclass.mkala(grayk, anbarak, lsttype,dat , tb_search.Text, 0, 0, 0);
+                    dsr = mainclass.mkala(grayk, anbarak, lsttype,dat , tb_search.Text, 0);
                     if (dsr.Tables[0].Rows.Count > 0)
                         ntb_gamekol.Text = mainclass.Nz(dsr.Tables[1].Rows[0]["sumkol"].ToString(), "0");
                     else ntb_gamekol.Text = "0";
@@ -218,7 +218,7 @@ namespace CYVELIN
                     string grk = gr.SelectedValue.ToString();
                     int grayk = Convert.ToInt32(grk.Trim());
                     dsr = mainclass.mkala(grayk, anbarak, lsttype, dat
-                        , tb_search.Text, 0, 0, 0);
+                        , tb_search.Text, 0);
                     if (dsr.Tables[0].Rows.Count > 0)
                         ntb_gamekol.Text = mainclass.Nz(dsr.Tables[1].Rows[0]["sumkol"].ToString(), "0");
                     else ntb_gamekol.Text = "0";
@@ -239,7 +239,7 @@ namespace CYVELIN
                         int anbarak = 0;
                         int lsk = 0;
                         dsr = mainclass.mkala(grayk, anbarak, lsttype, dat
-                            , tb_search.Text, lsk, 0, 0);
+                            , tb_search.Text, lsk);
                         if (dsr.Tables[0].Rows.Count > 0)
                             ntb_gamekol.Text = mainclass.Nz(dsr.Tables[1].Rows[0]["sumkol"].ToString(), "0");
                         else ntb_gamekol.Text = "0";
@@ -256,7 +256,7 @@ namespace CYVELIN
                         int grayk = Convert.ToInt32(grk.Trim());
 
                         dsr = mainclass.mkala(grayk, anbarak, lsttype, dat
-                            , tb_search.Text, 0, 0, 0);
+                            , tb_search.Text, 0);
                         if (dsr.Tables[0].Rows.Count > 0)
                             ntb_gamekol.Text = mainclass.Nz(dsr.Tables[1].Rows[0]["sumkol"].ToString(), "0");
                         else ntb_gamekol.Text = "0";
@@ -431,7 +431,7 @@ namespace CYVELIN
                 lsttype = 7;
                 int grayk = 0;
                 int anbarak = 0;
-                dsr = mainclass.mkala(grayk, anbarak, lsttype, dat, tb_search.Text, 0, 0, 0);
+                dsr = mainclass.mkala(grayk, anbarak, lsttype, dat, tb_search.Text, 0);
                 if (dsr.Tables[0].Rows.Count > 0)
                     ntb_gamekol.Text = mainclass.Nz(dsr.Tables[1].Rows[0]["sumkol"].ToString(), "0");
                 else ntb_gamekol.Text = "0";
@@ -445,7 +445,7 @@ namespace CYVELIN
                 int anbarak = 0;
                 string grk = gr.SelectedValue.ToString();
                 int grayk = Convert.ToInt32(grk.Trim());
-                dsr = mainclass.mkala(grayk, anbarak, lsttype, dat, tb_search.Text, 0, 0, 0);
+                dsr = mainclass.mkala(grayk, anbarak, lsttype, dat, tb_search.Text, 0);
                 if (dsr.Tables[0].Rows.Count > 0)
                     ntb_gamekol.Text = mainclass.Nz(dsr.Tables[1].Rows[0]["sumkol"].ToString(), "0");
                 else ntb_gamekol.Text = "0";
@@ -460,7 +460,7 @@ namespace CYVELIN
                 string ank = comb_anbar.SelectedValue.ToString();
                 int anbarak = Convert.ToInt32(ank.Trim());
                 dsr = mainclass.mkala(grayk, anbarak, lsttype, dat
-                    , tb_search.Text, 0, 0, 0);
+                    , tb_search.Text, 0);
                 if (dsr.Tables[0].Rows.Count > 0)
                     ntb_gamekol.Text = mainclass.Nz(dsr.Tables[1].Rows[0]["sumkol"].ToString(), "0");
                 else ntb_gamekol.Text = "0";
@@ -474,7 +474,7 @@ namespace CYVELIN
                 int anbarak = Convert.ToInt32(ank.Trim());
                 string grk = gr.SelectedValue.ToString();
                 int grayk = Convert.ToInt32(grk.Trim());
-                dsr = mainclass.mkala(grayk, anbarak, lsttype, dat, tb_search.Text, 0, 0, 0);
+                dsr = mainclass.mkala(grayk, anbarak, lsttype, dat, tb_search.Text, 0);
                 if (dsr.Tables[0].Rows.Count > 0)
                     ntb_gamekol.Text = mainclass.Nz(dsr.Tables[1].Rows[0]["sumkol"].ToString(), "0");
                 else ntb_gamekol.Text = "0";

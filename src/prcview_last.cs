@@ -636,7 +636,7 @@ namespace CYVELIN {
       if (string.IsNullOrEmpty(ch_per.Text.Trim())) {
         ch_per.Text = "0";
       }
-      if (ch_per.Text != "0" && mainclass.IsNumeric(ch_per.Text)) {
+      if (ch_per.Text != "0" && mainclass.IsNumeric(ch_per.Text, "", 0, 0)) {
         ch_sood.Text = "0";
       }
     }
@@ -646,7 +646,7 @@ namespace CYVELIN {
       if (string.IsNullOrEmpty(ch_sood.Text.Trim())) {
         ch_sood.Text = "0";
       }
-      if (ch_sood.Text != "0" && mainclass.IsNumeric(ch_sood.Text)) {
+      if (ch_sood.Text != "0" && mainclass.IsNumeric(ch_sood.Text, "", 0, 0)) {
         ch_per.Text = "0";
       }
     }
@@ -663,12 +663,12 @@ namespace CYVELIN {
       if (string.IsNullOrEmpty(ch_sood.Text)) {
         ch_sood.Text = "0";
       }
-      if (!mainclass.IsNumeric(ch_per.Text)) {
+      if (!mainclass.IsNumeric(ch_per.Text, "", 0, 0)) {
         MessageBox.Show("درصد قیمت ارزش عددی ندارد", "حسابداری صبا", MessageBoxButtons.OK,
             MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
       }
       else {
-        if (!mainclass.IsNumeric(ch_sood.Text)) {
+        if (!mainclass.IsNumeric(ch_sood.Text, "", 0, 0)) {
           MessageBox.Show(" سود ارزش عددی ندارد", "حسابداری صبا", MessageBoxButtons.OK,
               MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
         }

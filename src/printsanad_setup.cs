@@ -81,12 +81,12 @@ namespace CYVELIN
                 MessageBox.Show("لطفا شماره سند خاتمه را وارد کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 this.ntb_ta_sanad.Focus();
             }
-            else if (!CYVELIN.myclass.mainclass.isint(this.ntb_az_sanad.Text.Trim()))
+            else if (!mainclass.isint(this.ntb_az_sanad.Text.Trim()))
             {
                 MessageBox.Show("لطفا شماره سند شروع را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 this.ntb_az_sanad.Focus();
             }
-            else if (!CYVELIN.myclass.mainclass.isint(this.ntb_ta_sanad.Text.Trim()))
+            else if (!mainclass.isint(this.ntb_ta_sanad.Text.Trim()))
             {
                 MessageBox.Show("لطفا شماره سند خاتمه را اصلاح کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 this.ntb_ta_sanad.Focus();
@@ -135,7 +135,7 @@ namespace CYVELIN
                 {
                     // The existence check takes the bare file name, while fileName below adds the
                     // reports path.
-                    if (!base.objstimal.isReportExists("RptdocReportkol.mrt"))
+                    if (!objstimal.isReportExists("RptdocReportkol.mrt"))
                     {
                         MessageBox.Show("در مسیر موجود نیست RptdocReportkol.mrt فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         return;
@@ -146,7 +146,7 @@ namespace CYVELIN
                 // rptdockol.
                 if ((num == 2) || (num == 3))
                 {
-                    if (!base.objstimal.isReportExists("RptdocReportkol_tafseal.mrt"))
+                    if (!objstimal.isReportExists("RptdocReportkol_tafseal.mrt"))
                     {
                         MessageBox.Show("در مسیر موجود نیست RptdocReportkol_tafseal.mrt فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         return;
@@ -155,7 +155,7 @@ namespace CYVELIN
                 }
                 if (num == 4)
                 {
-                    if (!base.objstimal.isReportExists("RptdocReportkol_obdato.mrt"))
+                    if (!objstimal.isReportExists("RptdocReportkol_obdato.mrt"))
                     {
                         MessageBox.Show("در مسیر موجود نیست RptdocReportkol_obdato.mrt فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         return;
@@ -164,7 +164,7 @@ namespace CYVELIN
                 }
                 if (num == 5)
                 {
-                    if (!base.objstimal.isReportExists("RptdocReportkol_kol.mrt"))
+                    if (!objstimal.isReportExists("RptdocReportkol_kol.mrt"))
                     {
                         MessageBox.Show("در مسیر موجود نیست RptdocReportkol_kol.mrt فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         return;
@@ -180,7 +180,7 @@ namespace CYVELIN
                 RptClass classrpt = new RptClass();
                 DataTable table = classrpt.Get_title();
                 hour = classrpt.get_hour();
-                date = CYVELIN.myclass.mainclass.ShamsiDateNow();
+                date = mainclass.ShamsiDateNow();
                 // If no title row exists, both titles print empty.
                 if (table.Rows.Count > 0)
                 {

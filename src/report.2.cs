@@ -1215,7 +1215,7 @@ namespace CYVELIN {
                     }
                     // Checked before Load, so a missing template shows a message naming the file
                     // and stops the print.
-                    if (!this.objstimal.isReportExists("kholase_forosh.mrt")) {
+                    if (!objstimal.isReportExists("kholase_forosh.mrt")) {
                         MessageBox.Show("در مسیر موجود نیست kholase_forosh.mrt فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري نمونه", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         return;
                     }

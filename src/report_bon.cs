@@ -51,14 +51,14 @@ namespace CYVELIN
             {
                 str = ex.Message;
                 MessageBox.Show(ex.Message);
-                CYVELIN.Classes.run_sp.set_exception_log(this.Name, "bon_sp", str.setlenformsg(), "2");
+                run_sp.set_exception_log(this.Name, "bon_sp", str.setlenformsg(), "2");
 
             }
             catch (Exception ex)
             {
                 str = ex.Message;
                 MessageBox.Show(ex.Message);
-                CYVELIN.Classes.run_sp.set_exception_log(this.Name, "report_bon", str.setlenformsg(), "");
+                run_sp.set_exception_log(this.Name, "report_bon", str.setlenformsg(), "");
             }
             finally { cn.Close(); }
         }

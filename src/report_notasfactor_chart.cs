@@ -106,7 +106,7 @@ namespace CYVELIN
             catch (System.Exception er)
             {
                 MessageBox.Show(er.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                CYVELIN.myclass.run_sp.set_exception_log(this.Name, "chartOptions", er.Message.setlenformsg(), "");
+                run_sp.set_exception_log(this.Name, "chartOptions", er.Message.setlenformsg(), "");
             }
         }
 
@@ -123,7 +123,7 @@ namespace CYVELIN
             catch (System.Exception er)
             {
                 MessageBox.Show(er.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                CYVELIN.myclass.run_sp.set_exception_log(this.Name, "ChartOption", er.Message.setlenformsg(), "");
+                run_sp.set_exception_log(this.Name, "ChartOption", er.Message.setlenformsg(), "");
             }
             // With KeyPreview on, the form's KeyDown sees Escape before the focused button does.
             this.KeyPreview = true;
@@ -142,7 +142,7 @@ namespace CYVELIN
             catch (System.Exception er)
             {
                 MessageBox.Show(er.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                CYVELIN.myclass.run_sp.set_exception_log(this.Name, "ChartOption", er.Message.setlenformsg(), "");
+                run_sp.set_exception_log(this.Name, "ChartOption", er.Message.setlenformsg(), "");
             }
         }
 
@@ -244,7 +244,7 @@ namespace CYVELIN
             catch (System.Exception er)
             {
                 MessageBox.Show(er.Message.setlenformsg(), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                CYVELIN.myclass.run_sp.set_exception_log(this.Name, "ChartOption", er.Message.setlenformsg(), "");
+                run_sp.set_exception_log(this.Name, "ChartOption", er.Message.setlenformsg(), "");
             }
         }
 

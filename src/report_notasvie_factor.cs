@@ -104,7 +104,7 @@ namespace CYVELIN
             }
             catch (Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Fill_combo()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Fill_combo()", exp.Message.setlenformsg(), "");
                 return;
             }
             finally
@@ -141,7 +141,7 @@ namespace CYVELIN
             }
             catch (Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp,UpdatData_Grid()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp,UpdatData_Grid()", exp.Message.setlenformsg(), "");
             }
             finally
             {
@@ -177,7 +177,7 @@ namespace CYVELIN
             }
             catch (Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Load_Grid()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Load_Grid()", exp.Message.setlenformsg(), "");
                 ds.Dispose();
                 return;
             }
@@ -388,7 +388,7 @@ namespace CYVELIN
             }
             catch (Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Fill_selectGrid()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Fill_selectGrid()", exp.Message.setlenformsg(), "");
             }
             finally
             {
@@ -419,7 +419,7 @@ namespace CYVELIN
             }
             catch (Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Fill_Grid_Group()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Fill_Grid_Group()", exp.Message.setlenformsg(), "");
             }
             finally
             {
@@ -454,7 +454,7 @@ namespace CYVELIN
             }
             catch (Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_countcond()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_countcond()", exp.Message.setlenformsg(), "");
             }
             finally
             {
@@ -485,7 +485,7 @@ namespace CYVELIN
             }
             catch (Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_checksel()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_checksel()", exp.Message.setlenformsg(), "");
                 return 0;
             }
             finally
@@ -518,7 +518,7 @@ namespace CYVELIN
             }
             catch (Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_RadioChange()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_RadioChange()", exp.Message.setlenformsg(), "");
                 return;
             }
             finally
@@ -552,7 +552,7 @@ namespace CYVELIN
             }
             catch (Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_checkCount()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_checkCount()", exp.Message.setlenformsg(), "");
                 return ds;
             }
             finally
@@ -593,7 +593,7 @@ namespace CYVELIN
                 }
                 catch (Exception exp)
                 {
-                    CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_SaveReport()", exp.Message.setlenformsg());
+                    CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_SaveReport()", exp.Message.setlenformsg(), "");
                     return;
                 }
                 try
@@ -626,7 +626,7 @@ namespace CYVELIN
                 }
                 catch (Exception exp)
                 {
-                    CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_SaveReport()", exp.Message.setlenformsg());
+                    CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_SaveReport()", exp.Message.setlenformsg(), "");
                     return;
                 }
                 finally
@@ -664,7 +664,7 @@ namespace CYVELIN
             }
             catch (Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_GroupBy_Count()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_GroupBy_Count()", exp.Message.setlenformsg(), "");
                 ds.Dispose();
                 return -1;
             }
@@ -703,7 +703,7 @@ namespace CYVELIN
             }
             catch (Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_start_Reg()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_start_Reg()", exp.Message.setlenformsg(), "");
                 return;
             }
             finally
@@ -748,7 +748,7 @@ namespace CYVELIN
             }
             catch (Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Fill_ResultGrid()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Fill_ResultGrid()", exp.Message.setlenformsg(), "");
                 return;
             }
             finally
@@ -801,7 +801,7 @@ namespace CYVELIN
             }
             catch (Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Darsad_Define()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Darsad_Define()", exp.Message.setlenformsg(), "");
                 return;
             }
             finally
@@ -944,7 +944,7 @@ namespace CYVELIN
             catch (Exception exp)
             {
                 MessageBox.Show(" پرينتر و يا تنظيمات مربوط به آن را بررسي نماييد", "صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp,Btn_ListPrint_Click()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp,Btn_ListPrint_Click()", exp.Message.setlenformsg(), "");
             }
         }
 
@@ -980,7 +980,7 @@ namespace CYVELIN
             }
             catch (Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Grid_Group_CellValueChanged()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Grid_Group_CellValueChanged()", exp.Message.setlenformsg(), "");
             }
             finally
             {
@@ -1097,7 +1097,7 @@ namespace CYVELIN
             }
             catch (System.Exception exp)
             {
-                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Btnfilter_Click()", exp.Message.setlenformsg());
+                CYVELIN.run_sp.set_exception_log(this.Name, "no_sp_Btnfilter_Click()", exp.Message.setlenformsg(), "");
             }
         }
 

@@ -68,7 +68,7 @@ namespace CYVELIN
 		}
 		private void frmclose_sandogh_Load(object sender, EventArgs e)
 		{
-			this.rpti.userset();
+			rpti.userset();
 			// Lets the form see Escape before the focused control does.
 			this.KeyPreview = true;
 			// Starts with no grouping chosen, so the grid stays empty until the user picks one and
@@ -131,7 +131,7 @@ namespace CYVELIN
 			try
 			{
 				DataTable value = (DataTable)this.dg_tot_sandogh.DataSource;
-				if (!this.objstimal.isReportExists("tot_sandogh.mrt"))
+				if (!objstimal.isReportExists("tot_sandogh.mrt"))
 				{
 					MessageBox.Show("در مسیر موجود نیست tot_sandogh.mrt فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
 				}

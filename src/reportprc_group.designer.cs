@@ -92,7 +92,7 @@ namespace CYVELIN
             }
             catch (Exception exc1)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,select_list()", exc1.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "no_sp,select_list()", exc1.Message.setlenformsg(), "");
                
             }
 
@@ -167,7 +167,7 @@ namespace CYVELIN
             }
             catch (Exception exc1)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,sel_conditions()", exc1.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "no_sp,sel_conditions()", exc1.Message.setlenformsg(), "");
                
             }
 
@@ -200,7 +200,7 @@ namespace CYVELIN
             }
             catch (Exception exc1)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,sel_count_cond()", exc1.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "no_sp,sel_count_cond()", exc1.Message.setlenformsg(), "");
                
             }
 
@@ -215,7 +215,7 @@ namespace CYVELIN
             #region bar asase date
             if (!string.IsNullOrEmpty(tb_azdat.Text)) //date_s
             {
-                if (!main.isdatep(tb_azdat.Text.Trim().machdate()))
+                if (!main.isdatep(main.machdate(tb_azdat.Text.Trim())))
                 {
                     System.Windows.Forms.MessageBox.Show("این تاریخ معتبر نیست", "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
                     tb_azdat.Focus();
@@ -223,7 +223,7 @@ namespace CYVELIN
                 }
                 else
                 {
-                    if (main.isdatep(tb_azdat.Text.Trim().machdate()))
+                    if (main.isdatep(main.machdate(tb_azdat.Text.Trim())))
                         wh_dat = "(dat >= '" + mainclass.ToSmalMiladiDate(tb_azdat.Text.Trim()) + "')";
 
 
@@ -231,7 +231,7 @@ namespace CYVELIN
             }
             if (!string.IsNullOrEmpty(tb_ta.Text)) //date_e
             {
-                if (!main.isdatep(tb_ta.Text.Trim().machdate()))
+                if (!main.isdatep(main.machdate(tb_ta.Text.Trim())))
                 {
                     System.Windows.Forms.MessageBox.Show("این تاریخ معتبر نیست", "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
                     tb_ta.Focus();
@@ -239,7 +239,7 @@ namespace CYVELIN
                 }
                 else
                 {
-                    if (main.isdatep(tb_ta.Text.Trim().machdate()))
+                    if (main.isdatep(main.machdate(tb_ta.Text.Trim())))
                     {
                         if (wh_dat.Length == 0)
                             wh_dat = "(dat <= '" + mainclass.ToSmalMiladiDate(tb_ta.Text.Trim()) + "')";
@@ -551,7 +551,7 @@ namespace CYVELIN
             }
             catch (Exception exc1)
             {
-                run_sp.set_exception_log("run_sp", "no_sp,fill_dgfilter()", exc1.Message.setlenformsg());
+                run_sp.set_exception_log("run_sp", "no_sp,fill_dgfilter()", exc1.Message.setlenformsg(), "");
                
             }
             
@@ -585,7 +585,7 @@ namespace CYVELIN
             }
             catch (Exception exc1)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,fill_dgtmpgroup()", exc1.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "no_sp,fill_dgtmpgroup()", exc1.Message.setlenformsg(), "");
                
             }
             this.flag_dgroup = false;
@@ -622,7 +622,7 @@ namespace CYVELIN
             }
             catch (Exception exc1)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,fill_information()", exc1.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "no_sp,fill_information()", exc1.Message.setlenformsg(), "");
 
             }
             
@@ -703,8 +703,8 @@ namespace CYVELIN
             {
                 this.dg_listreportprc_gr.LoadComponentSettings();
             }
-            this.tb_azdat.Text = mainclass.ShamsiDateNow().machdate();
-            this.tb_ta.Text = mainclass.ShamsiDateNow().machdate();
+            this.tb_azdat.Text = main.machdate(mainclass.ShamsiDateNow());
+            this.tb_ta.Text = main.machdate(mainclass.ShamsiDateNow());
 
             this.KeyPreview = true;
             int ms = 1;
@@ -986,7 +986,7 @@ namespace CYVELIN
                 }
                 catch (Exception exc1)
                 {
-                    run_sp.set_exception_log("run_sp", "no_sp,dg_tmpgroup_CellValueChanged()", exc1.Message.setlenformsg());
+                    run_sp.set_exception_log("run_sp", "no_sp,dg_tmpgroup_CellValueChanged()", exc1.Message.setlenformsg(), "");
                   
                 }
                 finally
@@ -1065,7 +1065,7 @@ namespace CYVELIN
                 }
                 catch (Exception exc1)
                 {
-                    run_sp.set_exception_log("run_sp", "no_sp,dg_tmpcond_CellValueChanged()", exc1.Message.setlenformsg());
+                    run_sp.set_exception_log("run_sp", "no_sp,dg_tmpcond_CellValueChanged()", exc1.Message.setlenformsg(), "");
                    
                 }
                 finally
@@ -1118,7 +1118,7 @@ namespace CYVELIN
             }
             catch (Exception exc1)
             {
-                run_sp.set_exception_log("run_sp", "no_sp,btn_selall_Click()", exc1.Message.setlenformsg());
+                run_sp.set_exception_log("run_sp", "no_sp,btn_selall_Click()", exc1.Message.setlenformsg(), "");
                
             }
             finally
@@ -1162,7 +1162,7 @@ namespace CYVELIN
             }
             catch (Exception exc1)
             {
-                run_sp.set_exception_log("run_sp", "no_sp,btn_nosel_Click()", exc1.Message.setlenformsg());
+                run_sp.set_exception_log("run_sp", "no_sp,btn_nosel_Click()", exc1.Message.setlenformsg(), "");
                 
             }
             finally
@@ -1210,7 +1210,7 @@ namespace CYVELIN
             }
             catch (Exception ex)
             {
-                run_sp.set_exception_log(this.Name, "no_sp,bt_printlist_Click()", ex.Message.setlenformsg());
+                run_sp.set_exception_log(this.Name, "no_sp,bt_printlist_Click()", ex.Message.setlenformsg(), "");
                
 
             }

@@ -17,7 +17,7 @@ namespace CYVELIN
             // here until it is corrected. This check must stay ahead of the lookup, because the
             // text is appended unchanged after "idtot=" in the criteria.
             if (!String.IsNullOrEmpty(tb_azfa.Text.Trim())
-                && !mainclass.IsNumeric(tb_azfa.Text.Trim()))
+                && !mainclass.IsNumeric(tb_azfa.Text.Trim(), "", 0, 0))
             {
                 MessageBox.Show("لطفا شماره ثبت  را اصلاح كنيد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_azfa.Focus();
@@ -43,7 +43,7 @@ namespace CYVELIN
             // Same rule as the from-invoice box: empty means no filter, and non-numeric text keeps
             // focus here.
             if (!String.IsNullOrEmpty(tb_tafa.Text.Trim())
-                && !mainclass.IsNumeric(tb_tafa.Text.Trim()))
+                && !mainclass.IsNumeric(tb_tafa.Text.Trim(), "", 0, 0))
             {
                 MessageBox.Show("لطفا شماره  موقت را اصلاح كنيد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_tafa.Focus();

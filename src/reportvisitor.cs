@@ -125,6 +125,97 @@ namespace CYVELIN
             this.Close();
         }
 
+        /// <summary>
+        /// Rep report: the chosen rep's activity for the year (or the chosen month), with the
+        /// lists the check boxes ask for.
+        /// </summary>
+        private void bt_sabt_Click(object sender, EventArgs e)
+        {
+            if (cmb_visitor.SelectedIndex < 0)
+            {
+                MessageBox.Show("لطفا ویزیتور را انتخاب کنید", "نرم افزار حسابداري نمونه", MessageBoxButtons.OK,
+        MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                cmb_visitor.Focus();
+                return;
+            }
+            show_report(2, Convert.ToInt32(cmb_visitor.SelectedValue), "reportvisitor.mrt");
+        }
+
+        /// <summary>
+        /// Manager report: the activity of every rep for the year (or the chosen month).
+        /// </summary>
+        private void btn_viewmodir_Click(object sender, EventArgs e)
+        {
+            show_report(3, 0, "reportvisitor_modir.mrt");
+        }
+
+        private void show_report(int st, int idvisitor, string reportName)
+        {
+            DataSet ds = new DataSet();
+            SqlConnection sqlCon = new SqlConnection(mainclass.ConString());
+            try
+            {
+                SqlCommand comand = sqlCon.CreateCommand();
+                sqlCon.Open();
+                comand.CommandType = CommandType.StoredProcedure;
+                comand.CommandText = "report_visitor_activity";
+                comand.Parameters.AddWithValue("@st", st);
+                comand.Parameters.AddWithValue("@year", Convert.ToInt32(cmb_year.Text));
+                comand.Parameters.AddWithValue("@month", rd_monthly.Checked && cmb_month.SelectedValue != null ? Convert.ToInt32(cmb_month.SelectedValue) : 0);
+                comand.Parameters.AddWithValue("@idvisitor", idvisitor);
+                comand.Parameters.AddWithValue("@cast", chbx_cast.Checked ? 1 : 0);
+                comand.Parameters.AddWithValue("@pricetype", chbx_pricetype.Checked ? 1 : 0);
+                comand.Parameters.AddWithValue("@kalag", chbx_kalag.Checked ? 1 : 0);
+                SqlDataAdapter adpt = new SqlDataAdapter(comand);
+                ds.Clear();
+                adpt.Fill(ds);
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(extention.setlenformsg(ex.Message), "نرم افزار حسابداري نمونه", MessageBoxButtons.OK,
+        MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                run_sp.set_exception_log(this.Name, "no_sp,report_visitor_activity()", extention.setlenformsg(ex.Message), st.ToString());
+                return;
+            }
+            catch (Exception ex)
+            {
+                run_sp.set_exception_log(this.Name, "no_sp,show_report()", extention.setlenformsg(ex.Message), "");
+                return;
+            }
+            finally
+            {
+                sqlCon.Close();
+            }
+            try
+            {
+                if (!objstimal.isReportExists(reportName))
+                {
+                    MessageBox.Show("در مسیر موجود نیست " + reportName + " فایل\n!!!!توقف عملیات چاپ", "نرم افزار حسابداري نمونه", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    return;
+                }
+                Stimulsoft.Report.StiReport reports = new Stimulsoft.Report.StiReport();
+                reports.Load(mainclass.getStimulReportsPath() + reportName);
+                reports.RegData(ds);
+                printer_Option.Set_Stimuls_printer_Option1(reports);
+                // Shift held on the button shows the print dialog first, as elsewhere.
+                if (shiftstate == 1)
+                {
+                    shiftstate = 0;
+                    frm_PrintDialog pdform = new frm_PrintDialog(reports);
+                    myclass.s.showf(pdform);
+                }
+                else
+                {
+                    reports.Show();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(" پرينتر و يا تنظيمات مربوط به آن را بررسي نماييد", "نرم افزار حسابداري نمونه", MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                run_sp.set_exception_log(this.Name, "no_sp,show_report()", extention.setlenformsg(ex.Message), "");
+            }
+        }
+
         private void reportvisitor_FormClosing(object sender, FormClosingEventArgs e)
         {
             myclass.s.save_form_setting(this);

@@ -308,7 +308,7 @@ namespace CYVELIN
             this.dg_listdeletecast.GroupByBoxVisible = false;
             this.dg_listdeletecast.GroupRowVisualStyle = GroupRowVisualStyle.UseFormatStyle;
             this.dg_listdeletecast.HeaderFormatStyle.BackColorGradient = Color.LightSteelBlue;
-            this.dg_listdeletecast.HeaderFormatStyle.TextAlignment = TextAlignment.Center;
+            this.dg_listdeletecast.HeaderFormatStyle.TextAlignment = Janus.Windows.GridEX.TextAlignment.Center;
             this.dg_listdeletecast.HideSelection = HideSelection.Highlight;
             this.dg_listdeletecast.Location = new Point(0, 0);
             this.dg_listdeletecast.Name = "dg_listdeletecast";

@@ -92,7 +92,7 @@ namespace CYVELIN
                 }
                 if (formid == 100)
                 {
-                    frmAddMixDoc cform = (CYVELIN.frmAddMixDoc)Application.OpenForms["frmAddMixDoc"];
+                    frmAddMixDoc_tasvie cform = (CYVELIN.frmAddMixDoc_tasvie)Application.OpenForms["frmAddMixDoc_tasvie"];
                     if (cform != null)
                     {
                         cform.tb_idcast.Text = select_taf.GetValue("id").ToString();

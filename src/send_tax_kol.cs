@@ -133,7 +133,7 @@ namespace CYVELIN
             }
             catch (SqlException sqlex)
             {
-                MessageBox.Show(extention.setlenformsg(sqlex.Message), mainclass.MassageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(sqlex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "sendfactor_tax_kol_sp", extention.setlenformsg(sqlex.Message), st.ToString());
             }
             catch (Exception ex)
@@ -180,7 +180,7 @@ namespace CYVELIN
             }
             catch (SqlException sqlex)
             {
-                MessageBox.Show(extention.setlenformsg(sqlex.Message), mainclass.MassageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(sqlex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "sendfactor_tax_kol_sp", extention.setlenformsg(sqlex.Message), st.ToString());
                 
             }
@@ -224,43 +224,43 @@ namespace CYVELIN
         {
             if (cb_noa.SelectedIndex == -1)
             {
-                MessageBox.Show("لطفا نوع شخصیت مجموعه را مشخص کنید", mainclass.MassageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("لطفا نوع شخصیت مجموعه را مشخص کنید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 cb_noa.Focus();
                 return;
             }
             if(tb_nam.Text.ToString().Trim().Length==0)
             {
-                MessageBox.Show("لطفا نام را وارد کنید", mainclass.MassageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("لطفا نام را وارد کنید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_nam.Focus();
                 return;
             }
             if(tb_sh_sabt.Text.ToString().Trim().Length==0)
             {
-                MessageBox.Show("لطفا شماره ثبت یا شناسنامه را وارد کنید", mainclass.MassageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("لطفا شماره ثبت یا شناسنامه را وارد کنید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_sh_sabt.Focus();
                 return;
             }
             if (tb_sh_mali.Text.ToString().Trim().Length == 0)
             {
-                MessageBox.Show("لطفا شماره ملی را وارد کنید", mainclass.MassageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("لطفا شماره ملی را وارد کنید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_sh_mali.Focus();
                 return;
             }
             if (cb_adara.SelectedIndex == -1)
             {
-                MessageBox.Show("لطفا نام اداره را مشخص کنید", mainclass.MassageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("لطفا نام اداره را مشخص کنید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 cb_adara.Focus();
                 return;
             }
             if(cb_ostan.SelectedIndex==-1)
             {
-                MessageBox.Show("لطفا نام استان را مشخص کنید", mainclass.MassageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("لطفا نام استان را مشخص کنید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 cb_ostan.Focus();
                 return;
             }
             if (cb_shahr.SelectedIndex == -1)
             {
-                MessageBox.Show("لطفا نام شهرستان را مشخص کنید", mainclass.MassageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("لطفا نام شهرستان را مشخص کنید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 cb_shahr.Focus();
                 return;
             }
@@ -268,7 +268,7 @@ namespace CYVELIN
             // exactly one is.
             if(!rb1.Checked &&!rb2.Checked)
             {
-                MessageBox.Show("لطفا نوع مشمولیت مالیاتی را مشخص  کنید", mainclass.MassageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("لطفا نوع مشمولیت مالیاتی را مشخص  کنید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 rb1.Focus();
                 return;
             }
@@ -276,7 +276,7 @@ namespace CYVELIN
             // (-1) still requires text.
             if(cb_rah.SelectedIndex!=2 &&tb_rah.Text.ToString().Trim().Length==0)
             {
-                MessageBox.Show("لطفا کد کاربری یا کد رهگیری را وارد کنید", mainclass.MassageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("لطفا کد کاربری یا کد رهگیری را وارد کنید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 tb_rah.Focus();
                 return;
             }
@@ -343,13 +343,13 @@ namespace CYVELIN
             }
             catch (SqlException sqlex)
             {
-                MessageBox.Show(extention.setlenformsg(sqlex.Message), mainclass.MassageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(sqlex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "sendfactor_tax_kol_sp", extention.setlenformsg(sqlex.Message), st.ToString());
                 xt = 1;
             }
             catch (Exception ex)
             {
-                MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.MassageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "no_sp,fillshahr", extention.setlenformsg(ex.Message), "");
                 xt = 0;
             }
@@ -361,7 +361,7 @@ namespace CYVELIN
             // confirmation.
             if (xt == 0)
             {
-                MessageBox.Show("اطلاعات ثبت شد", mainclass.MassageCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("اطلاعات ثبت شد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
             }
         }
         /// <summary>

@@ -449,7 +449,7 @@ namespace CYVELIN
             this.bt_sabt.ImageVerticalAlignment = ImageVerticalAlignment.Top;
             this.bt_sabt.Location = new Point(697, 0x1bc);
             this.bt_sabt.Name = "bt_sabt";
-            this.bt_sabt.Office2007ColorScheme = Office2007ColorScheme.Custom;
+            this.bt_sabt.Office2007ColorScheme = Janus.Windows.UI.Office2007ColorScheme.Custom;
             this.bt_sabt.Office2007CustomColor = Color.SteelBlue;
             this.bt_sabt.ShowFocusRectangle = false;
             this.bt_sabt.Size = new Size(60, 60);
@@ -483,7 +483,7 @@ namespace CYVELIN
             this.uiButton3.ImageVerticalAlignment = ImageVerticalAlignment.Top;
             this.uiButton3.Location = new Point(0x2c4, 0x1c4);
             this.uiButton3.Name = "uiButton3";
-            this.uiButton3.Office2007ColorScheme = Office2007ColorScheme.Custom;
+            this.uiButton3.Office2007ColorScheme = Janus.Windows.UI.Office2007ColorScheme.Custom;
             this.uiButton3.Office2007CustomColor = Color.SteelBlue;
             this.uiButton3.ShowFocusRectangle = false;
             this.uiButton3.Size = new Size(60, 60);
@@ -498,7 +498,7 @@ namespace CYVELIN
             this.uiButton2.ImageVerticalAlignment = ImageVerticalAlignment.Top;
             this.uiButton2.Location = new Point(0x282, 0x1c4);
             this.uiButton2.Name = "uiButton2";
-            this.uiButton2.Office2007ColorScheme = Office2007ColorScheme.Custom;
+            this.uiButton2.Office2007ColorScheme = Janus.Windows.UI.Office2007ColorScheme.Custom;
             this.uiButton2.Office2007CustomColor = Color.SteelBlue;
             this.uiButton2.ShowFocusRectangle = false;
             this.uiButton2.Size = new Size(60, 60);
@@ -512,7 +512,7 @@ namespace CYVELIN
             this.uiButton1.ImageVerticalAlignment = ImageVerticalAlignment.Top;
             this.uiButton1.Location = new Point(8, 6);
             this.uiButton1.Name = "uiButton1";
-            this.uiButton1.Office2007ColorScheme = Office2007ColorScheme.Custom;
+            this.uiButton1.Office2007ColorScheme = Janus.Windows.UI.Office2007ColorScheme.Custom;
             this.uiButton1.Office2007CustomColor = Color.SteelBlue;
             this.uiButton1.ShowFocusRectangle = false;
             this.uiButton1.Size = new Size(60, 60);

@@ -433,35 +433,35 @@ namespace CYVELIN
 
             // Validation stops at the first bad box, in order 1 to 5, and puts focus and selection
             // there. All five are checked as numbers before any is checked against the limit.
-            if (!mainclass.IsNumeric(tb_per1.Text, ""))
+            if (!mainclass.IsNumeric(tb_per1.Text, "", 0, 0))
             {
                 MessageBox.Show("لطفا درصد سود را اصلاح کنید");
                 tb_per1.Focus();
                 tb_per1.SelectAll();
                 return;
             }
-            else if (!mainclass.IsNumeric(tb_per2.Text, ""))
+            else if (!mainclass.IsNumeric(tb_per2.Text, "", 0, 0))
             {
                 MessageBox.Show("لطفا درصد سود را اصلاح کنید");
                 tb_per2.Focus();
                 tb_per2.SelectAll();
                 return;
             }
-            else if (!mainclass.IsNumeric(tb_per3.Text, ""))
+            else if (!mainclass.IsNumeric(tb_per3.Text, "", 0, 0))
             {
                 MessageBox.Show("لطفا درصد سود را اصلاح کنید");
                 tb_per3.Focus();
                 tb_per3.SelectAll();
                 return;
             }
-            else if (!mainclass.IsNumeric(tb_per4.Text, ""))
+            else if (!mainclass.IsNumeric(tb_per4.Text, "", 0, 0))
             {
                 MessageBox.Show("لطفا درصد سود را اصلاح کنید");
                 tb_per4.Focus();
                 tb_per4.SelectAll();
                 return;
             }
-            else if (!mainclass.IsNumeric(tb_per5.Text, ""))
+            else if (!mainclass.IsNumeric(tb_per5.Text, "", 0, 0))
             {
                 MessageBox.Show("لطفا درصد سود را اصلاح کنید");
                 tb_per5.Focus();

@@ -34,8 +34,8 @@ namespace CYVELIN
         public summery_Tafseal(DateTime d1,DateTime d2, int idmoin)
         {
             InitializeComponent();
-            Date_From.Text = d1.ToShamsiDate();
-            Date_To.Text = d2.ToShamsiDate();
+            Date_From.Text = mainclass.ToShamsiDate(d1);
+            Date_To.Text = mainclass.ToShamsiDate(d2);
             // The obdato list must be loaded before SelectedValue is assigned, or the id has no item
             // to match.
             db.Select_obdato(cmb_obdato, 0);
@@ -133,8 +133,8 @@ namespace CYVELIN
             cmb_obdato.SelectedIndex = -1;
             Date_From.Text = main.machdate(mainclass.ShamsiDateNow());
             Date_To.Text = main.machdate(mainclass.ShamsiDateNow());
-            textBox1.Text = Date_From.Text.Trim().ToSmalMiladiDate().ToString();
-            textBox2.Text = Date_To.Text.Trim().ToSmalMiladiDate().ToString();
+            textBox1.Text = mainclass.ToSmalMiladiDate(Date_From.Text.Trim()).ToString();
+            textBox2.Text = mainclass.ToSmalMiladiDate(Date_To.Text.Trim()).ToString();
         }
 
         private void Date_From_Leave(object sender, EventArgs e)

@@ -359,7 +359,7 @@ namespace CYVELIN
                 {
                     if (!objstimal.isReportExists("summery_moein.mrt"))
                     {
-                        System.Windows.Forms.MessageBox.Show("در مسیر موجود نیست summery_moein.mrt فایل\n!!!!توقف عملیات چاپ",mainclass.MsgCptn, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
+                        System.Windows.Forms.MessageBox.Show("در مسیر موجود نیست summery_moein.mrt فایل\n!!!!توقف عملیات چاپ",mainclass.msgtitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
                         return;
                     }
                     string file_add = main.getStimulReportsPath() + "summery_moein.mrt";
@@ -490,7 +490,7 @@ namespace CYVELIN
             }
             catch (Exception ex3)
             {
-                System.Windows.Forms.MessageBox.Show(extention.setlenformsg(ex3.Message), mainclass.MsgCptn, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
+                System.Windows.Forms.MessageBox.Show(extention.setlenformsg(ex3.Message), mainclass.msgtitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "bt_printlist_Click()", extention.setlenformsg(ex3.Message), "0");
             }
 
@@ -563,7 +563,7 @@ namespace CYVELIN
             // Permission 342 is checked before any breakdown form is opened.
             if (!mainclass.cup(342))
             {
-                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", mainclass.MsgCptn, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 return;
             }
 

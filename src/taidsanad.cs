@@ -99,16 +99,16 @@ namespace CYVELIN
            
             // Locking by number runs only when the start number is numeric. This branch is
             // independent of the date branch above.
-            if (mainclass.IsNumeric(ntb_az_sanad.Text.Trim()))
+            if (mainclass.IsNumeric(ntb_az_sanad.Text.Trim(), "", 0, 0))
             {
-                    if (!mainclass.IsNumeric(ntb_az_sanad.Text))
+                    if (!mainclass.IsNumeric(ntb_az_sanad.Text, "", 0, 0))
                     {
                         MessageBox.Show("لطفا شماره شروع  اسناد را مشخص كنيد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         ntb_az_sanad.Focus();
                         return;
                     }
 
-                    if (!mainclass.IsNumeric(ntb_ta_sanad.Text.Trim()))
+                    if (!mainclass.IsNumeric(ntb_ta_sanad.Text.Trim(), "", 0, 0))
                     {
                         MessageBox.Show("لطفا شماره خاتمه  اسناد را مشخص كنيد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         ntb_ta_sanad.Focus();

@@ -464,12 +464,12 @@ namespace CYVELIN
 
                 return;
             }
-            else if (!mainclass.cup2(Convert.ToInt32(mcb_sandogh.SelectedValue),3,1))
+            else if (!mainclass.cup2(Convert.ToInt32(mcb_sandogh.SelectedValue),3,1,0))
             {
                 MessageBox.Show("شما مجوز ثبت  برای این صندوق را ندارید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 return;
             }
-            else if (!mainclass.cup2(Convert.ToInt32(mcb_bank.SelectedValue),3,1))
+            else if (!mainclass.cup2(Convert.ToInt32(mcb_bank.SelectedValue),3,1,0))
             {
                 MessageBox.Show("شما مجوز ثبت  برای این بانک را ندارید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 return;

@@ -105,7 +105,7 @@ namespace CYVELIN
                     }
 
                     // On a false result the dialog stays open so the user can correct and retry.
-                    if (run_sp.tolidtmp_edit(idp, numb))
+                    if (run_sp.tolidtmp_edit(Convert.ToInt32(idp), numb))
                     {
                         this.Close();
                     }
@@ -168,7 +168,7 @@ namespace CYVELIN
 
                         decimal numb2 = System.Convert.ToDecimal(tb_numb2.Text);
                         string bachnumber = ((object)this.dg_bach_tolid_edit.GetRow().Cells["bachnumber"].Value).ToString();
-                        if (run_sp.tolidtmpf_edit(idp, numb, numb2, bachnumber))
+                        if (run_sp.tolidtmpf_edit(Convert.ToInt32(idp), numb, numb2, bachnumber))
                         {
                             this.Close();
                         }

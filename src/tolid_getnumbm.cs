@@ -60,7 +60,7 @@ namespace CYVELIN
         /// </summary>
         private void sabt() //ثبت کالاه تولیدی
         {
-            if (!mainclass.IsNumeric(tb_numbkala.Text.Replace(",", "")))
+            if (!mainclass.IsNumeric(tb_numbkala.Text.Replace(",", ""), "", 0, 0))
             { MessageBox.Show("لطفا تعداد کالا را به صورت صحيح وارد كنيد", "نرم افزار حسابداري نمونه", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign, false); tb_numbkala.SelectAll(); tb_numbkala.Focus(); return; }
             if (Convert.ToDecimal(tb_numbkala.Text) <= 0)
             {
@@ -76,10 +76,10 @@ namespace CYVELIN
                 tb_numbkala.Focus();
                 return;
             }
-            if (!mainclass.IsNumeric(tb_per.Text))
+            if (!mainclass.IsNumeric(tb_per.Text, "", 0, 0))
             { MessageBox.Show("لطفا درصد قیمت از قیمت کل را به صورت صحيح وارد كنيد", "نرم افزار حسابداري نمونه", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign, false); tb_per.SelectAll(); tb_per.Focus(); return; }
 
-            if (!mainclass.IsNumeric(tb_price.Text.Replace(",", "")))
+            if (!mainclass.IsNumeric(tb_price.Text.Replace(",", ""), "", 0, 0))
             {
                 MessageBox.Show("لطفا قیمت ثابت را اصلاح کنید");
                 tb_price.Focus();
@@ -146,7 +146,7 @@ namespace CYVELIN
                     }
 
                     if (!main.chk_len_adad(tb_numbkala.Text.Replace(",", ""), 1)) { return; }
-                    if (!mainclass.IsNumeric(tb_price.Text.Replace(",", "")))
+                    if (!mainclass.IsNumeric(tb_price.Text.Replace(",", ""), "", 0, 0))
                     {
                         MessageBox.Show("لطفا قیمت ثابت را اصلاح کنید");
                         tb_price.Focus();
@@ -162,7 +162,7 @@ namespace CYVELIN
 
                     // An empty second quantity is saved as zero.
                     if (tb_numb2.Text.Trim() == "") { tb_numb2.Text = "0"; }
-                    if (!mainclass.IsNumeric(tb_numb2.Text))
+                    if (!mainclass.IsNumeric(tb_numb2.Text, "", 0, 0))
                     {
                         MessageBox.Show("تعداد دوم باید ارزش عددی داشته باشد");
                         tb_numb2.Focus();
@@ -183,7 +183,7 @@ namespace CYVELIN
                     Int64 prc_id = Convert.ToInt64(frm_free_tolid.dg_list_prc_free.GetRow().Cells["id"].Value);
                     decimal tol_numb = Convert.ToDecimal(mainclass.Nz(tb_numbkala.Text.Replace(",", ""), "0"));
                     string tol_unit = frm_free_tolid.dg_list_prc_free.GetRow().Cells["unit"].Value.ToString();
-                    if (!mainclass.IsNumeric(tb_per.Text))
+                    if (!mainclass.IsNumeric(tb_per.Text, "", 0, 0))
                     {
                         MessageBox.Show("لطفا درصد قیمت از قیمت کل را به صورت صحيح وارد كنيد", "نرم افزار حسابداري نمونه", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign, false);
                         tb_per.SelectAll();
@@ -209,7 +209,7 @@ namespace CYVELIN
                     {
                         tb_price.Text = "0";
                     }
-                    if (!mainclass.IsNumeric(tb_price.Text.Replace(",", "")))
+                    if (!mainclass.IsNumeric(tb_price.Text.Replace(",", ""), "", 0, 0))
                     {
                         MessageBox.Show("این عبارت ارزش عددی ندارد", "cyvelin", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         tb_price.Focus();
@@ -253,7 +253,7 @@ namespace CYVELIN
                     }
 
                     if (!main.chk_len_adad(tb_numbkala.Text.Replace(",", ""), 1)) { return; }
-                    if (!mainclass.IsNumeric(tb_price.Text.Replace(",", "")))
+                    if (!mainclass.IsNumeric(tb_price.Text.Replace(",", ""), "", 0, 0))
                     {
                         MessageBox.Show("لطفا قیمت ثابت را اصلاح کنید");
                         tb_price.Focus();
@@ -278,7 +278,7 @@ namespace CYVELIN
                         return;
                     }
                     if (tb_numb2.Text.Trim() == "") { tb_numb2.Text = "0"; }
-                    if (!mainclass.IsNumeric(tb_numb2.Text))
+                    if (!mainclass.IsNumeric(tb_numb2.Text, "", 0, 0))
                     {
                         MessageBox.Show("تعداد دوم باید ارزش عددی داشته باشد");
                         tb_numb2.Focus();
@@ -314,7 +314,7 @@ namespace CYVELIN
             // rounded to 3 decimals. With a sum of 400 and a quantity of 50, it shows 12.5.
             decimal w1, s1;
             decimal w0 = 0;
-            if (mainclass.IsNumeric(tb_numbkala.Text))
+            if (mainclass.IsNumeric(tb_numbkala.Text, "", 0, 0))
             {
                 w1 = Convert.ToDecimal(mainclass.Dsum("numb", "tolidtmpf", "stut=1"));
                 s1 = Convert.ToDecimal(tb_numbkala.Text);

@@ -186,7 +186,7 @@ namespace CYVELIN
         private void cb_tolid_use_tolid_SelectionChangeCommitted(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(tb_tetolid_use_tolid.Text.Replace(",", ""))) return;
-            if (!mainclass.IsNumeric(tb_tetolid_use_tolid.Text.Replace(",", ""))) return;
+            if (!mainclass.IsNumeric(tb_tetolid_use_tolid.Text.Replace(",", ""), "", 0, 0)) return;
             if (cb_tolid_use_tolid.SelectedValue != null)
                 if (run_sp.base_to_new(Convert.ToInt32(cb_tolid_use_tolid.SelectedValue), Convert.ToDecimal(tb_tetolid_use_tolid.Text.Replace(",", "")))) ;
         }
@@ -435,7 +435,7 @@ namespace CYVELIN
                 MessageBox.Show("لطفا سر فصل تفضیل را مشخص کنید");
                 cb_tafseal_use_tolid.Focus(); return;
             }
-            if (!mainclass.IsNumeric(tb_bedhkar_use_tolid.Text))
+            if (!mainclass.IsNumeric(tb_bedhkar_use_tolid.Text, "", 0, 0))
             {
                 MessageBox.Show("لطفا مبلغ بدهکار را به شکل صحیح وارد کنید");
                 tb_bedhkar_use_tolid.Focus(); return;

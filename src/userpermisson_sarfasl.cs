@@ -51,7 +51,7 @@ namespace CYVELIN
             // trees, so the data is loaded even when the form closes right away.
             if (mainclass.cup(285) == false)
             {
-                MessageBox.Show("شما مجوز ورود به اين قسمت را نداريد", cns.progname, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show("شما مجوز ورود به اين قسمت را نداريد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 this.Close();
             }
         }
@@ -210,7 +210,7 @@ namespace CYVELIN
             catch (SqlException ex)
             {
                 // Database errors are shown and logged. Any other error is only logged.
-                MessageBox.Show(extention.setlenformsg(ex.Message), cns.progname, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 run_sp.set_exception_log(this.Name, "getusers or getnodes_sarfasl", extention.setlenformsg(ex.Message), "");
             }
             catch (Exception ex1)
@@ -257,7 +257,7 @@ namespace CYVELIN
                 }
                 catch (SqlException ex)
                 {
-                    MessageBox.Show("در اعمال سطح دسترسي خطا ايجاد شد" + extention.setlenformsg(ex.Message), cns.progname, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    MessageBox.Show("در اعمال سطح دسترسي خطا ايجاد شد" + extention.setlenformsg(ex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     run_sp.set_exception_log(this.Name, "SetPerm_sarfasl_sabt", extention.setlenformsg(ex.Message), "0");
                 }
                 catch (Exception ex1)
@@ -489,7 +489,7 @@ namespace CYVELIN
                 }
                 catch (SqlException ex)
                 {
-                    MessageBox.Show("در اعمال سطح دسترسي خطا ايجاد شد" + extention.setlenformsg(ex.Message), cns.progname, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    MessageBox.Show("در اعمال سطح دسترسي خطا ايجاد شد" + extention.setlenformsg(ex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     run_sp.set_exception_log(this.Name, "SetPerm_sarfasl_view", extention.setlenformsg(ex.Message), "0");
                 }
                 catch (Exception ex1)
@@ -562,7 +562,7 @@ namespace CYVELIN
                 }
                 catch (SqlException ex)
                 {
-                    MessageBox.Show("در اعمال سطح دسترسي خطا ايجاد شد" + extention.setlenformsg(ex.Message), cns.progname, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    MessageBox.Show("در اعمال سطح دسترسي خطا ايجاد شد" + extention.setlenformsg(ex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     run_sp.set_exception_log(this.Name, "SetPerm_sarfasl_adr", extention.setlenformsg(ex.Message), "0");
                 }
                 catch (Exception ex1)

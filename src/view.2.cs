@@ -683,7 +683,7 @@ namespace CYVELIN
             if (dg_sanadview.RowCount == 0) return;
             Int64 fn = Convert.ToInt64(dg_sanadview.GetRow().Cells["id"].Value);
             string ad = "";
-            int y;
+            bool y;
             
 
             // Column index 10 is taken as the yad note column, so edits in any other column are

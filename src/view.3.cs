@@ -346,7 +346,7 @@ namespace CYVELIN
             if (dg_kalaveiw2.Row < 0) return;
             int fid;
             fid= Convert.ToInt32(dg_kalaveiw2.GetRow().Cells["id"].Value.ToString());
-            show_lotnumber s = new show_lotnumber(fid);
+            list_lot s = new list_lot(fid);
             myclass.s.showf_showdialog(s);
         }
 

@@ -377,7 +377,7 @@ namespace CYVELIN.Forms
             if (e.Button == MouseButtons.Right)
             {
                 // A right click opens the grid settings window without blocking this form.
-                CYVELIN.Forms.frmgridxsetting gs = new CYVELIN.Forms.frmgridxsetting(this.grd_bakhsh);
+                CYVELIN.frmgridxsetting gs = new CYVELIN.frmgridxsetting(this.grd_bakhsh);
                 gs.Show();
             }
         }

@@ -363,7 +363,7 @@ namespace CYVELIN.Forms
            
                 if(frmpicker.SelectedAhkam.idtypehokm == 4)
                 {
-                    getkarkardkarmozdiinfo();
+                    includeData.includeKamozdiinfo(Karkard);
                     // With no stored rows, the record takes the order's list instance itself, not
                     // a copy.
                     if (!Karkard.karmozdiinfolist.Any())

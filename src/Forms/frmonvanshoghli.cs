@@ -93,7 +93,7 @@ namespace CYVELIN.Forms
                         // the new row; it never holds this list itself.
                         grdonvanshoghli.DataSource = OnvanShoghliList.ToList();
 
-                        MessageBox.Show("عنوان شغلی مورد نظر با موفقیت ثبت گردید", mainclass.strcaptionPayam, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                        MessageBox.Show("عنوان شغلی مورد نظر با موفقیت ثبت گردید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
 
 
                     }
@@ -106,7 +106,7 @@ namespace CYVELIN.Forms
                         onvan = Onvanshoghli;
                         grdonvanshoghli.DataSource = OnvanShoghliList.ToList();
 
-                        MessageBox.Show("عنوان شغلی مورد نظر با موفقیت ویرابش گردید", mainclass.strcaptionPayam, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                        MessageBox.Show("عنوان شغلی مورد نظر با موفقیت ویرابش گردید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     }
                     
                 }
@@ -138,7 +138,7 @@ namespace CYVELIN.Forms
 
         private void btndelete_Click(object sender, EventArgs e)
         {
-            DialogResult ds = MessageBox.Show("آیا از حذف عنوان شغلی مورد نظر اطمینان دارید ", mainclass.strcaptionPayam, MessageBoxButtons.YesNo
+            DialogResult ds = MessageBox.Show("آیا از حذف عنوان شغلی مورد نظر اطمینان دارید ", mainclass.msgtitle, MessageBoxButtons.YesNo
                 , MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
             if(ds==System.Windows.Forms.DialogResult.Yes)
             { 
@@ -195,7 +195,7 @@ namespace CYVELIN.Forms
             if(id!=0)
             {
                 MessageBox.Show("درصورت تغییر عنوان شغلی سایر مقادیر ذخیره شده با این عنوان نیز تغییر میکنند , برای جلوگیری از این کار توصیه میشود یک عنوان شغلی جدید را تعریف نمایید",
-                    mainclass.strcaptionPayam, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 // This binds the list's own object, so typing changes the list entry directly,
                 // before the user presses save.
                 Onvanshoghli = OnvanShoghliList.FirstOrDefault(o => o.id == id);

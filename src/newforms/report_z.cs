@@ -205,7 +205,7 @@ namespace CYVELIN.newforms
         {
             if (e.Button == MouseButtons.Right)
             {
-                CYVELIN.myclass.frmgridxsetting frm = new CYVELIN.myclass.frmgridxsetting(dg_daryaft_nesya);
+                CYVELIN.frmgridxsetting frm = new CYVELIN.frmgridxsetting(dg_daryaft_nesya);
                 frm.Show();
             }
         }
@@ -214,7 +214,7 @@ namespace CYVELIN.newforms
         {
             if (e.Button == MouseButtons.Right)
             {
-                CYVELIN.myclass.frmgridxsetting frm = new CYVELIN.myclass.frmgridxsetting(dg_forosh_nasay);
+                CYVELIN.frmgridxsetting frm = new CYVELIN.frmgridxsetting(dg_forosh_nasay);
                 frm.Show();
             }
         }

@@ -99,9 +99,9 @@ namespace CYVELIN.tools
                         var aztarikh = table["aztarikh"].ToString();
                         // The date is converted with etop only when the column text is non-empty.
                         // A NULL date reads as "" and leaves aztarikh unchanged.
-                        if (!(string.IsNullOrEmpty(aztarikh))) karkard.aztarikh = aztarikh.etop();
+                        if (!(string.IsNullOrEmpty(aztarikh))) karkard.aztarikh = DatetimeTools.etop(aztarikh);
                         var tatarikh = table["tatarikh"].ToString();
-                        if (!(string.IsNullOrEmpty(tatarikh))) karkard.tatarikh = tatarikh.etop();
+                        if (!(string.IsNullOrEmpty(tatarikh))) karkard.tatarikh = DatetimeTools.etop(tatarikh);
                         karkard.idhokm = (int)table["idhokm"];
                         karkard.modatkarkard = (int)table["modatkarkard"];
                         karkard.gheibat = (int)table["gheibat"];
@@ -278,7 +278,7 @@ namespace CYVELIN.tools
                     hokm.karmand.mahalsodor = table["mahalsodor"].ToString();
                     // The birth date goes through etop only when present. tarikhshoro just below
                     // is copied as raw text without conversion.
-                    if (!(string.IsNullOrEmpty(table["tarikhtavalod"].ToString()))) hokm.karmand.tarikhtavalod = table["tarikhtavalod"].ToString().etop();
+                    if (!(string.IsNullOrEmpty(table["tarikhtavalod"].ToString()))) hokm.karmand.tarikhtavalod = DatetimeTools.etop(table["tarikhtavalod"].ToString());
                     hokm.karmand.mahaltavalod = table["mahaltavalod"].ToString();
                     hokm.karmand.codkeshvar = table["codkeshvar"].ToString();
                     hokm.karmand.meliat = table["meliat"].ToString();
@@ -564,8 +564,8 @@ namespace CYVELIN.tools
                     {
                         karkard.hokm.id = (int)table["id"];
                         karkard.hokm.idkarmand = (int)table["idkarmand"];
-                        karkard.hokm.tarikhshoro = table["tarikhshoro"].ToString().etop();
-                        karkard.hokm.tarikhpayan = table["tarikhpayan"].ToString().etop();
+                        karkard.hokm.tarikhshoro = DatetimeTools.etop(table["tarikhshoro"].ToString());
+                        karkard.hokm.tarikhpayan = DatetimeTools.etop(table["tarikhpayan"].ToString());
                         karkard.hokm.idhokm = (long)table["idhokm"];
                         // Keeps karkard.idhokm in step with the ahkamkarmand just found.
                         karkard.idhokm = karkard.hokm.id;
@@ -656,8 +656,8 @@ namespace CYVELIN.tools
                     karkard.hokm = new ahkamkarmand();
                     karkard.hokm.id = (int)table["id"];
                     karkard.hokm.idkarmand = (int)table["idkarmand"];
-                    karkard.hokm.tarikhshoro = table["tarikhshoro"].ToString().etop();
-                    karkard.hokm.tarikhpayan = table["tarikhpayan"].ToString().etop();
+                    karkard.hokm.tarikhshoro = DatetimeTools.etop(table["tarikhshoro"].ToString());
+                    karkard.hokm.tarikhpayan = DatetimeTools.etop(table["tarikhpayan"].ToString());
                     karkard.hokm.idhokm = (long)table["idhokm"];
                     karkard.hokm.idtypehokm = (int)table["typehokm"];
                     karkard.hokm.idgrouhshoghli = (int)table["idgrouhshoghli"];
@@ -789,8 +789,8 @@ namespace CYVELIN.tools
                     karkard.sal = (int)table["sal"];
                     karkard.mah = (int)table["mah"];
                     karkard.dore = (int)table["dore"];
-                    if (!(string.IsNullOrEmpty(table["aztarikh"].ToString()))) karkard.aztarikh = table["aztarikh"].ToString().etop();
-                    if (!(string.IsNullOrEmpty(table["tatarikh"].ToString()))) karkard.tatarikh = table["tatarikh"].ToString().etop();
+                    if (!(string.IsNullOrEmpty(table["aztarikh"].ToString()))) karkard.aztarikh = DatetimeTools.etop(table["aztarikh"].ToString());
+                    if (!(string.IsNullOrEmpty(table["tatarikh"].ToString()))) karkard.tatarikh = DatetimeTools.etop(table["tatarikh"].ToString());
                     karkard.idhokm = (int)table["idhokm"];
                     karkard.modatkarkard = (int)table["modatkarkard"];
                     karkard.gheibat = (int)table["gheibat"];
@@ -816,8 +816,8 @@ namespace CYVELIN.tools
                     karkard.hokm.karmand.codmeli = table["codmeli"].ToString();
                     // The hokm dates go through etop with no empty check, unlike aztarikh and
                     // tatarikh above.
-                    karkard.hokm.tarikhshoro = table["tarikhshoro"].ToString().etop();
-                    karkard.hokm.tarikhpayan = table["tarikhpayan"].ToString().etop();
+                    karkard.hokm.tarikhshoro = DatetimeTools.etop(table["tarikhshoro"].ToString());
+                    karkard.hokm.tarikhpayan = DatetimeTools.etop(table["tarikhpayan"].ToString());
                     // The ahkamkarmand id comes from the idh column, while idhokm above is read
                     // separately.
                     karkard.hokm.id = (int)table["idh"];
@@ -1017,8 +1017,8 @@ namespace CYVELIN.tools
                     kosoratinfo.karkard.sal = (int)table["sal"];
                     kosoratinfo.karkard.mah = (int)table["mah"];
                     // The dates go through etop with no empty check here.
-                    kosoratinfo.karkard.aztarikh = table["aztarikh"].ToString().etop();
-                    kosoratinfo.karkard.tatarikh = table["tatarikh"].ToString().etop();
+                    kosoratinfo.karkard.aztarikh = DatetimeTools.etop(table["aztarikh"].ToString());
+                    kosoratinfo.karkard.tatarikh = DatetimeTools.etop(table["tatarikh"].ToString());
                     kosoratinfo.karkard.modatkarkard = (int)table["modatkarkard"];
                     kosoratinfo.karkard.idhokm = (int)table["idhokm"];
                     // Only the id of karkard.hokm is set. Its other fields stay unloaded until an
@@ -1133,8 +1133,8 @@ namespace CYVELIN.tools
 
                     ahkamkarmand hokm = new ahkamkarmand();
                     hokm.id = (int)table["id"];
-                    if (!(string.IsNullOrEmpty(table["tarikhshoro"].ToString()))) hokm.tarikhshoro = table["tarikhshoro"].ToString().etop();
-                    if (!(string.IsNullOrEmpty(table["tarikhpayan"].ToString()))) hokm.tarikhpayan = table["tarikhpayan"].ToString().etop();
+                    if (!(string.IsNullOrEmpty(table["tarikhshoro"].ToString()))) hokm.tarikhshoro = DatetimeTools.etop(table["tarikhshoro"].ToString());
+                    if (!(string.IsNullOrEmpty(table["tarikhpayan"].ToString()))) hokm.tarikhpayan = DatetimeTools.etop(table["tarikhpayan"].ToString());
                     // idkarmand is taken from the argument, not from a column, so every row is
                     // tied to this karmand.
                     hokm.idkarmand = karmand.id;
@@ -1280,8 +1280,8 @@ namespace CYVELIN.tools
 
                     ahkamkarmand hokm = new ahkamkarmand();
                     hokm.id = (int)table["id"];
-                    if (!(string.IsNullOrEmpty(table["tarikhshoro"].ToString()))) hokm.tarikhshoro = table["tarikhshoro"].ToString().etop();
-                    if (!(string.IsNullOrEmpty(table["tarikhpayan"].ToString()))) hokm.tarikhpayan = table["tarikhpayan"].ToString().etop();
+                    if (!(string.IsNullOrEmpty(table["tarikhshoro"].ToString()))) hokm.tarikhshoro = DatetimeTools.etop(table["tarikhshoro"].ToString());
+                    if (!(string.IsNullOrEmpty(table["tarikhpayan"].ToString()))) hokm.tarikhpayan = DatetimeTools.etop(table["tarikhpayan"].ToString());
                     hokm.idkarmand = karmand.id;
                     hokm.idhokm = (long)table["idhokm"];
                     hokm.idtypehokm = (int)table["typehokm"];
@@ -1473,7 +1473,7 @@ namespace CYVELIN.tools
                     model.mahalsodor = table["mahalsodor"].ToString();
                     // tarikhtavalod and tarikhshoro go through etop only when non-empty, so NULL
                     // dates leave the properties unchanged.
-                    if (!(string.IsNullOrEmpty(table["tarikhtavalod"].ToString()))) model.tarikhtavalod = table["tarikhtavalod"].ToString().etop();
+                    if (!(string.IsNullOrEmpty(table["tarikhtavalod"].ToString()))) model.tarikhtavalod = DatetimeTools.etop(table["tarikhtavalod"].ToString());
                     model.mahaltavalod = table["mahaltavalod"].ToString();
                     model.codkeshvar = table["codkeshvar"].ToString();
                     model.meliat = table["meliat"].ToString();
@@ -1487,7 +1487,7 @@ namespace CYVELIN.tools
                     model.madrak = table["madrak"].ToString();
                     model.reshtetahsili = table["reshtetahsili"].ToString();
                     model.vaziatvazife = table["vaziatvazife"].ToString();
-                    if (!(string.IsNullOrEmpty(table["tarikhshoro"].ToString()))) model.tarikhshoro = table["tarikhshoro"].ToString().etop();
+                    if (!(string.IsNullOrEmpty(table["tarikhshoro"].ToString()))) model.tarikhshoro = DatetimeTools.etop(table["tarikhshoro"].ToString());
                     model.codsandogh = table["codsandogh"].ToString();
                     model.namsandogh = table["namsandogh"].ToString();
                     // vaziatkar is cast directly here, so a NULL ends the listing. includekarmand
@@ -1663,8 +1663,8 @@ namespace CYVELIN.tools
                     hoghogh.karkard.dore = (int)table["dore"];
                     // Dates go through etop only when present. A NULL in any cast field below
                     // stops the fill and is logged.
-                    if (!(string.IsNullOrEmpty(table["aztarikh"].ToString()))) hoghogh.karkard.aztarikh = table["aztarikh"].ToString().etop();
-                    if (!(string.IsNullOrEmpty(table["tatarikh"].ToString()))) hoghogh.karkard.tatarikh = table["tatarikh"].ToString().etop();
+                    if (!(string.IsNullOrEmpty(table["aztarikh"].ToString()))) hoghogh.karkard.aztarikh = DatetimeTools.etop(table["aztarikh"].ToString());
+                    if (!(string.IsNullOrEmpty(table["tatarikh"].ToString()))) hoghogh.karkard.tatarikh = DatetimeTools.etop(table["tatarikh"].ToString());
                     hoghogh.karkard.idhokm = (int)table["idhokm"];
                     hoghogh.karkard.modatkarkard = (int)table["modatkarkard"];
                     hoghogh.karkard.gheibat = (int)table["gheibat"];
