@@ -433,7 +433,7 @@ namespace CYVELIN
                         myclass.s.showf_center(myform);
                         break;
                     case Keys.F11:
-                        prc_new prc_new1 = new prc_new();
+                        prc_anbar prc_new1 = new prc_anbar();
                         myclass.s.showf_center(prc_new1);
                         break;
                     case Keys.F12:

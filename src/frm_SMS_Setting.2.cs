@@ -31,7 +31,7 @@ namespace CYVELIN
                 string BasicSmsText = "";
                 string MarketName = txt_MarketName.Text;
                 // Mode 1 receives the current time for both dates.
-                customers = this.RunStoredProcedure(1 , 0, DateTime.Now, DateTime.Now).Tables[0];
+                customers = RunStoredProcedure(1 , 0, DateTime.Now, DateTime.Now).Tables[0];
                 // Each row added below carries one value more than these names: a leading bool,
                 // set true here for every row. The remaining values must follow the names' order
                 // exactly.
@@ -186,7 +186,7 @@ namespace CYVELIN
                     // list id is taken from the first column.
                     customer_list_id = int.Parse(ds1.Tables[0].Rows[cmb_Lists.SelectedIndex][0].ToString());
                     ds1.Clear();
-                    DataSet customers1 = this.RunStoredProcedure(3, customer_list_id, DateTime.Now, DateTime.Now);
+                    DataSet customers1 = RunStoredProcedure(3, customer_list_id, DateTime.Now, DateTime.Now);
 
                     DataTable sms_tble = PrepareTmpDataTable(new string[] { "نام مشتری", "نام فروشگاه", "آدرس", "شماره موبایل", "متن پیامک ارسالی", "نام گروه" });
 
@@ -259,7 +259,7 @@ namespace CYVELIN
                 DateTime date1 = mainclass.ToMiladiDate1(txt_date_from1.Text);
                 DateTime date2 = mainclass.ToMiladiDate1(txt_date_to1.Text);
 
-                DataSet customers = this.RunStoredProcedure(4 , 0, date1, date2);
+                DataSet customers = RunStoredProcedure(4 , 0, date1, date2);
                 DataTable sms_tble = PrepareTmpDataTable(new string[] { "نام مشتری", "وضعیت ارسال پیامک", "تاریخ", "شماره موبایل", "متن پیامک ارسالی", "کد", "نام گروه", "NumFact", "idpatern" });
 
                 for (int i = 0; i < customers.Tables[0].Rows.Count; i++)
@@ -418,7 +418,7 @@ namespace CYVELIN
                 DateTime date1 = mainclass.ToMiladiDate1(txt_date_from2.Text);
                 DateTime date2 = mainclass.ToMiladiDate1(txt_date_to2.Text);
 
-                DataSet customers = this.RunStoredProcedure(5, 0, date1, date2);
+                DataSet customers = RunStoredProcedure(5, 0, date1, date2);
                 DataTable sms_tble = PrepareTmpDataTable(new string[] { "نام مشتری", "تاریخ ثبت چک", "وضعیت ارسال پیامک", "شماره موبایل", "متن پیامک ارسالی", "کد", "نام گروه" });
 
                 for (int i = 0; i < customers.Tables[0].Rows.Count; i++)
@@ -522,7 +522,7 @@ namespace CYVELIN
                     cat_state = 1;
                 if (chk_NotDone.Checked == true && chk_done.Checked == true)
                     cat_state = 2;
-                DataSet customers = this.RunStoredProcedure(6, cat_state, date1, date2);
+                DataSet customers = RunStoredProcedure(6, cat_state, date1, date2);
                 DataTable sms_tble = PrepareTmpDataTable(new string[] { "کد یادداشت", "تاریخ یادداشت", "متن یادداشت", "وضعیت بررسی", "نام مخاطب", "موبایل", "آدرس", "متن پیام", "نام گروه" });
 
                 for (int i = 0; i < customers.Tables[0].Rows.Count; i++)

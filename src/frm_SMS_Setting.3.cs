@@ -227,7 +227,7 @@ namespace CYVELIN
         /// earlier send would add up. Every field is set before ShowDialog, which returns only when
         /// the dialog closes. Column numbers count from 0 and include the send-flag column.
         /// </summary>
-        public static void PrepareSms_Detail_Form(DataTable tmpDataTable, int PhoneNumberColumnNumber, int SMS_Body_ColumnNumber, int QueryNumber, int[] ColumnsNumberToHide)
+        public static void PrepareSms_Detail_Form(DataTable tmpDataTable, int PhoneNumberColumnNumber, int SMS_Body_ColumnNumber, int QueryNumber, params int[] ColumnsNumberToHide)
         {
             //========================= Naming Columns
             ClassTransferSMSBetweenForms.ColumnsName.Clear();

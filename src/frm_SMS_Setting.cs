@@ -626,7 +626,7 @@ namespace CYVELIN
 		{
 			string SmsMssg = "همکار گرامي چک بانک {بانک} شما با شماره سريال {سريال} و مبلغ {مبلغ} نزد فروشگاه {فروشگاه} موجود است و تا {روز} روز آينده به بانک ارسال خواهد شد";
 			DataTable dt = RunStoredProcedure(2, dayBefore, DateTime.Now, DateTime.Now).Tables[0];
-			DataTable mobileList = PrepareTmpDataTable("نام مشتری", "مبلغ چک", "شماره موبایل", "متن پیامک ارسالی", "نام گروه");
+			DataTable mobileList = PrepareTmpDataTable(new string[] { "نام مشتری", "مبلغ چک", "شماره موبایل", "متن پیامک ارسالی", "نام گروه" });
 			int i = 0;
 			while (i < dt.Rows.Count)
 			{

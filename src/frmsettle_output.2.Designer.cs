@@ -16,7 +16,7 @@ namespace CYVELIN
             {
                     if (!run_sp.chk_permis_sanad())
                     {
-                        MessageBox.Show("امکان ثبت  جدید در این دوره وجود ندارد", main.Mytitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                        MessageBox.Show("امکان ثبت  جدید در این دوره وجود ندارد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         return;
                     }
                     if (flag_edit == 0)
@@ -36,14 +36,14 @@ namespace CYVELIN
 
                     if (!main.isdatep(tb_date_sanad.Text))
                     {
-                        MessageBox.Show("لطفا تاریخ را اصلاح کنید", main.Mytitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                        MessageBox.Show("لطفا تاریخ را اصلاح کنید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         tb_date_sanad.Focus();
                         return;
                     }
 
                 if (!main.Is_DateLimitOK(tb_date_sanad.Text))
                 {
-                    MessageBox.Show("تاریخ خارج از محدوده مجاز ثبت اسناد است", main.Mytitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    MessageBox.Show("تاریخ خارج از محدوده مجاز ثبت اسناد است", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     tb_date_sanad.Focus();
                     return;
                 }
@@ -66,7 +66,7 @@ namespace CYVELIN
                         tb_takhfif_factor.Focus();
                         return;
                     }
-                    if (Convert.ToDecimal(tb_takhfif_factor.Value) == 0)
+                    if (Convert.ToDecimal(tb_takhfif_factor.Text) == 0)
                     {
                         MessageBox.Show("لطفا مبلغ تخفیف را مشخص كنيد");
                         tb_takhfif_factor.Focus();
@@ -76,7 +76,7 @@ namespace CYVELIN
                     if (run_sp.cod_taf_auto(23, 0) == 0)
                     {
                         MessageBox.Show(" سر فصل تفضیلی برای ثبت تخفیف تعریف نشده است لطفا با مراجعه به منوی ارتباط سرفصل تفضیل با ثبت اتوماتیک یک سر فصل برای ثبت این نوع سند تعریف کنید",
-                        main.Mytitle, MessageBoxButtons.OK,
+                        mainclass.msgtitle, MessageBoxButtons.OK,
                          MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         return;
                     }
@@ -86,7 +86,7 @@ namespace CYVELIN
                     //***************************
                     if (main_st.Tables[0].Rows.Count == 0)
                     {
-                        MessageBox.Show("ثبت امکان پذیر نیست , سرفصل های تفضیلی مربوط به تخفیف ریالی فروش  تنظیم نشده اند", main.Mytitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                        MessageBox.Show("ثبت امکان پذیر نیست , سرفصل های تفضیلی مربوط به تخفیف ریالی فروش  تنظیم نشده اند", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         return;
                     }
                     //******tafsilid
@@ -108,12 +108,12 @@ namespace CYVELIN
                     //-----check grant
                     if (!mainclass.cup2(idmosh_takhfif, 3, 1, 0))
                     {
-                        MessageBox.Show("شما مجوز ثبت سند برای این شخص را ندارید", main.Mytitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                        MessageBox.Show("شما مجوز ثبت سند برای این شخص را ندارید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         return;
                     }
                     if (!mainclass.cup2(sh_modol_takhfif, 2, 1, 0))
                     {
-                        MessageBox.Show("شما مجوز ثبت سند برای سرفصل تخفیف فروش را ندارید", main.Mytitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                        MessageBox.Show("شما مجوز ثبت سند برای سرفصل تخفیف فروش را ندارید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         return;
                     }
                     
@@ -156,7 +156,7 @@ namespace CYVELIN
                     int shfactor = idtafstsh;
                     int cod_m = idmoshtari;
                     int ctaf = run_sp.ckc(cod_m);
-                    int visitor = Convert.ToInt32(tb_takhfif_factor.Value);
+                    int visitor = Convert.ToInt32(tb_takhfif_factor.Text);
                     decimal moshvam = 0;
                     decimal moshshabe = 0;
                     string codeposname = "";
@@ -249,7 +249,7 @@ namespace CYVELIN
             {
                 if (!run_sp.chk_permis_sanad())
                 {
-                    MessageBox.Show("امکان ثبت  جدید در این دوره وجود ندارد", main.Mytitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    MessageBox.Show("امکان ثبت  جدید در این دوره وجود ندارد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     return;
                 }
                 if (get_stut_outputlist() == 1)
@@ -267,7 +267,7 @@ namespace CYVELIN
                 //-----check grant
                 if (!mainclass.cup(299))
                 {
-                    MessageBox.Show("شما مجوز حذف تخفیف را ندارید", main.Mytitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    MessageBox.Show("شما مجوز حذف تخفیف را ندارید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     return;
                 }
                 int idnaghdsettle = Convert.ToInt32(dg_takhfifsettle.GetRow().Cells["idnaghd_dg_takh"].Value);
@@ -277,12 +277,12 @@ namespace CYVELIN
                 {
                     if (!mainclass.cup2(idmosh, 3, 1, 0))
                     {
-                        MessageBox.Show("شما دسترسی به حساب این شخص را ندارید", main.Mytitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                        MessageBox.Show("شما دسترسی به حساب این شخص را ندارید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         return;
                     }
                     if (!mainclass.cup2(27, 2, 1, 0))
                     {
-                        MessageBox.Show("شما دسترسی به سرفصل تخفیف فروش را ندارید", main.Mytitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                        MessageBox.Show("شما دسترسی به سرفصل تخفیف فروش را ندارید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         return;
                     }
 

@@ -162,7 +162,7 @@ namespace CYVELIN
 
                 // The zero test reads the control's Value, while the posted amount at line 179
                 // parses its Text. Both must agree for the check to guard what is posted.
-                if (Convert.ToDecimal(tb_mablagh_chk.Value) == 0)
+                if (Convert.ToDecimal(tb_mablagh_chk.Text) == 0)
                 {
                     MessageBox.Show("لطفا مبلغ چك را مشخص كنيد");
                     tb_mablagh_chk.SelectAll();

@@ -85,7 +85,7 @@ namespace CYVELIN
 
                 // Posting requires permission on both the bank account and the customer account,
                 // checked through cup2 with the same arguments.
-                if (!(mainclass.cup2(Convert.ToInt32(cmb_bank_kart.SelectedValue), 3, 1)))
+                if (!(mainclass.cup2(Convert.ToInt32(cmb_bank_kart.SelectedValue), 3, 1, 0)))
 				{
 					MessageBox.Show("شما مجوز ثبت سند برای این بانک را ندارید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
 					return;
@@ -93,7 +93,7 @@ namespace CYVELIN
 
 				int lc_shsmoshtari = (Convert.ToInt32(cmb_moshtari.SelectedValue));
 
-				if (!(mainclass.cup2(lc_shsmoshtari, 3, 1)))
+				if (!(mainclass.cup2(lc_shsmoshtari, 3, 1, 0)))
 				{
 					MessageBox.Show("شما مجوز ثبت سند برای این شخص را ندارید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
 					return;
@@ -281,7 +281,7 @@ namespace CYVELIN
 						MessageBox.Show("انجام عمليات امكان پذير نمي باشد:nba");
 						return;
 					}
-                    asltot.totd(l_countc);
+                    asltot.totd(l_countc, 0);
                     refresh_mand(System.Convert.ToInt32(cmb_factornum_chk.SelectedValue));
                     MessageBox.Show("ثبت پرداخت با کارت خوان با شماره پیگیری تسویه " + tb_sanad_num.Text.Trim() + " با موفقیت انجام شد");
 
@@ -300,7 +300,7 @@ namespace CYVELIN
                     int l_nid=Convert.ToInt32(tb_idkart.Text);
                     if (run_sp.update_sanad_naghd_bas_output_sp(lc_idfac, lc_mabfac, lc_mabsanad, lc_mandfac, rl_ghnbn, si_bedehkari, l_roundto, s_sharh, s_tafzil, l_hss, l_curval, l_curkc, l_curuser, l_curusnam, l_chkerr, i_sindex, i_moavenkol, l_kslmoin, l_kslmoavn, l_kslmoavn_p, l_countc, l_kslkol, rl_mtgn, rl_rate, l_ntgn, s_metsh, l_nstate, l_cntdoc, lc_topdaryaft, lc_topchk, fl_isclb, fl_damipeimani, lc_idbank, lc_factornum, lc_datesanad, lc_sharh, lc_outputnum, l_nid, lc_topvariz, lc_datepos, lc_ssagent, 0, lc_shresid))
                     {
-                        asltot.totd(Convert.ToInt32(l_countc));
+                        asltot.totd(Convert.ToInt32(l_countc), 0);
                         MessageBox.Show("ویرایش پرداخت با کارت خوان با شماره پیگیری تسویه " + tb_sanad_num.Text.Trim() + " با موفقیت انجام شد");
                         // Leaving edit mode restores the insert state: id 0, caption "ثبت",
                         // output-number boxes enabled, and flag_edit 0.
@@ -508,12 +508,12 @@ namespace CYVELIN
 					// so a user without access is told only after answering Yes.
 					if ((MessageBox.Show(((" آيا مايل به حذف اطلاعات  شماره فاكتور "+ shsfac)), "هشدار", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)) {
 						
-						if (!(mainclass.cup2(idmosh, 3, 1)))
+						if (!(mainclass.cup2(idmosh, 3, 1, 0)))
 						{
 							MessageBox.Show("شما دسترسی به حساب این شخص را ندارید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
 							return;
 						}
-						if (!(mainclass.cup2(idbank, 3, 1)))
+						if (!(mainclass.cup2(idbank, 3, 1, 0)))
 						{
 							MessageBox.Show("شما دسترسی به بانک این سند را ندارید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
 							return;
@@ -530,7 +530,7 @@ namespace CYVELIN
 						}
                         // The balances are recomputed and reloaded whether or not
                         // del_naghd_settle_output succeeded.
-                        asltot.totd(idmosh);
+                        asltot.totd(idmosh, 0);
                         get_mand(idmosh);
                         refresh_mand(idmosh);
                     }

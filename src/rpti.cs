@@ -413,7 +413,8 @@ namespace CYVELIN
         string path = null;
         try
         {
-             RegistryKey reg = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, Environment.MachineName);
+             // The local hive itself: opening it as a remote key is not implemented under Mono.
+             RegistryKey reg = Registry.LocalMachine;
              RegistryKey reg2 = reg.OpenSubKey(@"SOFTWARE\cyvelin");
             if (reg2 != null)
             {
@@ -429,7 +430,7 @@ namespace CYVELIN
 
         if (path == null)
         {
-         RegistryKey   reg = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, Environment.MachineName);
+         RegistryKey   reg = Registry.LocalMachine;
               // This second lookup is outside the try, so an error here goes to the caller.
               RegistryKey  reg2 = reg.OpenSubKey(@"SOFTWARE\Wow6432Node\cyvelin");
             if (reg2 == null)

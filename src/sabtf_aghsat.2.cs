@@ -172,7 +172,7 @@ namespace CYVELIN
                     return;
                 }
 
-                if (run_sp.add_newperson(shp, 1, tafpricetype, shp, nam, tel, adres, mobile, dok, dt, Convert.ToString(shp), bestne,                Convert.ToDecimal(bedh), Convert.ToDecimal(bestn),tafpricetype,issabt, yador, groupid, "") == true)
+                if (run_sp.add_newperson(shp, 1, tafpricetype, shp, nam, tel, adres, mobile, dok, dt, Convert.ToString(shp), bestne,                Convert.ToDecimal(bedh), Convert.ToDecimal(bestn),tafpricetype,issabt, yador, groupid, "", 0) == true)
                 {
                     MessageBox.Show(nam + " با كد تفضيل " + nameface + " ثبت گرديد " + "\n" + "\n" + "لطفادر مرحله بعد در قسمت کالا های فاکتور , کالاهای مورد نظر را وارد کنید", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     // The new account is marked with status 3, the same value the list-selection

@@ -565,7 +565,7 @@ namespace CYVELIN
                 MessageBox.Show("شما مجوز ورود به اين بخش را نداريد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 return;
             }
-            CYVELIN.prc_new frm = new CYVELIN.prc_new();
+            CYVELIN.prc_anbar frm = new CYVELIN.prc_anbar();
             CYVELIN.myclass.s.showf_showdialog(frm);
             frm.Dispose();
             refresh_dg_agnas();

@@ -343,7 +343,7 @@ namespace CYVELIN
                 String str;
                 // The name goes through uch() before the lookup, so the check sees the same
                 // normalised form the stored names are compared in.
-                str = tb_nam.Text.uch();
+                str = mainclass.uch(tb_nam.Text);
                 if (repeatyname(str))
                 {
                     if (MessageBox.Show("اين نام تكراري است آيا ادامه مي دهيد؟ ", "نرم افزار حسابداري صبا",
