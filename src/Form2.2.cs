@@ -778,12 +778,12 @@ namespace CYVELIN
                 string sharhsanadsanad = "پرداخت اقساط توسط چک به شماره " + radif_sanad.Trim() + "- بانک " + namebank.Trim();
                 // The named arguments cross the local names. idt_bank receives the looked-up
                 // idt_bank_chk, and idt_bank_chk receives the literal 1.
-                if (!run_sp.daryaft_aghsat_chk(id_tot,paytype,sn:sn, bes:bes, mab:mab, tr_sabt:tr_sabt, tr_entry:tr_entry,
-                                               sharh:sharh,bed: bed, idnoesanad:idnoesanad, idnoeaslisanad:idnoeaslisanad,
-                                            sharhsanadroozaomad: sharhsanadroozaomad, iduser: iduser, namuser: namuser, idk: idk, idc: idc, idt_bank: idt_bank_chk,
-                                            idcast: idcast, sharhsanad_chk: sharhsanadchk, radif_sanad: radif_sanad,
-                                             dt_resid: dt_resid, idchk: idchk, namebank: namebank, idt_bank_chk: idt_bank, namehesab:namehesab,
-                                            sharhhooshmamali: sharhhooshmamali, sharhsanad_chksanad :sharhsanadsanad))
+                if (!run_sp.daryaft_aghsat_chk(id_tot,paytype,idsanad:sn, numfact:bes, mab_par:mab, dat:tr_sabt, nowdate:tr_entry,
+                                               sharhs:sharh,naghdt: bed, stuts:idnoesanad, stut_naghd:idnoeaslisanad,
+                                            sharhnaghd: sharhsanadroozaomad, idcuruser: iduser, curusernam: namuser, idkol: idk, idmoin: idc, idtafseal: idt_bank_chk,
+                                            idcast: idcast, sharhc: sharhsanadchk, shserial: radif_sanad,
+                                             paydatec: dt_resid, idcastc: idchk, bankc: namebank, stutc: idt_bank, shhesabc:namehesab,
+                                            sharh_faghsati: sharhhooshmamali, yad :sharhsanadsanad))
 
                 {
                     MessageBox.Show("انجام عمليات با شكست مواجه شد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
@@ -840,11 +840,11 @@ namespace CYVELIN
                                         " به شماره " + id_tot.ToString().Trim();
 
                 string sharhsanadsanad = "پرداخت نقدی اقساط از  " + cb_sandogh.Text.Trim();
-                if (!run_sp.daryaft_aghsat_naghd (id_tot, paytype, sn: sn, bed: bed, bes:bes, mab:mab, tr_sabt:tr_sabt, tr_entry:tr_entry,
-                                               sharh:sharh, idnoesanad:idnoesanad, idnoeaslisanad:idnoeaslisanad,
-                                            sharhsanadroozaomad: sharhsanadroozaomad, iduser: iduser, namuser: namuser, idk: idk, idc: idc, idt: idt,
-                                            sharhsanad_naghd: sharhsanad_naghd,
-                                            sharhhooshmamali: sharhsanadsanad 
+                if (!run_sp.daryaft_aghsat_naghd (id_tot, paytype, idsanad: sn, naghdt: bed, numfact:bes, mab_par:mab, dat:tr_sabt, nowdate:tr_entry,
+                                               sharhs:sharh, stuts:idnoesanad, stut_naghd:idnoeaslisanad,
+                                            sharhnaghd: sharhsanadroozaomad, idcuruser: iduser, curusernam: namuser, idkol: idk, idmoin: idc, idtafseal: idt,
+                                            sharh_faghsati: sharhsanad_naghd,
+                                            yad: sharhsanadsanad 
                                             ))
 
                 {
@@ -886,8 +886,8 @@ namespace CYVELIN
                 string sharh_sanad_det = "  وصول اقساط _" + mainclass.Nz(tb_sharhtotaghsat.Text.Trim(), "") +
                                         " به شماره " + id_tot.ToString().Trim();
                 string sharh_sanad_k = "پرداخت اقساط   ";
-                if (!run_sp.daryaft_aghsat_tot(id_tot,sn:idsanad, tr_sabt:tr_sabt, tr_entry:tr_entry, sharh:sharh,
-                           sharh_haval:sharh_haval,  iduser: iduser, namuser:namuser,sharh_sanad_det : sharh_sanad_det, sharh_sanad_k : sharh_sanad_k))
+                if (!run_sp.daryaft_aghsat_tot(id_tot,idsanad:idsanad, dat:tr_sabt, nowdate:tr_entry, sharhs:sharh,
+                           numfact:sharh_haval,  idcuruser: iduser, curusernam:namuser,sharh_faghsati : sharh_sanad_det, yad : sharh_sanad_k))
 
                 {
                     MessageBox.Show("انجام عمليات با شكست مواجه شد", "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);

@@ -625,7 +625,7 @@ namespace CYVELIN
             // The list form is looked up by name; when it is not open the lookup gives null and
             // nothing is refreshed. The refresh happens before Close so the list shows the saved
             // note.
-            frmhavale_anbar_com F = (frmhavale_anbar_com)Application.OpenForms["frmhavale_anbar_com"];
+            a1 F = (a1)Application.OpenForms["a1"];
             if (F != null)
             {
                 F.refresh_dg_agnas();
@@ -1003,7 +1003,7 @@ namespace CYVELIN
             }
             int idmab = Convert.ToInt32(mcb_anbar_s.SelectedValue);
             int idg = Convert.ToInt32(mcb_anbar_d.SelectedValue);
-            pda_list f = new pda_list(4,0, idmab, idg);
+            pda_list f = new pda_list(4,0);
             myclass.s.showf_showdialog(f);
             // After the PDA dialog, the destination grid is reloaded from prctmp_haval with an
             // empty filter.

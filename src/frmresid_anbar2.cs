@@ -396,7 +396,7 @@ namespace CYVELIN
 
         }
         /// <summary>
-        /// Prints the note with the given id from the table that RptClass.havalanbar builds.
+        /// Prints the note with the given id from the table that RptClass.residanbar builds.
         /// </summary>
         private void print_havala(int id)
         {
@@ -405,7 +405,7 @@ namespace CYVELIN
                 RptClass a = new RptClass();
                 string path = rpti.Getpath();
                 System.Data.DataTable dt = new System.Data.DataTable();
-                dt = a.havalanbar(id);
+                dt = a.residanbar(id);
                 main.print_Stimul_havale(dt, 0, 1, 3, 101);
                 dt.Dispose();
             }

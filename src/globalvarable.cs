@@ -10,6 +10,12 @@ namespace CYVELIN
     /// </summary>
     static class globalvarable
     {
+        /// <summary>
+        /// Permission numbers (dbo.Permis.mainpermid) that forms check with mainclass.cup.
+        /// Returning a period goes with the permission of the period-activation menu (375).
+        /// </summary>
+        public enum boards { بازگرداندن_دوره = 375 }
+
         /// <summary>10 once rpti.userset() has loaded the settings; 0 asks for a new load.</summary>
         public static long chkerror;
 

@@ -2174,6 +2174,72 @@ namespace CYVELIN
 
         }
 
+        public static bool insintobayprctmp_sp(int cod, string nam, string unam, decimal pric, int box, string unit, int idcast, int stut, int mainid, decimal ptk, int idanbar, DateTime dat, decimal numb, string vi_numb, int radif, string exp_dat, string yad, double wi, double per_ma, double per_av, decimal euprice,int pfactor,string bachnumber, string cod_darie, decimal numb2)
+        {
+            int res;
+
+            SqlConnection con = new SqlConnection(mainclass.ConString());
+            try
+            {
+                con.Open();
+                SqlCommand cmd = con.CreateCommand();
+                cmd.CommandText = "bayprctmpins_sp";
+                cmd.CommandTimeout = 15000;
+                cmd.CommandType = CommandType.StoredProcedure;
+
+                cmd.Parameters.AddWithValue("@cod", cod);
+                cmd.Parameters.AddWithValue("@nam", nam);
+                cmd.Parameters.AddWithValue("@unam", unam);
+                cmd.Parameters.AddWithValue("@pric", pric);
+                cmd.Parameters.AddWithValue("@price", 0);
+                cmd.Parameters.AddWithValue("@box", box);
+                cmd.Parameters.AddWithValue("@unit", unit);
+                cmd.Parameters.AddWithValue("@idcast", idcast);
+                cmd.Parameters.AddWithValue("@stut", stut);
+                cmd.Parameters.AddWithValue("@mainid", mainid);
+                cmd.Parameters.AddWithValue("@ptk", ptk);
+                cmd.Parameters.AddWithValue("@idanbar", idanbar);
+                cmd.Parameters.AddWithValue("@dat", dat);
+                cmd.Parameters.AddWithValue("@numb", numb);
+                cmd.Parameters.AddWithValue("@vi_numb", vi_numb);
+                cmd.Parameters.AddWithValue("@radif", radif);
+                cmd.Parameters.AddWithValue("@exp_dat", exp_dat);
+                cmd.Parameters.AddWithValue("@yad", yad);
+                cmd.Parameters.AddWithValue("@wi", wi);
+                cmd.Parameters.AddWithValue("@per_ma", per_ma);
+                cmd.Parameters.AddWithValue("@per_av", per_av);
+                cmd.Parameters.AddWithValue("@euprice", euprice);
+                cmd.Parameters.AddWithValue("@pfactor", pfactor);
+                cmd.Parameters.AddWithValue("@bachnumber", bachnumber);
+                cmd.Parameters.AddWithValue("@cod_darie", cod_darie);
+                cmd.Parameters.AddWithValue("@numb2", numb2);
+                SqlParameter argResult = cmd.Parameters.Add("@outvar", SqlDbType.Int);
+                argResult.Direction = ParameterDirection.Output;
+                cmd.ExecuteNonQuery();
+
+                res = ((int)cmd.Parameters["@outvar"].Value);
+                if (res == 0)
+                    return true;
+                else
+                    return false;
+            }
+            catch (SqlException exc)
+            {
+                MessageBox.Show(extention.setlenformsg(exc.Message), "نرم افزار حسابداري صبا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                run_sp.set_exception_log("mainclass(class)", "bayprctmpins_sp", extention.setlenformsg(exc.Message), "");
+            }
+            catch (Exception ex)
+            {
+                run_sp.set_exception_log("mainclass(class)", "no_sp,insintobayprctmp_sp()", extention.setlenformsg(ex.Message), "");
+            }
+            finally
+            {
+                con.Close();
+            }
+            return false;
+
+        }
+
         public static bool update_bayprctmp_sp(int cod, string nam, string unam, decimal pric, decimal box, string unit, int idcast, int stut, int mainid, decimal ptk, int idanbar, DateTime dat, decimal numb, string vi_numb, int radif, string exp_dat, string yad, double wi, double per_ma, double per_av, int idbayprctmp, decimal euprice,int pfactor, string bachnumber)
         {
             int res;

@@ -194,7 +194,7 @@ namespace CYVELIN
                     return;
                 }
                 Stimulsoft.Report.StiReport reports = new Stimulsoft.Report.StiReport();
-                reports.Load(mainclass.getStimulReportsPath() + reportName);
+                reports.Load(main.getStimulReportsPath() + reportName);
                 reports.RegData(ds);
                 printer_Option.Set_Stimuls_printer_Option1(reports);
                 // Shift held on the button shows the print dialog first, as elsewhere.

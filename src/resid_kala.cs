@@ -175,7 +175,7 @@ namespace CYVELIN
             {
                 RptClass repp = new RptClass();
                 DataTable dtttt = new DataTable();
-                dtttt = repp.havalanbar(id);
+                dtttt = repp.residanbar(id);
                 int st = Convert.ToInt32(dg_residha.GetRow().Cells["stut"].Value .ToString());
                 main.print_Stimul_havale(dtttt, shiftState, 1, 3, st);
 

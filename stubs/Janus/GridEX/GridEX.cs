@@ -923,7 +923,7 @@ namespace Janus.Windows.GridEX
 
         public void LoadComponentSettings() { }
         public void SaveComponentSettings() { }
-        public void SaveSettings() { }
+        public bool SaveSettings { get; set; }
         public void ResetComponentSettings() { }
 
         public void BeginInit() { initializing = true; }
