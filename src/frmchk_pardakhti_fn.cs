@@ -111,7 +111,7 @@ namespace CYVELIN
                 }
                 catch (SqlException ex)
                 {
-                    MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                    MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                     run_sp.set_exception_log(this.Name, "chk_pardakhtani_sp", (extention.setlenformsg(ex.Message)), s_op.ToString());
                 }
                 catch (Exception e1)
@@ -138,12 +138,12 @@ namespace CYVELIN
             // moves unless both pass.
             if (!run_sp.chk_permis_sanad())
             {
-                MessageBox.Show("امکان ثبت  جدید در این دوره وجود ندارد", mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                MessageBox.Show("امکان ثبت  جدید در این دوره وجود ندارد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                 return;
             }
             if (cmb_functiontype.SelectedIndex == -1)
             {
-                MessageBox.Show("لطفا نوع عملیات را مشخص کنید", mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                MessageBox.Show("لطفا نوع عملیات را مشخص کنید", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                 cmb_functiontype.Focus();
                 return;
             }
@@ -282,7 +282,7 @@ namespace CYVELIN
                         }
                         catch (SqlException ex)
                         {
-                            MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                            MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                             run_sp.set_exception_log(this.Name, "chk_pardakhtani_sp", (extention.setlenformsg(ex.Message)), s_op.ToString());
                         }
                         catch (Exception e1)
@@ -402,7 +402,7 @@ namespace CYVELIN
                 }
                 catch (SqlException ex)
                 {
-                    MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                    MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                     run_sp.set_exception_log(this.Name, "chk_pardakhtani_sp", (extention.setlenformsg(ex.Message)), s_op.ToString());
                 }
                 catch (Exception e1)
@@ -508,7 +508,7 @@ namespace CYVELIN
             // last argument of passchk. All three posting methods follow this rule.
             if (!run_sp.readidpc1(out tidpc))
             {
-                MessageBox.Show("انجام عمليات امكان پذير نمي باشد", mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                MessageBox.Show("انجام عمليات امكان پذير نمي باشد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                 return;
             }
             {
@@ -534,7 +534,7 @@ namespace CYVELIN
                     }
                     catch (SqlException ex)
                     {
-                        MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                        MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                         run_sp.set_exception_log("run_sp(class)", "chk_pardakhtani_taid_sp", (extention.setlenformsg(ex.Message)), "1");
                         return;
                     }
@@ -553,7 +553,7 @@ namespace CYVELIN
                         msg1 = dt.Rows[0]["sharh"].ToString();
 
                     msg1 += "\r\nآیا ادامه می دهید";
-                    if (MessageBox.Show(msg1, mainclass.messageboxtitr, MessageBoxButtons.YesNo, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl) == DialogResult.No)
+                    if (MessageBox.Show(msg1, mainclass.msgtitle, MessageBoxButtons.YesNo, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading) == DialogResult.No)
                     {
                         return;
                     }
@@ -622,7 +622,7 @@ namespace CYVELIN
                 }
                 catch (SqlException ex)
                 {
-                    MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                    MessageBox.Show(extention.setlenformsg(ex.Message), mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                     run_sp.set_exception_log("run_sp(class)", "chk_pardakhtani_taid_sp", (extention.setlenformsg(ex.Message)), "1");
                     return;
                 }
@@ -640,12 +640,12 @@ namespace CYVELIN
                 if (dt.Rows.Count > 0)
                     msg1 = dt.Rows[0]["sharh"].ToString();
 
-                MessageBox.Show(msg1, mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                MessageBox.Show(msg1, mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                 return;
             }
             if (pti != 0)
             {
-                MessageBox.Show("خطا در عملیات پاس چک ", mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                MessageBox.Show("خطا در عملیات پاس چک ", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                 return;
             }
 
@@ -668,7 +668,7 @@ namespace CYVELIN
                 + "با موفقیت انجام شد";
 
 
-            MessageBox.Show(sharh_f, mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+            MessageBox.Show(sharh_f, mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
         }
         }
         /// <summary>
@@ -732,7 +732,7 @@ namespace CYVELIN
             int tidpc = 0;
             if (!run_sp.readidpc1(out tidpc))
             {
-                MessageBox.Show("انجام عمليات امكان پذير نمي باشد", mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                MessageBox.Show("انجام عمليات امكان پذير نمي باشد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                 return;
             }
             {
@@ -777,7 +777,7 @@ namespace CYVELIN
                                                     ,tidpc
                                                     ))
                 {
-                    MessageBox.Show("خطا در عملیات بازگشت پاس چک ", mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                    MessageBox.Show("خطا در عملیات بازگشت پاس چک ", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                     return;
                 }
                 fillGrid_chkfunction();
@@ -799,7 +799,7 @@ namespace CYVELIN
                     + "با موفقیت انجام شد";
 
 
-                MessageBox.Show(sharh_f, mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                MessageBox.Show(sharh_f, mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
             }
         }
         /// <summary>
@@ -884,7 +884,7 @@ namespace CYVELIN
             int tidpc = 0;
             if (!run_sp.readidpc1(out tidpc))
             {
-                MessageBox.Show("انجام عمليات امكان پذير نمي باشد", mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                MessageBox.Show("انجام عمليات امكان پذير نمي باشد", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                 return;
             }
             
@@ -928,7 +928,7 @@ namespace CYVELIN
                                                      visitor_type
                                                      )) 
                 {
-                    MessageBox.Show("خطا در عملیات بازگشت پاس چک ", mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                    MessageBox.Show("خطا در عملیات بازگشت پاس چک ", mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                     return;
                 }
                 fillGrid_chkfunction();
@@ -948,7 +948,7 @@ namespace CYVELIN
                     + "با موفقیت انجام شد";
 
 
-                MessageBox.Show(sharh_f, mainclass.messageboxtitr, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, mainclass.messageboxrtl);
+                MessageBox.Show(sharh_f, mainclass.msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
             }
         }
     }

@@ -412,22 +412,22 @@ namespace CYVELIN
 
         private void frmchk_pardakhti_fn_FormClosed(object sender, FormClosedEventArgs e)
         {
-            myclass.main.frm_close(this);
+            myclass.s.frm_close(this);
         }
 
         private void tb_sharhsanad_Enter(object sender, EventArgs e)
         {
-            myclass.main.tb_ew(tb_sharhsanad);
+            myclass.s.tb_ew(tb_sharhsanad);
         }
 
         private void tb_sharhsanad_Leave(object sender, EventArgs e)
         {
-            myclass.main.tb_lw(tb_sharhsanad);
+            myclass.s.tb_lw(tb_sharhsanad);
         }
 
         private void tb_datesanad_Enter(object sender, EventArgs e)
         {
-            myclass.main.tb_date(tb_datesanad);
+            myclass.s.tb_date(tb_datesanad);
         }
 
         /// <summary>
@@ -454,7 +454,7 @@ namespace CYVELIN
                 tb_datesanad.SelectAll();
                 return;
             }
-            myclass.main.tb_lw(tb_datesanad);
+            myclass.s.tb_lw(tb_datesanad);
         }
 
         private void frmchk_pardakhti_fn_KeyDown(object sender, KeyEventArgs e)
@@ -462,7 +462,7 @@ namespace CYVELIN
             // Shift+F11 opens the calculator. Esc closes the form, and F2 runs the same path as
             // the confirm button.
             if ((e.Modifiers & Keys.Shift) == Keys.Shift && e.KeyCode == Keys.F11)
-                myclass.main.showcalculator();
+                myclass.s.showcalculator();
 
             if (e.KeyCode == Keys.Escape)
             {
@@ -549,7 +549,7 @@ namespace CYVELIN
                         new frm_PrintDialog(report);
 
 
-                    myclass.main.showf(frm1);
+                    myclass.s.showf(frm1);
                 }
                 else
                 {
@@ -565,14 +565,14 @@ namespace CYVELIN
             {
                 System.Windows.Forms.MessageBox.Show(extention.setlenformsg(err.Message), "نرم افزار حسابداري صبا", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.RightAlign);
 
-                myclass.run_sp.set_exception_log(this.Name, "no_sp,btn_print_Click()", myclass.extention.setlenformsg(err.Message), "");
+                run_sp.set_exception_log(this.Name, "no_sp,btn_print_Click()", extention.setlenformsg(err.Message), "");
             }
         }
 
         private void dg_definitechks_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Pause)
-                myclass.main.remove_gridex_sorts(dg_definitechks_editpar);
+                myclass.s.remove_gridex_sorts(dg_definitechks_editpar);
 
             switch (e.KeyCode)
             {
@@ -713,7 +713,7 @@ namespace CYVELIN
         private void dg_chkfunction_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Pause)
-                myclass.main.remove_gridex_sorts(dg_chkfunction_editpar);
+                myclass.s.remove_gridex_sorts(dg_chkfunction_editpar);
             if (e.KeyCode == Keys.Left)
                 btn_returnone.Focus();
             if (e.KeyCode == Keys.Tab)

@@ -193,8 +193,8 @@ namespace CYVELIN
 
             switch (e.Page.Index)
             {
-                case 0:
-                    tabindex = 0;
+                case (int)mytabeindex.tbp_aghsat:
+                    tabindex = (int)mytabeindex.tbp_aghsat;
                     // The list is reloaded before the search, so Find runs against current rows.
                     Fill_listagtmp();
 
@@ -218,14 +218,14 @@ namespace CYVELIN
                     }
 
                     break;
-                case 1:
-                    tabindex = 1;
+                case (int)mytabeindex.tbp_pay:
+                    tabindex = (int)mytabeindex.tbp_pay;
                     refresh_sum_pays();
                     break;
-                case 2:
-                    // This only warns when coming from tab 1. A discount already entered there may
-                    // no longer match if the invoice items change on this tab.
-                    if (e.PreviousPage.Index == 1)
+                case (int)mytabeindex.tbp_prc:
+                    // This only warns when coming from the payment tab. A discount already entered
+                    // there may no longer match if the invoice items change on this tab.
+                    if (e.PreviousPage.Index == (int)mytabeindex.tbp_pay)
                     {
                         // Thousands separators are removed before parsing, so "12,500" reads as
                         // 12500. An empty box counts as zero.
@@ -234,10 +234,10 @@ namespace CYVELIN
 
                     }
 
-                    tabindex = 2;
+                    tabindex = (int)mytabeindex.tbp_prc;
                     break;
-                case 3:
-                    tabindex = 3;
+                case (int)mytabeindex.tbp_cast:
+                    tabindex = (int)mytabeindex.tbp_cast;
                     break;
                 default: break;
             }

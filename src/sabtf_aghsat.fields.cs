@@ -3,7 +3,7 @@ namespace CYVELIN
     public partial class sabtf_aghsat : CYVELIN.orginal1
     {
         /// <summary>
-        /// Indexes of the pages of koliset (the instalment list is page 0).
+        /// Indexes of the pages of koliset (page 0 holds the guarantee cheques, chk_taz).
         /// </summary>
         private enum mytabeindex
         {
