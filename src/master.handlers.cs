@@ -9,6 +9,11 @@ namespace CYVELIN
 {
     public partial class master : Form
     {
+        public master()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Folder on the server where the automatic backups go (backup_set, first result set).
         /// </summary>
