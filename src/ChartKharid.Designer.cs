@@ -173,11 +173,11 @@ namespace CYVELIN
         private ZedGraph.ZedGraphControl ZedGraphChart;
         private Janus.Windows.EditControls.UIGroupBox g1;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox tb_az_sabt;
+        protected System.Windows.Forms.TextBox tb_az_sabt;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TextBox tb_ta_sabt;
+        protected System.Windows.Forms.TextBox tb_ta_sabt;
         private System.Windows.Forms.Label label3;
-        private Janus.Windows.EditControls.UIComboBox cb_kala;
+        protected Janus.Windows.EditControls.UIComboBox cb_kala;
         private Janus.Windows.EditControls.UIButton bt_exit;
         private Janus.Windows.EditControls.UIButton bt_print;
         private Janus.Windows.EditControls.UIButton btn_Preview;

@@ -59,14 +59,14 @@ namespace CYVELIN
         /// The date box as a date for the procedure, or DBNull when it is empty or not a date, so
         /// that side of the range stays open.
         /// </summary>
-        private static object pdate(TextBox t)
+        protected static object pdate(TextBox t)
         {
             string d = main.machdate(t.Text.Trim());
             if (d.Length == 0 || !main.isdatep(d)) return DBNull.Value;
             return main.ptoe(d);
         }
 
-        private DataSet run(int st, params object[] pars)
+        protected DataSet run(int st, params object[] pars)
         {
             DataSet ds = new DataSet();
             SqlConnection conn = new SqlConnection(mainclass.ConString());
@@ -107,12 +107,16 @@ namespace CYVELIN
         /// FDetail_MainFPrc_sum_NewChart use. The first column of the result is the text on the X
         /// axis.
         /// </summary>
+        /// <summary>The pane's title and the X axis's; a chart that derives from this one names its own.</summary>
+        protected virtual string ChartTitle { get { return "نمودار تغییرات قیمت خرید"; } }
+        protected virtual string XAxisTitle { get { return "تاریخ خرید"; } }
+
         private void SetChart()
         {
             GraphPane myPane = ZedGraphChart.GraphPane;
-            myPane.Title.Text = "نمودار تغییرات قیمت خرید";
+            myPane.Title.Text = ChartTitle;
             myPane.Title.FontSpec = new FontSpec("Tahoma", 12f, Color.ForestGreen, true, false, false);
-            myPane.XAxis.Title.Text = "تاریخ خرید";
+            myPane.XAxis.Title.Text = XAxisTitle;
             myPane.XAxis.Title.FontSpec = new FontSpec("Tahoma", 9f, Color.MidnightBlue, true, false, false);
             myPane.XAxis.Scale.FontSpec = new FontSpec("Tahoma", 8f, Color.MidnightBlue, false, false, false);
             myPane.XAxis.Type = AxisType.Text;
@@ -132,6 +136,20 @@ namespace CYVELIN
             GraphPane myPane = ZedGraphChart.GraphPane;
             myPane.CurveList.Clear();
             List<string> labels = new List<string>();
+            AddCurves(myPane, labels);
+            myPane.XAxis.Scale.TextLabels = labels.ToArray();
+            SetChart();
+            ZedGraphChart.IsShowPointValues = true;
+            ZedGraphChart.AxisChange();
+            ZedGraphChart.Refresh();
+        }
+
+        /// <summary>
+        /// The chosen goods item's prices between the two dates as curves on the pane, and the
+        /// dates as the X axis's labels.
+        /// </summary>
+        protected virtual void AddCurves(GraphPane myPane, List<string> labels)
+        {
             PointPairList p0 = new PointPairList();
             DataSet ds = run(2, "@idprc", Convert.ToInt32(cb_kala.SelectedValue), "@dat1", pdate(tb_az_sabt), "@dat2", pdate(tb_ta_sabt));
             if (ds != null && ds.Tables.Count > 0)
@@ -144,11 +162,6 @@ namespace CYVELIN
             }
             LineItem c0 = myPane.AddCurve("قیمت خرید", p0, Color.Blue, SymbolType.Circle);
             c0.Line.Width = 2f;
-            myPane.XAxis.Scale.TextLabels = labels.ToArray();
-            SetChart();
-            ZedGraphChart.IsShowPointValues = true;
-            ZedGraphChart.AxisChange();
-            ZedGraphChart.Refresh();
         }
 
         private void date_Leave(object sender, EventArgs e)
