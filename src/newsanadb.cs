@@ -480,9 +480,8 @@ namespace CYVELIN
                         int res = 0;
                         if (string.IsNullOrEmpty(ntb_ref.Text.ToString())) ntb_ref.Text = "0";
                         decimal val1=Convert.ToDecimal(mainclass.Nz(ntb_ref.Text.ToString(),"0"));
-                        // newsanadins_edit_sp runs only when ishaveshsanad is true. Otherwise res
-                        // keeps its initial 0 and the code below takes the success branch.
-                        if (ishaveshsanad)
+                        // newsanadins_edit_sp saves a new voucher (ishaveshsanad false) or the one
+                        // being edited (true).
                         {
                             // ekh marks a closing voucher (سند اختتامیه); viewsanad sets cb_akh from
                             // the voucher's ekh when it reopens one.
@@ -1981,7 +1980,7 @@ namespace CYVELIN
         private void InitializeComponent()
         {
             Janus.Windows.GridEX.GridEXLayout dg_sarfasl_newsanad_DesignTimeLayout = new Janus.Windows.GridEX.GridEXLayout();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(newsanad));
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager("CYVELIN.newsanadb", typeof(newsanad).Assembly);
             Janus.Windows.GridEX.GridEXLayout dg_listsand_DesignTimeLayout = new Janus.Windows.GridEX.GridEXLayout();
             this.g1 = new Janus.Windows.EditControls.UIGroupBox();
             this.ntb_ref = new Janus.Windows.GridEX.EditControls.NumericEditBox();
@@ -2478,6 +2477,7 @@ namespace CYVELIN
             this.cb_amaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cb_amaliat.Location = new System.Drawing.Point(90, 531);
             this.cb_amaliat.Name = "cb_amaliat";
+            this.cb_amaliat.Items.AddRange(new object[] { "عادی", "چک" });
             this.cb_amaliat.Size = new System.Drawing.Size(207, 22);
             this.cb_amaliat.TabIndex = 0;
             this.cb_amaliat.Visible = false;

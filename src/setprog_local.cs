@@ -71,7 +71,7 @@ namespace CYVELIN
                 for (int i = 0; i < boxes.Length; i++)
                 {
                     set += columns[i] + "=@" + columns[i] + ",";
-                    cmd.Parameters.AddWithValue("@" + columns[i], boxes[i].Checked);
+                    cmd.Parameters.AddWithValue("@" + columns[i], boxes[i].Checked ? 1 : 0);
                 }
                 cmd.CommandText = "update dbo.localusersetting set " + set + "icon_size=@icon_size where iduser=@iduser";
                 cmd.Parameters.AddWithValue("@icon_size", Convert.ToInt16(nud_icon_size.Value));

@@ -1,0 +1,1073 @@
+-- Sales and purchase invoices (counter a1, close, print, purchase, earlier invoices, copy):
+-- written from the program's calls (parameters passed, output parameters and result columns read).
+SET client_min_messages = warning;
+SET check_function_bodies = off;
+
+-- Columns the sales procedures read and write beyond those of the inline SQL.
+ALTER TABLE tafseal ADD COLUMN IF NOT EXISTS pricetype integer DEFAULT 1;
+ALTER TABLE prc ADD COLUMN IF NOT EXISTS price1 numeric(19,4) DEFAULT 0,
+                ADD COLUMN IF NOT EXISTS price3 numeric(19,4) DEFAULT 0,
+                ADD COLUMN IF NOT EXISTS price4 numeric(19,4) DEFAULT 0,
+                ADD COLUMN IF NOT EXISTS ktype integer DEFAULT 0;
+ALTER TABLE prctmp ADD COLUMN IF NOT EXISTS idvisitor integer DEFAULT 0,
+                   ADD COLUMN IF NOT EXISTS per_visitor numeric(19,4) DEFAULT 0,
+                   ADD COLUMN IF NOT EXISTS euprice numeric(19,4),
+                   ADD COLUMN IF NOT EXISTS aghsati boolean DEFAULT false,
+                   ADD COLUMN IF NOT EXISTS day_baz integer DEFAULT 0,
+                   ADD COLUMN IF NOT EXISTS bachnumber varchar(100),
+                   ADD COLUMN IF NOT EXISTS cod_naghsh varchar(100),
+                   ADD COLUMN IF NOT EXISTS cod_darie varchar(100),
+                   ADD COLUMN IF NOT EXISTS numb2 numeric(19,4) DEFAULT 0;
+ALTER TABLE mainfprc ADD COLUMN IF NOT EXISTS bachnumber varchar(100),
+                     ADD COLUMN IF NOT EXISTS numb2 numeric(19,4) DEFAULT 0;
+ALTER TABLE localmatch ADD COLUMN IF NOT EXISTS idmainmatch integer;
+ALTER TABLE sanad ADD COLUMN IF NOT EXISTS idcast integer,
+                  ADD COLUMN IF NOT EXISTS shfactor integer,
+                  ADD COLUMN IF NOT EXISTS idcuruser integer;
+ALTER TABLE printprc ADD COLUMN IF NOT EXISTS ptk numeric(19,4),
+                     ADD COLUMN IF NOT EXISTS per_av numeric(19,4),
+                     ADD COLUMN IF NOT EXISTS per_ma numeric(19,4),
+                     ADD COLUMN IF NOT EXISTS yad text,
+                     ADD COLUMN IF NOT EXISTS mab numeric(19,4);
+
+-- Balance of a party (tafseal) from the accounting rows: debit minus credit.
+CREATE OR REPLACE FUNCTION sales_balance(p_idcast integer) RETURNS numeric
+LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(SUM(COALESCE(n.bed,0) - COALESCE(n.bas,0)), 0)::numeric FROM naghd n WHERE n.idtafseal = p_idcast
+$$;
+
+-- Text of a balance's side: بدهكار (debtor, 6 letters) or بستانكار (creditor, 8 letters).
+CREATE OR REPLACE FUNCTION sales_tsh(p_mand numeric) RETURNS varchar
+LANGUAGE sql IMMUTABLE AS $$ SELECT CASE WHEN p_mand > 0 THEN 'بدهكار' ELSE 'بستانكار' END::varchar $$;
+
+-- Shamsi month index (year*12 + month, month 12 counted as 0 of the next year) of a date,
+-- near enough for the sales chart's month labels.
+CREATE OR REPLACE FUNCTION sales_month_ref(p_dat timestamp) RETURNS integer
+LANGUAGE sql IMMUTABLE AS $$
+  SELECT ((EXTRACT(year FROM p_dat - interval '20 days')::int - 621) * 12
+          + ((EXTRACT(month FROM p_dat - interval '20 days')::int + 9) % 12) + 1)
+$$;
+
+-- a1, cast, copyfactor (asltot): keeps the party's balance row in lasttot up to date.
+CREATE OR REPLACE FUNCTION asltot(idcast integer) RETURNS void
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE m numeric := sales_balance(idcast);
+BEGIN
+  IF EXISTS (SELECT 1 FROM lasttot l WHERE l.idcast = asltot.idcast) THEN
+    UPDATE lasttot l SET mand = abs(m), tsh = sales_tsh(m), dat = LOCALTIMESTAMP(0) WHERE l.idcast = asltot.idcast;
+  ELSE
+    INSERT INTO lasttot (dat, idcast, mab, mand, tsh) VALUES (LOCALTIMESTAMP(0), idcast, 0, abs(m), sales_tsh(m));
+  END IF;
+END $$;
+
+-- a1, cast: @a = 1 when the party has its balance row in lasttot, 0 when not.
+CREATE OR REPLACE FUNCTION check_mand_sp(idcast integer, INOUT a integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  SELECT count(*)::int INTO a FROM lasttot l WHERE l.idcast = check_mand_sp.idcast;
+END $$;
+
+-- a1 (refresh_sum_lasttot), close: recomputes the party's balance row.
+CREATE OR REPLACE FUNCTION refresh_sum_lasttot(st integer DEFAULT 1, idcast integer DEFAULT 0) RETURNS void
+LANGUAGE plpgsql AS $$
+BEGIN
+  PERFORM asltot(refresh_sum_lasttot.idcast);
+END $$;
+
+-- a1, cast, bay: marks a party's account (tafseal.stut): 3 = open in a sales/purchase window.
+CREATE OR REPLACE FUNCTION edit_stut_cast(idcast integer, st integer) RETURNS void
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  UPDATE tafseal t SET stut = st WHERE t.id = idcast;
+END $$;
+
+-- a1, cast, copyfactor (get_stut, st 4): the account's state; 1 when there is no such account.
+-- a1 (st 6): the party's balance (mand, tsh).
+CREATE OR REPLACE FUNCTION cast_sp(st integer, id integer DEFAULT 0, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 4 THEN
+    OPEN c1 FOR SELECT COALESCE((SELECT COALESCE(t.stut,0) FROM tafseal t WHERE t.id = cast_sp.id), 1) AS stut;
+  ELSIF st = 6 THEN
+    OPEN c1 FOR SELECT l.mand, l.tsh FROM lasttot l WHERE l.idcast = cast_sp.id;
+  END IF;
+END $$;
+
+-- a1 (readtotchkq): the party's cheques not yet due (Expr1 sum, c count), its unsettled sales
+-- invoices (count, oldest date, average age) and the two counts the form tests.
+CREATE OR REPLACE FUNCTION s_totchkq(idcast integer, dat timestamp DEFAULT LOCALTIMESTAMP,
+  OUT c1 refcursor, OUT c2 refcursor, OUT c3 refcursor, OUT c4 refcursor, OUT c5 refcursor, OUT c6 refcursor, OUT c7 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  OPEN c1 FOR SELECT COALESCE(SUM(k.mab),0) AS "Expr1" FROM chk k WHERE k.idcast = s_totchkq.idcast AND k.paydate >= date_trunc('day', dat);
+  OPEN c2 FOR SELECT count(*)::int AS c FROM chk k WHERE k.idcast = s_totchkq.idcast AND k.paydate >= date_trunc('day', dat);
+  OPEN c3 FOR SELECT count(*)::int AS count_notasvie FROM naghd n
+    WHERE n.idtafseal = s_totchkq.idcast AND n.stut = 101 AND COALESCE(n.mand_tasvie,0) < n.bed;
+  OPEN c4 FOR SELECT to_char(MIN(n.dat), 'YYYY/MM/DD') AS dat_notasvie FROM naghd n
+    WHERE n.idtafseal = s_totchkq.idcast AND n.stut = 101 AND COALESCE(n.mand_tasvie,0) < n.bed;
+  OPEN c5 FOR SELECT COALESCE(round(AVG(date_part('day', dat - n.dat)))::int, 0)::varchar AS dat_avg FROM naghd n
+    WHERE n.idtafseal = s_totchkq.idcast AND n.stut = 101 AND COALESCE(n.mand_tasvie,0) < n.bed;
+  OPEN c6 FOR SELECT count(*)::int AS c_dat_notasvie FROM naghd n
+    WHERE n.idtafseal = s_totchkq.idcast AND n.stut = 101 AND COALESCE(n.mand_tasvie,0) < n.bed;
+  OPEN c7 FOR SELECT count(*)::int AS c_dat_avg FROM naghd n
+    WHERE n.idtafseal = s_totchkq.idcast AND n.stut = 101 AND COALESCE(n.mand_tasvie,0) < n.bed;
+END $$;
+
+-- a1 (sales counter), opencast, numb: the branches of the sales window.
+--  1 party: name, price type, balance, side; 2 invoice total; 3/13 close the account (released:
+--  -1 while lines are left on it, else 0);
+--  4 the warehouse whose account this is (id, idchild); 5 the lines of a warehouse transfer;
+--  6 drop the lines after the transfer and release; 7 @outvar = lines on the invoice;
+--  8 current user (cu), a purchase invoice left open by this user (idcast), the first warehouse;
+--  9 how many lines of good @cod the invoice has (c); 10 move the open invoice to @idcast_new;
+--  11 mark a good special (prc.spec).
+CREATE OR REPLACE FUNCTION a1_sp(st integer, id bigint DEFAULT 0, INOUT outvar integer DEFAULT 0,
+  idcast_new integer DEFAULT 0, idprc integer DEFAULT 0, spec boolean DEFAULT false, ktype integer DEFAULT 0,
+  cod integer DEFAULT 0, idcast integer DEFAULT 0,
+  OUT c1 refcursor, OUT c2 refcursor, OUT c3 refcursor, OUT c4 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE m numeric; uid integer;
+BEGIN
+  IF st = 1 THEN
+    m := sales_balance(id::int);
+    OPEN c1 FOR SELECT t.nam FROM tafseal t WHERE t.id = a1_sp.id;
+    OPEN c2 FOR SELECT COALESCE(t.pricetype, 1) AS pricetype FROM tafseal t WHERE t.id = a1_sp.id;
+    OPEN c3 FOR SELECT abs(m) AS mand;
+    OPEN c4 FOR SELECT sales_tsh(m) AS tsh;
+  ELSIF st = 2 THEN
+    OPEN c1 FOR SELECT COALESCE(SUM(p.numb * p.price), 0) AS sumfactor FROM prctmp p WHERE p.idcast = a1_sp.id;
+  ELSIF st IN (3, 13) THEN
+    -- left with lines, the account stays open (-1) until it is opened again from the open accounts
+    UPDATE tafseal t SET stut = CASE WHEN EXISTS (SELECT 1 FROM prctmp p WHERE p.idcast = a1_sp.id) THEN -1 ELSE 0 END
+    WHERE t.id = a1_sp.id AND t.stut IN (3, -1);
+  ELSIF st = 4 THEN
+    OPEN c1 FOR SELECT a.id, COALESCE(a.idchild, 0) AS idchild FROM anbar a WHERE a.idcastanbar = a1_sp.id;
+  ELSIF st = 5 THEN
+    OPEN c1 FOR SELECT p.* FROM prctmp p WHERE p.idcast = a1_sp.id ORDER BY p.id;
+  ELSIF st = 6 THEN
+    DELETE FROM prctmp p WHERE p.idcast = a1_sp.id;
+    UPDATE tafseal t SET stut = 0 WHERE t.id = a1_sp.id AND t.stut = 3;
+  ELSIF st = 7 THEN
+    SELECT count(*)::int INTO outvar FROM prctmp p WHERE p.idcast = a1_sp.id;
+  ELSIF st = 8 THEN
+    SELECT cu.curuserid INTO uid FROM currentuser cu LIMIT 1;
+    OPEN c1 FOR SELECT COALESCE((SELECT cu.curuser FROM currentuser cu LIMIT 1), '') AS cu;
+    OPEN c2 FOR SELECT b.idcast FROM bayprctmp b WHERE b.idcuruser = uid ORDER BY b.id LIMIT 1;
+    OPEN c3 FOR SELECT a.id, a.nam FROM anbar a WHERE COALESCE(a.stut,0) = 0 ORDER BY a.id LIMIT 1;
+  ELSIF st = 9 THEN
+    OPEN c1 FOR SELECT count(*)::int AS c FROM prctmp p WHERE p.cod = a1_sp.cod AND p.idcast = a1_sp.idcast;
+  ELSIF st = 10 THEN
+    UPDATE prctmp p SET idcast = idcast_new WHERE p.idcast = a1_sp.id;
+    UPDATE tafseal t SET stut = 0 WHERE t.id = a1_sp.id AND t.stut = 3;
+  ELSIF st = 11 THEN
+    UPDATE prc p SET spec = CASE WHEN a1_sp.spec THEN 1 ELSE 0 END WHERE p.id = idprc;
+  END IF;
+END $$;
+ALTER TABLE bayprctmp ADD COLUMN IF NOT EXISTS idcuruser integer;
+
+-- a1: the goods of a warehouse for the sales grid, filtered by name or code (@sstr is a LIKE
+-- pattern); @ns = 0 hides goods out of stock; @idcast <> 0 shows only goods that party bought.
+DROP FUNCTION IF EXISTS prcq(integer, integer, varchar, integer);
+CREATE OR REPLACE FUNCTION prcq(idanbar integer, ns integer DEFAULT 0, sstr varchar DEFAULT '%%', idcast integer DEFAULT 0)
+RETURNS TABLE (id integer, unam varchar, nam varchar, numb numeric, box integer, unit varchar, pric numeric,
+  price numeric, price1 numeric, price2 numeric, price3 numeric, price4 numeric, lastpric numeric, avg_pric numeric,
+  ktype integer, spec integer, p_avma numeric, mainid integer, idanbar integer)
+LANGUAGE sql STABLE AS $$
+  SELECT p.id, p.unam, p.nam, COALESCE(p.numb,0), COALESCE(p.box,1)::int, p.unit, COALESCE(p.pric,0),
+         COALESCE(p.price,0), COALESCE(p.price1,0), COALESCE(p.price2,0), COALESCE(p.price3,0), COALESCE(p.price4,0),
+         COALESCE(p.lastpric,0), COALESCE(p.avg_pric,0), COALESCE(p.ktype,0), COALESCE(p.spec,0),
+         COALESCE(p.per_av,0) + COALESCE(p.per_ma,0), p.mainid, p.idanbar
+  FROM prc p
+  WHERE COALESCE(p.stut,0) = 0 AND p.idanbar = $1
+    AND (COALESCE(p.nam,'') LIKE COALESCE(NULLIF($3,''),'%%') OR COALESCE(p.unam,'') LIKE COALESCE(NULLIF($3,''),'%%')
+         OR p.id::text LIKE COALESCE(NULLIF($3,''),'%%') OR COALESCE(p.barcod,'') LIKE COALESCE(NULLIF($3,''),'%%'))
+    AND ($2 <> 0 OR COALESCE(p.numb,0) > 0 OR COALESCE(p.ktype,0) = 2)
+    AND ($4 = 0 OR p.id IN (SELECT f.cod FROM mainfprc f WHERE f.idcast = $4))
+  ORDER BY p.nam
+$$;
+
+-- a1: the lines of the party's open invoice (filtered by name with @sstr), then the totals
+-- (sumkol goods, sumav duty and tax, sumtakh discount, sumkol_av goods plus duty and tax) and
+-- the weight (sumwi).
+CREATE OR REPLACE FUNCTION prctmpq(idcast bigint, sstr varchar DEFAULT '%%', OUT c1 refcursor, OUT c2 refcursor, OUT c3 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  OPEN c1 FOR
+    SELECT t.id, t.cod, p.nam, t.numb, COALESCE(t.box,1)::int AS box, t.price, COALESCE(t.ptk,0) AS ptk,
+           round(t.numb * t.price) AS mab, COALESCE(t.per_av,0) AS per_av, COALESCE(t.per_ma,0) AS per_ma,
+           t.idanbar, a.nam AS anbar, t.idcast, t.yad, 0 AS flag, t.mainid, t.pric, t.numfacto
+    FROM prctmp t LEFT JOIN prc p ON p.id = t.cod LEFT JOIN anbar a ON a.id = t.idanbar
+    WHERE t.idcast = prctmpq.idcast AND COALESCE(p.nam,'') LIKE COALESCE(NULLIF(sstr,''),'%%')
+    ORDER BY t.id;
+  OPEN c2 FOR
+    SELECT round(SUM(x.kol)) AS sumkol, round(SUM(x.av)) AS sumav, round(SUM(x.takh)) AS sumtakh,
+           round(SUM(x.kol + x.av)) AS sumkol_av
+    FROM (SELECT t.numb * t.price AS kol, t.numb * t.price * COALESCE(t.ptk,0) / 100 AS takh,
+                 (t.numb * t.price - t.numb * t.price * COALESCE(t.ptk,0) / 100) * (COALESCE(t.per_av,0) + COALESCE(t.per_ma,0)) / 100 AS av
+          FROM prctmp t WHERE t.idcast = prctmpq.idcast) x
+    HAVING count(*) > 0;
+  OPEN c3 FOR SELECT COALESCE(SUM(t.numb * COALESCE(t.wi,0)), 0) AS sumwi FROM prctmp t WHERE t.idcast = prctmpq.idcast;
+END $$;
+
+-- a1 (chart): the party's sales in the current Shamsi month (sum1) and the three before it
+-- (sum2..sum4), with the current month's index (ref).
+CREATE OR REPLACE FUNCTION chart_sp(st integer DEFAULT 1, idcast integer DEFAULT 0)
+RETURNS TABLE (sum1 numeric, sum2 numeric, sum3 numeric, sum4 numeric, ref bigint)
+LANGUAGE sql STABLE AS $$
+  WITH r AS (SELECT sales_month_ref(LOCALTIMESTAMP) AS cur),
+  s AS (SELECT sales_month_ref(f.dat) AS m, SUM(f.numb * f.price) AS mab
+        FROM mainfprc f WHERE f.idcast = $2 AND f.stut = 1 GROUP BY 1)
+  SELECT COALESCE((SELECT s.mab FROM s, r WHERE s.m = r.cur), 0),
+         COALESCE((SELECT s.mab FROM s, r WHERE s.m = r.cur - 1), 0),
+         COALESCE((SELECT s.mab FROM s, r WHERE s.m = r.cur - 2), 0),
+         COALESCE((SELECT s.mab FROM s, r WHERE s.m = r.cur - 3), 0),
+         (SELECT r.cur FROM r)::bigint
+$$;
+
+-- a1 (color_mabchk): @err 0 when received cheques fall due by @dat and are not cashed,
+-- 1 when some fall due within a week, 2 otherwise.
+CREATE OR REPLACE FUNCTION color_mabchk(st integer DEFAULT 1, dat timestamp DEFAULT LOCALTIMESTAMP, INOUT err integer DEFAULT 2)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF EXISTS (SELECT 1 FROM chk k WHERE k.paydate::date = dat::date) THEN err := 0;
+  ELSIF EXISTS (SELECT 1 FROM chk k WHERE k.paydate > dat AND k.paydate <= dat + interval '7 days') THEN err := 1;
+  ELSE err := 2;
+  END IF;
+END $$;
+
+-- close, view (readidpc1): this computer's id (localmatch.idmainmatch), 0 when unset.
+CREATE OR REPLACE FUNCTION readidpc_sp(INOUT outvar integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+BEGIN
+  SELECT COALESCE(MAX(l.idmainmatch), 0) INTO outvar FROM localmatch l;
+END $$;
+
+-- close, bayclose, view (ckc): the general ledger account (idkol) of a detail account.
+CREATE OR REPLACE FUNCTION ckc_sp(idcast integer, INOUT outvar integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  SELECT COALESCE(MAX(t.idkol), 0) INTO outvar FROM tafseal t WHERE t.id = idcast;
+END $$;
+
+-- close, bayclose, view (cmc): the subsidiary account (idmoin) of a detail account.
+CREATE OR REPLACE FUNCTION cmc_sp(idcast integer, INOUT outvar integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  SELECT COALESCE(MAX(t.idmoin), 0) INTO outvar FROM tafseal t WHERE t.id = idcast;
+END $$;
+
+-- close, a1 (numf, numf1): the next document number (after every number used in sanad and naghd).
+CREATE OR REPLACE FUNCTION add_nf(INOUT a numeric DEFAULT 0)
+LANGUAGE plpgsql AS $$
+BEGIN
+  PERFORM pg_advisory_xact_lock(hashtext('add_nf'));
+  SELECT GREATEST(COALESCE((SELECT MAX(s.idsanad) FROM sanad s), 0),
+                  COALESCE((SELECT MAX(n2.idsanad) FROM naghd n2), 0)) + 1 INTO a;
+END $$;
+
+-- numf, numf1: res <> 0 when the number is free (no document holds it yet).
+CREATE OR REPLACE FUNCTION extra_nf(idsanad numeric) RETURNS TABLE (res integer)
+LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN EXISTS (SELECT 1 FROM sanad s WHERE s.idsanad = $1)
+                OR EXISTS (SELECT 1 FROM naghd n WHERE n.idsanad = $1) THEN 0 ELSE 1 END
+$$;
+
+ALTER TABLE prc ADD COLUMN IF NOT EXISTS lowprice_kol numeric(19,4) DEFAULT 0,
+                ADD COLUMN IF NOT EXISTS hightprice_kol numeric(19,4) DEFAULT 0,
+                ADD COLUMN IF NOT EXISTS lot integer DEFAULT 0,
+                ADD COLUMN IF NOT EXISTS chk_darie integer DEFAULT 0,
+                ADD COLUMN IF NOT EXISTS active_numb2 integer DEFAULT 0;
+
+-- numb, numb_factor, copyfactor (selnumbq_numbq): one good with its stock (vi_numb), price
+-- limits and the settings the quantity window reads.
+DROP FUNCTION IF EXISTS numbq(integer);
+CREATE OR REPLACE FUNCTION numbq(idprc integer)
+RETURNS TABLE (id integer, nam varchar, unit varchar, unit2 varchar, vi_numb numeric, numb numeric, box integer,
+  pric numeric, price numeric, lowprice numeric, lowprice_kol numeric, hightprice numeric, hightprice_kol numeric,
+  lot integer, chk_darie integer, active_numb2 integer, f_j boolean, mainid integer, idanbar integer,
+  per_av numeric, per_ma numeric, vpercent numeric, wi integer, pric_ptk numeric, lastpric numeric, avg_pric numeric,
+  euprice numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT p.id, p.nam, p.unit, p.unit2, COALESCE(p.numb,0), COALESCE(p.numb,0), COALESCE(p.box,1)::int,
+         COALESCE(p.pric,0), COALESCE(p.price,0), COALESCE(p.lowprice,0), COALESCE(p.lowprice_kol,0),
+         COALESCE(p.hightprice,0), COALESCE(p.hightprice_kol,0), COALESCE(p.lot,0), COALESCE(p.chk_darie,0),
+         COALESCE(p.active_numb2,0), COALESCE(p.f_j,0) <> 0, COALESCE(p.mainid,p.id), COALESCE(p.idanbar,1),
+         COALESCE(p.per_av,0), COALESCE(p.per_ma,0), COALESCE(p.vpercent,0), COALESCE(p.wi,0), COALESCE(p.ptk,0),
+         COALESCE(p.lastpric,0), COALESCE(p.avg_pric,0), COALESCE(p.euprice,0)
+  FROM prc p WHERE p.id = $1
+$$;
+
+-- numb, numb_factor: the good's price tiers (price, price1..price4) for the price combo.
+DROP FUNCTION IF EXISTS price_types(integer, integer);
+CREATE OR REPLACE FUNCTION price_types(st integer DEFAULT 1, idprc integer DEFAULT 0)
+RETURNS TABLE (price numeric, price1 numeric, price2 numeric, price3 numeric, price4 numeric, box integer)
+LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN $1 = 2 THEN COALESCE(p.box,1) ELSE 1 END * COALESCE(p.price,0),
+         CASE WHEN $1 = 2 THEN COALESCE(p.box,1) ELSE 1 END * COALESCE(p.price1,0),
+         CASE WHEN $1 = 2 THEN COALESCE(p.box,1) ELSE 1 END * COALESCE(p.price2,0),
+         CASE WHEN $1 = 2 THEN COALESCE(p.box,1) ELSE 1 END * COALESCE(p.price3,0),
+         CASE WHEN $1 = 2 THEN COALESCE(p.box,1) ELSE 1 END * COALESCE(p.price4,0),
+         COALESCE(p.box,1)::int
+  FROM prc p WHERE p.id = $2
+$$;
+
+-- numb, numb_factor (lastprice_numbq): the last price this party was sold the good at, and when.
+CREATE OR REPLACE FUNCTION lastprice(idcast integer, mainid integer, idprc integer DEFAULT 0)
+RETURNS TABLE (price numeric, dat varchar, numb numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT f.price, to_char(f.dat, 'YYYY/MM/DD'), f.numb FROM mainfprc f
+  WHERE f.idcast = $1 AND f.mainid = $2 AND f.stut = 1 ORDER BY f.dat DESC, f.id DESC LIMIT 1
+$$;
+
+-- numb: the earlier sales of the good to this party (st 1).
+CREATE OR REPLACE FUNCTION numb_dg(st integer DEFAULT 1, mainid integer DEFAULT 0, idcast integer DEFAULT 0)
+RETURNS TABLE (idtot integer, dat varchar, numb numeric, box numeric, price numeric, ptk numeric, mab numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT f.idtot, to_char(f.dat, 'YYYY/MM/DD'), f.numb, f.box, f.price, COALESCE(f.ptk,0), round(f.numb * f.price)
+  FROM mainfprc f WHERE f.mainid = $2 AND f.idcast = $3 AND f.stut = 1 ORDER BY f.dat DESC, f.id DESC
+$$;
+
+-- numb: st 1 the good's purchases with expiry date and currency price, then its average cost
+-- (avg_pric) and last purchase price (end_avg_pric); st 2/4 the average cost of @numb units.
+CREATE OR REPLACE FUNCTION numb_dg_expdat(st varchar DEFAULT '1', codkala integer DEFAULT 0, numb numeric DEFAULT 0,
+  OUT c1 refcursor, OUT c2 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = '1' THEN
+    OPEN c1 FOR SELECT f.idtot, to_char(f.exp_dat, 'YYYY/MM/DD') AS exp_dat, f.euprice, f.numb, f.price,
+                       ''::varchar AS cod_darie, f.bachnumber
+      FROM mainfprc f WHERE f.cod = codkala AND f.stut = 2 ORDER BY f.dat DESC, f.id DESC;
+    OPEN c2 FOR SELECT COALESCE(p.avg_pric,0) AS avg_pric, COALESCE(p.lastpric,0) AS end_avg_pric FROM prc p WHERE p.id = codkala;
+  ELSE
+    OPEN c1 FOR SELECT round(COALESCE(p.avg_pric,0) * numb) AS avg_numb FROM prc p WHERE p.id = codkala;
+  END IF;
+END $$;
+
+-- numb, copyfactor (run_sp_add_to_prctmp): adds a goods line to the party's open invoice.
+-- @err 0 when added, 1 when the good is unknown, 2 when stock would go negative and the
+-- warehouse does not allow it (the form checks stock itself first).
+CREATE OR REPLACE FUNCTION add_to_prctmp(cod integer, numbt numeric, idcast integer, price numeric, box numeric,
+  pric numeric, idtot integer DEFAULT 0, stut integer DEFAULT 0, mainid integer DEFAULT 0, idanbar integer DEFAULT 1,
+  tp integer DEFAULT 0, ptk numeric DEFAULT 0, wi double precision DEFAULT 0, dat timestamp DEFAULT LOCALTIMESTAMP,
+  yad text DEFAULT '', per_ma double precision DEFAULT 0, per_av double precision DEFAULT 0,
+  per_visitor double precision DEFAULT 0, euprice numeric DEFAULT 0, exp_dat varchar DEFAULT '',
+  aghsati boolean DEFAULT false, day_baz integer DEFAULT 0, bachnumber varchar DEFAULT '',
+  cod_naghsh varchar DEFAULT '', cod_darie varchar DEFAULT '', numb2 numeric DEFAULT 0, INOUT err integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE e timestamp; nid integer;
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM prc p WHERE p.id = cod) THEN err := 1; RETURN; END IF;
+  BEGIN e := NULLIF(trim(exp_dat), '')::timestamp; EXCEPTION WHEN others THEN e := NULL; END;
+  INSERT INTO prctmp (cod, numb, idcast, price, box, pric, idtot, stut, mainid, idanbar, tp, ptk, wi, dat, yad,
+                      per_ma, per_av, per_visitor, euprice, exp_dat, aghsati, day_baz, bachnumber, cod_naghsh,
+                      cod_darie, numb2, numfacto)
+  VALUES (cod, numbt, idcast, price, box, pric, idtot, stut, mainid, idanbar, tp, ptk, wi::int, dat, yad,
+          per_ma, per_av, per_visitor, euprice, e, aghsati, day_baz, bachnumber, cod_naghsh, cod_darie, numb2,
+          COALESCE((SELECT MAX(t.numfacto) FROM prctmp t WHERE t.idcast = add_to_prctmp.idcast), 0))
+  RETURNING id INTO nid;
+  -- lots chosen for this good on this computer go with the new line
+  UPDATE lot_numbers l SET id_line = nid
+  WHERE l.cod = add_to_prctmp.cod AND l.idcast = add_to_prctmp.idcast AND l.id_line IS NULL AND l.idtot IS NULL
+    AND l.id_pc = (SELECT COALESCE(MAX(m.idmainmatch), 0) FROM localmatch m);
+  err := 0;
+END $$;
+
+-- numb_factor (run_sp_update_prctmp): changes a line of the open invoice (@idprctmp).
+CREATE OR REPLACE FUNCTION update_prctmp(cod integer, numbt numeric, idcast integer, price numeric, box numeric,
+  pric numeric, idtot integer DEFAULT 0, stut integer DEFAULT 0, mainid integer DEFAULT 0, idanbar integer DEFAULT 1,
+  tp integer DEFAULT 0, ptk numeric DEFAULT 0, wi double precision DEFAULT 0, dat timestamp DEFAULT LOCALTIMESTAMP,
+  yad text DEFAULT '', per_ma double precision DEFAULT 0, per_av double precision DEFAULT 0,
+  per_visitor double precision DEFAULT 0, idprctmp integer DEFAULT 0, day_baz integer DEFAULT 0,
+  bachnumber varchar DEFAULT '', numb2 numeric DEFAULT 0, INOUT err integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  UPDATE prctmp t SET cod = update_prctmp.cod, numb = numbt, price = update_prctmp.price, box = update_prctmp.box,
+         pric = update_prctmp.pric, idtot = update_prctmp.idtot, stut = update_prctmp.stut, mainid = update_prctmp.mainid,
+         idanbar = update_prctmp.idanbar, tp = update_prctmp.tp, ptk = update_prctmp.ptk, wi = update_prctmp.wi::int,
+         dat = update_prctmp.dat, yad = update_prctmp.yad, per_ma = update_prctmp.per_ma, per_av = update_prctmp.per_av,
+         per_visitor = update_prctmp.per_visitor, day_baz = update_prctmp.day_baz,
+         bachnumber = update_prctmp.bachnumber, numb2 = update_prctmp.numb2
+  WHERE t.id = idprctmp AND t.idcast = update_prctmp.idcast;
+  err := CASE WHEN FOUND THEN 0 ELSE 1 END;
+END $$;
+
+-- a1 (run_sp_del_from_prctmp): deletes a line (@cod is the line's id) of the party's open invoice.
+CREATE OR REPLACE FUNCTION del_from_prctmp(idcast integer, cod integer, flag integer DEFAULT 0) RETURNS void
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  DELETE FROM prctmp t WHERE t.id = cod AND t.idcast = del_from_prctmp.idcast;
+END $$;
+
+-- a1, bay (chk_numb_edit): the invoice being edited on this account (idn = tafseal.idnaghd_edit),
+-- then its number (numfact).
+CREATE OR REPLACE FUNCTION numb_edit(idcast integer, OUT c1 refcursor, OUT c2 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  OPEN c1 FOR SELECT COALESCE(t.idnaghd_edit, 0)::bigint AS idn FROM tafseal t WHERE t.id = idcast;
+  OPEN c2 FOR SELECT trim(n.numfact) AS numfact, n.idsanad FROM naghd n
+    WHERE n.id = (SELECT t.idnaghd_edit FROM tafseal t WHERE t.id = idcast);
+END $$;
+
+ALTER TABLE printtitle ADD COLUMN IF NOT EXISTS idtot bigint,
+                       ADD COLUMN IF NOT EXISTS idcast integer,
+                       ADD COLUMN IF NOT EXISTS nam varchar(500),
+                       ADD COLUMN IF NOT EXISTS dat timestamp(0),
+                       ADD COLUMN IF NOT EXISTS typestut integer,
+                       ADD COLUMN IF NOT EXISTS ftype integer,
+                       ADD COLUMN IF NOT EXISTS stut_factor integer DEFAULT 0,
+                       ADD COLUMN IF NOT EXISTS sharh varchar(500),
+                       ADD COLUMN IF NOT EXISTS yad text;
+
+-- print (after close), view: prints the invoice @numfact: its lines go to printprc (row
+-- number radef) and its header to printtitle, which Rp_sellkala_printprc then reads.
+-- @typestut 1 sale, 2 purchase, 3 purchase return, 4 sale return; @err 0, 1 no such invoice.
+CREATE OR REPLACE FUNCTION printtbls_sellkala_rp_sp(numfactor varchar DEFAULT '', typestut integer DEFAULT 1,
+  dat timestamp DEFAULT LOCALTIMESTAMP, ftype integer DEFAULT 1, numfact bigint DEFAULT 0, callloc integer DEFAULT 0,
+  INOUT err integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE c integer;
+BEGIN
+  DELETE FROM printprc;
+  DELETE FROM printtitle;
+  INSERT INTO printprc (id, box, cod, dat, expr3, idcast, idtot, nam, numb, price, radef, unam, unit, unit2, wi,
+                        ptk, per_av, per_ma, yad, mab)
+  SELECT f.id, f.box, f.cod, f.dat, COALESCE(p.unit,''), f.idcast, f.idtot, COALESCE(p.nam, f.nam), f.numb, f.price,
+         row_number() OVER (ORDER BY f.id)::int, p.unam, p.unit, p.unit2, f.wi,
+         COALESCE(f.ptk,0), COALESCE(f.per_av,0), COALESCE(f.per_ma,0),
+         CASE WHEN ftype = 4 THEN '' ELSE f.yad END, round(f.numb * f.price)
+  FROM mainfprc f LEFT JOIN prc p ON p.id = f.cod WHERE f.idtot = numfact;
+  GET DIAGNOSTICS c = ROW_COUNT;
+  IF c = 0 THEN err := 1; RETURN; END IF;
+  INSERT INTO printtitle (shfactor, idtot, idcast, nam, dat, typestut, ftype, stut_factor, sharh, yad)
+  SELECT COALESCE(s.shfactor, 0), numfact, f.idcast, t.nam, CASE WHEN ftype = 2 THEN NULL ELSE f.dat END,
+         typestut, ftype, 0, s.sharh, (SELECT n.yad FROM naghd n WHERE n.idsanad = numfact AND n.stut = 101 LIMIT 1)
+  FROM (SELECT f2.idcast, MIN(f2.dat) AS dat FROM mainfprc f2 WHERE f2.idtot = numfact GROUP BY f2.idcast) f
+  LEFT JOIN tafseal t ON t.id = f.idcast LEFT JOIN sanad s ON s.idsanad = numfact
+  LIMIT 1;
+  err := 0;
+END $$;
+
+-- print (main.print_mainfactor) and the other invoice prints: what printtbls_sellkala_rp_sp put
+-- in place, as the invoice report reads it: 0 lines, 1 header, 2 totals (totf_bakasr the amount
+-- to pay), 3 titles, 4 the party's balance, 5 the invoice's payments, 6 layout settings (none),
+-- 7 payment terms (tadad_roz, use_sumf), 8-12 the term discounts, 13 count of saved notes (c),
+-- 14 the saved notes.
+CREATE OR REPLACE FUNCTION rp_sellkala_printprc(OUT c1 refcursor, OUT c2 refcursor, OUT c3 refcursor,
+  OUT c4 refcursor, OUT c5 refcursor, OUT c6 refcursor, OUT c7 refcursor, OUT c8 refcursor, OUT c9 refcursor,
+  OUT c10 refcursor, OUT c11 refcursor, OUT c12 refcursor, OUT c13 refcursor, OUT c14 refcursor, OUT c15 refcursor)
+LANGUAGE plpgsql AS $$
+DECLARE t record; tot numeric; takh numeric; av numeric; m numeric;
+BEGIN
+  SELECT * INTO t FROM printtitle LIMIT 1;
+  SELECT COALESCE(SUM(p.mab),0), COALESCE(SUM(round(p.mab * p.ptk / 100)),0),
+         COALESCE(SUM(round((p.mab - p.mab * p.ptk / 100) * (p.per_av + p.per_ma) / 100)),0)
+    INTO tot, takh, av FROM printprc p;
+  m := sales_balance(t.idcast);
+  OPEN c1 FOR SELECT p.radef, p.cod, p.nam, p.unit, p.box, p.numb, p.price, p.ptk, p.mab, p.yad, p.idtot, p.dat
+    FROM printprc p ORDER BY p.radef;
+  OPEN c2 FOR SELECT t.shfactor, t.stut_factor, t.idtot, t.idcast, t.nam, to_char(t.dat, 'YYYY/MM/DD') AS dat,
+                     t.typestut, t.sharh, t.yad;
+  OPEN c3 FOR SELECT tot AS totf, takh AS totf_takh, av AS totf_av, tot - takh + av AS totf_bakasr;
+  OPEN c4 FOR SELECT r.title1, r.title2 FROM report_title r LIMIT 1;
+  OPEN c5 FOR SELECT abs(m) AS mand, sales_tsh(m) AS tsh;
+  OPEN c6 FOR SELECT n.stut, n.bed, n.bas, n.sharh FROM naghd n WHERE n.idsanad = t.idtot AND n.stut IN (1, 3, 14, 115) ORDER BY n.id;
+  OPEN c7 FOR SELECT 0 AS pset_active WHERE false;
+  OPEN c8 FOR SELECT 0 AS tadad_roz, 0 AS use_sumf WHERE false;
+  OPEN c9 FOR SELECT 0::numeric AS totf_takh0 WHERE false;
+  OPEN c10 FOR SELECT 0::numeric AS totf_takh1 WHERE false;
+  OPEN c11 FOR SELECT 0::numeric AS totf_takh1_0 WHERE false;
+  OPEN c12 FOR SELECT 0::numeric AS totf_takh2 WHERE false;
+  OPEN c13 FOR SELECT 0::numeric AS totf_takh2_0 WHERE false;
+  OPEN c14 FOR SELECT 0 AS c;
+  OPEN c15 FOR SELECT ''::varchar AS tozih1, ''::varchar AS tozih2, 0::numeric AS mabtakh1, 0::numeric AS mabtakh2 WHERE false;
+END $$;
+
+-- print (selected_print_type 2): the invoice printed with its discount folded into the prices.
+CREATE OR REPLACE FUNCTION rp_sellkala_printprc_change_darai() RETURNS void
+LANGUAGE sql AS $$
+  UPDATE printprc SET price = round(price * (100 - COALESCE(ptk,0)) / 100), mab = round(numb * price * (100 - COALESCE(ptk,0)) / 100), ptk = 0
+$$;
+
+-- print (after close): the cheques of the invoice @idt still to be completed (no bank or date).
+CREATE OR REPLACE FUNCTION editchk(idt bigint) RETURNS TABLE (id integer, sh integer, mab numeric, paydate timestamp, bank varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT k.id, k.sh, k.mab, k.paydate, k.bank FROM chk k
+  WHERE k.numfact = $1 AND (k.paydate IS NULL OR COALESCE(k.bank,'') = '')
+$$;
+
+-- numb: the good's stock in its second unit (numb2: bought minus sold).
+CREATE OR REPLACE FUNCTION mand_numb2_sp(cod varchar) RETURNS TABLE (numb2 numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(SUM(CASE WHEN f.stut IN (2, 4) THEN f.numb2 ELSE -f.numb2 END), 0)
+  FROM mainfprc f WHERE f.cod = NULLIF($1, '')::int
+$$;
+
+-- Lot (serial) numbers of goods kept by lot (prc.lot = 1): bought (stut 2) and sold (stut 1).
+-- A lot is first chosen on a computer (id_pc, from the quantity window), then tied to the
+-- invoice line (id_line), and gets the document number (idtot) when the invoice is saved.
+CREATE TABLE IF NOT EXISTS lot_numbers ();
+ALTER TABLE lot_numbers ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                        ADD COLUMN IF NOT EXISTS cod integer,
+                        ADD COLUMN IF NOT EXISTS idcast integer,
+                        ADD COLUMN IF NOT EXISTS lot varchar(100),
+                        ADD COLUMN IF NOT EXISTS id_pc integer,
+                        ADD COLUMN IF NOT EXISTS id_line integer,
+                        ADD COLUMN IF NOT EXISTS stut integer,
+                        ADD COLUMN IF NOT EXISTS idtot integer;
+
+-- numb, lotnumber, close, bayclose: lot numbers of a line.
+--  6 the lots of good @cod still in stock (matching @sstr), selt = chosen on this computer;
+--  2 choose lot @lottxt (for the line @id_bayprctmp when it is a line of @idcast, else on computer
+--    @id_bayprctmp); 4 drop the chosen lot @id_bayprctmp; 10 the lots of line @id_bayprctmp;
+--  8 (sale) / 7 (purchase) check the lots of @idcast's open invoice: one row (stut, nam) with
+--    stut 0 all right, 1 a lot twice on the invoice, 2 a lot already used, 3 count <> quantity.
+CREATE OR REPLACE FUNCTION lotnumber_sp(st integer, id_bayprctmp integer DEFAULT 0, stut integer DEFAULT 1,
+  cod integer DEFAULT 0, sstr varchar DEFAULT '', idcast integer DEFAULT 0, lottxt varchar DEFAULT '',
+  idtot integer DEFAULT 0, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 6 THEN
+    OPEN c1 FOR
+      SELECT b.lot, CASE WHEN EXISTS (SELECT 1 FROM lot_numbers t WHERE t.cod = lotnumber_sp.cod AND t.lot = b.lot
+                     AND t.stut = lotnumber_sp.stut AND t.idtot IS NULL AND t.id_line IS NULL
+                     AND t.id_pc = id_bayprctmp) THEN 1 ELSE 0 END AS selt,
+             (SELECT t.id FROM lot_numbers t WHERE t.cod = lotnumber_sp.cod AND t.lot = b.lot AND t.idtot IS NULL
+                AND t.id_line IS NULL AND t.id_pc = id_bayprctmp LIMIT 1) AS id
+      FROM (SELECT DISTINCT l.lot FROM lot_numbers l WHERE l.cod = lotnumber_sp.cod AND l.stut = 2 AND l.idtot IS NOT NULL
+              AND l.lot LIKE '%' || COALESCE(sstr,'') || '%'
+              AND NOT EXISTS (SELECT 1 FROM lot_numbers s WHERE s.cod = l.cod AND s.lot = l.lot AND s.stut = 1 AND s.idtot IS NOT NULL)) b
+      ORDER BY b.lot;
+  ELSIF st = 2 THEN
+    IF EXISTS (SELECT 1 FROM prctmp p WHERE p.id = id_bayprctmp AND p.cod = lotnumber_sp.cod AND p.idcast = lotnumber_sp.idcast) THEN
+      INSERT INTO lot_numbers (cod, idcast, lot, id_line, stut) VALUES (cod, idcast, trim(lottxt), id_bayprctmp, stut);
+    ELSIF NOT EXISTS (SELECT 1 FROM lot_numbers t WHERE t.id_pc = id_bayprctmp AND t.cod = lotnumber_sp.cod
+                        AND t.lot = trim(lottxt) AND t.idtot IS NULL AND t.id_line IS NULL) THEN
+      INSERT INTO lot_numbers (cod, idcast, lot, id_pc, stut) VALUES (cod, idcast, trim(lottxt), id_bayprctmp, stut);
+    END IF;
+  ELSIF st = 4 THEN
+    DELETE FROM lot_numbers t WHERE t.id = id_bayprctmp AND t.idtot IS NULL;
+  ELSIF st = 10 THEN
+    OPEN c1 FOR SELECT t.id, t.lot, t.cod, p.nam FROM lot_numbers t LEFT JOIN prc p ON p.id = t.cod
+      WHERE t.id_line = id_bayprctmp AND t.stut = lotnumber_sp.stut AND t.idtot IS NULL ORDER BY t.id;
+  ELSIF st IN (7, 8) THEN
+    OPEN c1 FOR
+      WITH lines AS (
+        SELECT x.id, x.cod, x.numb FROM prctmp x WHERE st = 8 AND x.idcast = lotnumber_sp.idcast
+      ), chk AS (
+        SELECT p.nam,
+          CASE WHEN EXISTS (SELECT 1 FROM lot_numbers t WHERE t.id_line = l.id AND t.idtot IS NULL
+                              GROUP BY t.lot HAVING count(*) > 1) THEN 1
+               WHEN EXISTS (SELECT 1 FROM lot_numbers t JOIN lot_numbers o ON o.cod = t.cod AND o.lot = t.lot
+                              AND o.stut = t.stut AND o.idtot IS NOT NULL
+                            WHERE t.id_line = l.id AND t.idtot IS NULL) THEN 2
+               WHEN (SELECT count(*) FROM lot_numbers t WHERE t.id_line = l.id AND t.idtot IS NULL) <> l.numb THEN 3
+               ELSE 0 END AS stut
+        FROM lines l JOIN prc p ON p.id = l.cod WHERE COALESCE(p.lot,0) = 1)
+      SELECT COALESCE((SELECT c.stut FROM chk c WHERE c.stut <> 0 LIMIT 1), 0) AS stut,
+             (SELECT c.nam FROM chk c WHERE c.stut <> 0 LIMIT 1) AS nam;
+  END IF;
+END $$;
+
+-- numb (on leaving): drops the lots chosen on this computer that no line took.
+CREATE OR REPLACE FUNCTION del_lttmp_exit_numb() RETURNS void
+LANGUAGE sql AS $$
+  DELETE FROM lot_numbers t WHERE t.id_line IS NULL AND t.idtot IS NULL
+    AND t.id_pc = (SELECT COALESCE(MAX(l.idmainmatch), 0) FROM localmatch l)
+$$;
+
+-- numb_factor, lotnumber (selfrom_prctmp): st 1 a line of the open invoice (numbf its quantity
+-- in cartons, tedad as cartons/units text); st 2 the cartons/units text of @numb units (numbtxt_final).
+CREATE OR REPLACE FUNCTION numb_factor(st integer, idprctmp integer DEFAULT 0, numb numeric DEFAULT 0,
+  box numeric DEFAULT 1, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 1 THEN
+    OPEN c1 FOR
+      SELECT t.id, t.cod, t.idcast, p.nam, t.numb, COALESCE(t.box,1)::int AS box,
+             round(t.numb / NULLIF(COALESCE(t.box,1),0), 4) AS numbf,
+             floor(t.numb / NULLIF(COALESCE(t.box,1),0))::text || '/' || (t.numb - floor(t.numb / NULLIF(COALESCE(t.box,1),0)) * COALESCE(t.box,1))::int::text AS tedad,
+             t.price, COALESCE(t.ptk,0) AS ptk, t.yad, COALESCE(t.per_visitor,0) AS per_visitor,
+             COALESCE(t.per_ma,0) AS per_ma, COALESCE(t.per_av,0) AS per_av, COALESCE(t.day_baz,0) AS day_baz,
+             t.bachnumber, COALESCE(t.numb2,0) AS numb2, t.mainid, t.idanbar
+      FROM prctmp t LEFT JOIN prc p ON p.id = t.cod WHERE t.id = idprctmp;
+  ELSIF st = 2 THEN
+    OPEN c1 FOR SELECT floor(numb / NULLIF(box,0))::text || '/' || (numb - floor(numb / NULLIF(box,0)) * box)::int::text AS numbtxt_final;
+  END IF;
+END $$;
+
+-- Cheques received while an invoice is being closed (close), kept until the invoice is saved.
+CREATE TABLE IF NOT EXISTS chktmp ();
+ALTER TABLE chktmp ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                   ADD COLUMN IF NOT EXISTS idcast integer,
+                   ADD COLUMN IF NOT EXISTS sh varchar(50),
+                   ADD COLUMN IF NOT EXISTS mab numeric(19,4),
+                   ADD COLUMN IF NOT EXISTS nowdate timestamp(0),
+                   ADD COLUMN IF NOT EXISTS paydate timestamp(0),
+                   ADD COLUMN IF NOT EXISTS sharh varchar(255),
+                   ADD COLUMN IF NOT EXISTS bank varchar(500),
+                   ADD COLUMN IF NOT EXISTS stut integer,
+                   ADD COLUMN IF NOT EXISTS shhesab varchar(500),
+                   ADD COLUMN IF NOT EXISTS travel boolean DEFAULT false,
+                   ADD COLUMN IF NOT EXISTS sh_sayad varchar(100),
+                   ADD COLUMN IF NOT EXISTS idfax integer DEFAULT 0,
+                   ADD COLUMN IF NOT EXISTS idkarpardaz integer DEFAULT 0,
+                   ADD COLUMN IF NOT EXISTS id_chk integer DEFAULT 0;
+ALTER TABLE tafseal ADD COLUMN IF NOT EXISTS credit_chk numeric(19,4) DEFAULT 0;
+
+-- close (chktmpins_sp): a cheque received with the invoice; @error 0 saved, 1 the same cheque
+-- number is already on this invoice.
+CREATE OR REPLACE FUNCTION chktmpins_sp(sh varchar, mab numeric, nowdate timestamp, paydate timestamp, idcast integer,
+  sharh varchar DEFAULT '', bank varchar DEFAULT '', stut integer DEFAULT 0, shhesab varchar DEFAULT '',
+  travel boolean DEFAULT false, sh_sayad varchar DEFAULT '', INOUT error integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF EXISTS (SELECT 1 FROM chktmp c WHERE c.idcast = chktmpins_sp.idcast AND c.sh = trim(chktmpins_sp.sh)
+               AND c.bank = chktmpins_sp.bank) THEN
+    error := 1; RETURN;
+  END IF;
+  INSERT INTO chktmp (idcast, sh, mab, nowdate, paydate, sharh, bank, stut, shhesab, travel, sh_sayad)
+  VALUES (idcast, trim(sh), mab, nowdate, paydate, sharh, bank, stut, shhesab, travel, sh_sayad);
+  error := 0;
+END $$;
+
+-- close: the branches of the closing window for the party @idcast.
+--  1 on opening: 0 balance (mand, tsh), 1 goods total (exp1), 2 additions and deductions
+--    (closetmp), 3 visitors, 4 cash boxes, 5 deductions (exp1sm), 6 additions (exp2sm),
+--    7 discount of the lines (sumtakh), 8 the last repayment days (salbon), 9 the cash box this
+--    user used last, 10 visitors defined (c), 11 banks, 12 duty and tax (sum_avma), 13 the last
+--    asset-sale flag (monprice), 14 the visitors' commission of the lines (visit), 15 the duty and
+--    tax account, 16 the bank this user's last card payment went to; 2 drop the cheques entered (cancel); 4 on saving: 0 total to pay (exp4),
+--    1 balance, 2 additions less deductions (summa), 3 duty and tax (sumav); 5 balance of visitor
+--    @idcast (mand, then tsh); 6 the cheques entered; 7 credit limit (cr); 8/10 drop the entered
+--    cheque @idtemp (@error); 11 the rows of invoice @numfact on ledger account @idkol with @stut;
+--    12 the visitor and levels of the party's last invoice; 13 the party's balance before
+--    document row @idnaghd; 14 cheque credit (cr2) and the party's cheques not yet due (sm).
+CREATE OR REPLACE FUNCTION close_sp(st integer, idcast integer DEFAULT 0, edit integer DEFAULT 0,
+  idnaghd bigint DEFAULT 0, iduser integer DEFAULT 0, date timestamp DEFAULT LOCALTIMESTAMP,
+  idtemp integer DEFAULT 0, idchk integer DEFAULT 0, numfact varchar DEFAULT '', idkol integer DEFAULT 0,
+  stut integer DEFAULT 0, INOUT error integer DEFAULT 0,
+  OUT c1 refcursor, OUT c2 refcursor, OUT c3 refcursor, OUT c4 refcursor, OUT c5 refcursor, OUT c6 refcursor,
+  OUT c7 refcursor, OUT c8 refcursor, OUT c9 refcursor, OUT c10 refcursor, OUT c11 refcursor, OUT c12 refcursor,
+  OUT c13 refcursor, OUT c14 refcursor, OUT c15 refcursor, OUT c16 refcursor, OUT c17 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE m numeric;
+BEGIN
+  IF st = 1 THEN
+    m := sales_balance(idcast);
+    -- the additions and deductions start from zero each time the window opens
+    DELETE FROM closetmp;
+    INSERT INTO closetmp (idmoin, mab, yad)
+      SELECT o.id, 0, '' FROM obdato o WHERE o.st_obdato IN (3, 4) AND COALESCE(o.stut,0) = 0 ORDER BY o.st_obdato, o.id;
+    OPEN c1 FOR SELECT abs(m) AS mand, sales_tsh(m) AS tsh;
+    OPEN c2 FOR SELECT COALESCE(round(SUM(t.numb * t.price)), 0) AS exp1 FROM prctmp t WHERE t.idcast = close_sp.idcast;
+    OPEN c3 FOR SELECT c.id, c.idmoin, o.msharh AS nam, c.mab, c.yad FROM closetmp c JOIN obdato o ON o.id = c.idmoin ORDER BY c.id;
+    OPEN c4 FOR SELECT 0 AS id, ''::varchar AS nam UNION ALL
+                SELECT t.id, t.nam FROM tafseal t WHERE t.isf = 1 AND COALESCE(t.stut,0) <> 1 ORDER BY 1;
+    OPEN c5 FOR SELECT t.id, t.nam FROM tafseal t
+      WHERE t.idmoin IN (SELECT o.id FROM obdato o WHERE o.st_obdato = 1) AND COALESCE(t.stut,0) <> 1 ORDER BY t.id;
+    OPEN c6 FOR SELECT COALESCE(SUM(c.mab),0) AS exp1sm FROM closetmp c WHERE c.idmoin IN (SELECT o.id FROM obdato o WHERE o.st_obdato = 4);
+    OPEN c7 FOR SELECT COALESCE(SUM(c.mab),0) AS exp2sm FROM closetmp c WHERE c.idmoin IN (SELECT o.id FROM obdato o WHERE o.st_obdato = 3);
+    OPEN c8 FOR SELECT COALESCE(round(SUM(t.numb * t.price * COALESCE(t.ptk,0) / 100)), 0) AS sumtakh FROM prctmp t WHERE t.idcast = close_sp.idcast;
+    OPEN c9 FOR SELECT n.salbon FROM naghd n WHERE n.idtafseal = close_sp.idcast AND n.stut = 101 ORDER BY n.id DESC LIMIT 1;
+    OPEN c10 FOR SELECT n.idtafseal FROM naghd n
+      WHERE n.idcuruser = iduser AND n.idmoin IN (SELECT o.id FROM obdato o WHERE o.st_obdato = 1) ORDER BY n.id DESC LIMIT 1;
+    OPEN c11 FOR SELECT count(*)::int AS c FROM tafseal t WHERE t.isf = 1;
+    OPEN c12 FOR SELECT t.id, t.nam FROM tafseal t
+      WHERE t.idmoin IN (SELECT o.id FROM obdato o WHERE o.st_obdato = 2) AND COALESCE(t.stut,0) <> 1 ORDER BY t.nam;
+    OPEN c13 FOR SELECT round(SUM((t.numb * t.price - t.numb * t.price * COALESCE(t.ptk,0) / 100)
+                                  * (COALESCE(t.per_av,0) + COALESCE(t.per_ma,0)) / 100)) AS sum_avma
+      FROM prctmp t WHERE t.idcast = close_sp.idcast HAVING SUM(COALESCE(t.per_av,0) + COALESCE(t.per_ma,0)) <> 0;
+    OPEN c14 FOR SELECT COALESCE(n.monprice,0)::int AS monprice FROM naghd n
+      WHERE n.idtafseal = close_sp.idcast AND n.stut = 101 ORDER BY n.id DESC LIMIT 1;
+    OPEN c15 FOR SELECT round(SUM(t.numb * t.price * COALESCE(t.per_visitor,0) / 100)) AS visit
+      FROM prctmp t WHERE t.idcast = close_sp.idcast HAVING SUM(COALESCE(t.per_visitor,0)) <> 0;
+    OPEN c16 FOR SELECT t.id, t.idkol, t.idmoin FROM tafseal t WHERE t.st_taf = 14;
+    OPEN c17 FOR SELECT n.idtafseal FROM naghd n
+      WHERE n.idcuruser = iduser AND n.stut = 115 AND n.idmoin IN (SELECT o.id FROM obdato o WHERE o.st_obdato = 2)
+      ORDER BY n.id DESC LIMIT 1;
+  ELSIF st = 2 THEN
+    DELETE FROM chktmp c WHERE c.idcast = close_sp.idcast;
+    DELETE FROM closetmp;
+  ELSIF st = 4 THEN
+    m := sales_balance(idcast);
+    OPEN c1 FOR SELECT COALESCE(round(SUM(t.numb * t.price - t.numb * t.price * COALESCE(t.ptk,0) / 100)), 0) AS exp4
+      FROM prctmp t WHERE t.idcast = close_sp.idcast;
+    OPEN c2 FOR SELECT abs(m) AS mand, sales_tsh(m) AS tsh;
+    OPEN c3 FOR SELECT COALESCE(SUM(CASE WHEN o.st_obdato = 3 THEN c.mab ELSE -c.mab END), 0) AS summa
+      FROM closetmp c JOIN obdato o ON o.id = c.idmoin;
+    OPEN c4 FOR SELECT COALESCE(round(SUM((t.numb * t.price - t.numb * t.price * COALESCE(t.ptk,0) / 100)
+                                  * (COALESCE(t.per_av,0) + COALESCE(t.per_ma,0)) / 100)), 0) AS sumav
+      FROM prctmp t WHERE t.idcast = close_sp.idcast;
+  ELSIF st = 5 THEN
+    m := sales_balance(idcast);
+    OPEN c1 FOR SELECT abs(m) AS mand;
+    OPEN c2 FOR SELECT sales_tsh(m) AS tsh;
+  ELSIF st = 6 THEN
+    OPEN c1 FOR SELECT c.id AS idtemp, c.sh, c.mab, c.paydate, c.bank, c.shhesab, c.stut, c.idfax, c.idkarpardaz,
+                       c.id_chk, c.sharh, c.sh_sayad
+      FROM chktmp c WHERE c.idcast = close_sp.idcast ORDER BY c.id;
+  ELSIF st = 7 THEN
+    OPEN c1 FOR SELECT COALESCE(t.mab, 0) AS cr FROM tafseal t WHERE t.id = close_sp.idcast;
+  ELSIF st IN (8, 10) THEN
+    DELETE FROM chktmp c WHERE c.id = idtemp AND c.idcast = close_sp.idcast;
+    error := CASE WHEN FOUND THEN 0 ELSE 1 END;
+  ELSIF st = 11 THEN
+    OPEN c1 FOR SELECT n.* FROM naghd n WHERE trim(n.numfact) = trim(close_sp.numfact) AND n.idkol = close_sp.idkol
+      AND n.stut = close_sp.stut ORDER BY n.id;
+  ELSIF st = 12 THEN
+    OPEN c1 FOR SELECT COALESCE(n.idvisitor,0) AS idvisitor, COALESCE(n.lastrec,0) AS lastrec, COALESCE(n.firstrec,0) AS firstrec
+      FROM naghd n WHERE n.idtafseal = close_sp.idcast AND n.stut = 101 ORDER BY n.id DESC LIMIT 1;
+  ELSIF st = 13 THEN
+    OPEN c1 FOR SELECT COALESCE(SUM(n.bed - n.bas), 0) AS mand FROM naghd n
+      WHERE n.idtafseal = (SELECT x.idtafseal FROM naghd x WHERE x.id = idnaghd) AND n.id < idnaghd;
+  ELSIF st = 14 THEN
+    OPEN c1 FOR SELECT COALESCE(t.credit_chk, 0) AS cr2 FROM tafseal t WHERE t.id = close_sp.idcast;
+    OPEN c2 FOR SELECT COALESCE(SUM(k.mab), 0) AS sm FROM chk k WHERE k.idcast = close_sp.idcast AND k.paydate >= date_trunc('day', date);
+  END IF;
+END $$;
+
+-- a1 (F6, update_prctmp_lastprice): copies each line's last purchase price (prc.lastpric) onto
+-- the open invoice's lines before the price check; @err 0.
+CREATE OR REPLACE FUNCTION update_prctmp_lastprice_sp(st integer DEFAULT 1, idcast integer DEFAULT 0, INOUT err integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  UPDATE prctmp t SET lastprice = COALESCE(p.lastpric, 0) FROM prc p WHERE p.id = t.cod AND t.idcast = update_prctmp_lastprice_sp.idcast;
+  err := 0;
+END $$;
+
+-- prctmp (price check before closing): st 1 the lines sold under their last purchase price.
+CREATE OR REPLACE FUNCTION prctmp_mprc_sp(st integer DEFAULT 1, idcast integer DEFAULT 0)
+RETURNS TABLE (id integer, nam varchar, numb numeric, price numeric, lastprice numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT t.id, p.nam, t.numb, t.price, t.lastprice FROM prctmp t LEFT JOIN prc p ON p.id = t.cod
+  WHERE $1 = 1 AND t.idcast = $2 AND t.price < COALESCE(t.lastprice, 0) ORDER BY t.id
+$$;
+
+-- prctmp (price check): st 1 sets the price of line @id.
+CREATE OR REPLACE FUNCTION prctmp_sp(st integer, id integer, price numeric) RETURNS void
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 1 THEN UPDATE prctmp t SET price = prctmp_sp.price WHERE t.id = prctmp_sp.id; END IF;
+END $$;
+
+-- The views the inline SQL reads as fn_x() take the columns added above.
+CREATE OR REPLACE VIEW fn_prc AS SELECT * FROM prc;
+CREATE OR REPLACE VIEW fn_prctmp AS SELECT * FROM prctmp;
+CREATE OR REPLACE VIEW fn_mainfprc AS SELECT * FROM mainfprc;
+
+-- view, view2, view_all (earlier invoices and documents of the party @idcast):
+--  1 the party's rows (naghd), newest first; 3 document @numfact: 0 its goods lines,
+--    1 its bank rows, 2 cheques (chkmab), 3 card payments (kartmab), 4 cash (nmab),
+--    5 additions and deductions; 11 @m = the document kind (stut) of the party's row in
+--    document @id; 12/13/14 open sales invoice @numfacto (party row @idnaghd) again for
+--    editing on the party's account (@error 0, 1 when lines are already open there);
+--  15 the party's balance (mand, tsh); 16 the party (nam) of document @numfacto's invoice row;
+--  17 1 when document @numfact is older than @days days, else 0.
+CREATE OR REPLACE FUNCTION view_sp(st integer, idcast integer DEFAULT 0, id numeric DEFAULT 0,
+  numfact bigint DEFAULT 0, numfacto varchar DEFAULT '', idchk integer DEFAULT 0, idnaghd bigint DEFAULT 0,
+  days integer DEFAULT 0, INOUT m integer DEFAULT 0, INOUT error integer DEFAULT 0,
+  OUT c1 refcursor, OUT c2 refcursor, OUT c3 refcursor, OUT c4 refcursor, OUT c5 refcursor, OUT c6 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE mm numeric; nf bigint;
+BEGIN
+  IF st = 1 THEN
+    OPEN c1 FOR
+      SELECT n.id, trim(n.numfact) AS numfact, to_char(n.dat, 'YYYY/MM/DD') AS dat, n.sharh, n.bed, n.bas,
+             n.mand, n.tsh, n.stut, COALESCE(n.yad, '') AS yad, COALESCE(n.radifid, 0) AS radifid, n.idtafseal,
+             COALESCE(n.idchk, 0) AS idchk, n.edit, COALESCE(n.bank_asi, 0) AS bank_asi, n.idsanad
+      FROM naghd n WHERE n.idtafseal = view_sp.idcast ORDER BY n.dat DESC, n.id DESC;
+  ELSIF st = 3 THEN
+    nf := numfact;
+    OPEN c1 FOR SELECT f.id, f.cod, COALESCE(p.nam, f.nam) AS nam, f.numb, COALESCE(f.box,1)::int AS box, f.price,
+                       COALESCE(f.ptk,0) AS ptk, round(f.numb * f.price) AS mab, f.yad, a.nam AS anbar
+      FROM mainfprc f LEFT JOIN prc p ON p.id = f.cod LEFT JOIN anbar a ON a.id = f.idanbar
+      WHERE f.idtot = nf ORDER BY f.id;
+    OPEN c2 FOR SELECT n.id, t.nam, n.bed, n.bas, n.sharh FROM naghd n LEFT JOIN tafseal t ON t.id = n.idtafseal
+      WHERE n.idsanad = nf AND n.stut = 115 ORDER BY n.id;
+    OPEN c3 FOR SELECT COALESCE(SUM(n.bed),0) AS chkmab FROM naghd n WHERE n.idsanad = nf AND n.stut = 3;
+    OPEN c4 FOR SELECT COALESCE(SUM(n.bed),0) AS kartmab FROM naghd n WHERE n.idsanad = nf AND n.stut = 115;
+    OPEN c5 FOR SELECT COALESCE(SUM(n.bed),0) AS nmab FROM naghd n WHERE n.idsanad = nf AND n.stut = 1;
+    OPEN c6 FOR SELECT n.id, n.sharh, n.bed, n.bas FROM naghd n WHERE n.idsanad = nf AND n.stut IN (14, 40) ORDER BY n.id;
+  ELSIF st = 11 THEN
+    SELECT COALESCE(MAX(n.stut), 0) INTO m FROM naghd n WHERE n.idsanad = id::bigint AND n.idtafseal = view_sp.idcast;
+  ELSIF st IN (12, 13, 14) THEN
+    nf := NULLIF(trim(numfacto), '')::bigint;
+    IF EXISTS (SELECT 1 FROM prctmp t WHERE t.idcast = view_sp.idcast) THEN error := 1; RETURN; END IF;
+    INSERT INTO prctmp (cod, numb, idcast, price, box, pric, idtot, stut, mainid, idanbar, tp, ptk, wi, dat, yad,
+                        per_ma, per_av, per_visitor, euprice, exp_dat, numfacto, bachnumber, numb2)
+      SELECT f.cod, f.numb, view_sp.idcast, f.price, f.box, f.pric, 0, 0, f.mainid, f.idanbar, f.tp, f.ptk, f.wi, f.dat,
+             f.yad, f.per_ma, f.per_av, f.per_visitor, f.euprice, f.exp_dat, f.idtot, f.bachnumber, f.numb2
+      FROM mainfprc f WHERE f.idtot = nf ORDER BY f.id;
+    UPDATE tafseal t SET idnaghd_edit = idnaghd WHERE t.id = view_sp.idcast;
+    error := 0;
+  ELSIF st = 15 THEN
+    mm := sales_balance(idcast);
+    OPEN c1 FOR SELECT abs(mm) AS mand, sales_tsh(mm) AS tsh;
+  ELSIF st = 16 THEN
+    OPEN c1 FOR SELECT t.nam FROM naghd n JOIN tafseal t ON t.id = n.idtafseal
+      WHERE n.idsanad = NULLIF(trim(numfacto), '')::bigint AND n.stut IN (101, 102) LIMIT 1;
+  ELSIF st = 17 THEN
+    OPEN c1 FOR SELECT CASE WHEN EXISTS (SELECT 1 FROM sanad s WHERE s.idsanad = numfact
+                                          AND s.dat < LOCALTIMESTAMP - make_interval(days => COALESCE(days,0)))
+                       THEN 1 ELSE 0 END AS n;
+  END IF;
+END $$;
+
+-- view, frm_show_asnad (the document of an invoice): st 1 for document @idsanad: 0 its header
+-- (dat, sharh, curusernam, stut), 1 its rows with their accounts, 2 its cheques, 3 when it was
+-- entered (ndat).
+CREATE OR REPLACE FUNCTION asnad_sp(st integer DEFAULT 1, numfact varchar DEFAULT '', idsanad bigint DEFAULT 0,
+  OUT c1 refcursor, OUT c2 refcursor, OUT c3 refcursor, OUT c4 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  OPEN c1 FOR SELECT to_char(s.dat, 'YYYY/MM/DD') AS dat, s.sharh, u.curusernam, s.stut
+    FROM sanad s LEFT JOIN LATERAL (SELECT n.curusernam FROM naghd n WHERE n.idsanad = s.idsanad ORDER BY n.id LIMIT 1) u ON true
+    WHERE s.idsanad = asnad_sp.idsanad;
+  OPEN c2 FOR SELECT n.id, n.idkol, n.idmoin, n.idtafseal, t.nam, n.sharh, n.bed, n.bas, n.stut, n.yad
+    FROM naghd n LEFT JOIN tafseal t ON t.id = n.idtafseal WHERE n.idsanad = asnad_sp.idsanad ORDER BY n.id;
+  OPEN c3 FOR SELECT k.id, k.sh, k.mab, k.paydate, k.bank, k.stut FROM chk k WHERE k.numfact = asnad_sp.idsanad ORDER BY k.id;
+  OPEN c4 FOR SELECT to_char(MIN(n.nowdate), 'YYYY/MM/DD HH24:MI') AS ndat FROM naghd n WHERE n.idsanad = asnad_sp.idsanad;
+END $$;
+
+-- opencast (open accounts), a1 (F1), cast: the parties with an invoice open in the sales window.
+--  1 those whose name matches @sstr (id, nam, stut, lines, sum); 2/3 the party @id's state (stut,
+--  3 = open in a window); 4 release party @id (-1 while it has lines, else 0); 5 mark party
+--  @idcast open in the window (stut 3);
+--  6 the parties with open invoices.
+CREATE OR REPLACE FUNCTION opencast_sp(st integer, sstr varchar DEFAULT '%%', id integer DEFAULT 0,
+  idcast integer DEFAULT 0, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st IN (1, 6) THEN
+    OPEN c1 FOR
+      SELECT t.id, t.nam, COALESCE(t.stut,0) AS stut, count(p.id)::int AS lines, round(SUM(p.numb * p.price)) AS sumfactor
+      FROM tafseal t JOIN prctmp p ON p.idcast = t.id
+      WHERE st = 6 OR COALESCE(t.nam,'') LIKE COALESCE(NULLIF(sstr,''),'%%') OR t.id::text LIKE COALESCE(NULLIF(sstr,''),'%%')
+      GROUP BY t.id, t.nam, t.stut ORDER BY t.nam;
+  ELSIF st IN (2, 3) THEN
+    OPEN c1 FOR SELECT COALESCE(t.stut,0) AS stut FROM tafseal t WHERE t.id = opencast_sp.id;
+  ELSIF st = 4 THEN
+    UPDATE tafseal t SET stut = CASE WHEN EXISTS (SELECT 1 FROM prctmp p WHERE p.idcast = opencast_sp.id) THEN -1 ELSE 0 END
+    WHERE t.id = opencast_sp.id AND t.stut IN (3, -1);
+  ELSIF st = 5 THEN
+    UPDATE tafseal t SET stut = 3 WHERE t.id = opencast_sp.idcast;
+  END IF;
+END $$;
+
+ALTER TABLE prc ADD COLUMN IF NOT EXISTS euprice numeric(19,4) DEFAULT 0;
+
+-- copyfactor, copy_convertfactor (search_castcopy): the parties to copy an invoice to (name or
+-- code matching @sstr).
+CREATE OR REPLACE FUNCTION copyfactor_castq(sstr varchar DEFAULT '%%')
+RETURNS TABLE (id integer, nam varchar, stut integer)
+LANGUAGE sql STABLE AS $$
+  SELECT t.id, t.nam, COALESCE(t.stut,0) FROM tafseal t
+  WHERE COALESCE(t.is_cast,0) = 1 AND COALESCE(t.stut,0) <> 1
+    AND (COALESCE(t.nam,'') LIKE '%' || COALESCE($1,'') || '%' OR t.id::text LIKE '%' || COALESCE($1,'') || '%')
+  ORDER BY t.nam
+$$;
+
+-- copyfactor: st 1 @outvar = 1 when the sales invoice of document @shfactor exists, else 0; st 2 its lines.
+CREATE OR REPLACE FUNCTION copyfactor(st integer, shfactor bigint DEFAULT 0, INOUT outvar integer DEFAULT 0, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE d bigint := shfactor;
+BEGIN
+  IF st = 1 THEN
+    outvar := CASE WHEN EXISTS (SELECT 1 FROM mainfprc f WHERE f.idtot = d AND f.stut = 1) THEN 1 ELSE 0 END;
+  ELSIF st = 2 THEN
+    OPEN c1 FOR SELECT f.cod, f.idanbar, COALESCE(p.nam, f.nam) AS nam, f.price, f.numb, COALESCE(f.ptk,0) AS ptk,
+                       COALESCE(f.yad,'') AS yad, COALESCE(f.numb2,0) AS numb2, COALESCE(f.box,1)::int AS box, f.mainid
+      FROM mainfprc f LEFT JOIN prc p ON p.id = f.cod WHERE f.idtot = d AND f.stut = 1 ORDER BY f.id;
+  END IF;
+END $$;
+
+-- copy_convertfactor: st 1 @outvar = 1 when the invoice of document @shfactor (sale, purchase or return) exists;
+-- st 2 its lines, to be entered as a sale, a purchase or a purchase return.
+CREATE OR REPLACE FUNCTION copyfactor_convert(st integer, shfactor bigint DEFAULT 0, INOUT outvar integer DEFAULT 0, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE d bigint := shfactor;
+BEGIN
+  IF st = 1 THEN
+    outvar := CASE WHEN EXISTS (SELECT 1 FROM mainfprc f WHERE f.idtot = d) THEN 1 ELSE 0 END;
+  ELSIF st = 2 THEN
+    OPEN c1 FOR SELECT f.cod, f.idanbar, COALESCE(p.nam, f.nam) AS nam, f.price, f.numb, COALESCE(f.ptk,0) AS ptk,
+                       COALESCE(f.yad,'') AS yad, COALESCE(f.numb2,0) AS numb2, COALESCE(f.box,1)::int AS box, f.mainid, f.stut
+      FROM mainfprc f LEFT JOIN prc p ON p.id = f.cod WHERE f.idtot = d ORDER BY f.id;
+  END IF;
+END $$;
+
+-- a1, bayprctmp, copyfactor, copy_convertfactor (chk_anbar_permision): st 1 the permission
+-- code (idchild) of warehouse @idanbar.
+CREATE OR REPLACE FUNCTION anbar_permision(idanbar integer, st integer DEFAULT 1)
+RETURNS TABLE (id integer, nam varchar, idchild integer)
+LANGUAGE sql STABLE AS $$
+  SELECT a.id, a.nam, COALESCE(a.idchild, 0) FROM anbar a WHERE $2 = 1 AND a.id = $1
+$$;
+
+-- The lines of a purchase invoice being entered (bay, bayprctmp), per supplier (idcast).
+ALTER TABLE bayprctmp ADD COLUMN IF NOT EXISTS cod integer,
+                      ADD COLUMN IF NOT EXISTS nam varchar(500),
+                      ADD COLUMN IF NOT EXISTS unam varchar(500),
+                      ADD COLUMN IF NOT EXISTS pric numeric(19,4),
+                      ADD COLUMN IF NOT EXISTS price numeric(19,4),
+                      ADD COLUMN IF NOT EXISTS box numeric(19,4),
+                      ADD COLUMN IF NOT EXISTS unit varchar(500),
+                      ADD COLUMN IF NOT EXISTS stut integer,
+                      ADD COLUMN IF NOT EXISTS mainid integer,
+                      ADD COLUMN IF NOT EXISTS ptk numeric(19,4),
+                      ADD COLUMN IF NOT EXISTS idanbar integer,
+                      ADD COLUMN IF NOT EXISTS dat timestamp(0),
+                      ADD COLUMN IF NOT EXISTS numb numeric(19,4),
+                      ADD COLUMN IF NOT EXISTS vi_numb varchar(100),
+                      ADD COLUMN IF NOT EXISTS radif integer,
+                      ADD COLUMN IF NOT EXISTS exp_dat timestamp(3),
+                      ADD COLUMN IF NOT EXISTS yad text,
+                      ADD COLUMN IF NOT EXISTS wi numeric(19,4),
+                      ADD COLUMN IF NOT EXISTS per_ma numeric(19,4),
+                      ADD COLUMN IF NOT EXISTS per_av numeric(19,4),
+                      ADD COLUMN IF NOT EXISTS euprice numeric(19,4),
+                      ADD COLUMN IF NOT EXISTS pfactor integer,
+                      ADD COLUMN IF NOT EXISTS bachnumber varchar(100),
+                      ADD COLUMN IF NOT EXISTS cod_darie varchar(100),
+                      ADD COLUMN IF NOT EXISTS numb2 numeric(19,4) DEFAULT 0;
+ALTER TABLE prc ADD COLUMN IF NOT EXISTS hightpricekol numeric(19,4) DEFAULT 0,
+                ADD COLUMN IF NOT EXISTS lowpricekol numeric(19,4) DEFAULT 0,
+                ADD COLUMN IF NOT EXISTS cod_darie varchar(100);
+
+-- bay: the goods to buy, of warehouse @idanbar (0 = every warehouse), matching @sstr.
+DROP FUNCTION IF EXISTS prcq_bay(integer, integer, varchar, integer);
+CREATE OR REPLACE FUNCTION prcq_bay(idanbar integer, ns integer DEFAULT 0, sstr varchar DEFAULT '%%', idcast integer DEFAULT 0)
+RETURNS TABLE (id integer, unam varchar, nam varchar, numb numeric, box integer, unit varchar, pric numeric,
+  price numeric, lastpric numeric, mainid integer, idanbar integer, anbar varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT p.id, p.unam, p.nam, COALESCE(p.numb,0), COALESCE(p.box,1)::int, p.unit, COALESCE(p.pric,0),
+         COALESCE(p.price,0), COALESCE(p.lastpric,0), COALESCE(p.mainid, p.id), p.idanbar, a.nam
+  FROM prc p LEFT JOIN anbar a ON a.id = p.idanbar
+  WHERE COALESCE(p.stut,0) = 0 AND ($1 = 0 OR p.idanbar = $1) AND COALESCE(p.ktype,0) <> 2
+    AND (COALESCE(p.nam,'') LIKE COALESCE(NULLIF($3,''),'%%') OR COALESCE(p.unam,'') LIKE COALESCE(NULLIF($3,''),'%%')
+         OR p.id::text LIKE COALESCE(NULLIF($3,''),'%%') OR COALESCE(p.barcod,'') LIKE COALESCE(NULLIF($3,''),'%%'))
+  ORDER BY p.nam
+$$;
+
+-- bayprctmp (insintobayprctmp_sp), copy_convertfactor: adds a line to the supplier's purchase
+-- invoice being entered; @outvar 0 added, 1 the good is unknown.
+CREATE OR REPLACE FUNCTION bayprctmpins_sp(cod integer, nam varchar DEFAULT '', unam varchar DEFAULT '',
+  pric numeric DEFAULT 0, price numeric DEFAULT 0, box numeric DEFAULT 1, unit varchar DEFAULT '',
+  idcast integer DEFAULT 0, stut integer DEFAULT 0, mainid integer DEFAULT 0, ptk numeric DEFAULT 0,
+  idanbar integer DEFAULT 1, dat timestamp DEFAULT LOCALTIMESTAMP, numb numeric DEFAULT 0, vi_numb varchar DEFAULT '',
+  radif integer DEFAULT 0, exp_dat varchar DEFAULT '', yad text DEFAULT '', wi double precision DEFAULT 0,
+  per_ma double precision DEFAULT 0, per_av double precision DEFAULT 0, euprice numeric DEFAULT 0,
+  pfactor integer DEFAULT 0, bachnumber varchar DEFAULT '', cod_darie varchar DEFAULT '', numb2 numeric DEFAULT 0,
+  INOUT outvar integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE e timestamp; uid integer;
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM prc p WHERE p.id = cod) THEN outvar := 1; RETURN; END IF;
+  BEGIN e := NULLIF(trim(exp_dat), '')::timestamp; EXCEPTION WHEN others THEN e := NULL; END;
+  SELECT cu.curuserid INTO uid FROM currentuser cu LIMIT 1;
+  INSERT INTO bayprctmp (cod, nam, unam, pric, price, box, unit, idcast, stut, mainid, ptk, idanbar, dat, numb, vi_numb,
+                         radif, exp_dat, yad, wi, per_ma, per_av, euprice, pfactor, bachnumber, cod_darie, numb2, idcuruser)
+  VALUES (cod, nam, unam, pric, price, box, unit, idcast, stut, mainid, ptk, idanbar, dat, numb, vi_numb,
+          CASE WHEN COALESCE(radif,0) = 0 THEN COALESCE((SELECT MAX(b.radif) FROM bayprctmp b WHERE b.idcast = bayprctmpins_sp.idcast), 0) + 1 ELSE radif END,
+          e, yad, wi, per_ma, per_av, euprice, pfactor, bachnumber, cod_darie, numb2, uid);
+  outvar := 0;
+END $$;
+
+-- bayprctmp, bayprctmp_edit, copy_convertfactor: the purchase line window's branches.
+--  1 good @id (prc row, prickol its carton price), then its currency price; 2 the last price
+--  good @cod (its mainid) was bought at from supplier @idca (mpric); 3 @outvar = the next line number of supplier @idcast;
+--  6 the earlier purchases of good @mainid from supplier @idcast; 7 the warehouses, then the one
+--  supplier @idcast's last line went to (else the first); 8 line @idbayprctmp; 9 cartons/units text of @numb
+--  (numbtxt_final); 10 whether good @cod carries duty and tax (c).
+CREATE OR REPLACE FUNCTION bayprctmp_sp(st integer, id integer DEFAULT 0, cod integer DEFAULT 0, idca integer DEFAULT 0,
+  idcast integer DEFAULT 0, mainid integer DEFAULT 0, idbayprctmp integer DEFAULT 0, numb numeric DEFAULT 0,
+  box numeric DEFAULT 1, INOUT outvar integer DEFAULT 0, OUT c1 refcursor, OUT c2 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 1 THEN
+    OPEN c1 FOR SELECT p.id, COALESCE(p.mainid, p.id) AS mainid, p.nam, p.unam, COALESCE(p.f_j,0) <> 0 AS f_j,
+                       COALESCE(p.active_numb2,0) AS active_numb2,
+                       COALESCE(p.box,1)::int AS box, p.unit, COALESCE(p.pric,0) AS pric, COALESCE(p.price,0) AS price,
+                       COALESCE(p.lowprice,0) AS lowprice, COALESCE(p.hightprice,0) AS hightprice,
+                       COALESCE(p.lowpricekol,0) AS lowpricekol, COALESCE(p.hightpricekol,0) AS hightpricekol,
+                       COALESCE(p.cod_darie,'') AS cod_darie, p.idanbar, COALESCE(p.per_av,0) AS per_av, COALESCE(p.per_ma,0) AS per_ma,
+                       COALESCE(p.wi,0) AS wi, round(COALESCE(p.pric,0) * COALESCE(p.box,1)) AS prickol
+      FROM prc p WHERE p.id = bayprctmp_sp.id;
+    OPEN c2 FOR SELECT COALESCE(p.euprice,0) AS euprice FROM prc p WHERE p.id = bayprctmp_sp.id;
+  ELSIF st = 2 THEN
+    OPEN c1 FOR SELECT f.price AS mpric FROM mainfprc f WHERE f.mainid = bayprctmp_sp.cod AND f.idcast = idca AND f.stut = 2
+      ORDER BY f.dat DESC, f.id DESC LIMIT 1;
+  ELSIF st = 3 THEN
+    SELECT COALESCE(MAX(b.radif), 0) + 1 INTO outvar FROM bayprctmp b WHERE b.idcast = bayprctmp_sp.idcast;
+  ELSIF st = 6 THEN
+    OPEN c1 FOR SELECT f.idtot, to_char(f.dat, 'YYYY/MM/DD') AS dat, f.numb, f.box, f.price, COALESCE(f.ptk,0) AS ptk
+      FROM mainfprc f WHERE f.mainid = bayprctmp_sp.mainid AND f.idcast = bayprctmp_sp.idcast AND f.stut = 2
+      ORDER BY f.dat DESC, f.id DESC;
+  ELSIF st = 7 THEN
+    OPEN c1 FOR SELECT a.id, a.nam FROM anbar a WHERE COALESCE(a.stut,0) = 0 ORDER BY a.id;
+    OPEN c2 FOR SELECT COALESCE((SELECT b.idanbar FROM bayprctmp b WHERE b.idcast = bayprctmp_sp.idcast ORDER BY b.id DESC LIMIT 1),
+                                (SELECT MIN(a.id) FROM anbar a WHERE COALESCE(a.stut,0) = 0), 1) AS idanbar;
+  ELSIF st = 8 THEN
+    OPEN c1 FOR SELECT b.*, round(b.numb / NULLIF(COALESCE(b.box,1),0), 4) AS numbf FROM bayprctmp b WHERE b.id = idbayprctmp;
+  ELSIF st = 9 THEN
+    OPEN c1 FOR SELECT floor(numb / NULLIF(box,0))::text || '/' || (numb - floor(numb / NULLIF(box,0)) * box)::int::text AS numbtxt_final;
+  ELSIF st = 10 THEN
+    OPEN c1 FOR SELECT CASE WHEN COALESCE(p.per_av,0) + COALESCE(p.per_ma,0) <> 0 THEN 1 ELSE 0 END AS c FROM prc p WHERE p.id = cod;
+  END IF;
+END $$;
+
+-- bay: the supplier's purchase invoice being entered (a line's purchase price is its pric).
+--  1 its lines, then the totals (sumkol goods, sumtakh discount, sumav duty and tax);
+--  3 delete line @id; 4 renumber the lines after line number @delradif was removed;
+--  12 @cont = proformas numbered @idn on the supplier's account.
+CREATE OR REPLACE FUNCTION bay_sp(st integer, idcast integer DEFAULT 0, id integer DEFAULT 0, delradif integer DEFAULT 0,
+  dg_rowcount integer DEFAULT 0, idn integer DEFAULT 0, INOUT cont integer DEFAULT 0, OUT c1 refcursor, OUT c2 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 1 THEN
+    OPEN c1 FOR SELECT b.id, b.radif, b.cod, COALESCE(p.nam, b.nam) AS nam, b.numb, COALESCE(b.box,1)::int AS box,
+                       b.pric AS price, COALESCE(b.ptk,0) AS ptk, round(b.numb * b.pric) AS mab, a.nam AS anbar, b.mainid,
+                       b.idanbar, b.yad, to_char(b.exp_dat, 'YYYY/MM/DD') AS exp_dat, b.pfactor
+      FROM bayprctmp b LEFT JOIN prc p ON p.id = b.cod LEFT JOIN anbar a ON a.id = b.idanbar
+      WHERE b.idcast = bay_sp.idcast ORDER BY b.radif, b.id;
+    OPEN c2 FOR SELECT round(SUM(b.numb * b.pric)) AS sumkol, round(SUM(b.numb * b.pric * COALESCE(b.ptk,0) / 100)) AS sumtakh,
+                       round(SUM((b.numb * b.pric - b.numb * b.pric * COALESCE(b.ptk,0) / 100) * (COALESCE(b.per_av,0) + COALESCE(b.per_ma,0)) / 100)) AS sumav
+      FROM bayprctmp b WHERE b.idcast = bay_sp.idcast HAVING count(*) > 0;
+  ELSIF st = 3 THEN
+    DELETE FROM bayprctmp b WHERE b.id = bay_sp.id AND b.idcast = bay_sp.idcast;
+  ELSIF st = 4 THEN
+    UPDATE bayprctmp b SET radif = b.radif - 1 WHERE b.idcast = bay_sp.idcast AND b.radif > delradif;
+  ELSIF st = 12 THEN
+    SELECT count(*)::int INTO cont FROM sefaresh s WHERE s.id = idn AND s.idcast = bay_sp.idcast AND s.kind = 1;
+  END IF;
+END $$;
