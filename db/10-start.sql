@@ -1175,3 +1175,141 @@ BEGIN
     END IF;
   END IF;
 END $$;
+
+-- ---------------------------------------------------------------- closing voucher
+
+ALTER TABLE sanad ADD COLUMN IF NOT EXISTS ekh integer;
+ALTER TABLE kol ADD COLUMN IF NOT EXISTS koltypeid integer;
+
+-- err_sanad: the vouchers whose debits and credits differ (the closing checks there are none)
+CREATE OR REPLACE VIEW err_sanad AS
+  SELECT n.idsanad, n.numfact, sum(n.bed) AS bed, sum(n.bas) AS bas
+  FROM naghd n GROUP BY n.idsanad, n.numfact HAVING sum(n.bed) <> sum(n.bas);
+
+-- The balance of every detail account, with the kind of its kol: 2 temporary (profit and loss:
+-- purchases, sales, income, expenses, cost of sales, other), 1 permanent (balance sheet, the
+-- profit and loss summary and memorandum accounts).
+CREATE OR REPLACE FUNCTION ekh_mandeh(p_rs integer) RETURNS TABLE(idkol integer, idmoin integer, idtafseal integer,
+    cod_kol integer, cod_moin integer, cod_tafseal integer, nam varchar, bed numeric, bas numeric, mand numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT n.idkol, n.idmoin, n.idtafseal, max(k.idkol), max(o.idmoin), max(t.tafseal),
+         max(coalesce(t.nam, o.msharh, k.sharh))::varchar,
+         CASE WHEN sum(n.bed - n.bas) > 0 THEN sum(n.bed - n.bas) ELSE 0 END,
+         CASE WHEN sum(n.bed - n.bas) < 0 THEN sum(n.bas - n.bed) ELSE 0 END,
+         sum(n.bed - n.bas)
+  FROM naghd n
+  JOIN kol k ON k.id = n.idkol
+  LEFT JOIN obdato o ON o.id = n.idmoin
+  LEFT JOIN tafseal t ON t.id = n.idtafseal
+  WHERE CASE WHEN coalesce(k.koltypeid, 0) IN (2, 3, 6, 7, 8, 9) THEN 2 ELSE 1 END = p_rs
+  GROUP BY n.idkol, n.idmoin, n.idtafseal
+  HAVING sum(n.bed - n.bas) <> 0
+  ORDER BY 4, 5, 6;
+$$;
+
+-- The goods in stock at the end of the period, valued at their average price.
+CREATE OR REPLACE FUNCTION ekh_kala() RETURNS TABLE(id integer, nam varchar, unit varchar, numb numeric,
+    pric numeric, mab numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT p.id, p.nam, p.unit, p.numb, coalesce(p.avg_pric, p.pric, 0), round(p.numb * coalesce(p.avg_pric, p.pric, 0), 0)
+  FROM prc p WHERE coalesce(p.numb, 0) <> 0 AND coalesce(p.stut, 0) <> 1 ORDER BY p.nam;
+$$;
+
+-- Adds a closing voucher: its number, header (ekh = stage) and the lines in the temporary
+-- table ekh_lines (idkol, idmoin, idtafseal, bed, bas); returns the voucher number.
+CREATE OR REPLACE FUNCTION ekh_post(p_dat timestamp, p_ekh integer, p_sharh varchar) RETURNS bigint
+LANGUAGE plpgsql AS $$
+DECLARE v_no bigint; v_sum numeric; v_user integer; v_unam varchar;
+BEGIN
+  SELECT coalesce(sum(l.bed), 0) INTO v_sum FROM ekh_lines l;
+  v_no := greatest(coalesce((SELECT max(s.idsanad) FROM sanad s), 0), coalesce((SELECT max(n.idsanad) FROM naghd n), 0)) + 1;
+  SELECT c.curuserid, c.curuser INTO v_user, v_unam FROM currentuser c ORDER BY c.logindate DESC NULLS LAST LIMIT 1;
+  INSERT INTO sanad (idsanad, dat, sharh, stut, sumsanad, taid, sel, deluserid, add_zero, ekh, ref, fchk, mchk, vchk)
+  VALUES (v_no, p_dat, p_sharh, 0, v_sum, 0, 0, 0, 0, p_ekh, 0, 0, 0, 0);
+  INSERT INTO naghd (numfact, idsanad, bas, bed, dat, stut, sharh, sstut, idcast, idcuruser, curusernam, lastrec,
+      idchk, idpc, firstrec, idkol, idmoin, idtafseal, radifid, takh, mand, tsh, nowdate, edit, date_edit,
+      iduser_edit, idvisitor, mand_tasvie, monprice, koltype, aghsati, efte, mand2, radifid2, tsh2, send_sms,
+      id_rel, lvl7, lvl8, idtaf2)
+  SELECT left(v_no::text, 10), v_no, l.bas, l.bed, p_dat, 0, p_sharh, 0, 0, coalesce(v_user, 0), v_unam, 0,
+      0, 0, 0, l.idkol, l.idmoin, l.idtafseal, 0, 0, 0, to_char(LOCALTIMESTAMP, 'HH24:MI:SS'), LOCALTIMESTAMP, false,
+      LOCALTIMESTAMP, 0, 0, 0, 0, 0, false, 0, 0, 0, '', 0, 0, 0, 0, 0
+  FROM ekh_lines l WHERE l.bed <> 0 OR l.bas <> 0;
+  RETURN v_no;
+END $$;
+
+-- sanad_ekhtetamiya («سند اختتامیه»), sabt_ekhtatamiya: the four closing steps. @st 2 / 5 / 7 / 9
+-- prepare the lists of the next step (they are read as they stand); @st 3 the lists: goods in
+-- stock, temporary accounts, the profit and loss summary (tax), permanent accounts; @st 11 / 12
+-- one list by detail / by moin (@rs 0 goods, 2 temporary, 1 permanent); @st 1 the number of
+-- closing vouchers (c). sabt_ekhtatamiya saves a step on @dat and returns the voucher in
+-- @idsanad: @st 4 the goods (step 1), @st 6 closes the temporary accounts into the profit and
+-- loss account (auto-posting detail 16), @st 8 moves the year's profit or loss to accumulated
+-- profit (32) after the tax reserve (33), @st 10 closes the permanent accounts into the closing
+-- account (10).
+CREATE OR REPLACE FUNCTION sanad_ekhtamiya_sp(st integer, rs integer DEFAULT 0, dat timestamp DEFAULT NULL,
+    INOUT idsanad integer DEFAULT 0, OUT t0 refcursor, OUT t1 refcursor, OUT t2 refcursor, OUT t3 refcursor)
+LANGUAGE plpgsql AS $$
+DECLARE v_taf integer; v_taf2 integer; v_kol integer; v_moin integer; v_mand numeric;
+BEGIN
+  IF st = 1 THEN
+    OPEN t0 FOR SELECT count(*)::integer AS c FROM sanad s WHERE coalesce(s.ekh, 0) <> 0;
+  ELSIF st = 3 THEN
+    OPEN t0 FOR SELECT * FROM ekh_kala();
+    OPEN t1 FOR SELECT * FROM ekh_mandeh(2);
+    OPEN t2 FOR SELECT * FROM ekh_mandeh(1) m WHERE m.idkol IN (SELECT k.id FROM kol k WHERE k.koltypeid = 10);
+    OPEN t3 FOR SELECT * FROM ekh_mandeh(1);
+  ELSIF st = 11 THEN
+    IF rs = 0 THEN
+      OPEN t0 FOR SELECT * FROM ekh_kala();
+    ELSE
+      OPEN t0 FOR SELECT * FROM ekh_mandeh(rs);
+    END IF;
+  ELSIF st = 12 THEN
+    IF rs = 0 THEN
+      OPEN t0 FOR SELECT * FROM ekh_kala();
+    ELSE
+      OPEN t0 FOR SELECT m.idkol, m.idmoin, max(m.cod_kol) AS cod_kol, max(m.cod_moin) AS cod_moin,
+          max(o.msharh) AS nam, CASE WHEN sum(m.mand) > 0 THEN sum(m.mand) ELSE 0 END AS bed,
+          CASE WHEN sum(m.mand) < 0 THEN -sum(m.mand) ELSE 0 END AS bas, sum(m.mand) AS mand
+        FROM ekh_mandeh(rs) m LEFT JOIN obdato o ON o.id = m.idmoin
+        GROUP BY m.idkol, m.idmoin ORDER BY 3, 4;
+    END IF;
+  ELSIF st IN (4, 6, 8, 10) THEN
+    CREATE TEMP TABLE IF NOT EXISTS ekh_lines (idkol integer, idmoin integer, idtafseal integer, bed numeric, bas numeric) ON COMMIT DROP;
+    DELETE FROM ekh_lines;
+    IF st = 6 THEN
+      v_taf := (SELECT t.id FROM tafseal t WHERE t.st_taf = 16 AND coalesce(t.stut, 0) <> 1 ORDER BY t.id LIMIT 1);
+      IF v_taf IS NULL THEN RAISE EXCEPTION 'سر فصل تفصیلی سود و زیان تعریف نشده است'; END IF;
+      INSERT INTO ekh_lines SELECT m.idkol, m.idmoin, m.idtafseal, m.bas, m.bed FROM ekh_mandeh(2) m;
+      SELECT coalesce(sum(m.mand), 0) INTO v_mand FROM ekh_mandeh(2) m;
+      INSERT INTO ekh_lines SELECT t.idkol, t.idmoin, t.id, CASE WHEN v_mand > 0 THEN v_mand ELSE 0 END,
+          CASE WHEN v_mand < 0 THEN -v_mand ELSE 0 END FROM tafseal t WHERE t.id = v_taf;
+      idsanad := ekh_post(dat, 2, 'بستن حسابهای موقت');
+    ELSIF st = 8 THEN
+      v_taf := (SELECT t.id FROM tafseal t WHERE t.st_taf = 16 AND coalesce(t.stut, 0) <> 1 ORDER BY t.id LIMIT 1);
+      v_taf2 := (SELECT t.id FROM tafseal t WHERE t.st_taf = 32 AND coalesce(t.stut, 0) <> 1 ORDER BY t.id LIMIT 1);
+      IF v_taf IS NULL OR v_taf2 IS NULL THEN RAISE EXCEPTION 'سر فصل تفصیلی سود و زیان انباشته تعریف نشده است'; END IF;
+      SELECT coalesce(sum(n.bed - n.bas), 0) INTO v_mand FROM naghd n WHERE n.idtafseal = v_taf;
+      INSERT INTO ekh_lines SELECT t.idkol, t.idmoin, t.id, CASE WHEN v_mand < 0 THEN -v_mand ELSE 0 END,
+          CASE WHEN v_mand > 0 THEN v_mand ELSE 0 END FROM tafseal t WHERE t.id = v_taf;
+      INSERT INTO ekh_lines SELECT t.idkol, t.idmoin, t.id, CASE WHEN v_mand > 0 THEN v_mand ELSE 0 END,
+          CASE WHEN v_mand < 0 THEN -v_mand ELSE 0 END FROM tafseal t WHERE t.id = v_taf2;
+      idsanad := ekh_post(dat, 3, 'انتقال سود و زیان به سود و زیان انباشته');
+    ELSIF st = 10 THEN
+      v_taf := (SELECT t.id FROM tafseal t WHERE t.st_taf = 10 AND coalesce(t.stut, 0) <> 1 ORDER BY t.id LIMIT 1);
+      IF v_taf IS NULL THEN RAISE EXCEPTION 'سر فصل تفصیلی تراز اختتامیه تعریف نشده است'; END IF;
+      INSERT INTO ekh_lines SELECT m.idkol, m.idmoin, m.idtafseal, m.bas, m.bed FROM ekh_mandeh(1) m WHERE m.idtafseal <> v_taf;
+      SELECT coalesce(sum(l.bas - l.bed), 0) INTO v_mand FROM ekh_lines l;
+      INSERT INTO ekh_lines SELECT t.idkol, t.idmoin, t.id, CASE WHEN v_mand > 0 THEN v_mand ELSE 0 END,
+          CASE WHEN v_mand < 0 THEN -v_mand ELSE 0 END FROM tafseal t WHERE t.id = v_taf;
+      idsanad := ekh_post(dat, 4, 'سند اختتامیه');
+    ELSE
+      -- step 1: the goods in stock stay on the inventory accounts (the sales post their cost as
+      -- they go); the step is marked with a voucher header carrying their value
+      v_mand := coalesce((SELECT sum(k.mab) FROM ekh_kala() k), 0);
+      idsanad := greatest(coalesce((SELECT max(s.idsanad) FROM sanad s), 0), coalesce((SELECT max(n.idsanad) FROM naghd n), 0)) + 1;
+      INSERT INTO sanad (idsanad, dat, sharh, stut, sumsanad, taid, sel, deluserid, add_zero, ekh, ref, fchk, mchk, vchk)
+      VALUES (idsanad, dat, 'موجودی کالای پایان دوره', 0, v_mand, 0, 0, 0, 0, 1, 0, 0, 0, 0);
+    END IF;
+  END IF;
+END $$;

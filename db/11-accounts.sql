@@ -1890,7 +1890,7 @@ BEGIN
     DELETE FROM karmozdiinfo WHERE idkarkard = p_id;
     DELETE FROM karkardkarmand WHERE id = p_id;
   ELSIF p_st IN (4, 8) THEN
-    OPEN c1 FOR SELECT c.*, k.nam, k.family, k.codmeli, h.tarikhshoro, h.fogholadedoroftade
+    OPEN c1 FOR SELECT c.*, k.nam, k.family, k.codmeli, h.tarikhshoro
       FROM karkardkarmand c LEFT JOIN ahkamkarmand h ON h.id = c.idhokm LEFT JOIN karmand k ON k.id = h.idkarmand
       ORDER BY c.sal DESC, c.mah DESC, c.id;
   ELSIF p_st = 6 THEN
@@ -1903,3 +1903,1086 @@ BEGIN
 END $$;
 
 
+
+-- frmkarkardkarmand, includeData, ahkampicker, karmozdiinfo: piece-work rows of a decree / work
+-- record. 1 add one, 5 a decree's rows, 7 how many, 9 a work record's rows, 10 drop a record's rows
+CREATE OR REPLACE FUNCTION karmozdi_sp(p_st integer, p_id integer DEFAULT 0, p_idhokm integer DEFAULT NULL,
+    p_idkarkard integer DEFAULT NULL, p_idonvanshoghli integer DEFAULT NULL, p_feevahed numeric DEFAULT NULL,
+    p_tedad numeric DEFAULT NULL, p_mablaghkol numeric DEFAULT NULL) RETURNS SETOF refcursor
+LANGUAGE plpgsql AS $$
+DECLARE c refcursor;
+BEGIN
+  IF p_st = 1 THEN
+    INSERT INTO karmozdiinfo (idhokm, idkarkard, idonvanshoghli, feevahed, tedad, mablaghkol)
+    VALUES (p_idhokm, p_idkarkard, p_idonvanshoghli, p_feevahed, p_tedad, coalesce(p_mablaghkol, p_feevahed * p_tedad));
+  ELSIF p_st = 5 THEN
+    OPEN c FOR SELECT k.id, k.idhokm, k.idonvanshoghli, k.feevahed, o.title FROM karmozdiinfo k
+      LEFT JOIN onvanshoghli o ON o.id = k.idonvanshoghli WHERE k.idhokm = p_idhokm AND k.idkarkard IS NULL ORDER BY k.id;
+  ELSIF p_st = 7 THEN
+    OPEN c FOR SELECT count(*)::integer AS countid FROM karmozdiinfo;
+  ELSIF p_st = 9 THEN
+    OPEN c FOR SELECT k.id, k.idonvanshoghli, k.feevahed, k.tedad, k.mablaghkol, o.title FROM karmozdiinfo k
+      LEFT JOIN onvanshoghli o ON o.id = k.idonvanshoghli WHERE k.idkarkard = p_idkarkard ORDER BY k.id;
+  ELSIF p_st = 10 THEN
+    DELETE FROM karmozdiinfo WHERE idkarkard = p_idkarkard;
+  END IF;
+  IF c IS NOT NULL THEN RETURN NEXT c; END IF;
+END $$;
+
+-- frmkosorat, includeData: an employee's deductions (loans, advances). 1 add (@outid), 2 change,
+-- 3 delete with its instalments, 4 all with the employee, 5 an employee's, 6 a deduction's title
+CREATE OR REPLACE FUNCTION kosorat_sp(p_st integer, p_id integer DEFAULT 0, p_idkarmand integer DEFAULT NULL,
+    p_idonvankosorat integer DEFAULT NULL, p_tarikhshoro varchar DEFAULT NULL, p_dore integer DEFAULT NULL,
+    p_mablagh numeric DEFAULT NULL, p_tedadghest integer DEFAULT NULL, p_idtafbas integer DEFAULT NULL,
+    p_sstr varchar DEFAULT NULL, INOUT p_outid integer DEFAULT 0, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF p_st = 1 THEN
+    INSERT INTO kosorat (idkarmand, idonvankosorat, tarikhshoro, dore, mablagh, tedadghest, idtafbas)
+    VALUES (p_idkarmand, p_idonvankosorat, p_tarikhshoro, p_dore, p_mablagh, p_tedadghest, p_idtafbas) RETURNING id INTO p_outid;
+  ELSIF p_st = 2 THEN
+    UPDATE kosorat SET idkarmand = p_idkarmand, idonvankosorat = p_idonvankosorat, tarikhshoro = p_tarikhshoro,
+                       dore = p_dore, mablagh = p_mablagh, tedadghest = p_tedadghest, idtafbas = p_idtafbas
+     WHERE id = p_id;
+    p_outid := p_id;
+  ELSIF p_st = 3 THEN
+    DELETE FROM kosoratinfo WHERE idkosorat = p_id AND coalesce(pay, 0) = 0;
+    DELETE FROM kosorat WHERE id = p_id AND NOT EXISTS (SELECT 1 FROM kosoratinfo i WHERE i.idkosorat = p_id);
+  ELSIF p_st = 4 THEN
+    OPEN c1 FOR SELECT k.id, k.idkarmand, k.idonvankosorat, k.tarikhshoro, k.dore, k.mablagh, k.tedadghest, k.idtafbas,
+        m.nam, m.family
+      FROM kosorat k LEFT JOIN karmand m ON m.id = k.idkarmand ORDER BY k.id;
+  ELSIF p_st = 5 THEN
+    OPEN c1 FOR SELECT k.id, k.idkarmand, k.idonvankosorat, k.tarikhshoro, k.dore, k.mablagh, k.tedadghest, k.idtafbas
+      FROM kosorat k WHERE k.idkarmand = p_idkarmand ORDER BY k.id;
+  ELSIF p_st = 6 THEN
+    OPEN c1 FOR SELECT o.id, o.title, coalesce(o.idtafseal, 0) AS idtafseal FROM onvankosorat o
+      WHERE o.id = (SELECT k.idonvankosorat FROM kosorat k WHERE k.id = p_id);
+  END IF;
+END $$;
+
+-- frmkosorat, frmmohasebehoghogh, includeData: the instalments of a deduction. 1 add one, 2 drop
+-- a deduction's unpaid ones, 3 a deduction's, 4 mark one paid (or not) by a work record,
+-- 5 the work record it was paid in, 6 its deduction
+CREATE OR REPLACE FUNCTION kosoratinfo_sp(p_st integer, p_id integer DEFAULT 0, p_idkosorat integer DEFAULT NULL,
+    p_sal integer DEFAULT NULL, p_dore integer DEFAULT NULL, p_mah integer DEFAULT NULL, p_mablagh numeric DEFAULT NULL,
+    p_idkarkard integer DEFAULT NULL, p_pay integer DEFAULT NULL, p_daysinmonth integer DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE c refcursor;
+BEGIN
+  IF p_st = 1 THEN
+    INSERT INTO kosoratinfo (idkosorat, sal, dore, mah, mablagh, pay) VALUES (p_idkosorat, p_sal, p_dore, p_mah, p_mablagh, 0);
+  ELSIF p_st = 2 THEN
+    DELETE FROM kosoratinfo WHERE idkosorat = p_idkosorat AND coalesce(pay, 0) = 0;
+  ELSIF p_st = 3 THEN
+    OPEN c FOR SELECT i.id, i.idkosorat, i.sal, i.dore, i.mah, i.mablagh, coalesce(i.pay, 0) AS pay FROM kosoratinfo i
+      WHERE i.idkosorat = p_idkosorat ORDER BY i.sal, i.mah;
+  ELSIF p_st = 4 THEN
+    UPDATE kosoratinfo SET pay = p_pay, idkarkard = CASE WHEN p_pay = 1 THEN p_idkarkard END WHERE id = p_id;
+  ELSIF p_st = 5 THEN
+    OPEN c FOR SELECT c.*, c.gheibat AS gehibat FROM karkardkarmand c WHERE c.id = (SELECT i.idkarkard FROM kosoratinfo i WHERE i.id = p_id);
+  ELSIF p_st = 6 THEN
+    OPEN c FOR SELECT k.id, k.idkarmand, k.idonvankosorat, k.tarikhshoro, k.dore, k.mablagh, k.tedadghest FROM kosorat k WHERE k.id = p_idkosorat;
+  END IF;
+  IF c IS NOT NULL THEN RETURN NEXT c; END IF;
+END $$;
+
+-- frmmohasebehoghogh, includeData, hoghoghsettings: which items count for the salary of a
+-- year / month / run. 1 add, 4 change, 2 delete, 3 a period's, 5 all, 6 the unique check
+CREATE OR REPLACE FUNCTION hoghoghsettings_sp(p_st integer, p_id integer DEFAULT 0, p_sal integer DEFAULT NULL,
+    p_mah integer DEFAULT NULL, p_dore integer DEFAULT NULL, p_salmahdore varchar DEFAULT NULL, p_made35 integer DEFAULT NULL,
+    p_haghpost integer DEFAULT NULL, p_mandegaripost integer DEFAULT NULL, p_fogholadedoroftade integer DEFAULT NULL,
+    p_fogholadeisargari integer DEFAULT NULL, p_fogholadejanbazi integer DEFAULT NULL, p_maskansazmani integer DEFAULT NULL,
+    p_bahrevari integer DEFAULT NULL, p_saranevarzeshi integer DEFAULT NULL, p_haghjazb integer DEFAULT NULL,
+    p_haghsarparasti integer DEFAULT NULL, p_mozdrotbe integer DEFAULT NULL, p_khodroshakhsi integer DEFAULT NULL,
+    p_bimekarmand integer DEFAULT NULL, p_moafiatmaliat1 integer DEFAULT NULL, p_moafiatmaliat2 integer DEFAULT NULL,
+    p_columnname varchar DEFAULT NULL, p_searchparameter varchar DEFAULT NULL, INOUT p_outid integer DEFAULT 0,
+    OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF p_st = 1 THEN
+    INSERT INTO hoghoghsettings (sal, mah, dore, salmahdore, made35, haghpost, mandegaripost, fogholadedoroftade,
+        fogholadeisargari, fogholadejanbazi, maskansazmani, bahrevari, saranevarzeshi, haghjazb, haghsarparasti,
+        mozdrotbe, khodroshakhsi, bimekarmand, moafiatmaliat1, moafiatmaliat2)
+    VALUES (p_sal, p_mah, p_dore, coalesce(p_salmahdore, p_sal::text || lpad(p_mah::text, 2, '0') || p_dore::text),
+        p_made35, p_haghpost, p_mandegaripost, p_fogholadedoroftade, p_fogholadeisargari, p_fogholadejanbazi,
+        p_maskansazmani, p_bahrevari, p_saranevarzeshi, p_haghjazb, p_haghsarparasti, p_mozdrotbe, p_khodroshakhsi,
+        p_bimekarmand, p_moafiatmaliat1, p_moafiatmaliat2)
+    RETURNING id INTO p_outid;
+  ELSIF p_st = 4 THEN
+    UPDATE hoghoghsettings SET sal = coalesce(p_sal, sal), mah = coalesce(p_mah, mah), dore = coalesce(p_dore, dore),
+        salmahdore = coalesce(p_salmahdore, salmahdore), made35 = p_made35, haghpost = p_haghpost,
+        mandegaripost = p_mandegaripost, fogholadedoroftade = p_fogholadedoroftade, fogholadeisargari = p_fogholadeisargari,
+        fogholadejanbazi = p_fogholadejanbazi, maskansazmani = p_maskansazmani, bahrevari = p_bahrevari,
+        saranevarzeshi = p_saranevarzeshi, haghjazb = p_haghjazb, haghsarparasti = p_haghsarparasti, mozdrotbe = p_mozdrotbe,
+        khodroshakhsi = p_khodroshakhsi, bimekarmand = p_bimekarmand, moafiatmaliat1 = p_moafiatmaliat1,
+        moafiatmaliat2 = p_moafiatmaliat2
+     WHERE id = p_id;
+    p_outid := p_id;
+  ELSIF p_st = 2 THEN
+    DELETE FROM hoghoghsettings WHERE id = p_id;
+    OPEN c1 FOR SELECT h.id FROM hoghoghsettings h WHERE h.id = p_id;
+  ELSIF p_st = 3 THEN
+    OPEN c1 FOR SELECT h.* FROM hoghoghsettings h WHERE h.sal = p_sal AND h.mah = p_mah AND h.dore = p_dore;
+  ELSIF p_st = 5 THEN
+    OPEN c1 FOR SELECT h.* FROM hoghoghsettings h ORDER BY h.sal DESC, h.mah DESC, h.dore DESC;
+  ELSIF p_st = 6 THEN
+    OPEN c1 FOR SELECT h.id FROM hoghoghsettings h WHERE h.salmahdore = p_searchparameter AND h.id <> coalesce(p_id, 0);
+  END IF;
+END $$;
+
+-- frmmaliat: the income-tax brackets of a year. 1 add, 2 change, 3 delete, 4 all
+CREATE OR REPLACE FUNCTION maliat_sp(p_st integer, p_id integer DEFAULT 0, p_azmablagh numeric DEFAULT NULL,
+    p_tamablagh numeric DEFAULT NULL, p_ver integer DEFAULT NULL, p_sal integer DEFAULT NULL, p_maxmaliat numeric DEFAULT NULL,
+    p_darsadmaliat numeric DEFAULT NULL) RETURNS SETOF refcursor
+LANGUAGE plpgsql AS $$
+DECLARE c refcursor;
+BEGIN
+  IF p_st IN (1, 6) AND coalesce(p_id, 0) = 0 THEN
+    INSERT INTO maliat (azmablagh, tamablagh, ver, sal, maxmaliat, darsadmaliat)
+    VALUES (p_azmablagh, p_tamablagh, p_ver, p_sal, p_maxmaliat, p_darsadmaliat);
+  ELSIF p_st IN (2, 6) OR (p_st = 1 AND p_id > 0) THEN
+    UPDATE maliat SET azmablagh = p_azmablagh, tamablagh = p_tamablagh, ver = p_ver, sal = p_sal, maxmaliat = p_maxmaliat,
+                      darsadmaliat = p_darsadmaliat WHERE id = p_id;
+  ELSIF p_st = 3 THEN
+    DELETE FROM maliat WHERE id = p_id;
+  ELSIF p_st = 4 THEN
+    OPEN c FOR SELECT m.id, m.azmablagh, m.tamablagh, m.darsadmaliat, m.ver, m.maxmaliat, m.sal FROM maliat m ORDER BY m.sal, m.azmablagh;
+  END IF;
+  IF c IS NOT NULL THEN RETURN NEXT c; END IF;
+END $$;
+
+-- frmAelemandykarmand, addfromfile, includeData: an employee's dependants. 1 add (@outid),
+-- 2 change, 3 all with the employee, 4 delete, 7 a dependant's relation, 8 / 9 the employee by
+-- national code / id
+CREATE OR REPLACE FUNCTION aelemandy_sp(p_st integer, p_id integer DEFAULT 0, p_idkarmand integer DEFAULT NULL,
+    p_nam varchar DEFAULT NULL, p_family varchar DEFAULT NULL, p_codmeli varchar DEFAULT NULL,
+    p_shoghlfeli varchar DEFAULT NULL, p_tarikhtavalod varchar DEFAULT NULL, p_govahieshteghal boolean DEFAULT NULL,
+    p_marjasaderkonande varchar DEFAULT NULL, p_nesbat integer DEFAULT NULL, p_title varchar DEFAULT NULL,
+    p_codtafseal integer DEFAULT NULL, p_codmelikarmand varchar DEFAULT NULL, INOUT p_outid integer DEFAULT 0,
+    OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF p_st = 1 THEN
+    INSERT INTO aelemandykarmand (idkarmand, nam, family, codmeli, shoghlfeli, tarikhtavalod, govahieshteghal,
+                                  marjasaderkonande, idnesbat)
+    VALUES (p_idkarmand, p_nam, p_family, p_codmeli, p_shoghlfeli, p_tarikhtavalod, p_govahieshteghal,
+            p_marjasaderkonande, p_nesbat) RETURNING id INTO p_outid;
+  ELSIF p_st = 2 THEN
+    UPDATE aelemandykarmand SET idkarmand = p_idkarmand, nam = p_nam, family = p_family, codmeli = p_codmeli,
+        shoghlfeli = p_shoghlfeli, tarikhtavalod = p_tarikhtavalod, govahieshteghal = p_govahieshteghal,
+        marjasaderkonande = p_marjasaderkonande, idnesbat = p_nesbat WHERE id = p_id;
+    p_outid := p_id;
+  ELSIF p_st = 3 THEN
+    OPEN c1 FOR SELECT a.id, a.idkarmand, a.nam, a.family, a.codmeli, a.shoghlfeli, a.tarikhtavalod, a.govahieshteghal,
+        a.marjasaderkonande, a.idnesbat, n.title, k.nam AS namkarmand, k.family AS familykarmand, k.codmeli AS codmelikarmand
+      FROM aelemandykarmand a LEFT JOIN karmand k ON k.id = a.idkarmand LEFT JOIN nesbat n ON n.id = a.idnesbat ORDER BY a.id;
+  ELSIF p_st = 4 THEN
+    DELETE FROM aelemandykarmand WHERE id = p_id;
+  ELSIF p_st = 7 THEN
+    OPEN c1 FOR SELECT n.id, n.title FROM nesbat n WHERE n.id = (SELECT a.idnesbat FROM aelemandykarmand a WHERE a.id = p_id);
+  ELSIF p_st = 8 THEN
+    OPEN c1 FOR SELECT k.id, k.nam, k.family, k.codmeli FROM karmand k WHERE k.codmeli = p_codmelikarmand;
+  ELSIF p_st = 9 THEN
+    OPEN c1 FOR SELECT k.id, k.nam, k.family, k.codmeli FROM karmand k WHERE k.id = p_idkarmand;
+  END IF;
+END $$;
+
+-- frmAelemandykarmand: the relations a dependant can have
+CREATE OR REPLACE FUNCTION nesbat_sp(p_st integer) RETURNS TABLE(id integer, title varchar)
+LANGUAGE sql STABLE AS $$ SELECT n.id, n.title::varchar FROM nesbat n ORDER BY n.id $$;
+INSERT INTO nesbat (title) SELECT v FROM (VALUES ('همسر'), ('فرزند'), ('پدر'), ('مادر')) x(v)
+WHERE NOT EXISTS (SELECT 1 FROM nesbat);
+
+-- income tax of a monthly taxable amount by the year's brackets
+CREATE OR REPLACE FUNCTION acc_maliat(p_sal integer, p_amount numeric) RETURNS numeric
+LANGUAGE sql STABLE AS $$
+  SELECT coalesce(sum(least(greatest(p_amount - m.azmablagh, 0),
+                            greatest(coalesce(nullif(m.tamablagh, 0), p_amount) - m.azmablagh, 0)) * m.darsadmaliat / 100), 0)
+  FROM maliat m WHERE m.sal = p_sal
+$$;
+
+-- frmmohasebehoghogh, frmReportMohasebahoghogh, includeData: salary calculations. 6 calculate the
+-- salary of a work record for a month (@outid): the decree's monthly items for the days worked,
+-- overtime, night, Friday and holiday hours, shift, insurance (7%) and income tax on the items the
+-- decree marks, and the paid deduction instalments; 3 delete one, 4 its work record, 5 all,
+-- 7 one, 8 / 10 a year's month and run, 9 a work record's
+CREATE OR REPLACE FUNCTION mohasebehoghogh_sp(p_st integer, p_id integer DEFAULT 0, p_idkarkard integer DEFAULT NULL,
+    p_sal integer DEFAULT NULL, p_mah integer DEFAULT NULL, p_dore integer DEFAULT NULL, p_daysinmonth integer DEFAULT 30,
+    INOUT p_outid integer DEFAULT 0, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+DECLARE c record; h record; f numeric; hr numeric; v_id integer; s numeric; b numeric; t numeric; k numeric; ins numeric;
+BEGIN
+  IF p_st = 6 THEN
+    SELECT * INTO c FROM karkardkarmand x WHERE x.id = p_idkarkard;
+    IF NOT FOUND THEN RETURN; END IF;
+    SELECT * INTO h FROM ahkamkarmand x WHERE x.id = c.idhokm;
+    f := least(coalesce(c.modatkarkard, 0)::numeric / greatest(coalesce(p_daysinmonth, 30), 1), 1);
+    hr := coalesce(h.mozdsabet, 0) / 30 / 7.33;
+    DELETE FROM mohasebehoghogh WHERE idkarkard = p_idkarkard AND coalesce(idsanad, 0) = 0;
+    INSERT INTO mohasebehoghogh (idkarkard, idhokm, sal, mah, karmandfullname, mozdsabet, mozdarshadiat, mozdmabna,
+        haghmaskan, haghmodiriat, bonkala, hagholad, haghhamsar, haghnahar, fogholadehoghogh, ayabzahab, sakhtikar,
+        haghjazb, haghsarparasti, bahrevari, saranevarzeshi, mozdrotbe, haghpost, mandegaripost, fogholademantaghe,
+        fogholadejanbazi, fogholadeisargari, motalebatkhodroshakhsi,
+        sayer1, sayer2, sayer3, sayer4, sayer5, sayer6, sayer7, sayer8, sayer9, sayer10,
+        ezafekar, shabkari, jomekari, tatilkari, mamoriat, haghshift)
+    SELECT p_idkarkard, c.idhokm, p_sal, p_mah, (SELECT k.nam || ' ' || k.family FROM karmand k WHERE k.id = h.idkarmand),
+        round(coalesce(h.mozdsabet, 0) * f), round(coalesce(h.mozdarshadiat, 0) * f), round(coalesce(h.mozdmabna, 0) * f),
+        round(coalesce(h.haghmaskan, 0) * f), round(coalesce(h.haghmodiriat, 0) * f), round(coalesce(h.bonkala, 0) * f),
+        round(coalesce(h.hagholad, 0) * f), round(coalesce(h.haghhamsar, 0) * f), round(coalesce(h.haghnahar, 0) * f),
+        round(coalesce(h.fogholadehoghogh, 0) * f), round(coalesce(h.ayabzahab, 0) * f), round(coalesce(h.sakhtikar, 0) * f),
+        round(coalesce(h.haghjazb, 0) * f), round(coalesce(h.haghsarparasti, 0) * f), round(coalesce(h.bahrevari, 0) * f),
+        round(coalesce(h.saranevarzeshi, 0) * f), round(coalesce(h.mozdrotbe, 0) * f), round(coalesce(h.haghpost, 0) * f),
+        round(coalesce(h.mandegaripost, 0) * f), round(coalesce(h.fogholademantaghe, 0) * f),
+        round(coalesce(h.fogholadejanbazi, 0) * f), round(coalesce(h.fogholadeisargari, 0) * f),
+        round(coalesce(h.motalebatmahanekhodroshakhsi, 0) * f),
+        round(coalesce(h.sayer1, 0) * f), round(coalesce(h.sayer2, 0) * f), round(coalesce(h.sayer3, 0) * f),
+        round(coalesce(h.sayer4, 0) * f), round(coalesce(h.sayer5, 0) * f), round(coalesce(h.sayer6, 0) * f),
+        round(coalesce(h.sayer7, 0) * f), round(coalesce(h.sayer8, 0) * f), round(coalesce(h.sayer9, 0) * f),
+        round(coalesce(h.sayer10, 0) * f),
+        round(coalesce(c.saatezafekar, 0) * hr * 1.4), round(coalesce(c.saatshabkari, 0) * hr * 0.35),
+        round(coalesce(c.saatjomekari, 0) * hr * 1.4), round(coalesce(c.saattatilkari, 0) * hr * 1.4),
+        round(coalesce(c.mamoriat, 0) * coalesce(h.mozdsabet, 0) / 30 * 0.5),
+        round(coalesce(h.mozdsabet, 0) * f * coalesce(c.darsadnobatkari, 0) / 100)
+    RETURNING id INTO v_id;
+    -- totals: earnings, insured and taxable parts (decree flags: 1 insured, 2 taxed, 3 both)
+    SELECT m.mozdsabet + m.mozdarshadiat + m.haghmaskan + m.haghmodiriat + m.bonkala + m.hagholad + m.haghhamsar
+           + m.haghnahar + m.fogholadehoghogh + m.ayabzahab + m.sakhtikar + m.haghjazb + m.haghsarparasti + m.bahrevari
+           + m.saranevarzeshi + m.mozdrotbe + m.haghpost + m.mandegaripost + m.fogholademantaghe + m.fogholadejanbazi
+           + m.fogholadeisargari + m.motalebatkhodroshakhsi + m.sayer1 + m.sayer2 + m.sayer3 + m.sayer4 + m.sayer5
+           + m.sayer6 + m.sayer7 + m.sayer8 + m.sayer9 + m.sayer10 + m.ezafekar + m.shabkari + m.jomekari + m.tatilkari
+           + m.mamoriat + m.haghshift,
+           m.ezafekar + m.shabkari + m.jomekari + m.tatilkari + m.haghshift
+           + CASE WHEN coalesce(h.mbmozdsabet, 3) IN (1, 3) THEN m.mozdsabet ELSE 0 END
+           + CASE WHEN coalesce(h.mbmozdarshadiat, 3) IN (1, 3) THEN m.mozdarshadiat ELSE 0 END
+           + CASE WHEN coalesce(h.mbhaghmaskan, 0) IN (1, 3) THEN m.haghmaskan ELSE 0 END
+           + CASE WHEN coalesce(h.mbbonkala, 0) IN (1, 3) THEN m.bonkala ELSE 0 END
+           + CASE WHEN coalesce(h.mbhagholad, 0) IN (1, 3) THEN m.hagholad ELSE 0 END
+           + CASE WHEN coalesce(h.mbhaghhamsar, 0) IN (1, 3) THEN m.haghhamsar ELSE 0 END,
+           m.ezafekar + m.shabkari + m.jomekari + m.tatilkari + m.haghshift
+           + CASE WHEN coalesce(h.mbmozdsabet, 3) IN (2, 3) THEN m.mozdsabet ELSE 0 END
+           + CASE WHEN coalesce(h.mbmozdarshadiat, 3) IN (2, 3) THEN m.mozdarshadiat ELSE 0 END
+           + CASE WHEN coalesce(h.mbhaghmaskan, 3) IN (2, 3) THEN m.haghmaskan ELSE 0 END
+           + CASE WHEN coalesce(h.mbbonkala, 3) IN (2, 3) THEN m.bonkala ELSE 0 END
+           + CASE WHEN coalesce(h.mbhagholad, 3) IN (2, 3) THEN m.hagholad ELSE 0 END
+           + CASE WHEN coalesce(h.mbhaghhamsar, 3) IN (2, 3) THEN m.haghhamsar ELSE 0 END
+      INTO s, b, t FROM mohasebehoghogh m WHERE m.id = v_id;
+    ins := round(b * 0.07);
+    SELECT coalesce(sum(i.mablagh), 0) INTO k FROM kosoratinfo i WHERE i.idkarkard = p_idkarkard AND i.pay = 1;
+    UPDATE mohasebehoghogh SET summozdmazaya = s, sumbime = b, bime = ins, bimekarmand = ins,
+        summaliat = t - round(ins * 2 / 7), maliat = round(acc_maliat(p_sal, greatest(t - round(ins * 2 / 7), 0))),
+        maliathoghogh = round(acc_maliat(p_sal, greatest(t - round(ins * 2 / 7), 0))),
+        sumgheirbime = s - b, sumgheirmaliat = s - t, sumkosorat = k
+     WHERE id = v_id;
+    UPDATE mohasebehoghogh SET khalespardakhti = summozdmazaya - bimekarmand - maliat - sumkosorat WHERE id = v_id;
+    p_outid := v_id;
+  ELSIF p_st = 3 THEN
+    DELETE FROM mohasebehoghogh WHERE id = p_id AND coalesce(idsanad, 0) = 0;
+  ELSIF p_st = 4 THEN
+    OPEN c1 FOR SELECT k.* FROM karkardkarmand k WHERE k.id = (SELECT m.idkarkard FROM mohasebehoghogh m WHERE m.id = p_id);
+  ELSIF p_st = 5 THEN
+    OPEN c1 FOR SELECT m.* FROM mohasebehoghogh m ORDER BY m.id DESC;
+  ELSIF p_st = 7 THEN
+    OPEN c1 FOR SELECT m.* FROM mohasebehoghogh m WHERE m.id = p_id;
+  ELSIF p_st IN (8, 10) THEN
+    OPEN c1 FOR SELECT m.* FROM mohasebehoghogh m JOIN karkardkarmand k ON k.id = m.idkarkard
+      WHERE k.sal = p_sal AND k.mah = p_mah AND (p_dore IS NULL OR k.dore = p_dore) ORDER BY m.id;
+  ELSIF p_st = 9 THEN
+    OPEN c1 FOR SELECT m.* FROM mohasebehoghogh m WHERE m.idkarkard = p_idkarkard;
+  END IF;
+END $$;
+
+-- frmReportMohasebahoghogh: post a salary calculation to accounting as a voucher: salary expense
+-- (debit) against the net pay, insurance, tax and deductions payable (credit); the accounts are
+-- the moins of kind 37 (staff) and 4 (expense). @err 1 when it is already posted or no account
+-- is set, @idtot the voucher number
+CREATE OR REPLACE FUNCTION sabt_hoghogh_sp(p_idmohasabat integer, p_dat timestamp, OUT p_err integer, OUT p_idtot integer)
+LANGUAGE plpgsql AS $$
+DECLARE m record; v_no bigint; v_exp record; v_pay record; v_nam varchar;
+BEGIN
+  p_err := 0; p_idtot := 0;
+  SELECT * INTO m FROM mohasebehoghogh x WHERE x.id = p_idmohasabat;
+  IF NOT FOUND OR coalesce(m.idsanad, 0) <> 0 THEN p_err := 1; RETURN; END IF;
+  SELECT o.id, o.idkol INTO v_exp FROM obdato o WHERE o.st_obdato = 4 AND coalesce(o.stut, 0) = 0 ORDER BY coalesce(o.def, 0) DESC, o.id LIMIT 1;
+  SELECT o.id, o.idkol INTO v_pay FROM obdato o WHERE o.st_obdato = 37 AND coalesce(o.stut, 0) = 0 ORDER BY coalesce(o.def, 0) DESC, o.id LIMIT 1;
+  IF v_exp.id IS NULL OR v_pay.id IS NULL THEN p_err := 1; RETURN; END IF;
+  SELECT coalesce(max(s.idsanad), 0) + 1 INTO v_no FROM sanad s;
+  v_nam := 'حقوق ' || coalesce(m.karmandfullname, '') || ' ' || coalesce(m.sal::text, '') || '/' || coalesce(m.mah::text, '');
+  PERFORM acc_sanad_put(v_no, p_dat, v_nam, 0, m.summozdmazaya, 1, 0, 0, 0, NULL, 0);
+  PERFORM acc_naghd_add(v_no, p_dat, m.summozdmazaya, 0, v_nam, v_exp.idkol, v_exp.id, 0, 1);
+  PERFORM acc_naghd_add(v_no, p_dat, 0, m.summozdmazaya, v_nam, v_pay.idkol, v_pay.id, 0, 1);
+  UPDATE mohasebehoghogh SET idsanad = v_no WHERE id = p_idmohasabat;
+  p_idtot := v_no;
+END $$;
+
+-- frmReportMohasebahoghogh: the voucher a salary was posted as
+CREATE OR REPLACE FUNCTION show_hoghogh_sp(p_st integer, p_idsanad bigint) RETURNS SETOF refcursor
+LANGUAGE plpgsql AS $$
+DECLARE c refcursor;
+BEGIN
+  OPEN c FOR SELECT l.* FROM acc_lines_lv() l WHERE l.numfact = p_idsanad::text ORDER BY l.id;
+  RETURN NEXT c;
+END $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Salary items, personnel values, monthly salary, loans and payslips (frmSalaryItem,
+-- frmKossoratSalaryItem, frmPersonnelItem, frmCalculateSalaryNew, frm_Vam, ReportSalaryBill).
+-- The personnel are the detail accounts of the staff moins (obdato.st_obdato 37).
+-- ---------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS salaryitemtype ();
+ALTER TABLE salaryitemtype ADD COLUMN IF NOT EXISTS id integer PRIMARY KEY,
+                           ADD COLUMN IF NOT EXISTS typename varchar(200);
+INSERT INTO salaryitemtype (id, typename) VALUES (1, 'مستمر'), (2, 'غیر مستمر') ON CONFLICT (id) DO NOTHING;
+CREATE TABLE IF NOT EXISTS salaryitem ();
+ALTER TABLE salaryitem ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                       ADD COLUMN IF NOT EXISTS itemname varchar(200),
+                       ADD COLUMN IF NOT EXISTS typeid integer,
+                       ADD COLUMN IF NOT EXISTS iscoveredinsur boolean,
+                       ADD COLUMN IF NOT EXISTS istaxable boolean,
+                       ADD COLUMN IF NOT EXISTS idtafseal integer,
+                       ADD COLUMN IF NOT EXISTS type integer;
+CREATE TABLE IF NOT EXISTS personnelitem ();
+ALTER TABLE personnelitem ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                          ADD COLUMN IF NOT EXISTS personnelid integer,
+                          ADD COLUMN IF NOT EXISTS itemid integer,
+                          ADD COLUMN IF NOT EXISTS value numeric(19,4);
+CREATE TABLE IF NOT EXISTS calculatesalary ();
+ALTER TABLE calculatesalary ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                            ADD COLUMN IF NOT EXISTS idpersonel integer,
+                            ADD COLUMN IF NOT EXISTS iditem integer,
+                            ADD COLUMN IF NOT EXISTS idtafseal integer,
+                            ADD COLUMN IF NOT EXISTS value numeric(19,4),
+                            ADD COLUMN IF NOT EXISTS sal integer,
+                            ADD COLUMN IF NOT EXISTS mah integer,
+                            ADD COLUMN IF NOT EXISTS dat timestamp(0),
+                            ADD COLUMN IF NOT EXISTS per_bim integer,
+                            ADD COLUMN IF NOT EXISTS per_mal integer,
+                            ADD COLUMN IF NOT EXISTS userid integer,
+                            ADD COLUMN IF NOT EXISTS username varchar(200),
+                            ADD COLUMN IF NOT EXISTS days integer,
+                            ADD COLUMN IF NOT EXISTS idsanad bigint,
+                            ADD COLUMN IF NOT EXISTS istaid integer;
+CREATE TABLE IF NOT EXISTS vam ();
+ALTER TABLE vam ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                ADD COLUMN IF NOT EXISTS id_bestankar integer,
+                ADD COLUMN IF NOT EXISTS id_bedehkar integer,
+                ADD COLUMN IF NOT EXISTS mablaghvam numeric(19,4),
+                ADD COLUMN IF NOT EXISTS mablaghkarmozd numeric(19,4),
+                ADD COLUMN IF NOT EXISTS tedadaghsat integer,
+                ADD COLUMN IF NOT EXISTS roundshavadbe integer,
+                ADD COLUMN IF NOT EXISTS salavalinghest integer,
+                ADD COLUMN IF NOT EXISTS mahavalinghest integer,
+                ADD COLUMN IF NOT EXISTS iditemkosoorat integer,
+                ADD COLUMN IF NOT EXISTS idcurrentuser integer,
+                ADD COLUMN IF NOT EXISTS currentusername varchar(200),
+                ADD COLUMN IF NOT EXISTS yaddasht text,
+                ADD COLUMN IF NOT EXISTS dat timestamp(0);
+CREATE TABLE IF NOT EXISTS vamghest ();
+ALTER TABLE vamghest ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                     ADD COLUMN IF NOT EXISTS vamid integer,
+                     ADD COLUMN IF NOT EXISTS sal integer,
+                     ADD COLUMN IF NOT EXISTS mah integer,
+                     ADD COLUMN IF NOT EXISTS value numeric(19,4),
+                     ADD COLUMN IF NOT EXISTS paid integer;
+CREATE TABLE IF NOT EXISTS tmp_salaryreport ();
+ALTER TABLE tmp_salaryreport ADD COLUMN IF NOT EXISTS idpersonel integer;
+
+-- frmSalaryItem, frmKossoratSalaryItem, frmCalulateSalary: salary (Type 1) and deduction
+-- (Type 2) items. 1 the items of a type, 2 the item kinds, 3 an item of this name, 4 add,
+-- 5 change, 6 the values that name an item, 7 delete
+CREATE OR REPLACE FUNCTION sp_salaryitem(p_st integer, p_type integer DEFAULT 1, p_id integer DEFAULT 0,
+    p_itemname varchar DEFAULT NULL, p_typeid integer DEFAULT NULL, p_iscoveredinsur boolean DEFAULT false,
+    p_istaxable boolean DEFAULT false, p_idtafseal integer DEFAULT 0) RETURNS SETOF refcursor
+LANGUAGE plpgsql AS $$
+DECLARE c refcursor;
+BEGIN
+  IF p_st = 1 THEN
+    OPEN c FOR SELECT i.id AS "Id", i.itemname AS "ItemName", i.typeid AS "TypeId", t.typename AS "TypeName",
+        coalesce(i.iscoveredinsur, false) AS "IsCoveredInsur", coalesce(i.istaxable, false) AS "IsTaxable",
+        coalesce(i.idtafseal, 0) AS idtafseal, f.nam AS tafsealnam
+      FROM salaryitem i LEFT JOIN salaryitemtype t ON t.id = i.typeid LEFT JOIN tafseal f ON f.id = i.idtafseal
+      WHERE i.type = p_type ORDER BY i.id;
+  ELSIF p_st = 2 THEN
+    OPEN c FOR SELECT t.id AS "Id", t.typename AS "TypeName" FROM salaryitemtype t ORDER BY t.id;
+  ELSIF p_st = 3 THEN
+    OPEN c FOR SELECT i.id FROM salaryitem i WHERE trim(i.itemname) = trim(p_itemname) AND i.type = p_type AND i.id <> coalesce(p_id, 0);
+  ELSIF p_st = 4 THEN
+    INSERT INTO salaryitem (itemname, typeid, iscoveredinsur, istaxable, idtafseal, type)
+    VALUES (trim(p_itemname), p_typeid, p_iscoveredinsur, p_istaxable, p_idtafseal, p_type);
+  ELSIF p_st = 5 THEN
+    UPDATE salaryitem SET itemname = trim(p_itemname), typeid = p_typeid, iscoveredinsur = p_iscoveredinsur,
+                          istaxable = p_istaxable, idtafseal = p_idtafseal WHERE id = p_id;
+  ELSIF p_st = 6 THEN
+    OPEN c FOR SELECT i.itemname AS "ItemName" FROM personnelitem p JOIN salaryitem i ON i.id = p.itemid
+      WHERE p.itemid = p_id AND coalesce(p.value, 0) <> 0
+      UNION ALL SELECT i.itemname FROM calculatesalary s JOIN salaryitem i ON i.id = s.iditem WHERE s.iditem = p_id;
+  ELSIF p_st = 7 THEN
+    DELETE FROM salaryitem WHERE id = p_id;
+    OPEN c FOR SELECT p_id AS "Id";
+  END IF;
+  IF c IS NOT NULL THEN RETURN NEXT c; END IF;
+END $$;
+
+-- frmSalaryItem, frmCalulateSalary, frmKossoratSalaryItem, setting_salary: detail accounts
+-- searched: 19 expense accounts, 20 all
+CREATE OR REPLACE FUNCTION sp_personneltafseal(p_st integer, p_searchttafseal varchar DEFAULT '')
+RETURNS TABLE(id integer, nam varchar, idkol integer, idmoin integer) LANGUAGE sql STABLE AS $$
+  SELECT t.id, t.nam::varchar, t.idkol, t.idmoin FROM tafseal t
+  WHERE coalesce(t.stut, 0) <> 1 AND t.nam ILIKE '%' || coalesce(p_searchttafseal, '') || '%'
+    AND (p_st <> 19 OR t.idmoin IN (SELECT o.id FROM obdato o WHERE o.st_obdato = 4))
+  ORDER BY t.nam
+$$;
+
+-- one personnel's items with their values and how insurance and tax treat them
+CREATE OR REPLACE FUNCTION acc_personnel_items(p_personnelid integer, p_type integer) RETURNS TABLE(id integer,
+    "ItemName" varchar, idtafseal integer, value numeric, "isCoveredInsur" boolean, "IsTaxable" boolean,
+    per_bima integer, per_mal integer, "TypeId" integer)
+LANGUAGE sql STABLE AS $$
+  SELECT i.id, i.itemname::varchar, coalesce(i.idtafseal, 0), coalesce(p.value, 0), coalesce(i.iscoveredinsur, false),
+         coalesce(i.istaxable, false), CASE WHEN i.iscoveredinsur THEN 1 ELSE 0 END, CASE WHEN i.istaxable THEN 1 ELSE 0 END,
+         i.typeid
+  FROM salaryitem i LEFT JOIN personnelitem p ON p.itemid = i.id AND p.personnelid = p_personnelid
+  WHERE (p_type IS NULL OR i.type = p_type)
+  ORDER BY i.id
+$$;
+
+-- frmPersonnelItem, frmCalculateSalaryNew, frmCalulateSalary: the personnel and their item
+-- values. 1 the personnel (or with @PersonnelId / @Type their items), 2 drop a value, 5 / 7 a
+-- person's salary / deduction items, 8 the insured items, 9 set a value, 12 is a month posted,
+-- 13 insurance check and the deduction items, 14 an item's insurance account, 15 a person's items
+-- for a month
+CREATE OR REPLACE FUNCTION sp_personnelitem(p_st integer, p_personnelid integer DEFAULT NULL, p_type integer DEFAULT NULL,
+    p_id integer DEFAULT 0, p_itemid integer DEFAULT NULL, p_itemvalue numeric DEFAULT NULL, p_sal integer DEFAULT NULL,
+    p_mah integer DEFAULT NULL) RETURNS SETOF refcursor
+LANGUAGE plpgsql AS $$
+DECLARE c refcursor; c2 refcursor;
+BEGIN
+  IF p_st = 1 AND p_personnelid IS NULL THEN
+    OPEN c FOR SELECT t.id, t.nam FROM tafseal t
+      WHERE coalesce(t.stut, 0) <> 1 AND t.idmoin IN (SELECT o.id FROM obdato o WHERE o.st_obdato = 37) ORDER BY t.nam;
+  ELSIF p_st IN (1, 15) THEN
+    OPEN c FOR SELECT * FROM acc_personnel_items(p_personnelid, coalesce(p_type, 1));
+  ELSIF p_st = 2 THEN
+    DELETE FROM personnelitem WHERE itemid = p_id AND personnelid = p_personnelid;
+  ELSIF p_st = 5 THEN
+    OPEN c FOR SELECT * FROM acc_personnel_items(p_personnelid, 1);
+  ELSIF p_st = 7 THEN
+    OPEN c FOR SELECT * FROM acc_personnel_items(p_personnelid, 2);
+  ELSIF p_st = 8 THEN
+    OPEN c FOR SELECT * FROM acc_personnel_items(p_personnelid, 1) x WHERE x."isCoveredInsur";
+  ELSIF p_st = 9 THEN
+    UPDATE personnelitem SET value = p_itemvalue WHERE personnelid = p_personnelid AND itemid = p_itemid;
+    IF NOT FOUND THEN
+      INSERT INTO personnelitem (personnelid, itemid, value) VALUES (p_personnelid, p_itemid, p_itemvalue);
+    END IF;
+    OPEN c FOR SELECT p.id, p.value FROM personnelitem p WHERE p.personnelid = p_personnelid AND p.itemid = p_itemid;
+  ELSIF p_st = 12 THEN
+    OPEN c FOR SELECT CASE WHEN EXISTS (SELECT 1 FROM calculatesalary s WHERE s.idpersonel = p_personnelid AND s.sal = p_sal
+                     AND s.mah = p_mah AND s.idsanad IS NOT NULL) THEN 1 ELSE 0 END AS "IsTaid",
+                   CASE WHEN EXISTS (SELECT 1 FROM salaryitem i WHERE i.iscoveredinsur) THEN 1 ELSE 0 END AS "isPerBimaOK";
+  ELSIF p_st = 13 THEN
+    OPEN c FOR SELECT CASE WHEN EXISTS (SELECT 1 FROM salaryitem i WHERE i.iscoveredinsur) THEN 1 ELSE 0 END AS "isPerBimaOK";
+    OPEN c2 FOR SELECT * FROM acc_personnel_items(p_personnelid, 2);
+    RETURN NEXT c; RETURN NEXT c2; RETURN;
+  ELSIF p_st = 14 THEN
+    OPEN c FOR SELECT coalesce(i.idtafseal, 0) AS bima_taf, CASE WHEN i.iscoveredinsur THEN 7 ELSE 0 END AS per_bima
+      FROM salaryitem i WHERE i.id = p_id;
+  END IF;
+  IF c IS NOT NULL THEN RETURN NEXT c; END IF;
+END $$;
+
+-- frmCalculateSalaryNew, frmCalulateSalary: a month's salary. 3 clear the rows being prepared,
+-- 1 prepare one item row of a person, 2 a person's saved rows of a month, 4 save the prepared
+-- rows and post them as one voucher (item accounts debit, the person credit); the second result
+-- is the voucher number (nf)
+CREATE OR REPLACE FUNCTION sp_calculatesalary(p_st integer, p_idpersonel integer DEFAULT NULL, p_iditem integer DEFAULT NULL,
+    p_idtafseal integer DEFAULT NULL, p_value numeric DEFAULT NULL, p_sal integer DEFAULT NULL, p_mah integer DEFAULT NULL,
+    p_dat timestamp DEFAULT NULL, p_per_bim integer DEFAULT NULL, p_per_mal integer DEFAULT NULL, p_userid integer DEFAULT NULL,
+    p_username varchar DEFAULT NULL, p_days integer DEFAULT NULL) RETURNS SETOF refcursor
+LANGUAGE plpgsql AS $$
+DECLARE c refcursor; c2 refcursor; v_no bigint; r record; v_taf record; v_tot numeric; v_dat timestamp; v_nam varchar;
+BEGIN
+  IF p_st = 3 THEN
+    DELETE FROM calculatesalary WHERE idsanad IS NULL;
+  ELSIF p_st = 1 THEN
+    INSERT INTO calculatesalary (idpersonel, iditem, idtafseal, value, sal, mah, dat, per_bim, per_mal, userid, username)
+    VALUES (p_idpersonel, p_iditem, p_idtafseal, p_value, p_sal, p_mah, coalesce(p_dat, localtimestamp), p_per_bim, p_per_mal,
+            p_userid, p_username);
+  ELSIF p_st = 2 THEN
+    OPEN c FOR SELECT s.id, s.iditem, s.idtafseal, s.value, i.itemname AS "ItemName" FROM calculatesalary s
+      LEFT JOIN salaryitem i ON i.id = s.iditem WHERE s.idpersonel = p_idpersonel AND s.sal = p_sal AND s.mah = p_mah ORDER BY s.id;
+  ELSIF p_st = 4 THEN
+    SELECT min(s.idpersonel) AS per, max(s.dat) AS dat, min(s.sal) AS sal, min(s.mah) AS mah INTO r FROM calculatesalary s WHERE s.idsanad IS NULL;
+    SELECT coalesce(max(x.idsanad), 0) + 1 INTO v_no FROM sanad x;
+    IF r.per IS NOT NULL THEN
+      -- an earlier saving of the same person and month is replaced
+      DELETE FROM naghd WHERE numfact IN (SELECT DISTINCT left(s.idsanad::text, 10) FROM calculatesalary s
+                                           WHERE s.idsanad IS NOT NULL AND s.idpersonel = r.per AND s.sal = r.sal AND s.mah = r.mah);
+      DELETE FROM calculatesalary WHERE idsanad IS NOT NULL AND idpersonel = r.per AND sal = r.sal AND mah = r.mah;
+      v_dat := coalesce(r.dat, localtimestamp);
+      SELECT t.nam INTO v_nam FROM tafseal t WHERE t.id = r.per;
+      v_nam := 'حقوق ' || coalesce(v_nam, '') || ' ' || r.sal || '/' || r.mah;
+      SELECT coalesce(sum(CASE WHEN i.type = 2 THEN -s.value ELSE s.value END), 0) INTO v_tot
+        FROM calculatesalary s LEFT JOIN salaryitem i ON i.id = s.iditem WHERE s.idsanad IS NULL;
+      PERFORM acc_sanad_put(v_no, v_dat, v_nam, 0, v_tot, 1, 0, 0, coalesce(p_userid, 0), p_username, 0);
+      FOR v_taf IN SELECT s.idtafseal, sum(CASE WHEN i.type = 2 THEN -s.value ELSE s.value END) AS v, t.idkol, t.idmoin
+                   FROM calculatesalary s LEFT JOIN salaryitem i ON i.id = s.iditem JOIN tafseal t ON t.id = s.idtafseal
+                   WHERE s.idsanad IS NULL GROUP BY s.idtafseal, t.idkol, t.idmoin LOOP
+        PERFORM acc_naghd_add(v_no, v_dat, greatest(v_taf.v, 0), greatest(-v_taf.v, 0), v_nam, v_taf.idkol, v_taf.idmoin, v_taf.idtafseal, 1);
+      END LOOP;
+      SELECT t.idkol, t.idmoin INTO v_taf FROM tafseal t WHERE t.id = r.per;
+      PERFORM acc_naghd_add(v_no, v_dat, 0, v_tot, v_nam, v_taf.idkol, v_taf.idmoin, r.per, 1);
+      UPDATE calculatesalary SET idsanad = v_no, days = p_days WHERE idsanad IS NULL;
+      -- the loan instalments of the month are paid
+      UPDATE vamghest g SET paid = 1 FROM vam v WHERE v.id = g.vamid AND v.id_bestankar = r.per AND g.sal = r.sal AND g.mah = r.mah;
+    END IF;
+    OPEN c FOR SELECT l.* FROM acc_lines_lv() l WHERE l.numfact = v_no::text ORDER BY l.id;
+    OPEN c2 FOR SELECT v_no::integer AS nf;
+    RETURN NEXT c; RETURN NEXT c2; RETURN;
+  END IF;
+  IF c IS NOT NULL THEN RETURN NEXT c; END IF;
+END $$;
+
+-- frm_Vam, frmCalculateSalaryNew, frmCalulateSalary: loans to personnel, repaid by a deduction
+-- item. 1 the personnel searched, 2 the lending accounts searched, 3 add a loan and its monthly
+-- instalments, 4 the person's instalments from a month on, 6 the person's loans on an item,
+-- 8 a month's instalment, 9 change it, 10 the deduction items
+CREATE OR REPLACE FUNCTION sp_vam(p_st integer, p_searchstring varchar DEFAULT '', p_id_bestankar integer DEFAULT NULL,
+    p_id_bedehkar integer DEFAULT NULL, p_mablaghvam numeric DEFAULT 0, p_mablaghkarmozd numeric DEFAULT 0,
+    p_tedadaghsat integer DEFAULT 1, p_roundshavadbe integer DEFAULT 0, p_salavalinghest integer DEFAULT NULL,
+    p_mahavalinghest integer DEFAULT NULL, p_iditemkosoorat integer DEFAULT NULL, p_idcurrentuser integer DEFAULT NULL,
+    p_currentusername varchar DEFAULT NULL, p_yaddasht text DEFAULT NULL, p_sal integer DEFAULT NULL,
+    p_mah integer DEFAULT NULL, p_newvalue numeric DEFAULT NULL) RETURNS SETOF refcursor
+LANGUAGE plpgsql AS $$
+DECLARE c refcursor; v_id integer; v_q numeric; y integer; m integer; i integer; v_r integer;
+BEGIN
+  IF p_st = 1 THEN
+    OPEN c FOR SELECT t.id, t.nam FROM tafseal t WHERE coalesce(t.stut, 0) <> 1
+      AND t.idmoin IN (SELECT o.id FROM obdato o WHERE o.st_obdato = 37) AND t.nam ILIKE '%' || coalesce(p_searchstring, '') || '%'
+      ORDER BY t.nam;
+  ELSIF p_st = 2 THEN
+    OPEN c FOR SELECT t.id, t.nam FROM tafseal t WHERE coalesce(t.stut, 0) <> 1
+      AND t.nam ILIKE '%' || coalesce(p_searchstring, '') || '%' ORDER BY t.nam;
+  ELSIF p_st = 3 THEN
+    INSERT INTO vam (id_bestankar, id_bedehkar, mablaghvam, mablaghkarmozd, tedadaghsat, roundshavadbe, salavalinghest,
+                     mahavalinghest, iditemkosoorat, idcurrentuser, currentusername, yaddasht, dat)
+    VALUES (p_id_bestankar, p_id_bedehkar, p_mablaghvam, p_mablaghkarmozd, greatest(p_tedadaghsat, 1), p_roundshavadbe,
+            p_salavalinghest, p_mahavalinghest, p_iditemkosoorat, p_idcurrentuser, p_currentusername, p_yaddasht, localtimestamp)
+    RETURNING id INTO v_id;
+    v_r := greatest(coalesce(p_roundshavadbe, 0), 1);
+    v_q := floor((coalesce(p_mablaghvam, 0) + coalesce(p_mablaghkarmozd, 0)) / greatest(p_tedadaghsat, 1) / v_r) * v_r;
+    y := p_salavalinghest; m := p_mahavalinghest;
+    FOR i IN 1 .. greatest(p_tedadaghsat, 1) LOOP
+      INSERT INTO vamghest (vamid, sal, mah, value, paid)
+      VALUES (v_id, y, m, CASE WHEN i = greatest(p_tedadaghsat, 1)
+                               THEN coalesce(p_mablaghvam, 0) + coalesce(p_mablaghkarmozd, 0) - v_q * (i - 1) ELSE v_q END, 0);
+      m := m + 1; IF m > 12 THEN m := 1; y := y + 1; END IF;
+    END LOOP;
+  ELSIF p_st = 4 THEN
+    OPEN c FOR SELECT g.id, g.vamid, g.sal, g.mah, g.value, g.paid FROM vamghest g JOIN vam v ON v.id = g.vamid
+      WHERE v.id_bestankar = p_id_bestankar AND (g.sal * 100 + g.mah) >= (p_salavalinghest * 100 + p_mahavalinghest)
+      ORDER BY g.sal, g.mah;
+  ELSIF p_st = 6 THEN
+    OPEN c FOR SELECT count(*)::integer AS c FROM vam v
+      WHERE v.id_bestankar = p_id_bestankar AND v.iditemkosoorat = p_iditemkosoorat
+        AND EXISTS (SELECT 1 FROM vamghest g WHERE g.vamid = v.id AND coalesce(g.paid, 0) = 0);
+  ELSIF p_st = 8 THEN
+    OPEN c FOR SELECT coalesce(sum(g.value), 0) AS value FROM vamghest g JOIN vam v ON v.id = g.vamid
+      WHERE v.id_bestankar = p_id_bestankar AND v.iditemkosoorat = p_iditemkosoorat AND g.sal = p_sal AND g.mah = p_mah;
+  ELSIF p_st = 9 THEN
+    UPDATE vamghest g SET value = p_newvalue FROM vam v
+     WHERE v.id = g.vamid AND v.id_bestankar = p_id_bestankar AND v.iditemkosoorat = p_iditemkosoorat AND g.sal = p_sal AND g.mah = p_mah;
+    OPEN c FOR SELECT coalesce(sum(g.value), 0) AS value FROM vamghest g JOIN vam v ON v.id = g.vamid
+      WHERE v.id_bestankar = p_id_bestankar AND v.iditemkosoorat = p_iditemkosoorat AND g.sal = p_sal AND g.mah = p_mah;
+  ELSIF p_st = 10 THEN
+    OPEN c FOR SELECT i.id AS "Id", i.itemname AS "ItemName" FROM salaryitem i WHERE i.type = 2 ORDER BY i.itemname;
+  END IF;
+  IF c IS NOT NULL THEN RETURN NEXT c; END IF;
+END $$;
+
+-- ReportSalaryBill: the personnel picked for printing. 1 clear, 2 pick one
+CREATE OR REPLACE FUNCTION sp_tmp_salaryreport(p_st integer, p_idpersonel integer DEFAULT NULL) RETURNS void
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF p_st = 1 THEN DELETE FROM tmp_salaryreport;
+  ELSIF p_st = 2 THEN INSERT INTO tmp_salaryreport (idpersonel) VALUES (p_idpersonel);
+  END IF;
+END $$;
+
+-- ReportSalaryBill, frm_ReportSalary, frm_YekVamYekNafar: payslips and salary / loan reports.
+-- 1 the years with salaries (with @Sal / @Mah the report titles), 2 a month's personnel, 3 the
+-- items, 4 the payslip lines of the picked personnel, 5 the personnel, 6 a person's loans,
+-- 7 a loan's instalments (@VamId), 8 a person's instalments, 9 all loans, 11 / 12 the salaries /
+-- instalments of a date range
+CREATE OR REPLACE FUNCTION sp_salaryreport(p_st integer, p_sal integer DEFAULT NULL, p_mah integer DEFAULT NULL,
+    p_idpersonel integer DEFAULT NULL, p_vamid integer DEFAULT NULL, p_fromdate timestamp DEFAULT NULL,
+    p_todate timestamp DEFAULT NULL) RETURNS SETOF refcursor
+LANGUAGE plpgsql AS $$
+DECLARE c refcursor; c2 refcursor;
+BEGIN
+  IF p_st = 1 AND p_sal IS NULL AND p_idpersonel IS NULL THEN
+    OPEN c FOR SELECT DISTINCT s.sal FROM calculatesalary s WHERE s.idsanad IS NOT NULL ORDER BY s.sal DESC;
+  ELSIF p_st = 2 THEN
+    OPEN c FOR SELECT DISTINCT s.idpersonel AS "IdPersonel", t.nam, false AS "Selected"
+      FROM calculatesalary s JOIN tafseal t ON t.id = s.idpersonel
+      WHERE s.sal = p_sal AND s.mah = p_mah AND s.idsanad IS NOT NULL ORDER BY t.nam;
+  ELSIF p_st = 3 THEN
+    OPEN c FOR SELECT i.id AS "Id", i.itemname AS "ItemName", i.type AS "Type" FROM salaryitem i ORDER BY i.type, i.id;
+  ELSIF p_st = 4 THEN
+    OPEN c FOR SELECT s.idpersonel AS "IdPersonel", t.nam, s.sal, s.mah, i.itemname AS "ItemName", i.type AS "Type",
+        s.value, (SELECT r.title1 FROM report_title r LIMIT 1) AS title1, (SELECT r.title2 FROM report_title r LIMIT 1) AS title2
+      FROM calculatesalary s JOIN tafseal t ON t.id = s.idpersonel LEFT JOIN salaryitem i ON i.id = s.iditem
+      WHERE s.sal = p_sal AND s.mah = p_mah AND s.idsanad IS NOT NULL
+        AND s.idpersonel IN (SELECT x.idpersonel FROM tmp_salaryreport x)
+      ORDER BY t.nam, i.type, i.id;
+  ELSIF p_st = 5 THEN
+    OPEN c FOR SELECT t.id, t.nam FROM tafseal t WHERE coalesce(t.stut, 0) <> 1
+      AND t.idmoin IN (SELECT o.id FROM obdato o WHERE o.st_obdato = 37) ORDER BY t.nam;
+  ELSIF p_st = 6 THEN
+    OPEN c FOR SELECT v.id AS "VamID", v.mablaghvam, v.mablaghkarmozd, v.tedadaghsat, v.salavalinghest, v.mahavalinghest,
+        i.itemname AS "ItemName"
+      FROM vam v LEFT JOIN salaryitem i ON i.id = v.iditemkosoorat WHERE v.id_bestankar = p_idpersonel ORDER BY v.id;
+  ELSE
+    OPEN c FOR SELECT v.id AS "VamID", t.nam, g.sal, g.mah, g.value, coalesce(g.paid, 0) AS paid, v.mablaghvam,
+        (SELECT r.title1 FROM report_title r LIMIT 1) AS title1, (SELECT r.title2 FROM report_title r LIMIT 1) AS title2,
+        p_sal AS sal_r, p_mah AS mah_r
+      FROM vam v JOIN vamghest g ON g.vamid = v.id LEFT JOIN tafseal t ON t.id = v.id_bestankar
+      WHERE (p_idpersonel IS NULL OR v.id_bestankar = p_idpersonel) AND (p_vamid IS NULL OR v.id = p_vamid)
+        AND (p_fromdate IS NULL OR v.dat::date >= p_fromdate::date) AND (p_todate IS NULL OR v.dat::date <= p_todate::date)
+      ORDER BY t.nam, v.id, g.sal, g.mah;
+  END IF;
+  RETURN NEXT c;
+END $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Voucher lists and checks
+-- ---------------------------------------------------------------------------------------------
+
+-- the debit and credit totals of each voucher
+CREATE OR REPLACE FUNCTION acc_voucher_totals() RETURNS TABLE(idsanad bigint, dat timestamp, sharh varchar, bed numeric,
+    bas numeric, stut integer, curusernam varchar, locktype integer)
+LANGUAGE sql STABLE AS $$
+  SELECT s.idsanad, s.dat, s.sharh::varchar, coalesce(t.bed, 0), coalesce(t.bas, 0), s.stut, s.curusernam::varchar, s.locktype
+  FROM sanad s LEFT JOIN (SELECT trim(n.numfact) AS nf, sum(n.bed) AS bed, sum(n.bas) AS bas FROM naghd n GROUP BY trim(n.numfact)) t
+    ON t.nf = s.idsanad::text
+  WHERE coalesce(s.deluserid, 0) = 0
+$$;
+
+-- view_err_sanad: 1 the vouchers whose debit and credit differ, 2 the lines of one
+CREATE OR REPLACE FUNCTION view_err_sanad_sp(p_st integer, p_numfact varchar DEFAULT NULL) RETURNS SETOF refcursor
+LANGUAGE plpgsql AS $$
+DECLARE c refcursor;
+BEGIN
+  IF p_st = 1 THEN
+    OPEN c FOR SELECT v.idsanad, acc_pdate(v.dat) AS dat, v.sharh, v.bed, v.bas, v.bed - v.bas AS diff, v.stut
+      FROM acc_voucher_totals() v WHERE v.bed <> v.bas ORDER BY v.idsanad;
+  ELSE
+    OPEN c FOR SELECT l.* FROM acc_lines_lv() l WHERE l.numfact = trim(p_numfact) ORDER BY l.id;
+  END IF;
+  RETURN NEXT c;
+END $$;
+
+-- view_err_sanad (repair): each voucher's total follows its lines; headers left without lines go
+CREATE OR REPLACE FUNCTION asl_err_sanad() RETURNS void LANGUAGE plpgsql AS $$
+BEGIN
+  UPDATE sanad s SET sumsanad = t.bed
+    FROM (SELECT trim(n.numfact) AS nf, sum(n.bed) AS bed FROM naghd n GROUP BY trim(n.numfact)) t
+   WHERE t.nf = s.idsanad::text AND coalesce(s.sumsanad, -1) <> t.bed;
+  DELETE FROM sanad s WHERE coalesce(s.deluserid, 0) = 0
+    AND NOT EXISTS (SELECT 1 FROM naghd n WHERE n.numfact = left(s.idsanad::text, 10))
+    AND NOT EXISTS (SELECT 1 FROM mainfprc m WHERE m.idtot = s.idsanad);
+END $$;
+
+-- viewsanadkol: 1 the vouchers of a date / number range and description, 2 a voucher's lines by kol and moin
+CREATE OR REPLACE FUNCTION viewsanadkol_sp(p_st integer, p_dat1 timestamp DEFAULT NULL, p_dat2 timestamp DEFAULT NULL,
+    p_sanad1 bigint DEFAULT 0, p_sanad2 bigint DEFAULT 0, p_sharh varchar DEFAULT '', p_idsanad bigint DEFAULT 0)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE c refcursor;
+BEGIN
+  IF p_st = 1 THEN
+    OPEN c FOR SELECT v.idsanad, acc_pdate(v.dat) AS dat, v.sharh, v.bed, v.bas, v.stut,
+        CASE WHEN coalesce(v.locktype, 0) <> 0 THEN 'سند حسابداری' WHEN v.stut = 34 THEN 'سند آرتیکل ساده' ELSE 'سند سیستمی' END AS typenam,
+        v.curusernam
+      FROM acc_voucher_totals() v
+      WHERE (p_dat1 IS NULL OR v.dat::date >= p_dat1::date) AND (p_dat2 IS NULL OR v.dat::date <= p_dat2::date)
+        AND (coalesce(p_sanad1, 0) = 0 OR v.idsanad >= p_sanad1) AND (coalesce(p_sanad2, 0) = 0 OR v.idsanad <= p_sanad2)
+        AND (coalesce(p_sharh, '') = '' OR v.sharh ILIKE '%' || p_sharh || '%')
+      ORDER BY v.idsanad;
+  ELSE
+    OPEN c FOR SELECT k.idkol AS kol, k.sharh AS kolnam, o.idmoin AS moein, o.msharh AS moinnam,
+        sum(n.bed) AS bed, sum(n.bas) AS bas
+      FROM naghd n LEFT JOIN kol k ON k.id = n.idkol LEFT JOIN obdato o ON o.id = n.idmoin
+      WHERE n.numfact = left(p_idsanad::text, 10)
+      GROUP BY k.idkol, k.sharh, o.idmoin, o.msharh ORDER BY k.idkol, o.idmoin;
+  END IF;
+  RETURN NEXT c;
+END $$;
+
+-- sanad (a1's financial entry), view2, view_startup: one account debited or credited against
+-- another. 0 the account's name and balance, 1 post it as a voucher of kind 103, 2 replace the
+-- voucher being edited (@error 0 done, 1 not balanced / no account, 2 not found), 3 a line's
+-- voucher with the other account, 22 does a payment pass the account's credit limit (@res 1)
+CREATE OR REPLACE FUNCTION sanad_sp(p_st integer, p_idcast integer DEFAULT 0, p_id bigint DEFAULT 0,
+    p_idsanad bigint DEFAULT 0, p_idkol integer DEFAULT 0, p_idmoin integer DEFAULT 0, p_idtafseal integer DEFAULT 0,
+    p_bed numeric DEFAULT 0, p_bas numeric DEFAULT 0, p_dat timestamp DEFAULT NULL, p_sharh varchar DEFAULT '',
+    p_stut integer DEFAULT 103, p_idcuruser integer DEFAULT 0, p_curusernam varchar DEFAULT NULL, p_idpc integer DEFAULT 0,
+    p_numfact integer DEFAULT 0, p_iduser integer DEFAULT 0, p_paydate timestamp DEFAULT NULL, p_mab_chk numeric DEFAULT 0,
+    p_mab_naghd numeric DEFAULT 0, p_mab_haval numeric DEFAULT 0,
+    OUT p_idsanad_out bigint, OUT p_error integer, OUT p_res integer, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+DECLARE v_no bigint; v_c record; v_mab numeric; v_lim numeric; v_mand numeric;
+BEGIN
+  p_error := 0; p_res := 0; p_idsanad_out := p_idsanad;
+  IF p_st = 0 THEN
+    OPEN c1 FOR SELECT t.id, t.nam, coalesce((SELECT sum(n.bed - n.bas) FROM naghd n WHERE n.idtafseal = t.id), 0) AS mand
+      FROM tafseal t WHERE t.id = p_idcast;
+  ELSIF p_st IN (1, 2) THEN
+    v_mab := coalesce(p_bed, 0) + coalesce(p_bas, 0);
+    SELECT t.idkol, t.idmoin INTO v_c FROM tafseal t WHERE t.id = p_idcast;
+    IF v_mab <= 0 OR coalesce(p_idkol, 0) = 0 OR v_c.idkol IS NULL THEN p_error := 1; RETURN; END IF;
+    IF p_st = 2 THEN
+      IF NOT EXISTS (SELECT 1 FROM sanad s WHERE s.idsanad = p_idsanad) THEN p_error := 2; RETURN; END IF;
+      v_no := p_idsanad;
+      DELETE FROM naghd WHERE numfact = left(v_no::text, 10);
+    ELSE
+      SELECT coalesce(max(s.idsanad), 0) + 1 INTO v_no FROM sanad s;
+    END IF;
+    PERFORM acc_sanad_put(v_no, coalesce(p_dat, localtimestamp), p_sharh, coalesce(p_stut, 103), v_mab, 0, 0, 0,
+                          p_idcuruser, p_curusernam, p_idpc);
+    -- the account of the entry takes the amount on its side, the other account the opposite side
+    PERFORM acc_naghd_add(v_no, coalesce(p_dat, localtimestamp), coalesce(p_bed, 0), coalesce(p_bas, 0), p_sharh,
+                          v_c.idkol, v_c.idmoin, p_idcast, coalesce(p_stut, 103), p_idcuruser, p_curusernam, p_idpc,
+                          0, 0, 0, 0, 0, 0, 0, 0, NULL, p_idcast);
+    PERFORM acc_naghd_add(v_no, coalesce(p_dat, localtimestamp), coalesce(p_bas, 0), coalesce(p_bed, 0), p_sharh,
+                          p_idkol, p_idmoin, p_idtafseal, coalesce(p_stut, 103), p_idcuruser, p_curusernam, p_idpc,
+                          0, 0, 0, 0, 0, 0, 0, 0, NULL, p_idcast);
+    p_idsanad_out := v_no;
+  ELSIF p_st = 3 THEN
+    OPEN c1 FOR SELECT trim(a.numfact)::bigint AS idsanad, a.dat, a.bed, a.bas, a.sharh, b.idkol, b.idmoin, b.idtafseal,
+        coalesce(t.nam, o.msharh, k.sharh) AS tafsealnam
+      FROM naghd a JOIN naghd b ON b.numfact = a.numfact AND b.id <> a.id
+      LEFT JOIN tafseal t ON t.id = b.idtafseal LEFT JOIN obdato o ON o.id = b.idmoin LEFT JOIN kol k ON k.id = b.idkol
+      WHERE a.id = p_id ORDER BY b.id LIMIT 1;
+  ELSIF p_st = 22 THEN
+    SELECT t.mab INTO v_lim FROM tafseal t WHERE t.id = p_id;
+    IF coalesce(v_lim, 0) > 0 THEN
+      SELECT coalesce(sum(n.bed - n.bas), 0) INTO v_mand FROM naghd n WHERE n.idtafseal = p_id;
+      IF v_mand + coalesce(p_mab_naghd, 0) + coalesce(p_mab_chk, 0) + coalesce(p_mab_haval, 0) > v_lim THEN p_res := 1; END IF;
+    END IF;
+  END IF;
+END $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Sending balances to accounting (payghasd2 builds the list, edit_list_detail ticks and posts it)
+-- ---------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS send_detail ();
+ALTER TABLE send_detail ADD COLUMN IF NOT EXISTS id2 integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                        ADD COLUMN IF NOT EXISTS idcast integer,
+                        ADD COLUMN IF NOT EXISTS nam varchar(500),
+                        ADD COLUMN IF NOT EXISTS mand numeric(19,4),
+                        ADD COLUMN IF NOT EXISTS mab numeric(19,4),
+                        ADD COLUMN IF NOT EXISTS tsh varchar(20),
+                        ADD COLUMN IF NOT EXISTS sel integer;
+
+-- payghasd2 (run_sp.ag_translasttot): the debit balances of the customer accounts up to a date,
+-- kept in lasttot and listed for sending
+CREATE OR REPLACE FUNCTION ag_translasttot(p_dat timestamp DEFAULT NULL) RETURNS void
+LANGUAGE plpgsql AS $$
+BEGIN
+  DELETE FROM lasttot;
+  INSERT INTO lasttot (dat, idcast, mab, mand, tsh)
+  SELECT coalesce(p_dat, localtimestamp), t.id, sum(n.bed - n.bas), sum(n.bed - n.bas), 'بدهکار'
+  FROM tafseal t JOIN naghd n ON n.idtafseal = t.id
+  WHERE t.is_cast = 1 AND coalesce(t.stut, 0) <> 1 AND (p_dat IS NULL OR n.dat::date <= p_dat::date)
+  GROUP BY t.id HAVING sum(n.bed - n.bas) > 0;
+  DELETE FROM send_detail;
+  INSERT INTO send_detail (idcast, nam, mand, mab, tsh, sel)
+  SELECT l.idcast, t.nam, l.mand, l.mab, l.tsh, 1 FROM lasttot l JOIN tafseal t ON t.id = l.idcast ORDER BY t.nam;
+END $$;
+
+-- edit_list_detail: the list of balances to send. 1 the list searched, its ticked total and
+-- summary, 2 clear it, 3 post the ticked rows as one voucher (the cash box debited, each
+-- account credited) and clear it, 4 the months, 6 tick / untick a row, 7 the total and summary
+CREATE OR REPLACE FUNCTION send_detail_sp(p_st integer, p_sstr varchar DEFAULT '%', p_id2 integer DEFAULT 0,
+    p_sel boolean DEFAULT false, p_mon varchar DEFAULT NULL, p_idsandogh integer DEFAULT 0, p_dat timestamp DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE c1 refcursor; c2 refcursor; c3 refcursor; v_no bigint; v_tot numeric; r record; v_s record; v_sh varchar;
+BEGIN
+  IF p_st = 1 THEN
+    OPEN c1 FOR SELECT d.id2, d.idcast, d.nam, d.mand, d.mab, d.tsh, d.sel FROM send_detail d
+      WHERE d.nam ILIKE coalesce(nullif(p_sstr, ''), '%') ORDER BY d.nam;
+    RETURN NEXT c1;
+  END IF;
+  IF p_st IN (1, 7) THEN
+    OPEN c2 FOR SELECT coalesce(sum(d.mab), 0) AS mande FROM send_detail d WHERE d.sel = 1;
+    OPEN c3 FOR SELECT d.nam, d.mab FROM send_detail d WHERE d.sel = 1 ORDER BY d.nam;
+    RETURN NEXT c2; RETURN NEXT c3;
+  ELSIF p_st = 2 THEN
+    DELETE FROM send_detail;
+  ELSIF p_st = 3 THEN
+    SELECT coalesce(sum(d.mab), 0) INTO v_tot FROM send_detail d WHERE d.sel = 1;
+    SELECT t.idkol, t.idmoin INTO v_s FROM tafseal t WHERE t.id = p_idsandogh;
+    IF v_tot > 0 AND v_s.idkol IS NOT NULL THEN
+      SELECT coalesce(max(s.idsanad), 0) + 1 INTO v_no FROM sanad s;
+      v_sh := 'دریافت اقساط ' || coalesce(p_mon, '');
+      PERFORM acc_sanad_put(v_no, coalesce(p_dat, localtimestamp), v_sh, 0, v_tot, 1, 0, 0, 0, NULL, 0);
+      PERFORM acc_naghd_add(v_no, coalesce(p_dat, localtimestamp), v_tot, 0, v_sh, v_s.idkol, v_s.idmoin, p_idsandogh, 1);
+      FOR r IN SELECT d.idcast, d.mab, t.idkol, t.idmoin FROM send_detail d JOIN tafseal t ON t.id = d.idcast WHERE d.sel = 1 LOOP
+        PERFORM acc_naghd_add(v_no, coalesce(p_dat, localtimestamp), 0, r.mab, v_sh, r.idkol, r.idmoin, r.idcast, 1,
+                              0, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, NULL, r.idcast);
+      END LOOP;
+    END IF;
+    DELETE FROM send_detail;
+  ELSIF p_st = 4 THEN
+    OPEN c1 FOR SELECT m.n::integer AS m_number, m.nam AS m_name
+      FROM unnest(ARRAY['فروردین','اردیبهشت','خرداد','تیر','مرداد','شهریور','مهر','آبان','آذر','دی','بهمن','اسفند'])
+           WITH ORDINALITY AS m(nam, n) ORDER BY m.n;
+    RETURN NEXT c1;
+  ELSIF p_st = 6 THEN
+    UPDATE send_detail SET sel = CASE WHEN p_sel THEN 1 ELSE 0 END WHERE id2 = p_id2;
+  END IF;
+END $$;
+
+-- the lists of deleted vouchers (deleted_sanad reads del_sanad_v, and del_sanad_v2 for those
+-- that held invoice lines), kept from sanad when a voucher is marked deleted
+ALTER TABLE del_sanad_v ADD COLUMN IF NOT EXISTS idsanad bigint, ADD COLUMN IF NOT EXISTS dat varchar(10),
+    ADD COLUMN IF NOT EXISTS dat1 timestamp(0), ADD COLUMN IF NOT EXISTS deldate timestamp(0),
+    ADD COLUMN IF NOT EXISTS sharh varchar(255), ADD COLUMN IF NOT EXISTS sumsanad numeric(19,4),
+    ADD COLUMN IF NOT EXISTS stut integer, ADD COLUMN IF NOT EXISTS idcuruser integer,
+    ADD COLUMN IF NOT EXISTS curusernam varchar(200), ADD COLUMN IF NOT EXISTS deluserid integer;
+ALTER TABLE del_sanad_v2 ADD COLUMN IF NOT EXISTS idsanad bigint, ADD COLUMN IF NOT EXISTS dat varchar(10),
+    ADD COLUMN IF NOT EXISTS dat1 timestamp(0), ADD COLUMN IF NOT EXISTS deldate timestamp(0),
+    ADD COLUMN IF NOT EXISTS sharh varchar(255), ADD COLUMN IF NOT EXISTS sumsanad numeric(19,4),
+    ADD COLUMN IF NOT EXISTS stut integer, ADD COLUMN IF NOT EXISTS idcuruser integer,
+    ADD COLUMN IF NOT EXISTS curusernam varchar(200), ADD COLUMN IF NOT EXISTS deluserid integer;
+
+CREATE OR REPLACE FUNCTION acc_del_sanad_sync() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+  DELETE FROM del_sanad_v WHERE idsanad = NEW.idsanad;
+  DELETE FROM del_sanad_v2 WHERE idsanad = NEW.idsanad;
+  IF coalesce(NEW.deluserid, 0) <> 0 THEN
+    INSERT INTO del_sanad_v (id, idsanad, dat, dat1, deldate, sharh, sumsanad, stut, idcuruser, curusernam, deluserid)
+    VALUES (NEW.id, NEW.idsanad, acc_pdate(NEW.dat), NEW.dat, coalesce(NEW.del_date, localtimestamp), NEW.sharh, NEW.sumsanad,
+            NEW.stut, NEW.idcuruser, NEW.curusernam, NEW.deluserid);
+    IF EXISTS (SELECT 1 FROM deleted_mainfprc d WHERE d.idtot = NEW.idsanad) THEN
+      INSERT INTO del_sanad_v2 (id, idsanad, dat, dat1, deldate, sharh, sumsanad, stut, idcuruser, curusernam, deluserid)
+      VALUES (NEW.id, NEW.idsanad, acc_pdate(NEW.dat), NEW.dat, coalesce(NEW.del_date, localtimestamp), NEW.sharh, NEW.sumsanad,
+              NEW.stut, NEW.idcuruser, NEW.curusernam, NEW.deluserid);
+    END IF;
+  END IF;
+  RETURN NULL;
+END $$;
+DROP TRIGGER IF EXISTS acc_del_sanad_sync ON sanad;
+CREATE TRIGGER acc_del_sanad_sync AFTER INSERT OR UPDATE ON sanad FOR EACH ROW EXECUTE FUNCTION acc_del_sanad_sync();
+
+-- frmTranshesab (main.is_cast): is a detail account a customer
+CREATE OR REPLACE FUNCTION is_cast_sp(p_idtaf integer) RETURNS TABLE(countt integer) LANGUAGE sql STABLE AS $$
+  SELECT count(*)::integer FROM tafseal t WHERE t.id = p_idtaf AND t.is_cast = 1
+$$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Vouchers from an Excel sheet (get_excel_for_sanad): the sheet's rows are staged in
+-- excel_to_sanad, corrected in the grid, then posted
+-- ---------------------------------------------------------------------------------------------
+
+-- a Shamsi yyyy/mm/dd text as a date (NULL when it is not one); a Miladi text is read as such
+CREATE OR REPLACE FUNCTION acc_ptoe(p text) RETURNS timestamp LANGUAGE plpgsql IMMUTABLE AS $$
+DECLARE a text[]; jy integer; jm integer; jd integer; days integer; gy integer; gm integer; gd integer; leap boolean;
+  md integer[];
+BEGIN
+  IF p IS NULL OR trim(p) = '' THEN RETURN NULL; END IF;
+  a := regexp_split_to_array(trim(split_part(trim(p), ' ', 1)), '[/-]');
+  IF array_length(a, 1) <> 3 OR a[1] !~ '^\d+$' OR a[2] !~ '^\d+$' OR a[3] !~ '^\d+$' THEN
+    BEGIN RETURN p::timestamp; EXCEPTION WHEN others THEN RETURN NULL; END;
+  END IF;
+  jy := a[1]::integer; jm := a[2]::integer; jd := a[3]::integer;
+  IF jy > 1700 THEN RETURN make_date(jy, jm, jd)::timestamp; END IF;
+  jy := jy + 1595;
+  days := -355668 + 365 * jy + (jy / 33) * 8 + ((jy % 33) + 3) / 4 + jd
+          + CASE WHEN jm < 7 THEN (jm - 1) * 31 ELSE (jm - 7) * 30 + 186 END;
+  gy := 400 * (days / 146097); days := days % 146097;
+  IF days > 36524 THEN days := days - 1; gy := gy + 100 * (days / 36524); days := days % 36524;
+    IF days >= 365 THEN days := days + 1; END IF; END IF;
+  gy := gy + 4 * (days / 1461); days := days % 1461;
+  IF days > 365 THEN gy := gy + (days - 1) / 365; days := (days - 1) % 365; END IF;
+  gd := days + 1;
+  leap := (gy % 4 = 0 AND gy % 100 <> 0) OR gy % 400 = 0;
+  md := ARRAY[31, CASE WHEN leap THEN 29 ELSE 28 END, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31];
+  gm := 1;
+  WHILE gm <= 12 AND gd > md[gm] LOOP gd := gd - md[gm]; gm := gm + 1; END LOOP;
+  RETURN make_date(gy, gm, gd)::timestamp;
+END $$;
+
+ALTER TABLE excel_to_sanad ADD COLUMN IF NOT EXISTS sharh varchar(255), ADD COLUMN IF NOT EXISTS sharh2 varchar(255),
+    ADD COLUMN IF NOT EXISTS bed numeric(19,4), ADD COLUMN IF NOT EXISTS bas numeric(19,4),
+    ADD COLUMN IF NOT EXISTS bank varchar(200), ADD COLUMN IF NOT EXISTS sh varchar(100),
+    ADD COLUMN IF NOT EXISTS idtaf varchar(50), ADD COLUMN IF NOT EXISTS idtafseal integer,
+    ADD COLUMN IF NOT EXISTS nam_taf1 varchar(500), ADD COLUMN IF NOT EXISTS cod_tafseal1 integer,
+    ADD COLUMN IF NOT EXISTS paydate varchar(20), ADD COLUMN IF NOT EXISTS sh_hasab varchar(100),
+    ADD COLUMN IF NOT EXISTS idtaf2 varchar(50), ADD COLUMN IF NOT EXISTS idtafseal2 integer,
+    ADD COLUMN IF NOT EXISTS nam_taf2 varchar(500), ADD COLUMN IF NOT EXISTS idtot varchar(50),
+    ADD COLUMN IF NOT EXISTS bank2 varchar(200), ADD COLUMN IF NOT EXISTS sh2 varchar(100),
+    ADD COLUMN IF NOT EXISTS paydate2 varchar(20), ADD COLUMN IF NOT EXISTS sh_hasab2 varchar(100),
+    ADD COLUMN IF NOT EXISTS idcast_chk integer, ADD COLUMN IF NOT EXISTS nam_idcast varchar(500),
+    ADD COLUMN IF NOT EXISTS idcast_chk_2 integer, ADD COLUMN IF NOT EXISTS nam_idcast_2 varchar(500),
+    ADD COLUMN IF NOT EXISTS id_visitor integer, ADD COLUMN IF NOT EXISTS nam_visitor varchar(500),
+    ADD COLUMN IF NOT EXISTS id_visitor_2 integer, ADD COLUMN IF NOT EXISTS nam_visitor_2 varchar(500),
+    ADD COLUMN IF NOT EXISTS lvl5 integer, ADD COLUMN IF NOT EXISTS nam_lvl5 varchar(500),
+    ADD COLUMN IF NOT EXISTS lvl5_2 integer, ADD COLUMN IF NOT EXISTS nam_lvl5_2 varchar(500),
+    ADD COLUMN IF NOT EXISTS lvl6 integer, ADD COLUMN IF NOT EXISTS nam_lvl6 varchar(500),
+    ADD COLUMN IF NOT EXISTS lvl6_2 integer, ADD COLUMN IF NOT EXISTS nam_lvl6_2 varchar(500),
+    ADD COLUMN IF NOT EXISTS chb1 integer, ADD COLUMN IF NOT EXISTS chb2 integer, ADD COLUMN IF NOT EXISTS sel integer;
+
+-- a detail account named by a sheet: its id, else its code
+CREATE OR REPLACE FUNCTION acc_taf_of(p text) RETURNS integer LANGUAGE sql STABLE AS $$
+  SELECT coalesce(
+    (SELECT t.id FROM tafseal t WHERE p ~ '^\d+$' AND t.tafseal = p::integer AND coalesce(t.stut, 0) <> 1 ORDER BY t.id LIMIT 1),
+    (SELECT t.id FROM tafseal t WHERE p ~ '^\d+$' AND t.id = p::integer AND coalesce(t.stut, 0) <> 1))
+$$;
+CREATE OR REPLACE FUNCTION acc_int(p text) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE WHEN trim(coalesce(p, '')) ~ '^-?\d+$' THEN trim(p)::integer END
+$$;
+CREATE OR REPLACE FUNCTION acc_num(p text) RETURNS numeric LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE WHEN replace(trim(coalesce(p, '')), ',', '') ~ '^-?\d+(\.\d+)?$' THEN replace(trim(p), ',', '')::numeric ELSE 0 END
+$$;
+
+-- the names the staged rows show, from their ids
+CREATE OR REPLACE FUNCTION acc_excel_names() RETURNS void LANGUAGE sql AS $$
+  UPDATE excel_to_sanad e SET
+    nam_taf1 = (SELECT t.nam FROM tafseal t WHERE t.id = e.idtafseal),
+    cod_tafseal1 = (SELECT t.tafseal FROM tafseal t WHERE t.id = e.idtafseal),
+    nam_taf2 = (SELECT t.nam FROM tafseal t WHERE t.id = e.idtafseal2),
+    nam_idcast = (SELECT t.nam FROM tafseal t WHERE t.id = e.idcast_chk),
+    nam_idcast_2 = (SELECT t.nam FROM tafseal t WHERE t.id = e.idcast_chk_2),
+    nam_visitor = (SELECT t.nam FROM tafseal t WHERE t.id = e.id_visitor),
+    nam_visitor_2 = (SELECT t.nam FROM tafseal t WHERE t.id = e.id_visitor_2),
+    nam_lvl5 = (SELECT l.levelnam FROM level5 l WHERE l.id = e.lvl5),
+    nam_lvl5_2 = (SELECT l.levelnam FROM level5 l WHERE l.id = e.lvl5_2),
+    nam_lvl6 = (SELECT l.levelnam FROM level6 l WHERE l.id = e.lvl6),
+    nam_lvl6_2 = (SELECT l.levelnam FROM level6 l WHERE l.id = e.lvl6_2)
+$$;
+
+-- how a row's account takes cheque columns: 0 none, 1 all (a bank), 2 serial and due date (cheques)
+CREATE OR REPLACE FUNCTION acc_excel_chk(p_idtafseal integer) RETURNS integer LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT CASE WHEN o.st_obdato = 2 THEN 1 WHEN o.st_obdato IN (30, 31) THEN 2 ELSE 0 END
+                   FROM tafseal t JOIN obdato o ON o.id = t.idmoin WHERE t.id = p_idtafseal), 0)
+$$;
+
+-- get_excel_for_sanad: 1 stage a sheet row, 2 refresh the names, 6 the staged rows, 7 tick a row,
+-- 8 drop the ticked rows, 4 / 5 / 27..34 set a row's account, second account, cheque holder,
+-- visitor, level 5 or level 6 (first or second side), 9..17 / 22..26 correct a cell, 20 / 37 the
+-- rows and dates to check before posting, 21 post them (@err 0 done, 1 debit and credit differ,
+-- 2 a row without account), 35 / 36 which cheque columns a row takes (@err), 38 an account by name
+CREATE OR REPLACE FUNCTION execl_to_sanad_sp(p_st integer, p_id integer DEFAULT 0, p_sharh varchar DEFAULT NULL,
+    p_sharh2 varchar DEFAULT NULL, p_bed varchar DEFAULT NULL, p_bas varchar DEFAULT NULL, p_bank varchar DEFAULT NULL,
+    p_sh varchar DEFAULT NULL, p_idtaf varchar DEFAULT NULL, p_paydate varchar DEFAULT NULL, p_sh_hasab varchar DEFAULT NULL,
+    p_idtaf2 varchar DEFAULT NULL, p_dat varchar DEFAULT NULL, p_idtot varchar DEFAULT NULL, p_bank2 varchar DEFAULT NULL,
+    p_sh2 varchar DEFAULT NULL, p_paydate2 varchar DEFAULT NULL, p_sh_hasab2 varchar DEFAULT NULL,
+    p_idcast_chk varchar DEFAULT NULL, p_idcast_chk_2 varchar DEFAULT NULL, p_id_visitor varchar DEFAULT NULL,
+    p_id_visitor_2 varchar DEFAULT NULL, p_lvl5 varchar DEFAULT NULL, p_lvl5_2 varchar DEFAULT NULL,
+    p_lvl6 varchar DEFAULT NULL, p_lvl6_2 varchar DEFAULT NULL, p_chb1 integer DEFAULT 0, p_chb2 integer DEFAULT 0,
+    p_sel boolean DEFAULT NULL, p_flagidtaf2 integer DEFAULT 0, p_flagmultisanad integer DEFAULT 0,
+    OUT p_err integer, OUT c1 refcursor, OUT c2 refcursor)
+LANGUAGE plpgsql AS $$
+DECLARE g record; r record; v_no bigint; v_bed numeric; v_bas numeric; v_dat timestamp; v_t record;
+BEGIN
+  p_err := 0;
+  IF p_st = 1 THEN
+    INSERT INTO excel_to_sanad (sharh, sharh2, bed, bas, bank, sh, idtaf, idtafseal, paydate, sh_hasab, idtaf2, idtafseal2,
+        dat, idtot, bank2, sh2, paydate2, sh_hasab2, idcast_chk, idcast_chk_2, id_visitor, id_visitor_2, lvl5, lvl5_2,
+        lvl6, lvl6_2, chb1, chb2, sel, red_stut)
+    VALUES (left(p_sharh, 255), left(p_sharh2, 255), acc_num(p_bed), acc_num(p_bas), p_bank, p_sh, p_idtaf, acc_taf_of(p_idtaf),
+        p_paydate, p_sh_hasab, p_idtaf2, acc_taf_of(p_idtaf2), acc_ptoe(p_dat), p_idtot, p_bank2, p_sh2, p_paydate2, p_sh_hasab2,
+        acc_int(p_idcast_chk), acc_int(p_idcast_chk_2), acc_int(p_id_visitor), acc_int(p_id_visitor_2), acc_int(p_lvl5),
+        acc_int(p_lvl5_2), acc_int(p_lvl6), acc_int(p_lvl6_2), coalesce(p_chb1, 0), coalesce(p_chb2, 0), 0, 0);
+    PERFORM acc_excel_names();
+  ELSIF p_st = 2 THEN
+    PERFORM acc_excel_names();
+  ELSIF p_st = 6 THEN
+    OPEN c1 FOR SELECT e.id, e.sel, e.dat, e.idtot, e.idtaf, e.nam_taf1, e.cod_tafseal1, e.sharh, e.bed, e.bas,
+        e.idtaf2, e.nam_taf2, e.sharh2, e.bank, e.sh, e.paydate, e.sh_hasab, e.bank2, e.sh2, e.paydate2, e.sh_hasab2,
+        e.nam_idcast, e.nam_idcast_2, e.nam_visitor, e.nam_visitor_2, e.nam_lvl5, e.nam_lvl5_2, e.nam_lvl6, e.nam_lvl6_2,
+        e.chb1, e.chb2, e.red_stut
+      FROM excel_to_sanad e ORDER BY e.id;
+  ELSIF p_st = 7 THEN
+    UPDATE excel_to_sanad SET sel = CASE WHEN p_sel THEN 1 ELSE 0 END WHERE id = p_id;
+  ELSIF p_st = 8 THEN
+    DELETE FROM excel_to_sanad WHERE sel = 1;
+  ELSIF p_st IN (4, 5, 27, 28, 29, 30, 31, 32, 33, 34) THEN
+    UPDATE excel_to_sanad SET
+      idtafseal = CASE WHEN p_st = 4 THEN p_idtaf::integer ELSE idtafseal END,
+      idtaf = CASE WHEN p_st = 4 THEN (SELECT t.tafseal::text FROM tafseal t WHERE t.id = p_idtaf::integer) ELSE idtaf END,
+      idtafseal2 = CASE WHEN p_st = 5 THEN p_idtaf::integer ELSE idtafseal2 END,
+      idtaf2 = CASE WHEN p_st = 5 THEN (SELECT t.tafseal::text FROM tafseal t WHERE t.id = p_idtaf::integer) ELSE idtaf2 END,
+      idcast_chk = CASE WHEN p_st = 27 THEN p_idtaf::integer ELSE idcast_chk END,
+      idcast_chk_2 = CASE WHEN p_st = 28 THEN p_idtaf::integer ELSE idcast_chk_2 END,
+      id_visitor = CASE WHEN p_st = 29 THEN p_idtaf::integer ELSE id_visitor END,
+      id_visitor_2 = CASE WHEN p_st = 30 THEN p_idtaf::integer ELSE id_visitor_2 END,
+      lvl5 = CASE WHEN p_st = 31 THEN p_idtaf::integer ELSE lvl5 END,
+      lvl5_2 = CASE WHEN p_st = 32 THEN p_idtaf::integer ELSE lvl5_2 END,
+      lvl6 = CASE WHEN p_st = 33 THEN p_idtaf::integer ELSE lvl6 END,
+      lvl6_2 = CASE WHEN p_st = 34 THEN p_idtaf::integer ELSE lvl6_2 END
+     WHERE id = p_id;
+    PERFORM acc_excel_names();
+  ELSIF p_st IN (9, 22) THEN
+    UPDATE excel_to_sanad SET sharh = CASE WHEN p_st = 9 THEN left(p_sharh, 255) ELSE sharh END,
+                              sharh2 = CASE WHEN p_st = 22 THEN left(p_sharh, 255) ELSE sharh2 END WHERE id = p_id;
+  ELSIF p_st = 10 THEN UPDATE excel_to_sanad SET bed = acc_num(p_bed) WHERE id = p_id;
+  ELSIF p_st = 11 THEN UPDATE excel_to_sanad SET bas = acc_num(p_bas) WHERE id = p_id;
+  ELSIF p_st = 12 THEN UPDATE excel_to_sanad SET bank = p_bank WHERE id = p_id;
+  ELSIF p_st = 23 THEN UPDATE excel_to_sanad SET bank2 = p_bank WHERE id = p_id;
+  ELSIF p_st = 13 THEN UPDATE excel_to_sanad SET sh = p_sh WHERE id = p_id;
+  ELSIF p_st = 25 THEN UPDATE excel_to_sanad SET sh2 = p_sh WHERE id = p_id;
+  ELSIF p_st = 14 THEN UPDATE excel_to_sanad SET paydate = p_paydate WHERE id = p_id;
+  ELSIF p_st = 24 THEN UPDATE excel_to_sanad SET paydate2 = p_paydate WHERE id = p_id;
+  ELSIF p_st = 15 THEN UPDATE excel_to_sanad SET sh_hasab = p_sh_hasab WHERE id = p_id;
+  ELSIF p_st = 26 THEN UPDATE excel_to_sanad SET sh_hasab2 = p_sh_hasab WHERE id = p_id;
+  ELSIF p_st = 16 THEN UPDATE excel_to_sanad SET idtot = p_idtot WHERE id = p_id;
+  ELSIF p_st = 17 THEN UPDATE excel_to_sanad SET dat = acc_ptoe(p_dat) WHERE id = p_id;
+  ELSIF p_st IN (20, 37) THEN
+    OPEN c1 FOR SELECT e.id, e.bed, e.bas, e.idtafseal, e.idtafseal2 FROM excel_to_sanad e ORDER BY e.id;
+    OPEN c2 FOR SELECT DISTINCT acc_pdate(e.dat) AS dat FROM excel_to_sanad e WHERE e.dat IS NOT NULL;
+  ELSIF p_st = 21 THEN
+    IF NOT EXISTS (SELECT 1 FROM excel_to_sanad) THEN p_err := 2; RETURN; END IF;
+    IF EXISTS (SELECT 1 FROM excel_to_sanad e WHERE e.idtafseal IS NULL
+                OR (coalesce(p_flagidtaf2, 0) = 1 AND e.idtafseal2 IS NULL)) THEN p_err := 2; RETURN; END IF;
+    FOR g IN SELECT CASE WHEN coalesce(p_flagmultisanad, 0) = 1 THEN coalesce(e.idtot, acc_pdate(e.dat)) ELSE '' END AS k,
+                    sum(e.bed) AS bed, sum(e.bas) AS bas
+             FROM excel_to_sanad e GROUP BY 1 LOOP
+      IF coalesce(p_flagidtaf2, 0) = 0 AND g.bed <> g.bas THEN p_err := 1; RETURN; END IF;
+    END LOOP;
+    FOR g IN SELECT CASE WHEN coalesce(p_flagmultisanad, 0) = 1 THEN coalesce(e.idtot, acc_pdate(e.dat)) ELSE '' END AS k,
+                    min(e.dat) AS dat, min(e.sharh) AS sharh
+             FROM excel_to_sanad e GROUP BY 1 ORDER BY 2 LOOP
+      SELECT coalesce(max(s.idsanad), 0) + 1 INTO v_no FROM sanad s;
+      v_dat := coalesce(g.dat, localtimestamp::date);
+      v_bed := 0;
+      FOR r IN SELECT e.* FROM excel_to_sanad e
+               WHERE (CASE WHEN coalesce(p_flagmultisanad, 0) = 1 THEN coalesce(e.idtot, acc_pdate(e.dat)) ELSE '' END) = g.k
+               ORDER BY e.id LOOP
+        SELECT t.idkol, t.idmoin INTO v_t FROM tafseal t WHERE t.id = r.idtafseal;
+        PERFORM acc_naghd_add(v_no, coalesce(r.dat, v_dat), r.bed, r.bas, r.sharh, v_t.idkol, v_t.idmoin, r.idtafseal, 1,
+            0, NULL, 0, coalesce(r.id_visitor, 0), coalesce(r.lvl5, 0), coalesce(r.lvl6, 0), 0, 0, 0, 0, 0,
+            NULLIF(concat_ws(' ', r.bank, r.sh, r.sh_hasab, r.paydate), ''), coalesce(r.idcast_chk, 0));
+        v_bed := v_bed + coalesce(r.bed, 0);
+        IF coalesce(p_flagidtaf2, 0) = 1 THEN
+          SELECT t.idkol, t.idmoin INTO v_t FROM tafseal t WHERE t.id = r.idtafseal2;
+          PERFORM acc_naghd_add(v_no, coalesce(r.dat, v_dat), r.bas, r.bed, coalesce(r.sharh2, r.sharh), v_t.idkol, v_t.idmoin,
+              r.idtafseal2, 1, 0, NULL, 0, coalesce(r.id_visitor_2, 0), coalesce(r.lvl5_2, 0), coalesce(r.lvl6_2, 0), 0, 0, 0, 0, 0,
+              NULLIF(concat_ws(' ', r.bank2, r.sh2, r.sh_hasab2, r.paydate2), ''), coalesce(r.idcast_chk_2, 0));
+          v_bed := v_bed + coalesce(r.bas, 0);
+        END IF;
+      END LOOP;
+      PERFORM acc_sanad_put(v_no, v_dat, coalesce(g.sharh, 'سند از فایل اکسل'), 0, v_bed, 1, 0, 0, 0, NULL, 0);
+    END LOOP;
+    DELETE FROM excel_to_sanad;
+  ELSIF p_st = 35 THEN
+    SELECT acc_excel_chk(e.idtafseal) INTO p_err FROM excel_to_sanad e WHERE e.id = p_id;
+    p_err := coalesce(p_err, 0);
+  ELSIF p_st = 36 THEN
+    SELECT acc_excel_chk(e.idtafseal2) INTO p_err FROM excel_to_sanad e WHERE e.id = p_id;
+    p_err := coalesce(p_err, 0);
+  ELSIF p_st = 38 THEN
+    OPEN c1 FOR SELECT t.id, t.tafseal, t.nam FROM tafseal t WHERE trim(t.nam) = trim(p_sharh) AND coalesce(t.stut, 0) <> 1 ORDER BY t.id;
+  END IF;
+END $$;

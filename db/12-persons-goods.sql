@@ -77,7 +77,7 @@ BEGIN
     OPEN rs FOR SELECT count(*)::int AS c FROM tafseal t WHERE t.id = asht;
   ELSIF st = 2 THEN         -- persons of this name
     OPEN rs FOR SELECT count(*)::int AS c FROM tafseal t
-                 WHERE t.unam = name1 OR t.nam = name1 AND COALESCE(t.stut, 0) <> 1;
+                 WHERE (t.unam = name1 OR t.nam = name1) AND COALESCE(t.stut, 0) <> 1;
   ELSIF st = 10 THEN        -- groups of this name
     SELECT count(*) INTO outvar FROM obdato o WHERE trim(o.msharh) = trim(name1) AND COALESCE(o.stut, 0) <> 1;
     OPEN rs FOR SELECT outvar AS c;
@@ -264,7 +264,7 @@ LANGUAGE plpgsql AS $$
 BEGIN
   rs := 'rs';
   IF st = 1 THEN
-    OPEN rs FOR SELECT u.id, u.nam FROM units1 u ORDER BY u.nam;
+    OPEN rs FOR SELECT u.id, u.nam FROM units u WHERE COALESCE(u.stut, 0) <> 1 ORDER BY u.nam;
   ELSIF st = 4 THEN
     OPEN rs FOR SELECT g.id, g.nam FROM kalagroup g WHERE COALESCE(g.stut, 0) <> 1 ORDER BY g.nam;
   ELSIF st = 3 THEN
@@ -440,6 +440,24 @@ BEGIN
   END IF;
 END $$;
 
+-- Units of goods: units is the table (the goods window's rename writes it through fn_units);
+-- units1 is read as its copy (the goods window lists it), kept by a trigger.
+ALTER TABLE units1 ADD COLUMN IF NOT EXISTS ver integer;
+CREATE OR REPLACE FUNCTION units_to_units1() RETURNS trigger
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF TG_OP IN ('UPDATE', 'DELETE') THEN
+    DELETE FROM units1 u WHERE u.id = OLD.id;
+  END IF;
+  IF TG_OP IN ('INSERT', 'UPDATE') AND COALESCE(NEW.stut, 0) <> 1 THEN
+    INSERT INTO units1 (id, nam, ver) VALUES (NEW.id, NEW.nam, NEW.ver);
+  END IF;
+  RETURN NULL;
+END $$;
+DROP TRIGGER IF EXISTS units_to_units1 ON units;
+CREATE TRIGGER units_to_units1 AFTER INSERT OR UPDATE OR DELETE ON units
+  FOR EACH ROW EXECUTE FUNCTION units_to_units1();
+
 -- prc_unit: units of goods. st 3 the list, 1 the count of a name (outvar), 2 a new unit (err 0).
 CREATE OR REPLACE FUNCTION prcunit_sp(st integer, nam varchar DEFAULT '', INOUT outvar integer DEFAULT 0,
     INOUT err integer DEFAULT 0, OUT rs refcursor)
@@ -448,15 +466,16 @@ LANGUAGE plpgsql AS $$
 BEGIN
   rs := 'rs';
   IF st = 3 THEN
-    OPEN rs FOR SELECT u.id, u.nam FROM units1 u ORDER BY u.id;
+    OPEN rs FOR SELECT u.id, u.nam FROM units u WHERE COALESCE(u.stut, 0) <> 1 ORDER BY u.id;
   ELSIF st = 1 THEN
-    SELECT count(*) INTO outvar FROM units1 u WHERE trim(u.nam) = trim(nam);
+    SELECT count(*) INTO outvar FROM units u WHERE trim(u.nam) = trim(nam) AND COALESCE(u.stut, 0) <> 1;
     OPEN rs FOR SELECT outvar AS c;
   ELSIF st = 2 THEN
-    IF EXISTS (SELECT 1 FROM units1 u WHERE trim(u.nam) = trim(nam)) THEN
+    IF EXISTS (SELECT 1 FROM units u WHERE trim(u.nam) = trim(nam) AND COALESCE(u.stut, 0) <> 1) THEN
       err := 1;
     ELSE
-      INSERT INTO units1 (nam) VALUES (trim(nam));
+      INSERT INTO units (nam, stut, ver)
+      VALUES (trim(nam), 0, COALESCE((SELECT max(u.ver) FROM units u), 0) + 1);
       err := 0;
     END IF;
     OPEN rs FOR SELECT err AS err;
@@ -972,7 +991,7 @@ LANGUAGE plpgsql AS $$
 BEGIN
   rs1 := 'rs1'; rs2 := 'rs2';
   IF st = 1 THEN
-    OPEN rs1 FOR SELECT u.id, u.nam FROM units1 u ORDER BY u.nam;
+    OPEN rs1 FOR SELECT u.id, u.nam FROM units u WHERE COALESCE(u.stut, 0) <> 1 ORDER BY u.nam;
   ELSIF st = 2 THEN
     OPEN rs1 FOR SELECT p.id, p.nam, p.unit, p.unit2, COALESCE(p.box, 1) AS box, COALESCE(p.price, 0) AS price,
                         COALESCE(p.price1, 0) AS price1, COALESCE(p.price2, 0) AS price2, COALESCE(p.price3, 0) AS price3,
@@ -1620,4 +1639,92 @@ BEGIN
                       dat => convert_prc.dat, yad => convert_prc.yad, idtolid => convert_prc.idtolid,
                       id_tolidlist => convert_prc.id_tolidlist) f;
   END IF;
+END $$;
+
+-- =============================================================================================
+-- Accounts report (totcast): mandreport holds each detail account of the chosen headings with
+-- its balance, read by the form as mandreport() with its own filters.
+-- =============================================================================================
+ALTER TABLE kol ADD COLUMN IF NOT EXISTS sel integer;
+ALTER TABLE mandreport ADD COLUMN IF NOT EXISTS id integer,
+                       ADD COLUMN IF NOT EXISTS nam varchar(500),
+                       ADD COLUMN IF NOT EXISTS bed numeric(19,4),
+                       ADD COLUMN IF NOT EXISTS bas numeric(19,4),
+                       ADD COLUMN IF NOT EXISTS idkol integer,
+                       ADD COLUMN IF NOT EXISTS idgroup integer,
+                       ADD COLUMN IF NOT EXISTS groupnam varchar(500),
+                       ADD COLUMN IF NOT EXISTS idarea integer,
+                       ADD COLUMN IF NOT EXISTS idmaser integer,
+                       ADD COLUMN IF NOT EXISTS tel varchar(500),
+                       ADD COLUMN IF NOT EXISTS mob varchar(500),
+                       ADD COLUMN IF NOT EXISTS adr varchar(500),
+                       ADD COLUMN IF NOT EXISTS cr numeric(19,4),
+                       ADD COLUMN IF NOT EXISTS dat_tasvie timestamp;
+
+-- Rebuilds mandreport from the vouchers: the detail accounts of the chosen headings (those taking
+-- purchases and sales until the user chooses).
+CREATE OR REPLACE FUNCTION totcast_fill() RETURNS void
+LANGUAGE plpgsql AS $$
+BEGIN
+  DELETE FROM mandreport;
+  INSERT INTO mandreport (id, nam, bed, bas, mand, tsh, idkol, idgroup, groupnam, idarea, idmaser, tel, mob, adr, cr,
+                          dat_tasvie)
+  SELECT t.id, t.nam, COALESCE(n.bed, 0), COALESCE(n.bas, 0), abs(COALESCE(n.bed, 0) - COALESCE(n.bas, 0)),
+         persons_tsh(COALESCE(n.bed, 0) - COALESCE(n.bas, 0)), t.idkol, t.idmoin, o.msharh, m.area_id, t.maser_id,
+         t.tel, t.mob, t.adr, COALESCE(t.cr, 0), n.dat_tasvie
+    FROM tafseal t
+    JOIN kol k ON k.id = t.idkol AND COALESCE(k.sel, k.is_cast, 0) = 1
+    LEFT JOIN obdato o ON o.id = t.idmoin
+    LEFT JOIN maser m ON m.id = t.maser_id
+    LEFT JOIN (SELECT x.idtafseal, sum(COALESCE(x.bed, 0)) AS bed, sum(COALESCE(x.bas, 0)) AS bas,
+                      max(CASE WHEN COALESCE(x.bas, 0) > 0 THEN x.dat END) AS dat_tasvie
+                 FROM naghd x GROUP BY x.idtafseal) n ON n.idtafseal = t.id
+   WHERE COALESCE(t.stut, 0) <> 1;
+END $$;
+
+-- totcast: st 1 rebuilds mandreport, then the report kinds (reportnam, filtertext: a condition on
+-- mandreport) and the headings to choose (id, sharh, sel); 2 the account groups; 3 the orders
+-- (sortnam, sorttext); 4 chooses/unchooses heading id (sel) and rebuilds; 6 the areas; 7 the
+-- routes of area id.
+CREATE OR REPLACE FUNCTION totcast_sp(st integer, id integer DEFAULT 0, sel integer DEFAULT 0,
+    OUT rs1 refcursor, OUT rs2 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  rs1 := 'rs1'; rs2 := 'rs2';
+  IF st = 1 THEN
+    PERFORM totcast_fill();
+    OPEN rs1 FOR SELECT x.reportnam, x.filtertext FROM (VALUES
+        (1, 'بدهکاران'::varchar, '(mand<>0 and tsh=''بدهكار'')'::varchar),
+        (2, 'بستانکاران', '(mand<>0 and tsh=''بستانكار'')'),
+        (3, 'حسابهای با مانده', '(mand<>0)'),
+        (4, 'حسابهای بی مانده', '(mand=0)'),
+        (5, 'بیش از سقف اعتبار', '(cr<>0 and tsh=''بدهكار'' and mand>cr)')) x(n, reportnam, filtertext)
+      ORDER BY x.n;
+    OPEN rs2 FOR SELECT k.id, k.sharh, COALESCE(k.sel, k.is_cast, 0) AS sel FROM kol k
+                  WHERE COALESCE(k.stut, 0) <> 1 ORDER BY k.idkol, k.id;
+    RETURN;
+  ELSIF st = 2 THEN
+    OPEN rs1 FOR SELECT o.id, o.msharh AS nam FROM obdato o
+                  WHERE COALESCE(o.stut, 0) <> 1 AND EXISTS (SELECT 1 FROM mandreport r WHERE r.idgroup = o.id)
+                  ORDER BY o.msharh;
+  ELSIF st = 3 THEN
+    OPEN rs1 FOR SELECT x.sortnam, x.sorttext FROM (VALUES
+        (1, 'نام'::varchar, 'nam'::varchar), (2, 'مانده (نزولی)', 'mand desc'), (3, 'شماره حساب', 'id'),
+        (4, 'گروه', 'groupnam, nam'), (5, 'آخرین پرداخت', 'dat_tasvie')) x(n, sortnam, sorttext)
+      ORDER BY x.n;
+  ELSIF st = 4 THEN
+    UPDATE kol k SET sel = CASE WHEN totcast_sp.sel <> 0 THEN 1 ELSE 0 END WHERE k.id = totcast_sp.id;
+    UPDATE kol k SET sel = COALESCE(k.is_cast, 0) WHERE k.sel IS NULL;
+    PERFORM totcast_fill();
+    OPEN rs1 FOR SELECT 0 AS id WHERE false;
+  ELSIF st = 6 THEN
+    OPEN rs1 FOR SELECT a.id, a.area_nam FROM area a WHERE COALESCE(a.stut, 0) <> 1 ORDER BY a.area_nam;
+  ELSIF st = 7 THEN
+    OPEN rs1 FOR SELECT m.id, m.maser_nam FROM maser m WHERE m.area_id = totcast_sp.id AND COALESCE(m.stut, 0) <> 1
+                  ORDER BY m.maser_nam;
+  ELSE
+    OPEN rs1 FOR SELECT 0 AS id WHERE false;
+  END IF;
+  OPEN rs2 FOR SELECT 0 AS id WHERE false;
 END $$;

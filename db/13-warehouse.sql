@@ -63,8 +63,10 @@ LANGUAGE sql AS $$
   SELECT GREATEST(COALESCE((SELECT max(idtot) FROM mainfprc), 1),
                   COALESCE((SELECT max(idtot) FROM resid_kala), 1),
                   COALESCE((SELECT max(idsanad) FROM sanad), 1),
-                  COALESCE((SELECT max(idsanad) FROM naghd), 1)) + 1
+                  COALESCE((SELECT max(idsanad) FROM naghd), 1),
+                  COALESCE((SELECT max(idsanad) FROM kart_tolid), 1)) + 1
 $$;
+ALTER TABLE kart_tolid ADD COLUMN IF NOT EXISTS idsanad integer DEFAULT 0;
 
 -- Moves the stock of the good (prc row) by the quantity.
 CREATE OR REPLACE FUNCTION wh_move(p_cod integer, p_numb numeric) RETURNS void
@@ -166,7 +168,7 @@ BEGIN
     SELECT r.* INTO v_rs FROM resid_kala r WHERE r.idtot = p_idtot AND r.stut = 102;
     v_sanad := COALESCE(v_rs.idsanad, 0);
     UPDATE mainfprc SET pric = 0, price = 0, add1 = 0, add2 = 0, takh1 = 0, takh2 = 0, avg_pric = 0
-      WHERE idtot = p_idtot;
+      WHERE idtot = p_idtot AND kind = 102;
     IF v_sanad <> 0 THEN
       DELETE FROM naghd WHERE idsanad = v_sanad;
       DELETE FROM sanad WHERE idsanad = v_sanad;
@@ -177,7 +179,7 @@ BEGIN
       WITH need AS (
         SELECT t.cod, sum(t.numb) AS numb FROM prctmp_resid t WHERE t.stut = 1 GROUP BY t.cod),
       back AS (
-        SELECT m.cod, sum(m.numb) AS numb FROM mainfprc m JOIN resid_kala r ON r.idtot = m.idtot
+        SELECT m.cod, sum(m.numb) AS numb FROM mainfprc m JOIN resid_kala r ON r.idtot = m.idtot AND m.kind = r.stut
         WHERE r.id = p_idtot AND m.stut = 1 GROUP BY m.cod)
       SELECT COALESCE((SELECT p.nam FROM need n JOIN prc p ON p.id = n.cod LEFT JOIN back b ON b.cod = n.cod
                        WHERE COALESCE(p.numb, 0) + COALESCE(b.numb, 0) - n.numb < 0 ORDER BY p.nam LIMIT 1), '') AS nam,
@@ -199,7 +201,7 @@ BEGIN
   IF COALESCE(p_id_resid, 0) <> 0 THEN
     SELECT id, idtot INTO v_id, v_idtot FROM resid_kala WHERE id = p_id_resid;
     IF v_id IS NULL THEN RETURN -1; END IF;
-    PERFORM wh_undo_doc(v_idtot);
+    PERFORM wh_undo_doc(v_idtot, p_stut);
     UPDATE resid_kala SET dat = p_dat, sharh = p_sharh, idcast = p_idcast, barname = p_barname, shfactor = p_shfactor,
                           yad = p_yad, amani = p_typ, stut = p_stut, usernam = p_usernam, userid = p_userid, tim = p_tim,
                           edit_stut = 0
@@ -212,7 +214,7 @@ BEGIN
   END IF;
   FOR r IN SELECT * FROM prctmp_resid t WHERE t.idcast = p_idcast AND t.stut = v_line ORDER BY t.id LOOP
     PERFORM wh_line(v_idtot, p_stut, v_line, r.cod, r.numb, p_idcast, p_dat, r.pric, r.yad);
-    UPDATE mainfprc SET bachnumber = NULLIF(r.bach, '') WHERE idtot = v_idtot AND cod = r.cod AND bachnumber IS NULL;
+    UPDATE mainfprc SET bachnumber = NULLIF(r.bach, '') WHERE idtot = v_idtot AND kind = p_stut AND cod = r.cod AND bachnumber IS NULL;
   END LOOP;
   DELETE FROM prctmp_resid t WHERE t.idcast = p_idcast AND t.stut = v_line;
   PERFORM wh_lots(v_idtot);
@@ -258,14 +260,14 @@ BEGIN
     OPEN c FOR SELECT m.id, m.idtot, m.cod, p.nam, p.unit, p.unit2, m.box, m.numb, numbtext2(m.numb, m.box) AS numbtxt,
                       m.idanbar, a.nam AS anbarnam, m.pric, m.price, m.yad, r.dat, r.idcast, wh_cast_nam(r.idcast) AS castnam,
                       r.shfactor, r.barname, r.sharh, r.yad AS yadresid, r.stut, r.id AS idresid
-               FROM resid_kala r JOIN mainfprc m ON m.idtot = r.idtot
+               FROM resid_kala r JOIN mainfprc m ON m.idtot = r.idtot AND m.kind = r.stut
                LEFT JOIN prc p ON p.id = m.cod LEFT JOIN anbar a ON a.id = m.idanbar
                WHERE r.id = p_id ORDER BY m.id;
     RETURN NEXT c;
   ELSIF st = 3 THEN
     SELECT * INTO v FROM resid_kala WHERE id = p_id;
     IF FOUND THEN
-      PERFORM wh_undo_doc(v.idtot);
+      PERFORM wh_undo_doc(v.idtot, v.stut);
       DELETE FROM report_lot_v WHERE idtot = v.idtot;
       DELETE FROM resid_kala WHERE id = p_id;
     END IF;
@@ -275,7 +277,7 @@ BEGIN
       DELETE FROM prctmp_resid t WHERE t.idcast = v.idcast AND t.stut = CASE WHEN v.stut = 102 THEN 2 ELSE 1 END;
       INSERT INTO prctmp_resid (cod, numb, idcast, box, idtot, mainid, idanbar, wi, pric, stut, yad, bach, dat)
       SELECT m.cod, m.numb, v.idcast, m.box, v.idtot, m.mainid, m.idanbar, 0, m.pric, m.stut, m.yad, m.bachnumber, m.dat
-      FROM mainfprc m WHERE m.idtot = v.idtot ORDER BY m.id;
+      FROM mainfprc m WHERE m.idtot = v.idtot AND m.kind = v.stut ORDER BY m.id;
       UPDATE resid_kala SET edit_stut = 1 WHERE id = p_id;
     END IF;
   END IF;
@@ -309,12 +311,12 @@ RETURNS TABLE(id integer, idtot integer, dat timestamp, idcast integer, nam varc
               barname varchar, yad text, count_kala integer, sum_numb numeric)
 LANGUAGE sql STABLE AS $$
   SELECT r.id, r.idtot, r.dat, r.idcast, wh_cast_nam(r.idcast), r.sharh, r.shfactor, r.barname, r.yad,
-         (SELECT count(*) FROM mainfprc m WHERE m.idtot = r.idtot)::integer,
-         (SELECT COALESCE(sum(m.numb), 0) FROM mainfprc m WHERE m.idtot = r.idtot)
+         (SELECT count(*) FROM mainfprc m WHERE m.idtot = r.idtot AND m.kind = r.stut)::integer,
+         (SELECT COALESCE(sum(m.numb), 0) FROM mainfprc m WHERE m.idtot = r.idtot AND m.kind = r.stut)
   FROM resid_kala r
   WHERE r.stut = 102 AND COALESCE(r.idsanad, 0) = 0
     AND (d1 IS NULL OR r.dat >= d1) AND (d2 IS NULL OR r.dat <= d2)
-    AND NOT EXISTS (SELECT 1 FROM mainfprc m WHERE m.idtot = r.idtot AND COALESCE(m.pric, 0) <> 0)
+    AND NOT EXISTS (SELECT 1 FROM mainfprc m WHERE m.idtot = r.idtot AND m.kind = r.stut AND COALESCE(m.pric, 0) <> 0)
   ORDER BY r.dat, r.id
 $$;
 
@@ -553,7 +555,7 @@ CREATE OR REPLACE FUNCTION anbar_havalins_sp(idc integer, numf varchar, numft nu
     idanbarf integer, c text DEFAULT '', idcuruser integer DEFAULT 0, curusernam varchar DEFAULT '',
     anbarg varchar DEFAULT '', OUT err integer)
 LANGUAGE plpgsql AS $$
-DECLARE v_idtot integer := COALESCE(NULLIF(numft, 0)::integer, wh_next_idtot());
+DECLARE v_idtot integer := GREATEST(COALESCE(numft, 0)::integer, wh_next_idtot());
 BEGIN
   IF NOT EXISTS (SELECT 1 FROM prctmp_haval t WHERE t.idcast = idc) THEN err := -1; RETURN; END IF;
   INSERT INTO anbar_havale (idtot, idanbarf, idanbarg, idcast, dat, yad, anbarg, idcuruser, curusernam)
@@ -693,7 +695,7 @@ BEGIN
   IF state = 0 THEN
     OPEN r1 FOR SELECT p.id, n.id AS id2, p.nam, p.unit, p.unit2, p.box, n.numb, numbtext2(n.numb, p.box) AS numbtxt,
                        n.vi_numb, numbtext2(n.vi_numb, p.box) AS vi_numbtxt, n.numb - n.vi_numb AS tafazol,
-                       numbtext2(n.numb - n.vi_numb, p.box) AS tafazoltxt, n.pric, n.numb * n.pric AS mab, 1 AS allow_sabt
+                       numbtext2(n.numb - n.vi_numb, p.box) AS tafazoltxt, n.pric, round(n.numb * n.pric, 4) AS mab, 1 AS allow_sabt
                 FROM anbargardani_numb n JOIN prc p ON p.id = n.idprc
                 WHERE p.idanbar = anbargardaniq_numb.idanbar AND p.nam LIKE COALESCE(sstr, '%%')
                 ORDER BY n.id;
@@ -794,7 +796,7 @@ BEGIN
   ELSIF st IN (1, 2, 3, 7) THEN
     OPEN r1 FOR SELECT n.id, n.idprc, p.nam, p.unit, a.nam AS anbarnam, n.numb, numbtext2(n.numb, p.box) AS numbtxt,
                        n.vi_numb, numbtext2(n.vi_numb, p.box) AS vi_numbtxt, n.numb - n.vi_numb AS tafazol,
-                       numbtext2(n.numb - n.vi_numb, p.box) AS tafazoltxt, n.pric, (n.numb - n.vi_numb) * n.pric AS mab
+                       numbtext2(n.numb - n.vi_numb, p.box) AS tafazoltxt, n.pric, round((n.numb - n.vi_numb) * n.pric, 4) AS mab
                 FROM anbargardani_list_numb n LEFT JOIN prc p ON p.id = n.idprc LEFT JOIN anbar a ON a.id = n.idanbar
                 WHERE n.idlist = anbargardaniq_list.idlist AND p.nam LIKE COALESCE(sstr, '%%')
                   AND (st = 1 OR (st = 2 AND n.numb < n.vi_numb) OR (st = 3 AND n.numb > n.vi_numb)
@@ -927,7 +929,7 @@ DECLARE v_dat timestamp := COALESCE(dat, LOCALTIMESTAMP);
 BEGIN
   DROP TABLE IF EXISTS wh_mkala;
   CREATE TEMP TABLE wh_mkala AS
-  SELECT x.*, x.numb * x.pric AS mab, numbtext2(x.numb, x.box) AS numbtxt,
+  SELECT x.*, round(x.numb * x.pric, 4) AS mab, numbtext2(x.numb, x.box) AS numbtxt,
          CASE WHEN x.pric <> 0 THEN round((x.price - x.pric) * 100 / x.pric, 2) ELSE 0 END AS persood
   FROM (
     SELECT min(p.id) AS id, COALESCE(p.mainid, p.id) AS mainid,
@@ -951,7 +953,7 @@ END $$;
 CREATE OR REPLACE FUNCTION wh_amani_at(p_cod integer, p_dat timestamp) RETURNS numeric
 LANGUAGE sql STABLE AS $$
   SELECT COALESCE(sum(CASE WHEN m.stut = 2 THEN m.numb ELSE -m.numb END), 0)
-  FROM mainfprc m JOIN resid_kala r ON r.idtot = m.idtot AND r.stut IN (101, 102) AND COALESCE(r.amani, 0) <> 0
+  FROM mainfprc m JOIN resid_kala r ON r.idtot = m.idtot AND m.kind = r.stut AND r.stut IN (101, 102) AND COALESCE(r.amani, 0) <> 0
   WHERE m.cod = p_cod AND m.dat < date_trunc('day', p_dat) + interval '1 day'
 $$;
 
@@ -1061,7 +1063,7 @@ BEGIN
   SELECT m.id, m.cod, 1, m.idtot, m.dat, m.idcast, wh_cast_nam(m.idcast), CASE WHEN m.stut = 2 THEN 'bay' ELSE 'sell' END,
          m.stut, m.box, CASE WHEN m.stut = 2 THEN m.numb ELSE 0 END, CASE WHEN m.stut = 1 THEN m.numb ELSE 0 END,
          m.pric, m.lastpric
-  FROM mainfprc m JOIN resid_kala r ON r.idtot = m.idtot AND r.stut IN (101, 102) AND COALESCE(r.amani, 0) <> 0
+  FROM mainfprc m JOIN resid_kala r ON r.idtot = m.idtot AND m.kind = r.stut AND r.stut IN (101, 102) AND COALESCE(r.amani, 0) <> 0
   WHERE m.cod = transtm2_amani.cod ORDER BY m.dat, m.id;
 END $$;
 
@@ -1111,7 +1113,7 @@ RETURNS TABLE(id integer, idtot integer, dat timestamp, pdat varchar, idcast int
 LANGUAGE sql STABLE AS $$
   SELECT k.idm, k.idtot, k.dat, pdate(k.dat), k.idcast, k.nam, COALESCE(k.numb_in, 0) + COALESCE(k.numb_out, 0),
          numbtext2(COALESCE(k.numb_in, 0) + COALESCE(k.numb_out, 0), k.box), k.pric, k.lastpric,
-         (COALESCE(k.numb_in, 0) + COALESCE(k.numb_out, 0)) * COALESCE(k.pric, 0)
+         round((COALESCE(k.numb_in, 0) + COALESCE(k.numb_out, 0)) * COALESCE(k.pric, 0), 4)
   FROM kardex_tmp k
   WHERE k.cod = p_cod AND k.amani = p_amani AND k.cat = p_cat AND (p_stut = 0 OR k.stut = p_stut)
   ORDER BY k.dat, k.idm
@@ -1170,7 +1172,7 @@ RETURNS TABLE(id integer, mainid integer, nam varchar, unam varchar, unit varcha
               anbarnam varchar, numb numeric, numbtxt varchar, barcod varchar)
 LANGUAGE sql STABLE AS $$
   SELECT t.* FROM totcardex_sp($1, $2, $3) t
-  WHERE EXISTS (SELECT 1 FROM mainfprc m JOIN resid_kala r ON r.idtot = m.idtot AND r.stut IN (101, 102)
+  WHERE EXISTS (SELECT 1 FROM mainfprc m JOIN resid_kala r ON r.idtot = m.idtot AND m.kind = r.stut AND r.stut IN (101, 102)
                 AND COALESCE(r.amani, 0) <> 0 WHERE m.cod = t.id)
 $$;
 
@@ -1193,7 +1195,7 @@ LANGUAGE sql AS $$
   INSERT INTO report_lot_v (stut, idtot, dat, pdat, cod, nam, bachnumber, numb, numbtxt, castnam, anbarnam)
   SELECT r.stut, m.idtot, m.dat, pdate(m.dat), m.cod, p.nam, m.bachnumber, m.numb, numbtext2(m.numb, m.box),
          wh_cast_nam(r.idcast), a.nam
-  FROM resid_kala r JOIN mainfprc m ON m.idtot = r.idtot LEFT JOIN prc p ON p.id = m.cod LEFT JOIN anbar a ON a.id = m.idanbar
+  FROM resid_kala r JOIN mainfprc m ON m.idtot = r.idtot AND m.kind = r.stut LEFT JOIN prc p ON p.id = m.cod LEFT JOIN anbar a ON a.id = m.idanbar
   WHERE r.idtot = p_idtot AND COALESCE(m.bachnumber, '') <> '';
 $$;
 
@@ -1632,15 +1634,15 @@ BEGIN
   IF st = 1 THEN
     OPEN r1 FOR SELECT l.id, l.idsanad, l.dat, pdate(l.dat) AS pdat, wh_tolid_nam(l.idsanad::integer) AS nam, l.numb,
                        l.yad, l.ref, COALESCE(l.hazine, 0) AS hazine, COALESCE(l.sar, 0) AS sar, COALESCE(l.dast, 0) AS dast,
-                       (SELECT COALESCE(sum(m.numb * m.pric), 0) FROM mainfprc m WHERE m.idtot = l.idsanad AND m.kind = 6 AND m.stut = 2) AS mab
+                       (SELECT round(COALESCE(sum(m.numb * m.pric), 0), 4) FROM mainfprc m WHERE m.idtot = l.idsanad AND m.kind = 6 AND m.stut = 2) AS mab
                 FROM tolidlist l ORDER BY l.idsanad;
   ELSE
     OPEN r1 FOR SELECT m.id, m.cod, p.nam, p.unit, a.nam AS anbarnam, m.numb, numbtext2(m.numb, m.box) AS numbtxt, m.pric,
-                       m.numb * m.pric AS mab
+                       round(m.numb * m.pric, 4) AS mab
                 FROM mainfprc m LEFT JOIN prc p ON p.id = m.cod LEFT JOIN anbar a ON a.id = m.idanbar
                 WHERE m.idtot = idsanad AND m.kind = 6 AND m.stut = 1 ORDER BY m.id;
     OPEN r2 FOR SELECT m.id, m.cod, p.nam, p.unit, a.nam AS anbarnam, m.numb, numbtext2(m.numb, m.box) AS numbtxt, m.pric,
-                       m.numb * m.pric AS mab, m.per_av AS per
+                       round(m.numb * m.pric, 4) AS mab, m.per_av AS per
                 FROM mainfprc m LEFT JOIN prc p ON p.id = m.cod LEFT JOIN anbar a ON a.id = m.idanbar
                 WHERE m.idtot = idsanad AND m.kind = 6 AND m.stut = 2 ORDER BY m.id;
     OPEN r3 FOR SELECT 'هزینه'::varchar AS sharh, COALESCE(l.hazine, 0) AS mab FROM tolidlist l WHERE l.idsanad = report_tolid.idsanad
@@ -1664,7 +1666,7 @@ RETURNS TABLE(idsanad bigint, dat timestamp, pdat varchar, nam varchar, unit var
 LANGUAGE sql STABLE AS $$
   SELECT l.idsanad, l.dat, pdate(l.dat), p.nam, p.unit, a.nam, m.stut,
          (CASE WHEN m.stut = 1 THEN 'مواد مصرفی' ELSE 'محصول' END)::varchar, m.numb, numbtext2(m.numb, m.box), m.pric,
-         m.numb * m.pric, l.yad
+         round(m.numb * m.pric, 4), l.yad
   FROM tolidlist l JOIN mainfprc m ON m.idtot = l.idsanad AND m.kind = 6
   LEFT JOIN prc p ON p.id = m.cod LEFT JOIN anbar a ON a.id = m.idanbar
   WHERE l.id = $1 ORDER BY m.stut, m.id
@@ -1681,7 +1683,7 @@ BEGIN
   IF c <> '' AND lower(c) NOT LIKE 'order by%' THEN c := 'WHERE ' || c; END IF;
   RETURN QUERY EXECUTE format('SELECT * FROM (SELECT l.id, l.idsanad, l.dat, pdate(l.dat) AS pdat, wh_tolid_nam(l.idsanad::integer) AS nam,
       l.numb, l.yad, l.ref, COALESCE(l.hazine, 0) AS hazine, COALESCE(l.sar, 0) AS sar, COALESCE(l.dast, 0) AS dast,
-      (SELECT COALESCE(sum(m.numb * m.pric), 0) FROM mainfprc m WHERE m.idtot = l.idsanad AND m.kind = 6 AND m.stut = 2) AS mab
+      (SELECT round(COALESCE(sum(m.numb * m.pric), 0), 4) FROM mainfprc m WHERE m.idtot = l.idsanad AND m.kind = 6 AND m.stut = 2) AS mab
     FROM tolidlist l) x %s', c);
 END $$;
 
@@ -1698,10 +1700,293 @@ BEGIN
                 ORDER BY p.nam;
   ELSE
     OPEN r1 FOR SELECT m.id, m.idtot AS idsanad, m.dat, pdate(m.dat) AS pdat, m.cod, p.nam, p.unit, a.nam AS anbarnam,
-                       m.numb, numbtext2(m.numb, m.box) AS numbtxt, m.pric, m.numb * m.pric AS mab
+                       m.numb, numbtext2(m.numb, m.box) AS numbtxt, m.pric, round(m.numb * m.pric, 4) AS mab
                 FROM mainfprc m JOIN prc p ON p.id = m.cod LEFT JOIN anbar a ON a.id = m.idanbar
                 WHERE m.kind = 6 AND m.stut = 2 AND (st = 1 OR m.cod = reporttolid_2.cod)
                   AND (dat1 IS NULL OR m.dat >= dat1) AND (dat2 IS NULL OR m.dat < date_trunc('day', dat2) + interval '1 day')
                 ORDER BY m.dat, m.id;
+  END IF;
+END $$;
+
+-- The 20 extra fields of a document (get_extra_factor on the receipt, issue, sale and purchase
+-- closing forms), keyed by its number nf.
+CREATE TABLE IF NOT EXISTS extra_factor ();
+ALTER TABLE extra_factor ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                         ADD COLUMN IF NOT EXISTS nf bigint,
+                         ADD COLUMN IF NOT EXISTS t1 varchar(500), ADD COLUMN IF NOT EXISTS t2 varchar(500),
+                         ADD COLUMN IF NOT EXISTS t3 varchar(500), ADD COLUMN IF NOT EXISTS t4 varchar(500),
+                         ADD COLUMN IF NOT EXISTS t5 varchar(500), ADD COLUMN IF NOT EXISTS t6 varchar(500),
+                         ADD COLUMN IF NOT EXISTS t7 varchar(500), ADD COLUMN IF NOT EXISTS t8 varchar(500),
+                         ADD COLUMN IF NOT EXISTS t9 varchar(500), ADD COLUMN IF NOT EXISTS t10 varchar(500),
+                         ADD COLUMN IF NOT EXISTS t11 varchar(500), ADD COLUMN IF NOT EXISTS t12 varchar(500),
+                         ADD COLUMN IF NOT EXISTS t13 varchar(500), ADD COLUMN IF NOT EXISTS t14 varchar(500),
+                         ADD COLUMN IF NOT EXISTS t15 varchar(500), ADD COLUMN IF NOT EXISTS t16 varchar(500),
+                         ADD COLUMN IF NOT EXISTS t17 varchar(500), ADD COLUMN IF NOT EXISTS t18 varchar(500),
+                         ADD COLUMN IF NOT EXISTS t19 varchar(500), ADD COLUMN IF NOT EXISTS t20 varchar(500);
+
+-- get_extra_factor: 1 the fields of document nf, 2 save them.
+CREATE OR REPLACE FUNCTION extra_factor_sp(st integer, nf bigint DEFAULT 0,
+    t1 varchar DEFAULT '', t2 varchar DEFAULT '', t3 varchar DEFAULT '', t4 varchar DEFAULT '', t5 varchar DEFAULT '',
+    t6 varchar DEFAULT '', t7 varchar DEFAULT '', t8 varchar DEFAULT '', t9 varchar DEFAULT '', t10 varchar DEFAULT '',
+    t11 varchar DEFAULT '', t12 varchar DEFAULT '', t13 varchar DEFAULT '', t14 varchar DEFAULT '', t15 varchar DEFAULT '',
+    t16 varchar DEFAULT '', t17 varchar DEFAULT '', t18 varchar DEFAULT '', t19 varchar DEFAULT '', t20 varchar DEFAULT '',
+    OUT r1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 2 THEN
+    DELETE FROM extra_factor e WHERE e.nf = extra_factor_sp.nf;
+    INSERT INTO extra_factor (nf, t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, t13, t14, t15, t16, t17, t18, t19, t20)
+    VALUES (nf, t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, t13, t14, t15, t16, t17, t18, t19, t20);
+  ELSE
+    OPEN r1 FOR SELECT e.t1, e.t2, e.t3, e.t4, e.t5, e.t6, e.t7, e.t8, e.t9, e.t10, e.t11, e.t12, e.t13, e.t14, e.t15,
+                       e.t16, e.t17, e.t18, e.t19, e.t20
+                FROM extra_factor e WHERE e.nf = extra_factor_sp.nf ORDER BY e.id DESC LIMIT 1;
+  END IF;
+END $$;
+
+-- Printed transfer (frmhavale_anbar, havala: RptClass.havaleAnbar1 reads reporthavaleanbar1_v).
+ALTER TABLE reporthavaleanbar1_v ADD COLUMN IF NOT EXISTS idtot integer,
+                                 ADD COLUMN IF NOT EXISTS dat timestamp(0),
+                                 ADD COLUMN IF NOT EXISTS pdat varchar(20),
+                                 ADD COLUMN IF NOT EXISTS anbarf varchar(500),
+                                 ADD COLUMN IF NOT EXISTS anbarg varchar(500),
+                                 ADD COLUMN IF NOT EXISTS cod integer,
+                                 ADD COLUMN IF NOT EXISTS nam varchar(500),
+                                 ADD COLUMN IF NOT EXISTS unit varchar(100),
+                                 ADD COLUMN IF NOT EXISTS unit2 varchar(100),
+                                 ADD COLUMN IF NOT EXISTS box numeric(19,4),
+                                 ADD COLUMN IF NOT EXISTS numb numeric(19,4),
+                                 ADD COLUMN IF NOT EXISTS numbtxt varchar(100),
+                                 ADD COLUMN IF NOT EXISTS yad text,
+                                 ADD COLUMN IF NOT EXISTS usernam varchar(200);
+
+-- frmhavale_anbar, havala: puts transfer idtot into reporthavaleanbar1_v for printing.
+CREATE OR REPLACE FUNCTION reporthavaleanbar1_sp(idtot integer) RETURNS void
+LANGUAGE sql AS $$
+  DELETE FROM reporthavaleanbar1_v;
+  INSERT INTO reporthavaleanbar1_v (idtot, dat, pdat, anbarf, anbarg, cod, nam, unit, unit2, box, numb, numbtxt, yad, usernam)
+  SELECT x.idtot, x.dat, pdate(x.dat), af.nam, ag.nam, m.cod, p.nam, p.unit, p.unit2, m.box, m.numb, numbtext2(m.numb, m.box),
+         x.yad, x.curusernam
+  FROM anbar_havale x JOIN mainfprc m ON m.idtot = x.idtot AND m.kind = 3 AND m.stut = 1
+  LEFT JOIN prc p ON p.id = m.cod LEFT JOIN anbar af ON af.id = x.idanbarf LEFT JOIN anbar ag ON ag.id = x.idanbarg
+  WHERE x.idtot = $1 ORDER BY m.id;
+$$;
+
+-- Printed stock list (prcview_anbar: RptClass.prc2 reads reportprc2_v).
+ALTER TABLE reportprc2_v ADD COLUMN IF NOT EXISTS cod integer,
+                         ADD COLUMN IF NOT EXISTS nam varchar(500),
+                         ADD COLUMN IF NOT EXISTS unit varchar(100),
+                         ADD COLUMN IF NOT EXISTS anbarnam varchar(500),
+                         ADD COLUMN IF NOT EXISTS numb numeric(19,4),
+                         ADD COLUMN IF NOT EXISTS numbtxt varchar(100),
+                         ADD COLUMN IF NOT EXISTS pric numeric(19,4),
+                         ADD COLUMN IF NOT EXISTS mab numeric(19,4),
+                         ADD COLUMN IF NOT EXISTS dat timestamp(0);
+
+-- prcview_anbar: puts the stock at date da into reportprc2_v for printing.
+CREATE OR REPLACE FUNCTION reportprc2_sp(da timestamp DEFAULT NULL) RETURNS void
+LANGUAGE sql AS $$
+  DELETE FROM reportprc2_v;
+  INSERT INTO reportprc2_v (cod, nam, unit, anbarnam, numb, numbtxt, pric, mab, dat)
+  SELECT p.id, p.nam, p.unit, a.nam, wh_numb_at(p.id, COALESCE($1, LOCALTIMESTAMP)),
+         numbtext2(wh_numb_at(p.id, COALESCE($1, LOCALTIMESTAMP)), p.box), wh_avg_pric(COALESCE(p.mainid, p.id), $1),
+         round(wh_numb_at(p.id, COALESCE($1, LOCALTIMESTAMP)) * wh_avg_pric(COALESCE(p.mainid, p.id), $1), 4), COALESCE($1, LOCALTIMESTAMP)
+  FROM prc p LEFT JOIN anbar a ON a.id = p.idanbar
+  WHERE COALESCE(p.stut, 0) = 0 ORDER BY p.nam, p.id;
+$$;
+
+-- Counts read by a hand-held device, waiting to join the stocktaking in progress (anbargardani2).
+CREATE TABLE IF NOT EXISTS pda_anbarg ();
+ALTER TABLE pda_anbarg ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                       ADD COLUMN IF NOT EXISTS idprc integer,
+                       ADD COLUMN IF NOT EXISTS barcod varchar(100),
+                       ADD COLUMN IF NOT EXISTS numb numeric(19,4),
+                       ADD COLUMN IF NOT EXISTS dat timestamp(0) DEFAULT LOCALTIMESTAMP;
+
+-- anbargardani2: 19 the device's counts, 20 drop one, 21 a count names no good (@err 1),
+-- 22 add the counts to the stocktaking in progress and list what is left.
+CREATE OR REPLACE FUNCTION pda_sp(st integer, id integer DEFAULT 0, OUT err integer, OUT r1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE r record;
+BEGIN
+  err := 0;
+  IF st = 20 THEN
+    DELETE FROM pda_anbarg d WHERE d.id = pda_sp.id; RETURN;
+  ELSIF st = 21 THEN
+    IF NOT EXISTS (SELECT 1 FROM pda_anbarg)
+       OR EXISTS (SELECT 1 FROM pda_anbarg d WHERE NOT EXISTS (SELECT 1 FROM prc p WHERE p.id = d.idprc)) THEN err := 1; END IF;
+    RETURN;
+  ELSIF st = 22 THEN
+    FOR r IN SELECT d.idprc, sum(d.numb) AS numb FROM pda_anbarg d JOIN prc p ON p.id = d.idprc GROUP BY d.idprc LOOP
+      IF EXISTS (SELECT 1 FROM anbargardani_numb n WHERE n.idprc = r.idprc) THEN
+        UPDATE anbargardani_numb n SET numb = n.numb + r.numb WHERE n.idprc = r.idprc;
+      ELSE
+        INSERT INTO anbargardani_numb (idprc, numb, pric, vi_numb)
+        SELECT p.id, r.numb, wh_avg_pric(COALESCE(p.mainid, p.id)), COALESCE(p.numb, 0) FROM prc p WHERE p.id = r.idprc;
+      END IF;
+      INSERT INTO anbargardani_anbar_tmp (idanbar) SELECT p.idanbar FROM prc p WHERE p.id = r.idprc
+        AND NOT EXISTS (SELECT 1 FROM anbargardani_anbar_tmp t WHERE t.idanbar = p.idanbar);
+      DELETE FROM pda_anbarg d WHERE d.idprc = r.idprc;
+    END LOOP;
+  END IF;
+  OPEN r1 FOR SELECT d.id, d.idprc, p.nam AS kala_nam, p.unit, a.nam AS anbarnam, d.barcod, d.numb, numbtext2(d.numb, p.box) AS numbtxt,
+                     COALESCE(p.numb, 0) AS mojoodi, d.dat
+              FROM pda_anbarg d LEFT JOIN prc p ON p.id = d.idprc LEFT JOIN anbar a ON a.id = p.idanbar ORDER BY d.id;
+END $$;
+
+-- Production cards: a card (kart_tolid) gathers materials issued (stut 1) and products made
+-- (stut 2) as mainfprc lines (kind 7, dg_kart_tolid the card, idtot the card's idsanad) and
+-- the costs put on it (kart_tolid_haz); closing it (idtot set) prices the products.
+ALTER TABLE kart_tolid ADD COLUMN IF NOT EXISTS nam varchar(500),
+                       ADD COLUMN IF NOT EXISTS dat timestamp(0),
+                       ADD COLUMN IF NOT EXISTS dat2 timestamp(0),
+                       ADD COLUMN IF NOT EXISTS idtot integer DEFAULT 0;
+CREATE TABLE IF NOT EXISTS kart_tolid_haz ();
+ALTER TABLE kart_tolid_haz ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                           ADD COLUMN IF NOT EXISTS idkart integer,
+                           ADD COLUMN IF NOT EXISTS idtaf integer,
+                           ADD COLUMN IF NOT EXISTS sharh varchar(255),
+                           ADD COLUMN IF NOT EXISTS mab numeric(19,4),
+                           ADD COLUMN IF NOT EXISTS numb numeric(19,4),
+                           ADD COLUMN IF NOT EXISTS dat timestamp(0),
+                           ADD COLUMN IF NOT EXISTS idsanad integer;
+
+-- A number in a text box (the card dialogs send their boxes as text).
+CREATE OR REPLACE FUNCTION wh_num(p text) RETURNS numeric
+LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE WHEN replace(COALESCE(p, ''), ',', '') ~ '^\s*-?\d+(\.\d+)?\s*$' THEN replace(p, ',', '')::numeric ELSE 0 END
+$$;
+
+-- Prices the products of card idkart from its materials and costs.
+CREATE OR REPLACE FUNCTION wh_kart_price(p_idkart integer) RETURNS void
+LANGUAGE plpgsql AS $$
+DECLARE v_cost numeric;
+BEGIN
+  SELECT COALESCE(sum(m.numb * COALESCE(NULLIF(m.pric, 0), wh_avg_pric(m.mainid, m.dat))), 0)
+         + COALESCE((SELECT sum(h.mab) FROM kart_tolid_haz h WHERE h.idkart = p_idkart), 0)
+    INTO v_cost FROM mainfprc m WHERE m.dg_kart_tolid = p_idkart AND m.kind = 7 AND m.stut = 1;
+  UPDATE mainfprc m SET pric = CASE WHEN m.numb <> 0 THEN round(v_cost * COALESCE(m.per_av, 0) / 100 / m.numb, 4) ELSE 0 END,
+                        price = round(v_cost * COALESCE(m.per_av, 0) / 100, 4)
+    WHERE m.dg_kart_tolid = p_idkart AND m.kind = 7 AND m.stut = 2;
+END $$;
+
+-- kart_tolid, add_kart, kart_tolid_getnumb(m/_edit): 1 new card, 2 the cards (rb 0 open, 1 closed,
+-- else all), 3/5 add a material/product line (@err 0), 4 a card's materials and products,
+-- 7 add a cost, 8 the costs, 9 the card's totals, 10 close the card on dat, 11 a material short of
+-- stock (@err, nam), 12 products' shares not 100 (@err), 13/16 the card's lines to print (by card,
+-- by document), 14 price the products again, 15 delete a cost, 17 delete a line, 18 the card's
+-- voucher lines and their totals, 19 delete the card, 20/21 goods to choose, 22 change a line.
+CREATE OR REPLACE FUNCTION kart_tolid_sp(st integer, nam varchar DEFAULT '', dat varchar DEFAULT NULL, rb integer DEFAULT 2,
+    sstr varchar DEFAULT '%%', type integer DEFAULT 0, idkart integer DEFAULT 0, idprc bigint DEFAULT 0,
+    stut integer DEFAULT 1, numb numeric DEFAULT 0, tol varchar DEFAULT '0', arz varchar DEFAULT '0',
+    tadad varchar DEFAULT '0', price varchar DEFAULT '0', idsanad integer DEFAULT 0, yad varchar DEFAULT '',
+    unit varchar DEFAULT '', per numeric DEFAULT 0, rauto integer DEFAULT 0, radd integer DEFAULT 0,
+    idtaf integer DEFAULT 0, sharh varchar DEFAULT '', mab numeric DEFAULT 0, idmainfprc integer DEFAULT 0,
+    OUT err integer, OUT r1 refcursor, OUT r2 refcursor, OUT r3 refcursor, OUT r4 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE v_dat timestamp; v_k record; v_line integer; v_old record;
+BEGIN
+  err := 0;
+  BEGIN v_dat := NULLIF(trim(COALESCE(dat, '')), '')::timestamp; EXCEPTION WHEN others THEN v_dat := NULL; END;
+  IF st IN (3, 5, 7) THEN
+    SELECT * INTO v_k FROM kart_tolid k WHERE k.id = idkart;
+  END IF;
+  IF st = 1 THEN
+    INSERT INTO kart_tolid (nam, dat, stut, idtot, idsanad) VALUES (nam, COALESCE(v_dat, LOCALTIMESTAMP), 0, 0, wh_next_idtot());
+  ELSIF st = 2 THEN
+    OPEN r1 FOR SELECT k.id, k.nam, pdate(k.dat) AS dat, pdate(k.dat2) AS dat2, COALESCE(k.idtot, 0) AS idtot, k.idsanad, k.stut
+                FROM kart_tolid k
+                WHERE rb NOT IN (0, 1) OR (rb = 0 AND COALESCE(k.idtot, 0) = 0) OR (rb = 1 AND COALESCE(k.idtot, 0) <> 0)
+                ORDER BY k.id;
+  ELSIF st IN (3, 5) THEN
+    IF v_k.id IS NULL THEN err := 1; RETURN; END IF;
+    v_line := wh_line(v_k.idsanad, 7, stut, idprc::integer, numb, 0, COALESCE(v_dat, LOCALTIMESTAMP),
+                      CASE WHEN stut = 1 THEN wh_avg_pric((SELECT COALESCE(p.mainid, p.id) FROM prc p WHERE p.id = idprc)) ELSE wh_num(price) END,
+                      NULLIF(yad, ''));
+    UPDATE mainfprc m SET dg_kart_tolid = idkart, per_av = per, add1 = type, add2 = wh_num(tol), add3 = wh_num(arz),
+                          add4 = wh_num(tadad), bachnumber = NULLIF(yad, '')
+      WHERE m.id = v_line;
+  ELSIF st = 4 THEN
+    OPEN r1 FOR SELECT m.id, m.cod, m.cod AS idprc, p.nam, p.unit, m.numb, numbtext2(m.numb, m.box) AS numbtxt, m.pric,
+                       round(m.numb * m.pric, 4) AS mab, m.add2 AS tol, m.add3 AS arz, m.add4 AS tadad, m.yad AS serial,
+                       pdate(m.dat) AS dat, a.nam AS anbarnam
+                FROM mainfprc m LEFT JOIN prc p ON p.id = m.cod LEFT JOIN anbar a ON a.id = m.idanbar
+                WHERE m.dg_kart_tolid = idkart AND m.kind = 7 AND m.stut = 1 ORDER BY m.id;
+    OPEN r2 FOR SELECT m.id, m.cod, m.cod AS idprc, p.nam, p.unit, m.numb, numbtext2(m.numb, m.box) AS numbtxt, m.per_av AS per,
+                       m.pric, round(m.numb * m.pric, 4) AS mab, m.add1 AS chb, pdate(m.dat) AS dat, a.nam AS anbarnam
+                FROM mainfprc m LEFT JOIN prc p ON p.id = m.cod LEFT JOIN anbar a ON a.id = m.idanbar
+                WHERE m.dg_kart_tolid = idkart AND m.kind = 7 AND m.stut = 2 ORDER BY m.id;
+  ELSIF st = 7 THEN
+    INSERT INTO kart_tolid_haz (idkart, idtaf, sharh, mab, numb, dat, idsanad)
+    VALUES (idkart, idtaf, sharh, mab, numb, COALESCE(v_dat, LOCALTIMESTAMP), COALESCE(NULLIF(idsanad, 0), v_k.idsanad));
+  ELSIF st = 8 THEN
+    OPEN r1 FOR SELECT h.id, h.idtaf, t.nam AS tafnam, h.sharh, h.numb, h.mab, pdate(h.dat) AS dat
+                FROM kart_tolid_haz h LEFT JOIN tafseal t ON t.id = h.idtaf WHERE h.idkart = kart_tolid_sp.idkart ORDER BY h.id;
+  ELSIF st = 9 THEN
+    OPEN r1 FOR SELECT x.kala, x.khadamat, x.kala + x.khadamat AS kol, x.kala_before, x.idtot
+                FROM (SELECT round(COALESCE((SELECT sum(m.numb * m.pric) FROM mainfprc m WHERE m.dg_kart_tolid = k.id AND m.kind = 7
+                                             AND m.stut = 1), 0)) AS kala,
+                             round(COALESCE((SELECT sum(h.mab) FROM kart_tolid_haz h WHERE h.idkart = k.id), 0)) AS khadamat,
+                             round(COALESCE((SELECT sum(m.numb * m.pric) FROM mainfprc m WHERE m.dg_kart_tolid = k.id AND m.kind = 7
+                                             AND m.stut = 2), 0)) AS kala_before,
+                             COALESCE(k.idtot, 0) AS idtot
+                      FROM kart_tolid k WHERE k.id = kart_tolid_sp.idkart) x;
+  ELSIF st = 10 THEN
+    PERFORM wh_kart_price(idkart);
+    UPDATE kart_tolid k SET idtot = k.idsanad, dat2 = COALESCE(v_dat, LOCALTIMESTAMP), stut = 1 WHERE k.id = kart_tolid_sp.idkart;
+  ELSIF st = 11 THEN
+    SELECT m.cod INTO err FROM mainfprc m JOIN prc p ON p.id = m.cod
+      WHERE m.dg_kart_tolid = idkart AND m.kind = 7 AND m.stut = 1 AND COALESCE(p.numb, 0) < 0 LIMIT 1;
+    err := COALESCE(err, 0);
+    OPEN r1 FOR SELECT p.nam FROM prc p WHERE p.id = err;
+  ELSIF st = 12 THEN
+    IF (SELECT COALESCE(round(sum(m.per_av)), 0) FROM mainfprc m WHERE m.dg_kart_tolid = idkart AND m.kind = 7 AND m.stut = 2) <> 100
+    THEN err := 1; END IF;
+  ELSIF st IN (13, 16) THEN
+    OPEN r1 FOR SELECT k.nam AS kartnam, pdate(k.dat) AS dat, pdate(k.dat2) AS dat2, k.idsanad, m.stut,
+                       (CASE WHEN m.stut = 1 THEN 'مواد مصرفی' ELSE 'محصول' END)::varchar AS typnam, p.nam, p.unit, m.numb,
+                       numbtext2(m.numb, m.box) AS numbtxt, m.pric, round(m.numb * m.pric, 4) AS mab, m.per_av AS per
+                FROM kart_tolid k JOIN mainfprc m ON m.dg_kart_tolid = k.id AND m.kind = 7 LEFT JOIN prc p ON p.id = m.cod
+                WHERE (st = 13 AND k.id = kart_tolid_sp.idkart) OR (st = 16 AND k.idsanad = kart_tolid_sp.idsanad)
+                ORDER BY m.stut, m.id;
+  ELSIF st = 14 THEN
+    PERFORM wh_kart_price(k.id) FROM kart_tolid k WHERE k.idsanad = kart_tolid_sp.idsanad;
+  ELSIF st = 15 THEN
+    DELETE FROM kart_tolid_haz h WHERE h.id = idprc;
+  ELSIF st = 17 THEN
+    SELECT m.* INTO v_old FROM mainfprc m WHERE m.id = idprc AND m.kind = 7;
+    IF FOUND THEN
+      PERFORM wh_move(v_old.cod, CASE WHEN v_old.stut = 2 THEN -v_old.numb ELSE v_old.numb END);
+      DELETE FROM mainfprc m WHERE m.id = v_old.id;
+    END IF;
+  ELSIF st = 18 THEN
+    SELECT * INTO v_k FROM kart_tolid k WHERE k.id = idkart;
+    OPEN r1 FOR SELECT n.id, n.sharh, n.bed, n.bas, n.idkol, n.idmoin, n.idtafseal, n.dat FROM naghd n
+                WHERE n.idsanad = v_k.idsanad ORDER BY n.id;
+    OPEN r2 FOR SELECT n.idkol, kk.sharh AS kolnam, sum(n.bed) AS bed, sum(n.bas) AS bas FROM naghd n LEFT JOIN tblkol kk ON kk.kolid = n.idkol
+                WHERE n.idsanad = v_k.idsanad GROUP BY n.idkol, kk.sharh ORDER BY n.idkol;
+    OPEN r3 FOR SELECT n.idmoin, mo.sharh AS moinnam, sum(n.bed) AS bed, sum(n.bas) AS bas FROM naghd n LEFT JOIN tblmoein mo ON mo.moeinid = n.idmoin
+                WHERE n.idsanad = v_k.idsanad GROUP BY n.idmoin, mo.sharh ORDER BY n.idmoin;
+    OPEN r4 FOR SELECT n.idtafseal, t.nam AS tafnam, sum(n.bed) AS bed, sum(n.bas) AS bas FROM naghd n LEFT JOIN tafseal t ON t.id = n.idtafseal
+                WHERE n.idsanad = v_k.idsanad GROUP BY n.idtafseal, t.nam ORDER BY n.idtafseal;
+  ELSIF st = 19 THEN
+    FOR v_old IN SELECT m.* FROM mainfprc m WHERE m.dg_kart_tolid = idkart AND m.kind = 7 LOOP
+      PERFORM wh_move(v_old.cod, CASE WHEN v_old.stut = 2 THEN -v_old.numb ELSE v_old.numb END);
+      DELETE FROM mainfprc m WHERE m.id = v_old.id;
+    END LOOP;
+    DELETE FROM kart_tolid_haz h WHERE h.idkart = kart_tolid_sp.idkart;
+    DELETE FROM kart_tolid k WHERE k.id = kart_tolid_sp.idkart;
+  ELSIF st IN (20, 21) THEN
+    OPEN r1 FOR SELECT * FROM wh_tolid_goods(sstr, 0);
+  ELSIF st = 22 THEN
+    SELECT m.* INTO v_old FROM mainfprc m WHERE m.id = idmainfprc AND m.kind = 7;
+    IF NOT FOUND THEN err := 1; RETURN; END IF;
+    PERFORM wh_move(v_old.cod, CASE WHEN v_old.stut = 2 THEN -v_old.numb ELSE v_old.numb END);
+    UPDATE mainfprc m SET cod = idprc::integer, numb = kart_tolid_sp.numb, yad = NULLIF(sharh, ''),
+                          dat = COALESCE(v_dat, m.dat) WHERE m.id = v_old.id;
+    PERFORM wh_move(idprc::integer, CASE WHEN v_old.stut = 2 THEN kart_tolid_sp.numb ELSE -kart_tolid_sp.numb END);
   END IF;
 END $$;

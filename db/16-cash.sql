@@ -1037,7 +1037,7 @@ CREATE OR REPLACE FUNCTION hasins1_sp(ids bigint, bedt numeric, bast numeric, da
     idcast integer, idcuruser integer, idcurusernam varchar, lastrec text, idchk integer, idkol1 integer,
     idkol2 integer, idmoin1 integer, idmoin2 integer, idtafseal1 integer, idtafseal2 integer, takh integer,
     mand1 numeric, mand2 numeric, tsh1 varchar, tsh2 varchar, idsanad bigint, idsaz integer, idbank integer,
-    salbon integer, sarmaya boolean, pay boolean, idpc integer, fdate timestamp, edate timestamp) RETURNS void
+    salbon integer, sarmaya boolean, pay boolean, idpc integer, fdate timestamp, edate timestamp, OUT error integer)
 LANGUAGE plpgsql AS $$
 #variable_conflict use_variable
 DECLARE v_no bigint := coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint);
@@ -1048,6 +1048,7 @@ BEGIN
   PERFORM cash_naghd_add(v_no, dat, bed2, bas2, sharh2, idkol2, idmoin2, idtafseal2, stut2, sstut, idcast,
       idchk, idbank, yad2, idcuruser, idcurusernam, idpc, takh, tsh2, idsanad, NULL, mand2);
   UPDATE naghd n SET fdate = hasins1_sp.fdate, edate = hasins1_sp.edate WHERE trim(n.numfact) = v_no::text;
+  error := 0;
 END $$;
 
 -- haz (edit): the expense voucher posted again.
@@ -1057,7 +1058,7 @@ CREATE OR REPLACE FUNCTION hasins1_sp_edit(ids bigint, bedt numeric, bast numeri
     idcast integer, idcuruser integer, idcurusernam varchar, lastrec text, idchk integer, idkol1 integer,
     idkol2 integer, idmoin1 integer, idmoin2 integer, idtafseal1 integer, idtafseal2 integer, takh integer,
     mand1 numeric, mand2 numeric, tsh1 varchar, tsh2 varchar, idsanad bigint, idsaz integer, idbank integer,
-    salbon integer, sarmaya boolean, pay boolean, idpc integer, fdate timestamp, edate timestamp, iduser_edit integer DEFAULT 0, edit boolean DEFAULT true, date_edit timestamp DEFAULT NULL, idn1 integer DEFAULT 0, idn2 integer DEFAULT 0) RETURNS void
+    salbon integer, sarmaya boolean, pay boolean, idpc integer, fdate timestamp, edate timestamp, iduser_edit integer DEFAULT 0, edit boolean DEFAULT true, date_edit timestamp DEFAULT NULL, idn1 integer DEFAULT 0, idn2 integer DEFAULT 0, OUT error integer)
 LANGUAGE plpgsql AS $$
 #variable_conflict use_variable
 DECLARE v_no bigint := coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint);
@@ -1069,6 +1070,7 @@ BEGIN
   PERFORM cash_naghd_add(v_no, dat, bed2, bas2, sharh2, idkol2, idmoin2, idtafseal2, stut2, sstut, idcast,
       idchk, idbank, yad2, idcuruser, idcurusernam, idpc, takh, tsh2, idsanad, NULL, mand2);
   UPDATE naghd n SET fdate = hasins1_sp_edit.fdate, edate = hasins1_sp_edit.edate, edit = true, iduser_edit = coalesce(hasins1_sp_edit.iduser_edit, 0), date_edit = coalesce(hasins1_sp_edit.date_edit, localtimestamp) WHERE trim(n.numfact) = v_no::text;
+  error := 0;
 END $$;
 
 -- haz: an expense paid by a cheque of a bank (a paid cheque, issued).
@@ -2010,3 +2012,8 @@ BEGIN
   SELECT chk_parinslast_sp.idchk, nullif(trim(numfact), '')::integer, 0
    WHERE NOT EXISTS (SELECT 1 FROM chkpar_last l WHERE l.idchk = chk_parinslast_sp.idchk);
 END $$;
+
+-- payandresive: the detail account of received cheques (the auto-posting account of kind 7).
+CREATE OR REPLACE FUNCTION read_id_chk_dar() RETURNS TABLE(id integer) LANGUAGE sql STABLE AS $$
+  SELECT t.id FROM tafseal t WHERE t.st_taf = 7 AND coalesce(t.stut, 0) <> 1 ORDER BY t.id LIMIT 1
+$$;

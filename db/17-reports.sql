@@ -1127,3 +1127,57 @@ LANGUAGE sql STABLE AS $$
   FROM rpt_fprc(d1, d2) f LEFT JOIN prc p ON p.id = f.cod
   WHERE f.anbarg = 0 AND ((f.stut = 1 AND f.ag = 0) OR (f.stut = 2 AND f.ag = 1))
   GROUP BY f.cod ORDER BY 2 $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- The legal books (daftar_kol -> show_daftar_kol, daftar_roznama -> show_daftar_roznama)
+-- ---------------------------------------------------------------------------------------------
+
+-- daftar_kol (type 1, the general ledger): for each kol account (or idkol_report alone) its
+-- balance brought forward, then one row a voucher with the voucher's debit and credit on that
+-- account and the running balance; radif numbers the rows of each account
+CREATE OR REPLACE FUNCTION show_daftar_kol_sp(st integer DEFAULT 2, d1 timestamp DEFAULT NULL, d2 timestamp DEFAULT NULL,
+  typ integer DEFAULT 1, radif integer DEFAULT 24, idkol_report integer DEFAULT 0)
+RETURNS TABLE(radif_no bigint, idkol integer, kolcode integer, kolsharh varchar, idsanad bigint, tarikh varchar,
+              sharh varchar, bed numeric, bas numeric, mande numeric, tsh varchar)
+LANGUAGE sql STABLE AS $$
+  WITH l AS (SELECT * FROM rpt_lines(NULL, d2) x WHERE coalesce(idkol_report, 0) = 0 OR x.idkol = idkol_report),
+  r AS (SELECT l.idkol, min(l.kolcode) AS kolcode, min(l.kolsharh) AS kolsharh, NULL::bigint AS idsanad, NULL::timestamp AS dat,
+               'نقل از قبل'::varchar AS sharh, greatest(sum(l.bed - l.bas), 0) AS bed, greatest(sum(l.bas - l.bed), 0) AS bas
+        FROM l WHERE l.dat::date < d1::date GROUP BY l.idkol HAVING sum(l.bed - l.bas) <> 0
+        UNION ALL
+        SELECT l.idkol, min(l.kolcode), min(l.kolsharh), l.idsanad, min(l.dat), ('طبق سند شماره ' || l.idsanad)::varchar,
+               sum(l.bed), sum(l.bas)
+        FROM l WHERE l.dat::date >= d1::date GROUP BY l.idkol, l.idsanad)
+  SELECT row_number() OVER (PARTITION BY r.idkol ORDER BY r.dat NULLS FIRST, r.idsanad), r.idkol, r.kolcode, r.kolsharh::varchar,
+         r.idsanad, pdate(r.dat), r.sharh, r.bed, r.bas,
+         abs(sum(r.bed - r.bas) OVER w),
+         (CASE WHEN sum(r.bed - r.bas) OVER w > 0 THEN 'بد' WHEN sum(r.bed - r.bas) OVER w < 0 THEN 'بس' ELSE '-' END)::varchar
+  FROM r WINDOW w AS (PARTITION BY r.idkol ORDER BY r.dat NULLS FIRST, r.idsanad)
+  ORDER BY r.kolcode, r.dat NULLS FIRST, r.idsanad $$;
+
+-- daftar_roznama (rb 1 by day, 2 line by line, 3 by voucher): the journal of the range, each
+-- row a kol account's debit and credit in that day / line / voucher
+CREATE OR REPLACE FUNCTION show_daftar_roznama_sp(st integer DEFAULT 1, d1 timestamp DEFAULT NULL, d2 timestamp DEFAULT NULL,
+  rb integer DEFAULT 1, radif integer DEFAULT 25)
+RETURNS TABLE(radif_no bigint, tarikh varchar, idsanad bigint, kolcode integer, kolsharh varchar, msharh varchar,
+              sharh varchar, bed numeric, bas numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT row_number() OVER (ORDER BY x.dat, x.idsanad, x.bas, x.kolcode), pdate(x.dat), x.idsanad, x.kolcode, x.kolsharh,
+         x.msharh, x.sharh, x.bed, x.bas
+  FROM (SELECT l.dat::date::timestamp AS dat, CASE WHEN rb = 1 THEN NULL ELSE l.idsanad END AS idsanad, l.kolcode,
+               min(l.kolsharh)::varchar AS kolsharh, CASE WHEN rb = 2 THEN min(l.msharh) END::varchar AS msharh,
+               CASE WHEN rb = 2 THEN min(l.sharh) END::varchar AS sharh, sum(l.bed) AS bed, sum(l.bas) AS bas
+        FROM rpt_lines(d1, d2) l
+        GROUP BY l.dat::date, CASE WHEN rb = 1 THEN NULL ELSE l.idsanad END, l.kolcode, CASE WHEN rb = 2 THEN l.lid END) x
+  ORDER BY 1 $$;
+
+-- daftar_roznama (rb 4) and daftar_kol (type 2): the journal of the range by Shamsi month, each
+-- row a kol account's debit and credit in that month (idkol_report 0 every account)
+CREATE OR REPLACE FUNCTION daftar_roz_month_sp(st integer DEFAULT 1, d1 timestamp DEFAULT NULL, d2 timestamp DEFAULT NULL,
+  rb integer DEFAULT 4, radif integer DEFAULT 25, typ integer DEFAULT 2, idkol_report integer DEFAULT 0)
+RETURNS TABLE(radif_no bigint, mah varchar, kolcode integer, kolsharh varchar, bed numeric, bas numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT row_number() OVER (ORDER BY substr(pdate(l.dat), 1, 7), l.kolcode), substr(pdate(l.dat), 1, 7)::varchar, l.kolcode,
+         min(l.kolsharh)::varchar, sum(l.bed), sum(l.bas)
+  FROM rpt_lines(d1, d2) l WHERE coalesce(idkol_report, 0) = 0 OR l.idkol = idkol_report
+  GROUP BY substr(pdate(l.dat), 1, 7), l.kolcode ORDER BY 1 $$;

@@ -114,6 +114,11 @@ namespace SqlServerStandIn
             var inArgs = r.InArgs.ToList();
             int positional = 0;
             var given = new HashSet<int>();
+            // PostgreSQL takes at most 100 arguments: the parameters a routine has no argument for
+            // go to its jsonb argument "params", as one object (name without '@' -> value)
+            int rest = ArgIndex(r, "params", true);
+            if (rest >= 0 && r.ArgTypes[rest] != "jsonb") rest = -1;
+            var restVals = new Dictionary<string, object>();
             foreach (var p in ps)
             {
                 int idx;
@@ -128,6 +133,7 @@ namespace SqlServerStandIn
                     if (idx < 0)
                     {
                         if (p.Output && ArgIndex(r, p.Name, false) >= 0) continue; // an OUT-only argument: filled below
+                        if (rest >= 0) { restVals[Plain(p.Name)] = ClientValue(p); continue; }
                         throw new TdsError(8145, p.Name + " is not a parameter for procedure " + bare + ".");
                     }
                 }
@@ -135,6 +141,11 @@ namespace SqlServerStandIn
                 var v = ClientValue(p);
                 nps.Add(Param(v, v == null ? NullType(p) : (NpgsqlDbType?)null));
                 args.Add((idx, "$" + nps.Count + "::" + r.ArgTypes[idx]));
+            }
+            if (restVals.Count > 0 && given.Add(rest))
+            {
+                nps.Add(new NpgsqlParameter { Value = System.Text.Json.JsonSerializer.Serialize(restVals), NpgsqlDbType = NpgsqlDbType.Jsonb });
+                args.Add((rest, "$" + nps.Count + "::jsonb"));
             }
             if (r.Kind == "p")
                 for (int i = 0; i < r.ArgTypes.Length; i++)

@@ -200,8 +200,12 @@ namespace Stimulsoft.Controls.Win.DotNetBar
     }
 
     /// <summary>Tab buttons along the top; the selected tab's panel fills the rest.</summary>
-    public class TabControl : Control
+    public class TabControl : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         private readonly FlowLayoutPanel strip;
         private int selected = -1;
         private Font selectedTabFont;
