@@ -30,6 +30,24 @@ CREATE OPERATOR <> (LEFTARG = integer, RIGHTARG = boolean, FUNCTION = tsql_int_n
 UPDATE pg_cast SET castcontext = 'a'
  WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
 
+-- a char column compared with a number: T-SQL turns the string into the number
+CREATE OR REPLACE FUNCTION tsql_char_eq_int(character, integer) RETURNS boolean
+  LANGUAGE sql IMMUTABLE AS 'SELECT trim($1)::integer = $2';
+CREATE OR REPLACE FUNCTION tsql_int_eq_char(integer, character) RETURNS boolean
+  LANGUAGE sql IMMUTABLE AS 'SELECT $1 = trim($2)::integer';
+CREATE OR REPLACE FUNCTION tsql_char_ne_int(character, integer) RETURNS boolean
+  LANGUAGE sql IMMUTABLE AS 'SELECT trim($1)::integer <> $2';
+CREATE OR REPLACE FUNCTION tsql_int_ne_char(integer, character) RETURNS boolean
+  LANGUAGE sql IMMUTABLE AS 'SELECT $1 <> trim($2)::integer';
+DROP OPERATOR IF EXISTS = (character, integer);
+DROP OPERATOR IF EXISTS = (integer, character);
+DROP OPERATOR IF EXISTS <> (character, integer);
+DROP OPERATOR IF EXISTS <> (integer, character);
+CREATE OPERATOR = (LEFTARG = character, RIGHTARG = integer, FUNCTION = tsql_char_eq_int, COMMUTATOR = =, NEGATOR = <>);
+CREATE OPERATOR = (LEFTARG = integer, RIGHTARG = character, FUNCTION = tsql_int_eq_char, COMMUTATOR = =, NEGATOR = <>);
+CREATE OPERATOR <> (LEFTARG = character, RIGHTARG = integer, FUNCTION = tsql_char_ne_int, COMMUTATOR = <>, NEGATOR = =);
+CREATE OPERATOR <> (LEFTARG = integer, RIGHTARG = character, FUNCTION = tsql_int_ne_char, COMMUTATOR = <>, NEGATOR = =);
+
 -- built-in functions
 CREATE OR REPLACE FUNCTION len(text) RETURNS integer
   LANGUAGE sql IMMUTABLE AS 'SELECT length(rtrim($1))';

@@ -1126,9 +1126,9 @@ RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
 DECLARE c refcursor;
 BEGIN
   IF p_st = 1 THEN
-    IF p_lvl = 1 THEN OPEN c FOR SELECT l.id AS "Id", l.id, l.nam FROM kol_levels l ORDER BY l.nam;
-    ELSIF p_lvl = 2 THEN OPEN c FOR SELECT l.id AS "Id", l.id, l.nam FROM obdato_levels l WHERE l.idkol = p_id_p ORDER BY l.nam;
-    ELSE OPEN c FOR SELECT l.id AS "Id", l.id, l.nam FROM tafseal_levels l WHERE l.idmoin = p_id_p ORDER BY l.nam;
+    IF p_lvl = 1 THEN OPEN c FOR SELECT l.id, l.nam FROM kol_levels l ORDER BY l.nam;
+    ELSIF p_lvl = 2 THEN OPEN c FOR SELECT l.id, l.nam FROM obdato_levels l WHERE l.idkol = p_id_p ORDER BY l.nam;
+    ELSE OPEN c FOR SELECT l.id, l.nam FROM tafseal_levels l WHERE l.idmoin = p_id_p ORDER BY l.nam;
     END IF;
   ELSIF p_st = 2 THEN
     IF p_lvl = 1 THEN INSERT INTO kol_levels (nam) VALUES (trim(p_nam));
@@ -1816,7 +1816,7 @@ BEGIN
   ELSIF p_st = 7 THEN
     OPEN c1 FOR SELECT n.id, n.title FROM nesbat n ORDER BY n.id;
   ELSIF p_st = 11 THEN
-    OPEN c1 FOR SELECT h.*, h.typehokm FROM ahkamkarmand h WHERE h.idkarmand = p_id ORDER BY h.tarikhshoro DESC, h.id DESC LIMIT 1;
+    OPEN c1 FOR SELECT h.* FROM ahkamkarmand h WHERE h.idkarmand = p_id ORDER BY h.tarikhshoro DESC, h.id DESC LIMIT 1;
   ELSIF p_st = 12 THEN
     OPEN c1 FOR SELECT h.* FROM ahkamkarmand h ORDER BY h.id;
   ELSE
@@ -2868,7 +2868,7 @@ CREATE OR REPLACE FUNCTION acc_excel_chk(p_idtafseal integer) RETURNS integer LA
                    FROM tafseal t JOIN obdato o ON o.id = t.idmoin WHERE t.id = p_idtafseal), 0)
 $$;
 
--- get_excel_for_sanad: 1 stage a sheet row, 2 refresh the names, 6 the staged rows, 7 tick a row,
+-- get_excel_for_sanad: 1 stage a sheet row, 2 refresh the names, 3 the staged rows, 6 drop them all, 7 tick a row,
 -- 8 drop the ticked rows, 4 / 5 / 27..34 set a row's account, second account, cheque holder,
 -- visitor, level 5 or level 6 (first or second side), 9..17 / 22..26 correct a cell, 20 / 37 the
 -- rows and dates to check before posting, 21 post them (@err 0 done, 1 debit and credit differ,
@@ -2899,6 +2899,8 @@ BEGIN
   ELSIF p_st = 2 THEN
     PERFORM acc_excel_names();
   ELSIF p_st = 6 THEN
+    DELETE FROM excel_to_sanad;
+  ELSIF p_st = 3 THEN
     OPEN c1 FOR SELECT e.id, e.sel, e.dat, e.idtot, e.idtaf, e.nam_taf1, e.cod_tafseal1, e.sharh, e.bed, e.bas,
         e.idtaf2, e.nam_taf2, e.sharh2, e.bank, e.sh, e.paydate, e.sh_hasab, e.bank2, e.sh2, e.paydate2, e.sh_hasab2,
         e.nam_idcast, e.nam_idcast_2, e.nam_visitor, e.nam_visitor_2, e.nam_lvl5, e.nam_lvl5_2, e.nam_lvl6, e.nam_lvl6_2,
@@ -2985,4 +2987,153 @@ BEGIN
   ELSIF p_st = 38 THEN
     OPEN c1 FOR SELECT t.id, t.tafseal, t.nam FROM tafseal t WHERE trim(t.nam) = trim(p_sharh) AND coalesce(t.stut, 0) <> 1 ORDER BY t.id;
   END IF;
+END $$;
+
+-- the voucher lines a sheet changes (get_change_from_excel), until they are applied
+CREATE TABLE IF NOT EXISTS chang_excel ();
+ALTER TABLE chang_excel ADD COLUMN IF NOT EXISTS id_naghd integer,
+                        ADD COLUMN IF NOT EXISTS bednew numeric(19,4),
+                        ADD COLUMN IF NOT EXISTS basnew numeric(19,4),
+                        ADD COLUMN IF NOT EXISTS sharh varchar(255);
+
+-- get_change_from_excel: 3 the voucher lines there are (to check the sheet's ids), 2 clear the
+-- staged changes, 1 stage one line's new debit, credit and description, 4 apply them (each
+-- changed voucher's total follows)
+CREATE OR REPLACE FUNCTION chang_excel_sp(p_st integer, p_id varchar DEFAULT NULL, p_bednew numeric DEFAULT 0,
+    p_basnew numeric DEFAULT 0, p_sharh varchar DEFAULT '') RETURNS SETOF refcursor
+LANGUAGE plpgsql AS $$
+DECLARE c refcursor;
+BEGIN
+  IF p_st = 3 THEN
+    OPEN c FOR SELECT n.id FROM naghd n ORDER BY n.id;
+    RETURN NEXT c;
+  ELSIF p_st = 2 THEN
+    DELETE FROM chang_excel;
+  ELSIF p_st = 1 THEN
+    IF acc_int(p_id) IS NOT NULL THEN
+      INSERT INTO chang_excel (id_naghd, bednew, basnew, sharh) VALUES (acc_int(p_id), p_bednew, p_basnew, nullif(trim(p_sharh), ''));
+    END IF;
+  ELSIF p_st = 4 THEN
+    UPDATE naghd n SET bed = coalesce(x.bednew, n.bed), bas = coalesce(x.basnew, n.bas), sharh = coalesce(x.sharh, n.sharh),
+                       date_edit = localtimestamp
+      FROM chang_excel x WHERE x.id_naghd = n.id;
+    UPDATE sanad s SET sumsanad = t.bed
+      FROM (SELECT trim(n.numfact) AS nf, sum(n.bed) AS bed FROM naghd n
+             WHERE trim(n.numfact) IN (SELECT DISTINCT trim(m.numfact) FROM naghd m JOIN chang_excel x ON x.id_naghd = m.id)
+             GROUP BY trim(n.numfact)) t
+     WHERE t.nf = s.idsanad::text;
+    DELETE FROM chang_excel;
+  END IF;
+END $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Detail accounts of the automatic postings (frm_Tafseal_Relation, Tafseal_Relation3,
+-- tafseal_relation_2): each tafseal_relation row is a role, the detail account chosen for it
+-- (currentvalueid) carries the role's flag column (relatedfieldname = activevalue)
+-- ---------------------------------------------------------------------------------------------
+ALTER TABLE tafseal_relation ADD COLUMN IF NOT EXISTS title varchar(200),
+                             ADD COLUMN IF NOT EXISTS id_kol integer,
+                             ADD COLUMN IF NOT EXISTS relatedfieldname varchar(100),
+                             ADD COLUMN IF NOT EXISTS activevalue integer;
+
+-- frm_Tafseal_Relation, Tafseal_Relation3: 1 the moins and their kinds, 2 give a moin a kind,
+-- 3 the roles, 4 choose a role's detail account, 5 the roles without one and the accounts chosen
+-- twice, 6 put the roles' flags on the chosen accounts
+CREATE OR REPLACE FUNCTION taf_relation_sp(p_st integer, p_id integer DEFAULT 0, p_idtafseal integer DEFAULT 0,
+    p_sel_obdato integer DEFAULT 0) RETURNS SETOF refcursor
+LANGUAGE plpgsql AS $$
+DECLARE c1 refcursor; c2 refcursor; r record;
+BEGIN
+  IF p_st = 1 THEN
+    OPEN c1 FOR SELECT o.id, o.msharh, o.idkol, coalesce(o.st_obdato, 0) AS st_obdato FROM obdato o
+      WHERE coalesce(o.stut, 0) = 0 ORDER BY o.msharh;
+    RETURN NEXT c1;
+  ELSIF p_st = 2 THEN
+    UPDATE obdato SET st_obdato = p_sel_obdato WHERE id = p_id;
+  ELSIF p_st = 3 THEN
+    OPEN c1 FOR SELECT x.id AS "ID", x.title, x.id_kol AS "ID_KOL", x.relatedfieldname AS "RelatedFieldName",
+        x.activevalue AS "ActiveValue", x.currentvalueid AS "CurrentValueID", t.nam, t.tafseal AS cod
+      FROM tafseal_relation x LEFT JOIN tafseal t ON t.id = x.currentvalueid WHERE coalesce(x.stut, 0) = 0 ORDER BY x.id;
+    RETURN NEXT c1;
+  ELSIF p_st = 4 THEN
+    UPDATE tafseal_relation SET currentvalueid = p_idtafseal WHERE id = p_id;
+  ELSIF p_st = 5 THEN
+    OPEN c1 FOR SELECT x.id, x.title FROM tafseal_relation x WHERE coalesce(x.stut, 0) = 0 AND coalesce(x.currentvalueid, 0) = 0;
+    OPEN c2 FOR SELECT x.currentvalueid, x.relatedfieldname, count(*) AS c FROM tafseal_relation x
+      WHERE coalesce(x.stut, 0) = 0 AND coalesce(x.currentvalueid, 0) <> 0
+      GROUP BY x.currentvalueid, x.relatedfieldname HAVING count(*) > 1;
+    RETURN NEXT c1; RETURN NEXT c2;
+  ELSIF p_st = 6 THEN
+    FOR r IN SELECT x.* FROM tafseal_relation x WHERE coalesce(x.stut, 0) = 0 AND x.relatedfieldname IN
+               (SELECT column_name FROM information_schema.columns WHERE table_name = 'tafseal') LOOP
+      EXECUTE format('UPDATE tafseal SET %I = 0 WHERE %I = $1 AND id <> $2', r.relatedfieldname, r.relatedfieldname)
+        USING r.activevalue, coalesce(r.currentvalueid, 0);
+      EXECUTE format('UPDATE tafseal SET %I = $1 WHERE id = $2', r.relatedfieldname) USING r.activevalue, r.currentvalueid;
+    END LOOP;
+  END IF;
+END $$;
+
+-- tafseal_relation_2: the detail accounts of the goods postings (sales, purchases, their returns
+-- and discounts, duty, stock, production roles); @err 1 when one is missing
+CREATE OR REPLACE FUNCTION select_taf_sp(p_fo varchar DEFAULT '0', p_kh varchar DEFAULT '0', p_rfo varchar DEFAULT '0',
+    p_rkh varchar DEFAULT '0', p_tfo varchar DEFAULT '0', p_tkh varchar DEFAULT '0', p_avmafo varchar DEFAULT '0',
+    p_mojodi varchar DEFAULT '0', p_f_raf varchar DEFAULT '0', p_darj varchar DEFAULT '0', p_sakhta varchar DEFAULT '0',
+    p_sar varchar DEFAULT '0', p_dast varchar DEFAULT '0', OUT p_err integer)
+LANGUAGE plpgsql AS $$
+DECLARE r record;
+BEGIN
+  p_err := 0;
+  FOR r IN SELECT * FROM (VALUES ('fo', p_fo), ('kh', p_kh), ('rfo', p_rfo), ('rkh', p_rkh), ('tfo', p_tfo), ('tkh', p_tkh),
+                                 ('avmafo', p_avmafo), ('mojodi', p_mojodi), ('f_raf', p_f_raf), ('darj', p_darj),
+                                 ('sakhta', p_sakhta), ('sar', p_sar), ('dast', p_dast)) v(role, val) LOOP
+    IF acc_int(r.val) IS NULL THEN CONTINUE; END IF;
+    UPDATE tafseal_relation SET currentvalueid = acc_int(r.val) WHERE relatedfieldname = r.role;
+    IF NOT FOUND THEN
+      INSERT INTO tafseal_relation (title, relatedfieldname, currentvalueid, activevalue, stut)
+      VALUES (r.role, r.role, acc_int(r.val), 1, 1);
+    END IF;
+  END LOOP;
+  IF acc_int(p_fo) = 0 OR acc_int(p_kh) = 0 THEN p_err := 1; END IF;
+END $$;
+
+-- AccessToDB.Select_tafseal (select_tafseal picker), frmkosorat: detail accounts searched.
+-- 1 / 3 all, 4 the customers, 5 the bank accounts
+CREATE OR REPLACE FUNCTION search_tafseal(p_st integer, p_sstr varchar DEFAULT '')
+RETURNS TABLE(id integer, tafseal integer, nam varchar, idkol integer, idmoin integer, msharh varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT t.id, t.tafseal, t.nam::varchar, t.idkol, t.idmoin, o.msharh::varchar
+  FROM tafseal t LEFT JOIN obdato o ON o.id = t.idmoin
+  WHERE coalesce(t.stut, 0) <> 1
+    AND (t.nam ILIKE '%' || coalesce(p_sstr, '') || '%' OR coalesce(t.unam, '') ILIKE '%' || coalesce(p_sstr, '') || '%'
+         OR t.tafseal::text LIKE coalesce(p_sstr, '') || '%')
+    AND (p_st <> 4 OR t.is_cast = 1) AND (p_st <> 5 OR o.st_obdato = 2)
+  ORDER BY t.nam
+$$;
+
+-- new_taf2 (run_sp.calc_cod_tafseal2): the next level-4 code under a detail account
+CREATE OR REPLACE FUNCTION calc_cod_tafseal2(p_idtaf integer) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT (coalesce(max(t.cod), 0) + 1)::numeric FROM tafseal2 t WHERE t.idtaf = p_idtaf
+$$;
+
+-- the invoices whose voucher does not match them (err_factor reads err_factor_tot)
+ALTER TABLE err_factor_tot ADD COLUMN IF NOT EXISTS numfact bigint, ADD COLUMN IF NOT EXISTS dat varchar(10),
+    ADD COLUMN IF NOT EXISTS sharh varchar(255), ADD COLUMN IF NOT EXISTS mab_factor numeric(19,4),
+    ADD COLUMN IF NOT EXISTS bed numeric(19,4), ADD COLUMN IF NOT EXISTS bas numeric(19,4),
+    ADD COLUMN IF NOT EXISTS tozih varchar(255);
+
+-- err_factor (run_sp.err_factor): list the invoices without a voucher, or whose voucher's debit
+-- and credit differ
+CREATE OR REPLACE FUNCTION err_factor_fill_table() RETURNS void LANGUAGE plpgsql AS $$
+BEGIN
+  DELETE FROM err_factor_tot;
+  INSERT INTO err_factor_tot (numfact, dat, sharh, mab_factor, bed, bas, tozih)
+  SELECT f.idtot, acc_pdate(f.dat), s.sharh, f.mab, coalesce(v.bed, 0), coalesce(v.bas, 0),
+         CASE WHEN v.nf IS NULL THEN 'فاکتور بدون ثبت حسابداری' ELSE 'ثبت حسابداری فاکتور تراز نیست' END
+  FROM (SELECT m.idtot, min(m.dat) AS dat, sum(coalesce(m.numb, 0) * coalesce(m.price, 0)) AS mab FROM mainfprc m
+        WHERE m.idtot IS NOT NULL GROUP BY m.idtot) f
+  LEFT JOIN (SELECT trim(n.numfact) AS nf, sum(n.bed) AS bed, sum(n.bas) AS bas FROM naghd n GROUP BY trim(n.numfact)) v
+    ON v.nf = f.idtot::text
+  LEFT JOIN sanad s ON s.idsanad = f.idtot
+  WHERE coalesce(s.deluserid, 0) = 0 AND (v.nf IS NULL OR v.bed <> v.bas)
+  ORDER BY f.idtot;
 END $$;

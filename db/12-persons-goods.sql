@@ -212,7 +212,7 @@ BEGIN
 END $$;
 
 -- cast (the person picker, st 2) and search (the general picker): id, nam, adr of the rows
--- whose name holds sstr. st: 1 goods, 2 persons, 4 visitors, 5/6 levels 5/6, 7..8 goods groups
+-- whose name holds sstr (goods: or code or one of its barcodes). st: 1 goods, 2 persons, 4 visitors, 5/6 levels 5/6, 7..8 goods groups
 -- 1 and 2, 9/10 all detail accounts, 12 persons, 13 person groups.
 CREATE OR REPLACE FUNCTION allsearch_sp(st integer, stut integer DEFAULT 0, sstr varchar DEFAULT '%%')
 RETURNS TABLE (id integer, nam varchar, adr varchar)
@@ -228,7 +228,8 @@ BEGIN
   ELSIF allsearch_sp.st = 1 THEN
     RETURN QUERY SELECT p.id, p.nam, p.barcod FROM prc p
       WHERE p.idanbar = 1 AND COALESCE(p.stut, 0) = 0
-        AND (p.unam LIKE s OR p.nam LIKE s OR COALESCE(p.barcod, '') LIKE s OR p.id::text LIKE s)
+        AND (p.unam LIKE s OR p.nam LIKE s OR COALESCE(p.barcod, '') LIKE s OR p.id::text LIKE s
+             OR EXISTS (SELECT 1 FROM barcod_group b WHERE b.idprc = COALESCE(p.mainid, p.id) AND b.barcod LIKE s))
       ORDER BY p.nam;
   ELSIF allsearch_sp.st = 4 THEN
     RETURN QUERY SELECT t.id, t.nam, t.adr FROM tafseal t
@@ -299,7 +300,8 @@ BEGIN
          COALESCE(p.per_ma, 0), COALESCE(p.per_av, 0), p.adr_kala, COALESCE(p.expdat_alarm, 0), g.nam
     FROM prc p LEFT JOIN kalagroup g ON g.id = p.groupid
    WHERE p.idanbar = 1 AND COALESCE(p.stut, 0) = 0
-     AND (p.nam LIKE s OR p.unam LIKE s OR COALESCE(p.barcod, '') LIKE s OR p.id::text LIKE s)
+     AND (p.nam LIKE s OR p.unam LIKE s OR COALESCE(p.barcod, '') LIKE s OR p.id::text LIKE s
+          OR EXISTS (SELECT 1 FROM barcod_group b WHERE b.idprc = p.id AND b.barcod LIKE s))
    ORDER BY p.nam;
 END $$;
 

@@ -21,6 +21,8 @@ ALTER TABLE prctmp ADD COLUMN IF NOT EXISTS idvisitor integer DEFAULT 0,
 ALTER TABLE mainfprc ADD COLUMN IF NOT EXISTS bachnumber varchar(100),
                      ADD COLUMN IF NOT EXISTS numb2 numeric(19,4) DEFAULT 0;
 ALTER TABLE localmatch ADD COLUMN IF NOT EXISTS idmainmatch integer;
+-- nf2: the invoice number (nf2) given to a document (nf), read by run_sp.sharch_nf2.
+ALTER TABLE nf2 ADD COLUMN IF NOT EXISTS nf2 integer;
 ALTER TABLE sanad ADD COLUMN IF NOT EXISTS idcast integer,
                   ADD COLUMN IF NOT EXISTS shfactor integer,
                   ADD COLUMN IF NOT EXISTS idcuruser integer;
@@ -69,11 +71,20 @@ BEGIN
   SELECT count(*)::int INTO a FROM lasttot l WHERE l.idcast = check_mand_sp.idcast;
 END $$;
 
--- a1 (refresh_sum_lasttot), close: recomputes the party's balance row.
-CREATE OR REPLACE FUNCTION refresh_sum_lasttot(st integer DEFAULT 1, idcast integer DEFAULT 0) RETURNS void
+-- a1 (st 1: party @idcast), close (st 2: the parties of document @idtot): recomputes the
+-- balance rows.
+DROP FUNCTION IF EXISTS refresh_sum_lasttot(integer, integer);
+CREATE OR REPLACE FUNCTION refresh_sum_lasttot(st integer DEFAULT 1, idcast integer DEFAULT 0, idtot bigint DEFAULT 0) RETURNS void
 LANGUAGE plpgsql AS $$
+DECLARE r record;
 BEGIN
-  PERFORM asltot(refresh_sum_lasttot.idcast);
+  IF st = 1 THEN
+    PERFORM asltot(refresh_sum_lasttot.idcast);
+  ELSIF st = 2 THEN
+    FOR r IN SELECT DISTINCT n.idtafseal FROM naghd n WHERE n.idsanad = refresh_sum_lasttot.idtot AND n.idtafseal IS NOT NULL LOOP
+      PERFORM asltot(r.idtafseal);
+    END LOOP;
+  END IF;
 END $$;
 
 -- a1, cast, bay: marks a party's account (tafseal.stut): 3 = open in a sales/purchase window.
@@ -1397,6 +1408,51 @@ BEGIN
     PERFORM wh_line(d, 3, 2, wh_prc_in(r.cod, a), r.numb, idc, dt, r.pric, r.yad, idanbarf, a);
   END LOOP;
   err := 0;
+END $$;
+
+-- a1, close (main.chk_edit_bay): 1 when a saved purchase invoice of party @idcast is open for
+-- changing (its account points at a purchase row, stut 102, and purchase lines are entered), else 0.
+CREATE OR REPLACE FUNCTION chk_edit_bay_idcast(idcast integer) RETURNS integer
+LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN EXISTS (SELECT 1 FROM tafseal t JOIN naghd n ON n.id = t.idnaghd_edit
+                           WHERE t.id = $1 AND n.stut = 102)
+               AND EXISTS (SELECT 1 FROM bayprctmp b WHERE b.idcast = $1) THEN 1 ELSE 0 END
+$$;
+
+-- close, bayclose (main.chk_idtaf_kala): whether every good of party @idcast's invoice has the
+-- detail accounts its postings go to (cod_taf_auto by the good's group): one row (cod, nam_kala).
+--  st 1 sale (prctmp): 1/2 sales account not set / without its heading, 3/4 the same for the
+--  discount account (lines with a discount), 5/6 for duty and tax (lines that carry it);
+--  st 4 purchase return (prctmp) and st 2 purchase (bayprctmp): 7/8 for the purchase account.
+CREATE OR REPLACE FUNCTION chk_sarfasl_kala(st integer, idcast integer DEFAULT 0)
+RETURNS TABLE (cod integer, nam_kala varchar)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE r record; a integer; k integer; c integer;
+BEGIN
+  FOR r IN
+    SELECT p.nam, COALESCE(p.groupid, 0) AS g, bool_or(COALESCE(l.ptk,0) <> 0) AS has_takh,
+           bool_or(COALESCE(l.per_av,0) + COALESCE(l.per_ma,0) <> 0) AS has_avma
+    FROM (SELECT t.cod, t.ptk, t.per_av, t.per_ma FROM prctmp t WHERE st IN (1, 4) AND t.idcast = chk_sarfasl_kala.idcast
+          UNION ALL
+          SELECT b.cod, b.ptk, b.per_av, b.per_ma FROM bayprctmp b WHERE st = 2 AND b.idcast = chk_sarfasl_kala.idcast) l
+    JOIN prc p ON p.id = l.cod
+    GROUP BY p.nam, p.groupid
+  LOOP
+    FOR k, c IN SELECT * FROM (VALUES (1, 1), (5, 3), (14, 5), (2, 7), (4, 7)) v(kind, code)
+                WHERE (st = 1 AND v.kind IN (1, 5, 14)) OR (st = 2 AND v.kind = 2) OR (st = 4 AND v.kind = 4) LOOP
+      CONTINUE WHEN k = 5 AND NOT r.has_takh;
+      CONTINUE WHEN k = 14 AND NOT r.has_avma;
+      a := cod_taf_auto(k, r.g);
+      IF COALESCE(a, 0) = 0 THEN
+        cod := c; nam_kala := r.nam; RETURN NEXT; RETURN;
+      END IF;
+      IF NOT EXISTS (SELECT 1 FROM tafseal t JOIN obdato o ON o.id = t.idmoin WHERE t.id = a) THEN
+        cod := c + 1; nam_kala := r.nam; RETURN NEXT; RETURN;
+      END IF;
+    END LOOP;
+  END LOOP;
+  cod := 0; nam_kala := ''; RETURN NEXT;
 END $$;
 
 -- The views the inline SQL reads as fn_x() take the columns added above.

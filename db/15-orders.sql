@@ -689,16 +689,44 @@ BEGIN
   END IF;
 END $$;
 
--- sabtf_aghsat: the cheques of an instalment sale (st 1 / 2 for idts, 3 those still to collect).
+-- sabtf_aghsat: st 1 the instalment sale idts (its buyer idcast), 2 the cheques taken as its
+-- guarantee, 3 those cheques still to collect.
 CREATE OR REPLACE FUNCTION chk_tz_sp(st integer, idts integer DEFAULT 0)
 RETURNS refcursor LANGUAGE plpgsql AS $$
 DECLARE c refcursor;
 BEGIN
+  IF st = 1 THEN
+    OPEN c FOR SELECT t.id, t.idcast, c2.nam, t.dat, t.numfact, t.mainmab, t.pish, t.mab, t.stut
+      FROM totaghsad t LEFT JOIN tafseal c2 ON c2.id = t.idcast WHERE t.id = chk_tz_sp.idts;
+    RETURN c;
+  END IF;
   OPEN c FOR SELECT z.id, z.sh, z.mab, z.nowdate, z.paydate, z.bank, z.shhasab, z.sharh, z.stut, z.idts, z.idcast, t.nam
     FROM chk_tz z LEFT JOIN tafseal t ON t.id = z.idcast
-    WHERE (st IN (1, 2) AND z.idts = chk_tz_sp.idts) OR (st = 3 AND coalesce(z.stut, 0) = 0)
+    WHERE (st = 2 AND z.idts = chk_tz_sp.idts) OR (st = 3 AND coalesce(z.stut, 0) = 0)
     ORDER BY z.nowdate, z.id;
   RETURN c;
+END $$;
+
+-- sabtf_aghsat (run_sp.chk_tz_ins_sp): st 1 keeps a guarantee cheque for instalment sale idts,
+-- 2 changes cheque idchk; @error 1 when the sale (or the cheque) is not there.
+CREATE OR REPLACE FUNCTION chk_tz_ins_sp(st integer, sh varchar, mab numeric, nowdate timestamp, idcast integer,
+    sharh varchar DEFAULT NULL, bank varchar DEFAULT NULL, stut integer DEFAULT 1, shhesab varchar DEFAULT NULL,
+    idts integer DEFAULT 0, idchk integer DEFAULT 0, INOUT error integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE v_sh integer := nullif(regexp_replace(coalesce(sh, ''), '[^0-9]', '', 'g'), '')::bigint::integer;
+BEGIN
+  error := 0;
+  IF NOT EXISTS (SELECT 1 FROM totaghsad t WHERE t.id = idts) THEN error := 1; RETURN; END IF;
+  IF st = 1 THEN
+    INSERT INTO chk_tz(sh, mab, nowdate, idcast, sharh, bank, shhasab, stut, idts)
+    VALUES (v_sh, mab, nowdate, idcast, sharh, bank, shhasab, 0, idts);
+  ELSIF st = 2 THEN
+    UPDATE chk_tz z SET sh = v_sh, mab = chk_tz_ins_sp.mab, sharh = chk_tz_ins_sp.sharh, bank = chk_tz_ins_sp.bank,
+                        shhasab = chk_tz_ins_sp.shhasab, idts = chk_tz_ins_sp.idts, idcast = chk_tz_ins_sp.idcast
+     WHERE z.id = idchk;
+    IF NOT FOUND THEN error := 1; END IF;
+  END IF;
 END $$;
 
 -- sabtf_aghsat, ag: the booklet of an instalment sale (one row per instalment).
@@ -2162,10 +2190,170 @@ BEGIN
   RETURN c;
 END $$;
 
--- frmsettle_output (the parts it runs on opening and while choosing an output, a customer and an
--- invoice): st 12 cash boxes and banks, 35 / 36 the box / bank user iduser used last, 1 the
--- customers whose invoices output id_anbaroutput carries, 2 those invoices of customer
--- idmoshtari (factor_num), 3 the customer's balance (mand).
+-- ---------------------------------------------------------------------------------------------
+-- Settling a distribution output (frmsettle_output): what the customers of an output paid for
+-- its invoices goes into one voucher (idsanad = numfact, naghd.idoutput the output) as pairs of
+-- articles (pair_id the first article's id, item the invoice): cheques (stut 3 / 105, with the
+-- cheque in chk and its id in idchk), cash (1 / 103), sales discount (8 / 109), additions to the
+-- invoice (122 / 123) and bank cards (124 / 125). The second article is the customer's.
+-- ---------------------------------------------------------------------------------------------
+ALTER TABLE naghd ADD COLUMN IF NOT EXISTS idoutput integer, ADD COLUMN IF NOT EXISTS pair_id integer;
+ALTER TABLE anbaroutput ADD COLUMN IF NOT EXISTS stut integer DEFAULT 0;
+
+-- The customer articles of one kind (stut of the customer's article) of an output's voucher,
+-- with the other article of the pair and the cheque.
+CREATE OR REPLACE FUNCTION orders_settle_rows(p_out integer, p_sanad varchar, p_stut integer)
+RETURNS TABLE(id integer, pair_id integer, idsanad bigint, dat timestamp, item integer, idcast integer, nam varchar,
+              mab numeric, yad text, shresid varchar, idtafseal1 integer, idkol1 integer, idmoin1 integer,
+              idchk integer, sh integer, chk_nowdate timestamp, paydate timestamp, bank varchar, shhasab varchar,
+              idoutput integer)
+LANGUAGE sql STABLE AS $$
+  SELECT n.id, n.pair_id, n.idsanad, n.dat, n.item, n.idtafseal, t.nam, n.bas - n.bed, n.yad, n.shresid,
+         o.idtafseal, o.idkol, o.idmoin, nullif(n.idchk, 0), c.sh, c.nowdate, c.paydate, c.bank, c.shhasab, n.idoutput
+  FROM naghd n
+  LEFT JOIN naghd o ON o.id = n.pair_id AND o.id <> n.id
+  LEFT JOIN tafseal t ON t.id = n.idtafseal
+  LEFT JOIN chk c ON c.id = nullif(n.idchk, 0)
+  WHERE n.stut = p_stut AND n.idoutput IS NOT NULL
+    AND (coalesce(p_out, 0) = 0 OR n.idoutput = p_out)
+    AND (coalesce(trim(p_sanad), '') IN ('', '0') OR n.idsanad::text = trim(p_sanad))
+  ORDER BY n.id
+$$;
+
+-- What is still to settle on an invoice: its amount, less returns and what was settled on it,
+-- plus the additions put on it.
+CREATE OR REPLACE FUNCTION orders_settle_mand(p_factor integer) RETURNS numeric
+LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT sum(n.bed - n.bas) FROM naghd n
+                    WHERE n.stut = 101 AND trim(n.numfact) = p_factor::text AND n.bed > 0), 0)
+       - coalesce((SELECT sum(n.bas - n.bed) FROM naghd n
+                    WHERE n.stut = 103 AND n.idoutput IS NULL AND trim(n.numfact) = p_factor::text AND n.bas > 0), 0)
+       - coalesce((SELECT sum(n.bas - n.bed) FROM naghd n
+                    WHERE n.idoutput IS NOT NULL AND n.item = p_factor AND n.stut IN (103, 105, 109, 123, 125)), 0)
+$$;
+
+-- Writes (or, given p_pair, rewrites) the pair of articles of a settlement from the procedure's
+-- parameters (prefix nba_ / cba_: bed1, bas1, stut1, sharh1, idkol1, idmoin1, idtafseal1 and the
+-- same with 2; mand2 / tsh2 the customer's balance afterwards). Returns the customer article's id.
+CREATE OR REPLACE FUNCTION orders_settle_pair(p jsonb, pre text, p_num bigint, p_dat timestamp, p_out integer,
+    p_item integer, p_idchk integer DEFAULT 0, p_pair integer DEFAULT NULL) RETURNS integer
+LANGUAGE plpgsql AS $$
+DECLARE v1 integer; v2 integer; v_cast integer := orders_pi(p, pre || 'idcast');
+  v_user integer := orders_pi(p, pre || 'idcuruser'); v_unam varchar := orders_pt(p, pre || 'idcurusernam');
+  v_pc integer := orders_pi(p, pre || 'idpc');
+BEGIN
+  IF p_pair IS NOT NULL THEN
+    DELETE FROM naghd n WHERE n.pair_id = p_pair;
+  END IF;
+  PERFORM cash_sanad_put(p_num, p_dat, 'تسویه خروجی ' || p_out, 105,
+      coalesce((SELECT sum(n.bed) FROM naghd n WHERE n.idsanad = p_num), 0) + orders_pn(p, pre || 'bed1')
+      + orders_pn(p, pre || 'bed2'));
+  v1 := orders_art(p_num::integer, p_dat, orders_pi(p, pre || 'stut1'), orders_pt(p, pre || 'sharh1'), v_cast,
+                   orders_pi(p, pre || 'idkol1'), orders_pi(p, pre || 'idmoin1'), orders_pi(p, pre || 'idtafseal1'),
+                   orders_pn(p, pre || 'bed1'), orders_pn(p, pre || 'bas1'), v_user, v_unam, v_pc,
+                   orders_pt(p, pre || 'yad'), p_idchk, orders_pt(p, 'shresid'));
+  v2 := orders_art(p_num::integer, p_dat, orders_pi(p, pre || 'stut2'), orders_pt(p, pre || 'sharh2'), v_cast,
+                   orders_pi(p, pre || 'idkol2'), orders_pi(p, pre || 'idmoin2'), orders_pi(p, pre || 'idtafseal2'),
+                   orders_pn(p, pre || 'bed2'), orders_pn(p, pre || 'bas2'), v_user, v_unam, v_pc,
+                   orders_pt(p, pre || 'yad'), p_idchk, orders_pt(p, 'shresid'));
+  UPDATE naghd n SET pair_id = v1, idoutput = p_out, item = p_item, idvisitor = orders_pi(p, 'idvisitor'),
+                     id_rel = coalesce(orders_pi(p, 'idrel_ezafe'), 0), aghsati = false
+   WHERE n.id IN (v1, v2);
+  UPDATE naghd n SET mand = orders_pn(p, pre || 'mand2'), tsh = coalesce(orders_pt(p, pre || 'tsh2'), '')
+   WHERE n.id = v2;
+  RETURN v2;
+END $$;
+
+-- frmsettle_output (run_sp.sanad_naghd_bas_output_sp): one settlement of invoice factornum of
+-- output idoutput into voucher nba_numfact: cash, discount, an addition or a bank card (the pair
+-- of articles in the nba_ parameters); @error 0 saved, 1 no amount.
+CREATE OR REPLACE FUNCTION sanad_nagh_bas_output_sp(nba_numfact varchar, nba_dat timestamp, factornum integer DEFAULT 0,
+    idoutput integer DEFAULT 0, params jsonb DEFAULT '{}', INOUT error integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+DECLARE v_num bigint := nullif(trim(nba_numfact), '')::bigint;
+BEGIN
+  error := 0;
+  IF v_num IS NULL OR orders_pn(params, 'nba_bed1') + orders_pn(params, 'nba_bas1') = 0 THEN error := 1; RETURN; END IF;
+  PERFORM orders_settle_pair(params, 'nba_', v_num, coalesce(nba_dat, LOCALTIMESTAMP(0)), idoutput, factornum);
+END $$;
+
+-- frmsettle_output (run_sp.update_sanad_naghd_bas_output_sp): rewrites the settlement whose
+-- customer article is idnaghd; @error 1 when it is not there.
+CREATE OR REPLACE FUNCTION update_sanad_nagh_bas_output_sp(idnaghd integer, nba_numfact varchar, nba_dat timestamp,
+    factornum integer DEFAULT 0, idoutput integer DEFAULT 0, params jsonb DEFAULT '{}', INOUT error integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE v_pair integer; v_out integer; v_num bigint;
+BEGIN
+  error := 0;
+  SELECT n.pair_id, n.idoutput, n.idsanad INTO v_pair, v_out, v_num FROM naghd n
+   WHERE n.id = idnaghd AND n.idoutput IS NOT NULL;
+  IF v_pair IS NULL THEN error := 1; RETURN; END IF;
+  PERFORM orders_settle_pair(params, 'nba_', coalesce(nullif(trim(nba_numfact), '')::bigint, v_num),
+                             coalesce(nba_dat, LOCALTIMESTAMP(0)), coalesce(nullif(idoutput, 0), v_out),
+                             factornum, 0, v_pair);
+END $$;
+
+-- frmsettle_output (run_sp.sanad_chk_bas_output_sp): a cheque cba_sh of cba_mab due cba_paydate
+-- received on cba_nowdate for invoice factornum of output idoutput: kept in chk (received, on
+-- hand) and its pair of articles put into voucher cba_numfact; @error 0 saved, 1 no amount.
+CREATE OR REPLACE FUNCTION sanad_chk_bas_output_sp(cba_sh varchar, cba_mab numeric, cba_nowdate timestamp,
+    cba_paydate timestamp, cba_numfact varchar, cba_dat timestamp DEFAULT NULL, idoutput integer DEFAULT 0,
+    factornum integer DEFAULT 0, params jsonb DEFAULT '{}', INOUT error integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE v_num bigint := nullif(trim(cba_numfact), '')::bigint; v_chk integer;
+BEGIN
+  error := 0;
+  IF v_num IS NULL OR coalesce(cba_mab, 0) = 0 THEN error := 1; RETURN; END IF;
+  INSERT INTO chk(sh, mab, nowdate, paydate, idcast, sharh, bank, shhasab, stut, typechk, idsanad, numfact, totid)
+  VALUES (nullif(regexp_replace(coalesce(cba_sh, ''), '[^0-9]', '', 'g'), '')::bigint::integer, cba_mab,
+          cba_nowdate, cba_paydate, orders_pi(params, 'cba_idcast'), orders_pt(params, 'cba_sharh2'),
+          orders_pt(params, 'cba_bank'), orders_pt(params, 'cba_shhasab'), 1, 1, v_num, v_num, v_num)
+  RETURNING id INTO v_chk;
+  PERFORM orders_settle_pair(params, 'cba_', v_num, coalesce(cba_dat, LOCALTIMESTAMP(0)), idoutput, factornum, v_chk);
+END $$;
+
+-- frmsettle_output (run_sp.update_sanad_chk_bas_output_sp): changes cheque idchk of a
+-- settlement and rewrites its pair of articles; @error 1 when it is not there.
+CREATE OR REPLACE FUNCTION update_sanad_chk_bas_output_sp(idchk integer, cba_sh varchar, cba_mab numeric,
+    cba_nowdate timestamp, cba_paydate timestamp, cba_numfact varchar, cba_dat timestamp DEFAULT NULL,
+    idoutput integer DEFAULT 0, factornum integer DEFAULT 0, params jsonb DEFAULT '{}', INOUT error integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE v_pair integer; v_out integer; v_num bigint;
+BEGIN
+  error := 0;
+  SELECT n.pair_id, n.idoutput, n.idsanad INTO v_pair, v_out, v_num FROM naghd n
+   WHERE n.idchk = update_sanad_chk_bas_output_sp.idchk AND n.idoutput IS NOT NULL LIMIT 1;
+  IF v_pair IS NULL THEN error := 1; RETURN; END IF;
+  UPDATE chk c SET sh = nullif(regexp_replace(coalesce(cba_sh, ''), '[^0-9]', '', 'g'), '')::bigint::integer,
+                   mab = cba_mab, nowdate = cba_nowdate, paydate = cba_paydate,
+                   idcast = orders_pi(params, 'cba_idcast'), sharh = orders_pt(params, 'cba_sharh2'),
+                   bank = orders_pt(params, 'cba_bank'), shhasab = orders_pt(params, 'cba_shhasab')
+   WHERE c.id = update_sanad_chk_bas_output_sp.idchk;
+  PERFORM orders_settle_pair(params, 'cba_', coalesce(nullif(trim(cba_numfact), '')::bigint, v_num),
+                             coalesce(cba_dat, LOCALTIMESTAMP(0)), coalesce(nullif(idoutput, 0), v_out),
+                             factornum, update_sanad_chk_bas_output_sp.idchk, v_pair);
+END $$;
+
+-- frmsettle_output, FrmSettle_Output, run_sp (del_chk_settle_output, del_naghd_settle_output):
+-- st 12 cash boxes and banks, 35 / 36 the box / bank user iduser used last; 1 the customers whose
+-- invoices output id_anbaroutput carries, 2 those invoices of customer idmoshtari (factor_num),
+-- 3 the customer's balance (mand); 10 the output's settlement voucher (idsanad, then its date);
+-- lists of the voucher numfact of the output: 4 cheques, 5 cash, 23 discounts, 32 additions,
+-- 38 bank cards; their sums 17 (sumchk, then chk_count), 18 sumnaghd, 24 sumtakh, 33 sumezafe,
+-- 39 sumkart; 7 delete cheque idchk, 11 delete the settlement of article idnaghd; 13 the invoice
+-- (item) cheque idchk settles; 16 invoice factor_num is on the output (@outvar); 20 / 21 / 22 /
+-- 34 / 37 cheques / cash / discounts / additions / cards already put on invoice factor_num in
+-- voucher numfact (@outvar); 26 the invoice's visitor (idv), pay type, amount (sumf), returns
+-- (summar) and what is left (mandf); 40 what is left; 27 the articles of cheque idchk since it
+-- was received; 29 the settlement vouchers (shsanadt); 30 voucher numfact's cash, cheques,
+-- discounts, additions and cards; 31 voucher numfact for printing; 47 the output's state (stut);
+-- 48 each invoice of output id_output with what was settled on it.
+DROP FUNCTION IF EXISTS settle_output_sp(integer, integer, integer, integer, integer, varchar, varchar, integer, integer,
+    integer, integer, varchar, varchar, varchar, varchar, integer, varchar, varchar, varchar, timestamp, timestamp,
+    timestamp, numeric, numeric, numeric, varchar, varchar, numeric, integer, integer);
 CREATE OR REPLACE FUNCTION settle_output_sp(st integer, id_anbaroutput integer DEFAULT 0, idmoshtari integer DEFAULT 0,
     iduser integer DEFAULT 0, id_output integer DEFAULT 0, numfact varchar DEFAULT NULL, factor_num varchar DEFAULT NULL,
     id_settle integer DEFAULT 0, idchk integer DEFAULT 0, idnaghd integer DEFAULT 0, id_vosulperson integer DEFAULT 0,
@@ -2175,10 +2363,12 @@ CREATE OR REPLACE FUNCTION settle_output_sp(st integer, id_anbaroutput integer D
     date_vosul_output timestamp DEFAULT NULL, ezafe_factor numeric DEFAULT 0, mablagh_chk numeric DEFAULT 0,
     mablagh_naghd numeric DEFAULT 0, rec_chk_nam varchar DEFAULT NULL, rec_naghd_nam varchar DEFAULT NULL,
     takhfif_factor numeric DEFAULT 0, INOUT err integer DEFAULT 0, INOUT outvar integer DEFAULT 0,
-    OUT rs1 refcursor, OUT rs2 refcursor)
+    OUT rs1 refcursor, OUT rs2 refcursor, OUT rs3 refcursor, OUT rs4 refcursor, OUT rs5 refcursor)
 LANGUAGE plpgsql AS $$
 #variable_conflict use_variable
 DECLARE v_out integer := coalesce(nullif(id_anbaroutput, 0), id_output);
+  v_f integer := CASE WHEN trim(factor_num) ~ '^[0-9]{1,9}$' THEN trim(factor_num)::integer END;
+  v_num bigint;
 BEGIN
   err := 0;
   IF st = 12 THEN
@@ -2203,5 +2393,296 @@ BEGIN
       WHERE f.id_output = v_out ORDER BY f.numfact;
   ELSIF st = 3 THEN
     OPEN rs1 FOR SELECT coalesce(sum(n.bed - n.bas), 0) AS mand FROM naghd n WHERE n.idtafseal = idmoshtari;
+  ELSIF st = 10 THEN
+    SELECT n.idsanad INTO v_num FROM naghd n WHERE n.idoutput = v_out ORDER BY n.id LIMIT 1;
+    IF v_num IS NULL THEN
+      SELECT greatest(coalesce((SELECT max(s.idsanad) FROM sanad s), 0), coalesce((SELECT max(n.idsanad) FROM naghd n), 0),
+                      coalesce((SELECT max(m.idtot) FROM mainfprc m), 0)) + 1 INTO v_num;
+    END IF;
+    OPEN rs1 FOR SELECT v_num AS idsanad;
+    OPEN rs2 FOR SELECT pdate(min(n.dat)) AS dat FROM naghd n WHERE n.idoutput = v_out AND n.idsanad = v_num
+                  HAVING min(n.dat) IS NOT NULL;
+  ELSIF st = 4 THEN
+    OPEN rs1 FOR SELECT r.idchk AS idchk_dg, r.sh AS chknum_dg, pdate(r.chk_nowdate) AS nowdate,
+                        pdate(r.paydate) AS date_sarresid_dg, r.idcast AS idmosh_chk_dg, r.nam, r.bank AS banknam_dg,
+                        r.mab AS mablagh_chk_dg, r.idsanad::text AS numfact, r.shhasab, pdate(r.dat) AS dats_chk,
+                        r.item AS factor_num_dg, r.id AS idnaghd
+      FROM orders_settle_rows(v_out, numfact, 105) r;
+  ELSIF st = 5 THEN
+    OPEN rs1 FOR SELECT r.id AS idnaghd_dg, r.mab AS mablagh_naghd_dg, r.idsanad AS sanad_num_naghd_dg,
+                        r.idcast AS idmosh_naghd_dg, r.nam, r.item AS factor_num_dg, r.yad, pdate(r.dat) AS dats_naghd,
+                        r.idtafseal1 AS idsandogh
+      FROM orders_settle_rows(v_out, numfact, 103) r;
+  ELSIF st = 23 THEN
+    OPEN rs1 FOR SELECT r.id AS idnaghd_dg_takh, r.mab AS mab_takhfif, r.idsanad AS shs_settle, r.idcast AS idmosh,
+                        r.nam, r.item AS shs_factor, r.yad, pdate(r.dat) AS date_takhfif
+      FROM orders_settle_rows(v_out, numfact, 109) r;
+  ELSIF st = 32 THEN
+    OPEN rs1 FOR SELECT r.id AS idnaghd_dg_ezafe, -r.mab AS mab_ezafe, r.idsanad AS shs_settle, r.idcast AS idmosh,
+                        r.nam, r.item AS shs_factor, r.yad, pdate(r.dat) AS date_ezafe
+      FROM orders_settle_rows(v_out, numfact, 123) r;
+  ELSIF st = 38 THEN
+    OPEN rs1 FOR SELECT r.id AS idnaghd_dg_kart, r.mab AS mab_kart, r.shresid, r.idtafseal1 AS idbank,
+                        b.nam AS banknam, r.idsanad AS shs_settle, r.idcast AS idmosh, r.nam, r.item AS shs_factor,
+                        pdate(r.dat) AS date_kart
+      FROM orders_settle_rows(v_out, numfact, 125) r LEFT JOIN tafseal b ON b.id = r.idtafseal1;
+  ELSIF st = 17 THEN
+    OPEN rs1 FOR SELECT coalesce(sum(r.mab), 0) AS sumchk FROM orders_settle_rows(v_out, numfact, 105) r;
+    OPEN rs2 FOR SELECT count(*)::integer AS chk_count FROM orders_settle_rows(v_out, numfact, 105) r;
+  ELSIF st IN (18, 24, 33, 39) THEN
+    OPEN rs1 FOR EXECUTE format('SELECT abs(coalesce(sum(r.mab), 0)) AS %I FROM orders_settle_rows($1, $2, $3) r',
+                                CASE st WHEN 18 THEN 'sumnaghd' WHEN 24 THEN 'sumtakh' WHEN 33 THEN 'sumezafe' ELSE 'sumkart' END)
+      USING v_out, numfact, CASE st WHEN 18 THEN 103 WHEN 24 THEN 109 WHEN 33 THEN 123 ELSE 125 END;
+  ELSIF st = 7 THEN
+    DELETE FROM naghd n WHERE n.idchk = settle_output_sp.idchk AND n.idoutput IS NOT NULL;
+    DELETE FROM chk c WHERE c.id = settle_output_sp.idchk;
+  ELSIF st = 11 THEN
+    DELETE FROM naghd n WHERE n.idoutput IS NOT NULL
+      AND n.pair_id = (SELECT x.pair_id FROM naghd x WHERE x.id = idnaghd);
+    IF NOT FOUND THEN err := 1; END IF;
+  ELSIF st = 13 THEN
+    OPEN rs1 FOR SELECT n.item FROM naghd n WHERE n.idchk = settle_output_sp.idchk AND n.idoutput IS NOT NULL LIMIT 1;
+  ELSIF st = 16 THEN
+    SELECT count(*) INTO outvar FROM anbaroutput_factor f WHERE f.id_output = v_out AND f.numfact = v_f;
+  ELSIF st IN (20, 21, 22, 34, 37) THEN
+    SELECT count(*) INTO outvar FROM orders_settle_rows(0, numfact,
+           CASE st WHEN 20 THEN 105 WHEN 21 THEN 103 WHEN 22 THEN 109 WHEN 34 THEN 123 ELSE 125 END) r
+     WHERE r.item = v_f;
+  ELSIF st = 26 THEN
+    OPEN rs1 FOR SELECT coalesce(n.idvisitor, 0) AS idv, coalesce(n.salbon, 0) AS paytype, n.bed - n.bas AS sumf,
+                        coalesce((SELECT sum(x.bas - x.bed) FROM naghd x WHERE x.stut = 103 AND x.idoutput IS NULL
+                                   AND trim(x.numfact) = v_f::text AND x.bas > 0), 0) AS summar,
+                        orders_settle_mand(v_f) AS mandf
+      FROM naghd n WHERE n.stut = 101 AND trim(n.numfact) = v_f::text AND n.bed > 0
+       AND (coalesce(idmoshtari, 0) = 0 OR n.idtafseal = idmoshtari)
+      ORDER BY n.id LIMIT 1;
+  ELSIF st = 40 THEN
+    OPEN rs1 FOR SELECT orders_settle_mand(v_f) AS mandf;
+  ELSIF st = 27 THEN
+    OPEN rs1 FOR SELECT n.id, n.stut, n.dat, n.bed, n.bas FROM naghd n
+      WHERE n.idchk = settle_output_sp.idchk AND n.stut <> 105 ORDER BY n.id;
+  ELSIF st = 29 THEN
+    OPEN rs1 FOR SELECT n.idsanad AS shsanadt, n.idoutput, o.nam AS outputnam, pdate(min(n.dat)) AS dat,
+                        sum(n.bas - n.bed) FILTER (WHERE n.stut IN (103, 105, 109, 125)) AS mab
+      FROM naghd n LEFT JOIN anbaroutput o ON o.id = n.idoutput
+      WHERE n.idoutput IS NOT NULL GROUP BY n.idsanad, n.idoutput, o.nam ORDER BY n.idsanad DESC;
+  ELSIF st = 30 THEN
+    OPEN rs1 FOR SELECT r.id AS idnaghd_dg, r.nam, r.item AS factor_num_dg, r.mab AS mablagh_naghd_dg, r.yad,
+                        pdate(r.dat) AS dats_naghd FROM orders_settle_rows(0, numfact, 103) r;
+    OPEN rs2 FOR SELECT r.idchk AS idchk_dg, r.nam, r.item AS factor_num_dg, r.sh AS chknum_dg, r.mab AS mablagh_chk_dg,
+                        r.bank AS banknam_dg, pdate(r.paydate) AS date_sarresid_dg FROM orders_settle_rows(0, numfact, 105) r;
+    OPEN rs3 FOR SELECT r.id AS idnaghd_dg_takh, r.nam, r.item AS shs_factor, r.mab AS mab_takhfif, r.yad,
+                        pdate(r.dat) AS date_takhfif FROM orders_settle_rows(0, numfact, 109) r;
+    OPEN rs4 FOR SELECT r.id AS idnaghd_dg_ezafe, r.nam, r.item AS shs_factor, -r.mab AS mab_ezafe, r.yad,
+                        pdate(r.dat) AS date_ezafe FROM orders_settle_rows(0, numfact, 123) r;
+    OPEN rs5 FOR SELECT r.id AS idnaghd_dg_kart, r.nam, r.item AS shs_factor, r.mab AS mab_kart, r.shresid,
+                        pdate(r.dat) AS date_kart FROM orders_settle_rows(0, numfact, 125) r;
+  ELSIF st = 31 THEN
+    OPEN rs1 FOR SELECT r.idoutput, o.nam AS outputnam, r.idsanad AS numfact, pdate(r.dat) AS dat, r.idcast,
+                        r.nam, r.item AS factor_num,
+                        CASE x.k WHEN 103 THEN 'نقد' WHEN 105 THEN 'چک' WHEN 109 THEN 'تخفیف'
+                                 WHEN 123 THEN 'اضافات' ELSE 'کارت' END AS noe,
+                        CASE WHEN x.k = 123 THEN -r.mab ELSE r.mab END AS mab, r.sh AS chknum, r.bank AS banknam,
+                        pdate(r.paydate) AS date_sarresid, r.shresid, r.yad
+      FROM (VALUES (103), (105), (109), (123), (125)) x(k)
+      CROSS JOIN LATERAL orders_settle_rows(id_output, numfact, x.k) r
+      LEFT JOIN anbaroutput o ON o.id = r.idoutput
+      ORDER BY r.nam, r.item, r.id;
+  ELSIF st = 47 THEN
+    OPEN rs1 FOR SELECT coalesce(o.stut, 0) AS stut FROM anbaroutput o WHERE o.id = v_out;
+  ELSIF st = 48 THEN
+    OPEN rs1 FOR SELECT f.numfact AS factor_num, t.nam, i.mab AS sumf,
+             coalesce(sum(r.mab) FILTER (WHERE r.k = 103), 0) AS naghd,
+             coalesce(sum(r.mab) FILTER (WHERE r.k = 105), 0) AS chk,
+             coalesce(sum(r.mab) FILTER (WHERE r.k = 109), 0) AS takhfif,
+             coalesce(sum(-r.mab) FILTER (WHERE r.k = 123), 0) AS ezafe,
+             coalesce(sum(r.mab) FILTER (WHERE r.k = 125), 0) AS kart,
+             orders_settle_mand(f.numfact) AS mandf
+      FROM anbaroutput_factor f
+      LEFT JOIN LATERAL (SELECT n.idtafseal, n.bed - n.bas AS mab FROM naghd n
+                          WHERE n.stut = 101 AND trim(n.numfact) = f.numfact::text AND n.bed > 0
+                          ORDER BY n.id LIMIT 1) i ON true
+      LEFT JOIN tafseal t ON t.id = i.idtafseal
+      LEFT JOIN LATERAL (SELECT x.k, y.mab FROM (VALUES (103), (105), (109), (123), (125)) x(k)
+                          CROSS JOIN LATERAL orders_settle_rows(v_out, NULL, x.k) y WHERE y.item = f.numfact) r ON true
+      WHERE f.id_output = v_out
+      GROUP BY f.numfact, t.nam, i.mab ORDER BY f.numfact;
   END IF;
+END $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Closing an instalment sale (sabtf_aghsat). The lines entered for the buyer (prctmp) become the
+-- invoice's lines in mainfprc; the voucher (idsanad = invoice number) debits the buyer with the
+-- invoice and credits sales and duty and tax; what is paid now (cash, discount, cheques kept in
+-- chktmp, bank cards kept in banktmp) credits the buyer against its means; the rest, to be paid
+-- in instalments, moves on the buyer's detail account to the instalment sales heading (stut 150)
+-- and opens the instalment sale in totaghsad.
+-- ---------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS banktmp ();
+ALTER TABLE banktmp ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                    ADD COLUMN IF NOT EXISTS idcast integer,
+                    ADD COLUMN IF NOT EXISTS idtafseal integer,
+                    ADD COLUMN IF NOT EXISTS idmoin integer,
+                    ADD COLUMN IF NOT EXISTS idkol integer,
+                    ADD COLUMN IF NOT EXISTS mab numeric(19,4),
+                    ADD COLUMN IF NOT EXISTS shresid varchar(100),
+                    ADD COLUMN IF NOT EXISTS banknam varchar(500);
+ALTER TABLE nf2 ADD COLUMN IF NOT EXISTS nf2 integer;
+
+-- sabtf_aghsat (run_sp.banktmpins_sp): a bank card payment of the sale being entered for idcast
+-- (card account idtafseal / idmoin / idkol); @error 1 for a zero amount.
+CREATE OR REPLACE FUNCTION banktmpins_sp(idcast integer, idtafseal integer, idmoin integer, idkol integer,
+    mab numeric, shresid varchar DEFAULT NULL, banknam varchar DEFAULT NULL, INOUT error integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF coalesce(mab, 0) = 0 THEN error := 1; RETURN; END IF;
+  INSERT INTO banktmp(idcast, idtafseal, idmoin, idkol, mab, shresid, banknam)
+  VALUES (idcast, idtafseal, idmoin, idkol, mab, shresid, banknam);
+  error := 0;
+END $$;
+
+-- A value of the parameters handed in one jsonb (more than PostgreSQL's 100 arguments).
+CREATE OR REPLACE FUNCTION orders_pn(p jsonb, k text) RETURNS numeric
+LANGUAGE sql IMMUTABLE AS $$ SELECT coalesce(nullif(p->>k, '')::numeric, 0) $$;
+CREATE OR REPLACE FUNCTION orders_pi(p jsonb, k text) RETURNS integer
+LANGUAGE sql IMMUTABLE AS $$ SELECT coalesce(round(nullif(p->>k, '')::numeric), 0)::integer $$;
+CREATE OR REPLACE FUNCTION orders_pt(p jsonb, k text) RETURNS varchar
+LANGUAGE sql IMMUTABLE AS $$ SELECT nullif(p->>k, '')::varchar $$;
+
+-- A voucher article (orders_naghd) with the user's pc, note and document row kept.
+CREATE OR REPLACE FUNCTION orders_art(p_num integer, p_dat timestamp, p_stut integer, p_sharh varchar,
+    p_idcast integer, p_idkol integer, p_idmoin integer, p_idtafseal integer, p_bed numeric, p_bas numeric,
+    p_iduser integer, p_usernam varchar, p_idpc integer, p_yad text DEFAULT NULL, p_idchk integer DEFAULT 0,
+    p_shresid varchar DEFAULT NULL, p_idts integer DEFAULT NULL) RETURNS integer
+LANGUAGE plpgsql AS $$
+DECLARE v integer;
+BEGIN
+  v := orders_naghd(p_num::text, p_num, p_dat, p_stut, p_sharh, p_idcast, p_idkol, nullif(p_idmoin, 0),
+                    nullif(p_idtafseal, 0), p_bed, p_bas, p_iduser, p_usernam, true);
+  UPDATE naghd SET idpc = coalesce(p_idpc, 0), yad = p_yad, idchk = coalesce(p_idchk, 0), shresid = p_shresid,
+                   idts = p_idts
+   WHERE id = v;
+  RETURN v;
+END $$;
+
+-- sabtf_aghsat (run_sp.closeins_aghsati_sp, state 1): closes the instalment sale of buyer idcast
+-- as invoice / voucher numfact (= idsanad). From params: bas1 goods (sales account idkol1 /
+-- idmoin1), basm duty and tax (idkolm / idmoinm / idtafsealm), beda the invoice with duty and tax
+-- on the buyer (idkola / idmoina / idtafseala, takha, manda / tsha its balance afterwards), bed2
+-- cash into box idtafseal2 (idkol2 / idmoin2), bed3 discount (idkol3 / idmoin3), bed4 the cheques
+-- (idkol4 / idmoin4), the cards in banktmp (stutk), bedag the part left for instalments (idkolag /
+-- idmoinag), with their descriptions sharh1..4, sharha, sharhm, sharhk, sharhag and note yada.
+-- @error 0 saved, 1 no lines, 2 the number is taken.
+CREATE OR REPLACE FUNCTION closeins_aghsati_sp(p_idcast integer, p_dat timestamp, p_state integer DEFAULT 1,
+    p_numfact varchar DEFAULT NULL, p_idsanad bigint DEFAULT 0, p_idcuruser integer DEFAULT 0,
+    p_curusernam varchar DEFAULT NULL, p_idpc integer DEFAULT 0, params jsonb DEFAULT '{}',
+    INOUT error integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+DECLARE
+  v_num integer := coalesce(nullif(trim(p_numfact), '')::integer, p_idsanad::integer);
+  p jsonb := coalesce(params, '{}');
+  v_kol integer; v_moin integer; v_yad text := orders_pt(params, 'yada');
+  v_beda numeric := orders_pn(params, 'beda'); v_ag numeric := orders_pn(params, 'bedag');
+  v_paid numeric := 0; v_ts integer; v_idchk integer; r record; v_sh varchar;
+BEGIN
+  error := 0;
+  IF coalesce(p_state, 1) <> 1 THEN RETURN; END IF;
+  IF NOT EXISTS (SELECT 1 FROM prctmp t WHERE t.idcast = p_idcast) THEN error := 1; RETURN; END IF;
+  IF v_num IS NULL OR v_num = 0 OR EXISTS (SELECT 1 FROM naghd n WHERE n.idsanad = v_num)
+     OR EXISTS (SELECT 1 FROM mainfprc m WHERE m.idtot = v_num) THEN
+    error := 2; RETURN;
+  END IF;
+  v_kol := coalesce(nullif(orders_pi(p, 'idkola'), 0), (SELECT t.idkol FROM tafseal t WHERE t.id = p_idcast), 0);
+  v_moin := coalesce(nullif(orders_pi(p, 'idmoina'), 0), (SELECT t.idmoin FROM tafseal t WHERE t.id = p_idcast));
+
+  -- the invoice's lines, out of stock
+  INSERT INTO mainfprc(idtot, numfacto, idcast, dat, stut, cod, nam, numb, box, price, pric, ptk, per_av, per_ma,
+                       per_visitor, idanbar, mainid, yad, tp, wi, ag, euprice, exp_dat, lastpric)
+  SELECT v_num, v_num, p_idcast, p_dat, 1, t.cod, p2.nam, t.numb, coalesce(t.box, p2.box, 1), t.price,
+         coalesce(nullif(t.pric, 0), p2.pric, 0), coalesce(t.ptk, 0), coalesce(t.per_av, 0), coalesce(t.per_ma, 0),
+         coalesce(t.per_visitor, 0), coalesce(t.idanbar, p2.idanbar), coalesce(t.mainid, p2.mainid, t.cod), t.yad,
+         t.tp, t.wi, 1, t.euprice, t.exp_dat, t.lastprice
+    FROM prctmp t LEFT JOIN prc p2 ON p2.id = t.cod
+   WHERE t.idcast = p_idcast ORDER BY t.id;
+  UPDATE prc p2 SET numb = coalesce(p2.numb, 0) - x.q
+    FROM (SELECT t.cod, sum(t.numb) AS q FROM prctmp t WHERE t.idcast = p_idcast GROUP BY t.cod) x
+   WHERE p2.id = x.cod;
+
+  PERFORM cash_sanad_put(v_num, p_dat, coalesce(orders_pt(p, 'sharha'), 'فاکتور فروش اقساطی ' || v_num), 101, v_beda);
+
+  -- the invoice: the buyer debited, sales and duty and tax credited
+  PERFORM orders_art(v_num, p_dat, 101, orders_pt(p, 'sharha'), p_idcast, v_kol, v_moin, p_idcast, v_beda, 0,
+                     p_idcuruser, p_curusernam, p_idpc, v_yad);
+  UPDATE naghd n SET takh = orders_pi(p, 'takha'), mand = orders_pn(p, 'manda'),
+                     tsh = coalesce(orders_pt(p, 'tsha'), ''), sec_nam = orders_pt(p, 'sec_nam'),
+                     monprice = orders_pn(p, 'monprice')
+   WHERE n.idsanad = v_num AND n.stut = 101;
+  PERFORM orders_art(v_num, p_dat, orders_pi(p, 'stut1'), orders_pt(p, 'sharh1'), p_idcast, orders_pi(p, 'idkol1'),
+                     orders_pi(p, 'idmoin1'), orders_pi(p, 'idtafseal1'), 0, orders_pn(p, 'bas1'),
+                     p_idcuruser, p_curusernam, p_idpc, v_yad);
+  IF orders_pn(p, 'basm') <> 0 THEN
+    PERFORM orders_art(v_num, p_dat, orders_pi(p, 'stutm'), orders_pt(p, 'sharhm'), p_idcast, orders_pi(p, 'idkolm'),
+                       orders_pi(p, 'idmoinm'), orders_pi(p, 'idtafsealm'), 0, orders_pn(p, 'basm'),
+                       p_idcuruser, p_curusernam, p_idpc);
+  END IF;
+
+  -- paid now: cash into the box, discount
+  IF orders_pn(p, 'bed2') <> 0 THEN
+    PERFORM orders_art(v_num, p_dat, orders_pi(p, 'stut2'), orders_pt(p, 'sharh2'), p_idcast, orders_pi(p, 'idkol2'),
+                       orders_pi(p, 'idmoin2'), orders_pi(p, 'idtafseal2'), orders_pn(p, 'bed2'), 0,
+                       p_idcuruser, p_curusernam, p_idpc);
+    PERFORM orders_art(v_num, p_dat, orders_pi(p, 'stut2'), orders_pt(p, 'sharh2'), p_idcast, v_kol, v_moin,
+                       p_idcast, 0, orders_pn(p, 'bed2'), p_idcuruser, p_curusernam, p_idpc);
+  END IF;
+  IF orders_pn(p, 'bed3') <> 0 THEN
+    PERFORM orders_art(v_num, p_dat, orders_pi(p, 'stut3'), orders_pt(p, 'sharh3'), p_idcast, orders_pi(p, 'idkol3'),
+                       orders_pi(p, 'idmoin3'), orders_pi(p, 'idtafseal3'), orders_pn(p, 'bed3'), 0,
+                       p_idcuruser, p_curusernam, p_idpc);
+    PERFORM orders_art(v_num, p_dat, orders_pi(p, 'stut3'), orders_pt(p, 'sharh3'), p_idcast, v_kol, v_moin,
+                       p_idcast, 0, orders_pn(p, 'bed3'), p_idcuruser, p_curusernam, p_idpc);
+  END IF;
+  -- the cheques received: each into the cheques on hand
+  FOR r IN SELECT c.* FROM chktmp c WHERE c.idcast = p_idcast ORDER BY c.id LOOP
+    INSERT INTO chk(sh, sh_sayad, mab, nowdate, paydate, idcast, sharh, bank, shhasab, stut, typechk, idsanad, numfact)
+    VALUES (nullif(regexp_replace(coalesce(r.sh, ''), '[^0-9]', '', 'g'), '')::bigint::integer, r.sh_sayad, r.mab,
+            p_dat, r.paydate, p_idcast, coalesce(r.sharh, orders_pt(p, 'sharh4')), r.bank, r.shhesab, 1, 1, v_num, v_num)
+    RETURNING id INTO v_idchk;
+    v_sh := coalesce(orders_pt(p, 'sharh4'), '') || ' ' || coalesce(r.sh, '');
+    PERFORM orders_art(v_num, p_dat, orders_pi(p, 'stut4'), v_sh, p_idcast, orders_pi(p, 'idkol4'),
+                       orders_pi(p, 'idmoin4'), NULL, r.mab, 0, p_idcuruser, p_curusernam, p_idpc, NULL, v_idchk);
+    PERFORM orders_art(v_num, p_dat, orders_pi(p, 'stut4'), v_sh, p_idcast, v_kol, v_moin, p_idcast, 0, r.mab,
+                       p_idcuruser, p_curusernam, p_idpc, NULL, v_idchk);
+  END LOOP;
+  -- the bank cards
+  FOR r IN SELECT b.* FROM banktmp b WHERE b.idcast = p_idcast ORDER BY b.id LOOP
+    PERFORM orders_art(v_num, p_dat, orders_pi(p, 'stutk'), orders_pt(p, 'sharhk'), p_idcast, r.idkol, r.idmoin,
+                       r.idtafseal, r.mab, 0, p_idcuruser, p_curusernam, p_idpc, NULL, 0, r.shresid);
+    PERFORM orders_art(v_num, p_dat, orders_pi(p, 'stutk'), orders_pt(p, 'sharhk'), p_idcast, v_kol, v_moin,
+                       p_idcast, 0, r.mab, p_idcuruser, p_curusernam, p_idpc, NULL, 0, r.shresid);
+  END LOOP;
+
+  -- the instalment sale
+  SELECT coalesce(sum(n.bas), 0) INTO v_paid FROM naghd n
+   WHERE n.idsanad = v_num AND n.idtafseal = p_idcast AND n.stut <> 101;
+  INSERT INTO totaghsad(idcast, dat, nowdate, numfact, idsanad, mainmab, pish, mab, sood, tedad, sharh, yad, stut)
+  VALUES (p_idcast, p_dat, LOCALTIMESTAMP, v_num::text, v_num, v_beda, v_paid, v_ag, 0, 0,
+          left(coalesce(orders_pt(p, 'sharhag'), orders_pt(p, 'nam')), 500), v_yad, 0)
+  RETURNING id INTO v_ts;
+  IF v_ag <> 0 THEN
+    PERFORM orders_art(v_num, p_dat, orders_pi(p, 'stutag'), orders_pt(p, 'sharhag'), p_idcast,
+                       orders_pi(p, 'idkolag'), orders_pi(p, 'idmoinag'), p_idcast, v_ag, 0,
+                       p_idcuruser, p_curusernam, p_idpc, v_yad, 0, NULL, v_ts);
+    PERFORM orders_art(v_num, p_dat, orders_pi(p, 'stutag'), orders_pt(p, 'sharhag'), p_idcast, v_kol, v_moin,
+                       p_idcast, 0, v_ag, p_idcuruser, p_curusernam, p_idpc, v_yad, 0, NULL, v_ts);
+  END IF;
+  UPDATE naghd n SET idts = v_ts WHERE n.idsanad = v_num AND n.stut = 101;
+
+  -- the invoice's number in the sales series, for the message after saving
+  INSERT INTO nf2(nf, nf2) SELECT v_num, coalesce(max(x.nf2), 0) + 1 FROM nf2 x;
+
+  DELETE FROM prctmp t WHERE t.idcast = p_idcast;
+  DELETE FROM chktmp c WHERE c.idcast = p_idcast;
+  DELETE FROM banktmp b WHERE b.idcast = p_idcast;
+  error := 0;
 END $$;

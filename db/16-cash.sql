@@ -2017,3 +2017,277 @@ END $$;
 CREATE OR REPLACE FUNCTION read_id_chk_dar() RETURNS TABLE(id integer) LANGUAGE sql STABLE AS $$
   SELECT t.id FROM tafseal t WHERE t.st_taf = 7 AND coalesce(t.stut, 0) <> 1 ORDER BY t.id LIMIT 1
 $$;
+
+------------------------------------------------------------------------------------------------
+-- Simple two-article vouchers (payandresive, frmTranshesab): line 1 is the credit article,
+-- line 2 the debit one; a received cheque (debit on the received-cheques account) or a paid
+-- cheque (credit on a cheques-payable moin) is registered with its voucher.
+------------------------------------------------------------------------------------------------
+
+-- Internal: one article of a simple voucher: row p_id is rewritten when it exists (editing),
+-- else a new row is added; levels 5 / 6 go to firstrec / lastrec, the currency price to mand2.
+CREATE OR REPLACE FUNCTION cash_trans_line(p_id bigint, p_no bigint, p_dat timestamp, p_bed numeric, p_bas numeric,
+    p_sharh varchar, p_idkol integer, p_idmoin integer, p_idtafseal integer, p_stut integer, p_sstut integer,
+    p_idcast integer, p_idchk integer, p_idbank integer, p_yad text, p_idcuruser integer, p_curusernam varchar,
+    p_idpc integer, p_takh integer, p_tsh varchar, p_mand numeric, p_lvl5 integer, p_lvl6 integer,
+    p_idvisitor integer, p_monprice numeric, p_idtaf2 integer, p_price_arz numeric, p_salbon integer DEFAULT 0,
+    p_sarmaya boolean DEFAULT false, p_pay boolean DEFAULT false, p_idsaz integer DEFAULT 0) RETURNS integer
+LANGUAGE plpgsql AS $$
+DECLARE v_id integer;
+BEGIN
+  IF coalesce(p_id, 0) <> 0 AND EXISTS (SELECT 1 FROM naghd n WHERE n.id = p_id) THEN
+    v_id := p_id;
+    UPDATE naghd n SET numfact = left(p_no::text, 10), idsanad = p_no, dat = p_dat, bed = coalesce(p_bed, 0),
+           bas = coalesce(p_bas, 0), sharh = left(p_sharh, 255), idkol = coalesce(p_idkol, 0), idmoin = p_idmoin,
+           idtafseal = p_idtafseal, stut = coalesce(p_stut, 0), sstut = coalesce(p_sstut, 0),
+           idcast = coalesce(p_idcast, 0), idchk = coalesce(p_idchk, 0), idbank = coalesce(p_idbank, 0),
+           yad = p_yad, edit = true, date_edit = localtimestamp, iduser_edit = coalesce(p_idcuruser, 0)
+     WHERE n.id = v_id;
+  ELSE
+    v_id := cash_naghd_add(p_no, p_dat, p_bed, p_bas, p_sharh, p_idkol, p_idmoin, p_idtafseal, p_stut, p_sstut,
+        p_idcast, p_idchk, p_idbank, p_yad, p_idcuruser, p_curusernam, p_idpc, p_takh, nullif(trim(p_tsh), ''),
+        p_no, NULL, p_mand);
+  END IF;
+  UPDATE naghd n SET firstrec = coalesce(p_lvl5, 0), lastrec = coalesce(p_lvl6, 0), idvisitor = coalesce(p_idvisitor, 0),
+         monprice = coalesce(p_monprice, 0), idtaf2 = coalesce(p_idtaf2, 0), mand2 = coalesce(p_price_arz, 0),
+         mand = coalesce(p_mand, 0), takh = coalesce(p_takh, 0), salbon = coalesce(p_salbon, 0),
+         sarmaya = coalesce(p_sarmaya, false), pay = coalesce(p_pay, false), idsaz = coalesce(p_idsaz, 0)
+   WHERE n.id = v_id;
+  RETURN v_id;
+END $$;
+
+-- Internal: the header of simple voucher p_no (created or updated) with its reference number.
+CREATE OR REPLACE FUNCTION cash_trans_sanad(p_no bigint, p_dat timestamp, p_sharh varchar, p_stut integer,
+    p_sum numeric, p_ref numeric) RETURNS void LANGUAGE plpgsql AS $$
+BEGIN
+  PERFORM cash_sanad_put(p_no, p_dat, p_sharh, coalesce(p_stut, 0), coalesce(p_sum, 0));
+  UPDATE sanad s SET ref = coalesce(p_ref::integer, s.ref, 0) WHERE s.idsanad = p_no;
+END $$;
+
+-- Internal: the cheque of simple voucher p_no: p_kind 1 received (on hand in the box, stut 1),
+-- 2 paid (issued, stut 2). A cheque of the voucher of the same kind is rewritten (its place and
+-- status kept); cheques of the other kind still where they were made are dropped. Returns its id.
+CREATE OR REPLACE FUNCTION cash_trans_chk(p_no bigint, p_kind integer, p_sh varchar, p_mab numeric,
+    p_nowdate timestamp, p_paydate timestamp, p_idcast integer, p_sharh varchar, p_bank varchar,
+    p_numfacto varchar, p_totid bigint, p_idbank integer, p_idcstt integer, p_idfax integer, p_shhasab varchar,
+    p_travel boolean, p_idtafseal integer, p_sh_sayad varchar) RETURNS integer
+LANGUAGE plpgsql AS $$
+DECLARE v_id integer; v_sh integer := nullif(regexp_replace(coalesce(p_sh, ''), '\D', '', 'g'), '')::numeric::integer;
+BEGIN
+  DELETE FROM chk c WHERE c.numfact = p_no::integer AND coalesce(c.typechk, 1) <> p_kind
+     AND ((coalesce(c.typechk, 1) = 1 AND coalesce(c.stut, 0) = 1 AND coalesce(c.idfax, 0) = 0
+           AND coalesce(c.idkarpardaz, 0) = 0 AND coalesce(c.idcstt, 0) = 0)
+       OR (c.typechk = 2 AND coalesce(c.stut, 0) = 2));
+  SELECT c.id INTO v_id FROM chk c WHERE c.numfact = p_no::integer AND coalesce(c.typechk, 1) = p_kind
+   ORDER BY c.id LIMIT 1;
+  IF v_id IS NOT NULL THEN
+    UPDATE chk c SET sh = v_sh, mab = p_mab, paydate = p_paydate, idcast = p_idcast, sharh = left(p_sharh, 255),
+           bank = p_bank, shhasab = p_shhasab, sh_sayad = nullif(trim(p_sh_sayad), ''),
+           idbank = CASE WHEN p_kind = 2 THEN p_idbank ELSE c.idbank END,
+           idtafseal = CASE WHEN p_kind = 2 THEN p_idtafseal ELSE c.idtafseal END
+     WHERE c.id = v_id;
+  ELSE
+    INSERT INTO chk (typechk, sh, mab, nowdate, paydate, idcast, sharh, bank, numfacto, numfact, totid, stut, idbank,
+                     idcstt, idfax, shhasab, travel, idtafseal, idkarpardaz, lock, fn_stut, idsanad, sh_sayad)
+    VALUES (p_kind, v_sh, p_mab, p_nowdate, p_paydate, p_idcast, left(p_sharh, 255), p_bank, p_numfacto,
+            p_no::integer, coalesce(p_totid, p_no)::integer, CASE WHEN p_kind = 2 THEN 2 ELSE 1 END,
+            CASE WHEN p_kind = 2 THEN p_idbank ELSE 0 END, coalesce(p_idcstt, 0), coalesce(p_idfax, 0), p_shhasab,
+            CASE WHEN p_travel THEN 1 ELSE 0 END, coalesce(p_idtafseal, 0), 0, 0, 0, p_no, nullif(trim(p_sh_sayad), ''))
+    RETURNING id INTO v_id;
+  END IF;
+  RETURN v_id;
+END $$;
+
+-- payandresive, frmTranshesab (save): a simple voucher - the credit article on account
+-- @idkol1/@idmoin1/@idtafseal1, the debit one on @idkol2/@idmoin2/@idtafseal2 - numbered @ids.
+CREATE OR REPLACE FUNCTION transhesabins_sp(ids bigint DEFAULT 0, bedt numeric DEFAULT 0, bast numeric DEFAULT 0,
+    dat timestamp DEFAULT NULL, stutt integer DEFAULT 0, sharhtt varchar DEFAULT NULL, naghdt integer DEFAULT 0,
+    sumchkt integer DEFAULT 0, locktype integer DEFAULT 0, numfact varchar DEFAULT NULL, bas1 numeric DEFAULT 0,
+    bas2 numeric DEFAULT 0, bed1 numeric DEFAULT 0, bed2 numeric DEFAULT 0, stut1 integer DEFAULT 0,
+    stut2 integer DEFAULT 0, sharh1 varchar DEFAULT NULL, sharh2 varchar DEFAULT NULL, sstut integer DEFAULT 0,
+    yad1 text DEFAULT NULL, yad2 text DEFAULT NULL, idcast1 integer DEFAULT 0, idcuruser integer DEFAULT 0,
+    idcurusernam varchar DEFAULT NULL, lastrec1 integer DEFAULT 0, idchk integer DEFAULT 0, idkol1 integer DEFAULT 0,
+    idkol2 integer DEFAULT 0, idmoin1 integer DEFAULT 0, idmoin2 integer DEFAULT 0, idtafseal1 integer DEFAULT 0,
+    idtafseal2 integer DEFAULT 0, takh integer DEFAULT 0, mand1 numeric DEFAULT 0, mand2 numeric DEFAULT 0,
+    tsh1 varchar DEFAULT NULL, tsh2 varchar DEFAULT NULL, idsanad bigint DEFAULT 0, idsaz integer DEFAULT 0,
+    idbank integer DEFAULT 0, salbon integer DEFAULT 0, sarmaya boolean DEFAULT false, pay boolean DEFAULT false,
+    idpc integer DEFAULT 0, lastrec2 integer DEFAULT 0, firstrec1 integer DEFAULT 0, firstrec2 integer DEFAULT 0,
+    idvisitor1 integer DEFAULT 0, idvisitor2 integer DEFAULT 0, idcast2 integer DEFAULT 0,
+    monprice1 numeric DEFAULT 0, monprice2 numeric DEFAULT 0, p_ref numeric DEFAULT 0, idtaf2_bas integer DEFAULT 0,
+    idtaf2_bed integer DEFAULT 0, price_arz_bed numeric DEFAULT 0, price_arz_bas numeric DEFAULT 0,
+    OUT error integer)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE v_no bigint := coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint);
+BEGIN
+  error := 1;
+  IF v_no IS NULL OR coalesce(bas1, 0) + coalesce(bed1, 0) + coalesce(bas2, 0) + coalesce(bed2, 0) = 0 THEN RETURN; END IF;
+  PERFORM cash_trans_sanad(v_no, dat, sharhtt, stutt, bedt, p_ref);
+  PERFORM cash_trans_line(0, v_no, dat, bed1, bas1, sharh1, idkol1, idmoin1, idtafseal1, stut1, sstut, idcast1,
+      idchk, idbank, yad1, idcuruser, idcurusernam, idpc, takh, tsh1, mand1, firstrec1, lastrec1, idvisitor1,
+      monprice1, idtaf2_bas, price_arz_bas, salbon, sarmaya, pay, idsaz);
+  PERFORM cash_trans_line(0, v_no, dat, bed2, bas2, sharh2, idkol2, idmoin2, idtafseal2, stut2, sstut, idcast2,
+      idchk, idbank, yad2, idcuruser, idcurusernam, idpc, takh, tsh2, mand2, firstrec2, lastrec2, idvisitor2,
+      monprice2, idtaf2_bed, price_arz_bed, salbon, sarmaya, pay, idsaz);
+  error := 0;
+END $$;
+
+-- payandresive, frmTranshesab (edit): voucher @ids saved again - its credit article @idnaghd1 and
+-- debit article @idnaghd2 rewritten; a cheque the voucher carried while still where it was made
+-- is dropped (the voucher is now a plain one).
+CREATE OR REPLACE FUNCTION transhesabins_edit_sp(ids bigint DEFAULT 0, bedt numeric DEFAULT 0, bast numeric DEFAULT 0,
+    dat timestamp DEFAULT NULL, stutt integer DEFAULT 0, sharhtt varchar DEFAULT NULL, naghdt integer DEFAULT 0,
+    sumchkt integer DEFAULT 0, locktype integer DEFAULT 0, numfact varchar DEFAULT NULL, bas1 numeric DEFAULT 0,
+    bas2 numeric DEFAULT 0, bed1 numeric DEFAULT 0, bed2 numeric DEFAULT 0, stut1 integer DEFAULT 0,
+    stut2 integer DEFAULT 0, sharh1 varchar DEFAULT NULL, sharh2 varchar DEFAULT NULL, sstut integer DEFAULT 0,
+    yad1 text DEFAULT NULL, yad2 text DEFAULT NULL, idcast1 integer DEFAULT 0, idcuruser integer DEFAULT 0,
+    idcurusernam varchar DEFAULT NULL, lastrec1 integer DEFAULT 0, idchk integer DEFAULT 0, idkol1 integer DEFAULT 0,
+    idkol2 integer DEFAULT 0, idmoin1 integer DEFAULT 0, idmoin2 integer DEFAULT 0, idtafseal1 integer DEFAULT 0,
+    idtafseal2 integer DEFAULT 0, takh integer DEFAULT 0, mand1 numeric DEFAULT 0, mand2 numeric DEFAULT 0,
+    tsh1 varchar DEFAULT NULL, tsh2 varchar DEFAULT NULL, idsanad bigint DEFAULT 0, idsaz integer DEFAULT 0,
+    idbank integer DEFAULT 0, salbon integer DEFAULT 0, sarmaya boolean DEFAULT false, pay boolean DEFAULT false,
+    idpc integer DEFAULT 0, lastrec2 integer DEFAULT 0, firstrec1 integer DEFAULT 0, firstrec2 integer DEFAULT 0,
+    idvisitor1 integer DEFAULT 0, idvisitor2 integer DEFAULT 0, idnaghd1 bigint DEFAULT 0, idnaghd2 bigint DEFAULT 0,
+    idcast2 integer DEFAULT 0, monprice1 numeric DEFAULT 0, monprice2 numeric DEFAULT 0, p_ref numeric DEFAULT 0,
+    idtaf2_bas integer DEFAULT 0, idtaf2_bed integer DEFAULT 0, price_arz_bed numeric DEFAULT 0,
+    price_arz_bas numeric DEFAULT 0, OUT error integer)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE v_no bigint := coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint);
+BEGIN
+  error := 1;
+  IF v_no IS NULL THEN RETURN; END IF;
+  -- articles of the voucher other than the two being rewritten go (a voucher saved here has two)
+  DELETE FROM naghd n WHERE n.numfact = left(v_no::text, 10) AND n.id NOT IN (coalesce(idnaghd1, 0), coalesce(idnaghd2, 0));
+  DELETE FROM chk c WHERE c.numfact = v_no::integer
+     AND ((coalesce(c.typechk, 1) = 1 AND coalesce(c.stut, 0) = 1 AND coalesce(c.idfax, 0) = 0
+           AND coalesce(c.idkarpardaz, 0) = 0 AND coalesce(c.idcstt, 0) = 0)
+       OR (c.typechk = 2 AND coalesce(c.stut, 0) = 2));
+  PERFORM cash_trans_sanad(v_no, dat, sharhtt, stutt, bedt, p_ref);
+  PERFORM cash_trans_line(idnaghd1, v_no, dat, bed1, bas1, sharh1, idkol1, idmoin1, idtafseal1, stut1, sstut, idcast1,
+      0, idbank, yad1, idcuruser, idcurusernam, idpc, takh, tsh1, mand1, firstrec1, lastrec1, idvisitor1,
+      monprice1, idtaf2_bas, price_arz_bas, salbon, sarmaya, pay, idsaz);
+  PERFORM cash_trans_line(idnaghd2, v_no, dat, bed2, bas2, sharh2, idkol2, idmoin2, idtafseal2, stut2, sstut, idcast2,
+      0, idbank, yad2, idcuruser, idcurusernam, idpc, takh, tsh2, mand2, firstrec2, lastrec2, idvisitor2,
+      monprice2, idtaf2_bed, price_arz_bed, salbon, sarmaya, pay, idsaz);
+  error := 0;
+END $$;
+
+-- payandresive, frmTranshesab (save with a cheque): @stut 1 a received cheque (from @idcastt, on
+-- hand in the box), 2 a paid cheque (to @idcastt, drawn on bank @idtafseal) registered with the
+-- voucher @ids and its two articles (credit line 1, debit line 2), both naming the cheque.
+CREATE OR REPLACE FUNCTION transhesab2_sp(sh varchar DEFAULT NULL, mab numeric DEFAULT 0, nowdate timestamp DEFAULT NULL,
+    paydate timestamp DEFAULT NULL, idcastt integer DEFAULT 0, sharh varchar DEFAULT NULL, bank varchar DEFAULT NULL,
+    numfacto varchar DEFAULT NULL, totid bigint DEFAULT 0, stut integer DEFAULT 1, idbankt integer DEFAULT 0,
+    idcstt integer DEFAULT 0, idfax integer DEFAULT 0, shhasab varchar DEFAULT NULL, travel boolean DEFAULT false,
+    idtafseal integer DEFAULT 0, ids bigint DEFAULT 0, bedt numeric DEFAULT 0, bast numeric DEFAULT 0,
+    dat timestamp DEFAULT NULL, stutt integer DEFAULT 0, sharhtt varchar DEFAULT NULL, naghdt integer DEFAULT 0,
+    sumchkt integer DEFAULT 0, locktype integer DEFAULT 0, numfact varchar DEFAULT NULL, bas1 numeric DEFAULT 0,
+    bas2 numeric DEFAULT 0, bed1 numeric DEFAULT 0, bed2 numeric DEFAULT 0, stut1 integer DEFAULT 0,
+    stut2 integer DEFAULT 0, sharh1 varchar DEFAULT NULL, sharh2 varchar DEFAULT NULL, sstut1 integer DEFAULT 0,
+    sstut2 integer DEFAULT 0, yad1 text DEFAULT NULL, yad2 text DEFAULT NULL, idcast1 integer DEFAULT 0,
+    idcuruser integer DEFAULT 0, idcurusernam varchar DEFAULT NULL, lastrec1 integer DEFAULT 0, idchk integer DEFAULT 0,
+    idkol1 integer DEFAULT 0, idkol2 integer DEFAULT 0, idmoin1 integer DEFAULT 0, idmoin2 integer DEFAULT 0,
+    idtafseal1 integer DEFAULT 0, idtafseal2 integer DEFAULT 0, takh integer DEFAULT 0, mand1 numeric DEFAULT 0,
+    mand2 numeric DEFAULT 0, tsh1 varchar DEFAULT NULL, tsh2 varchar DEFAULT NULL, idsanad bigint DEFAULT 0,
+    idsaz integer DEFAULT 0, idbank integer DEFAULT 0, salbon integer DEFAULT 0, sarmaya boolean DEFAULT false,
+    pay boolean DEFAULT false, idpc integer DEFAULT 0, lastrec2 integer DEFAULT 0, firstrec1 integer DEFAULT 0,
+    firstrec2 integer DEFAULT 0, idvisitor1 integer DEFAULT 0, idvisitor2 integer DEFAULT 0, idcast2 integer DEFAULT 0,
+    monprice1 numeric DEFAULT 0, monprice2 numeric DEFAULT 0, idtaf2_bas integer DEFAULT 0,
+    idtaf2_bed integer DEFAULT 0, sh_sayad varchar DEFAULT NULL, price_arz_bed numeric DEFAULT 0,
+    price_arz_bas numeric DEFAULT 0, OUT error integer)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE v_no bigint := coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint);
+        v_kind integer := CASE WHEN coalesce(stut, 1) = 2 THEN 2 ELSE 1 END;
+        v_bank integer := coalesce(nullif(idtafseal, 0), nullif(idbankt, 0), nullif(idbank, 0), 0);
+        v_chk integer;
+BEGIN
+  error := 1;
+  IF v_no IS NULL OR coalesce(mab, 0) = 0 THEN RETURN; END IF;
+  PERFORM cash_trans_sanad(v_no, dat, sharhtt, stutt, bedt, 0);
+  v_chk := cash_trans_chk(v_no, v_kind, sh, mab, coalesce(nowdate, localtimestamp), paydate, idcastt, sharh, bank,
+      coalesce(numfacto, v_no::text), totid, v_bank, idcstt, idfax, shhasab, travel, idtafseal, sh_sayad);
+  PERFORM cash_trans_line(0, v_no, dat, bed1, bas1, sharh1, idkol1, idmoin1, idtafseal1, stut1, sstut1, idcast1,
+      v_chk, CASE WHEN v_kind = 2 THEN v_bank ELSE 0 END, yad1, idcuruser, idcurusernam, idpc, takh, tsh1, mand1,
+      firstrec1, lastrec1, idvisitor1, monprice1, idtaf2_bas, price_arz_bas, salbon, sarmaya, pay, idsaz);
+  PERFORM cash_trans_line(0, v_no, dat, bed2, bas2, sharh2, idkol2, idmoin2, idtafseal2, stut2, sstut2, idcast2,
+      v_chk, CASE WHEN v_kind = 2 THEN v_bank ELSE 0 END, yad2, idcuruser, idcurusernam, idpc, takh, tsh2, mand2,
+      firstrec2, lastrec2, idvisitor2, monprice2, idtaf2_bed, price_arz_bed, salbon, sarmaya, pay, idsaz);
+  error := 0;
+END $$;
+
+-- payandresive, frmTranshesab (edit with a cheque): voucher @ids saved again - articles @idnaghd1
+-- (credit) and @idnaghd2 (debit) rewritten, its cheque of kind @stut rewritten or made
+-- (@change_chktype 1: the voucher carried a cheque of the other kind, which goes).
+CREATE OR REPLACE FUNCTION transhesab2_edit_sp(sh varchar DEFAULT NULL, mab numeric DEFAULT 0, nowdate timestamp DEFAULT NULL,
+    paydate timestamp DEFAULT NULL, idcastt integer DEFAULT 0, sharh varchar DEFAULT NULL, bank varchar DEFAULT NULL,
+    numfacto varchar DEFAULT NULL, totid bigint DEFAULT 0, stut integer DEFAULT 1, idbankt integer DEFAULT 0,
+    idcstt integer DEFAULT 0, idfax integer DEFAULT 0, shhasab varchar DEFAULT NULL, travel boolean DEFAULT false,
+    idtafseal integer DEFAULT 0, ids bigint DEFAULT 0, bedt numeric DEFAULT 0, bast numeric DEFAULT 0,
+    dat timestamp DEFAULT NULL, stutt integer DEFAULT 0, sharhtt varchar DEFAULT NULL, naghdt integer DEFAULT 0,
+    sumchkt integer DEFAULT 0, locktype integer DEFAULT 0, numfact varchar DEFAULT NULL, bas1 numeric DEFAULT 0,
+    bas2 numeric DEFAULT 0, bed1 numeric DEFAULT 0, bed2 numeric DEFAULT 0, stut1 integer DEFAULT 0,
+    stut2 integer DEFAULT 0, sharh1 varchar DEFAULT NULL, sharh2 varchar DEFAULT NULL, sstut1 integer DEFAULT 0,
+    sstut2 integer DEFAULT 0, yad1 text DEFAULT NULL, yad2 text DEFAULT NULL, idcast1 integer DEFAULT 0,
+    idcuruser integer DEFAULT 0, idcurusernam varchar DEFAULT NULL, lastrec1 integer DEFAULT 0, idchk integer DEFAULT 0,
+    idkol1 integer DEFAULT 0, idkol2 integer DEFAULT 0, idmoin1 integer DEFAULT 0, idmoin2 integer DEFAULT 0,
+    idtafseal1 integer DEFAULT 0, idtafseal2 integer DEFAULT 0, takh integer DEFAULT 0, mand1 numeric DEFAULT 0,
+    mand2 numeric DEFAULT 0, tsh1 varchar DEFAULT NULL, tsh2 varchar DEFAULT NULL, idsanad bigint DEFAULT 0,
+    idsaz integer DEFAULT 0, idbank integer DEFAULT 0, salbon integer DEFAULT 0, sarmaya boolean DEFAULT false,
+    pay boolean DEFAULT false, idpc integer DEFAULT 0, lastrec2 integer DEFAULT 0, firstrec1 integer DEFAULT 0,
+    firstrec2 integer DEFAULT 0, idvisitor1 integer DEFAULT 0, idvisitor2 integer DEFAULT 0,
+    idnaghd1 bigint DEFAULT 0, idnaghd2 bigint DEFAULT 0, idcast2 integer DEFAULT 0,
+    monprice1 numeric DEFAULT 0, monprice2 numeric DEFAULT 0, change_chktype integer DEFAULT 0,
+    idtaf2_bas integer DEFAULT 0, idtaf2_bed integer DEFAULT 0, sh_sayad varchar DEFAULT NULL,
+    price_arz_bed numeric DEFAULT 0, price_arz_bas numeric DEFAULT 0, OUT error integer)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE v_no bigint := coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint);
+        v_kind integer := CASE WHEN coalesce(stut, 1) = 2 THEN 2 ELSE 1 END;
+        v_bank integer := coalesce(nullif(idtafseal, 0), nullif(idbankt, 0), nullif(idbank, 0), 0);
+        v_chk integer;
+BEGIN
+  error := 1;
+  IF v_no IS NULL OR coalesce(mab, 0) = 0 THEN RETURN; END IF;
+  DELETE FROM naghd n WHERE n.numfact = left(v_no::text, 10) AND n.id NOT IN (coalesce(idnaghd1, 0), coalesce(idnaghd2, 0));
+  IF coalesce(change_chktype, 0) = 1 THEN
+    DELETE FROM chk c WHERE c.numfact = v_no::integer AND coalesce(c.typechk, 1) <> v_kind;
+  END IF;
+  PERFORM cash_trans_sanad(v_no, dat, sharhtt, stutt, bedt, NULL);
+  v_chk := cash_trans_chk(v_no, v_kind, sh, mab, coalesce(nowdate, localtimestamp), paydate, idcastt, sharh, bank,
+      coalesce(numfacto, v_no::text), totid, v_bank, idcstt, idfax, shhasab, travel, idtafseal, sh_sayad);
+  PERFORM cash_trans_line(idnaghd1, v_no, dat, bed1, bas1, sharh1, idkol1, idmoin1, idtafseal1, stut1, sstut1, idcast1,
+      v_chk, CASE WHEN v_kind = 2 THEN v_bank ELSE 0 END, yad1, idcuruser, idcurusernam, idpc, takh, tsh1, mand1,
+      firstrec1, lastrec1, idvisitor1, monprice1, idtaf2_bas, price_arz_bas, salbon, sarmaya, pay, idsaz);
+  PERFORM cash_trans_line(idnaghd2, v_no, dat, bed2, bas2, sharh2, idkol2, idmoin2, idtafseal2, stut2, sstut2, idcast2,
+      v_chk, CASE WHEN v_kind = 2 THEN v_bank ELSE 0 END, yad2, idcuruser, idcurusernam, idpc, takh, tsh2, mand2,
+      firstrec2, lastrec2, idvisitor2, monprice2, idtaf2_bed, price_arz_bed, salbon, sarmaya, pay, idsaz);
+  error := 0;
+END $$;
+
+ALTER TABLE tafseal ADD COLUMN IF NOT EXISTS credit_chk numeric(19,4) DEFAULT 0;
+
+-- payandresive, frmTranshesab, bayclose (main.chk_cr): the credit left to party @idcast after
+-- @mab more (mand_cr; negative = over the limit). @type 1 debt: the credit limit (tafseal.mab)
+-- less its balance; 2 cheques: the cheque credit (credit_chk) less its received cheques not yet
+-- collected. A party without a limit has no bound.
+CREATE OR REPLACE FUNCTION chk_cr(idcast integer, mab numeric DEFAULT 0, type integer DEFAULT 1)
+RETURNS TABLE(mand_cr numeric) LANGUAGE plpgsql STABLE AS $$
+#variable_conflict use_variable
+DECLARE v_lim numeric; v_used numeric;
+BEGIN
+  IF type = 2 THEN
+    SELECT coalesce(t.credit_chk, 0) INTO v_lim FROM tafseal t WHERE t.id = idcast;
+    SELECT coalesce(sum(c.mab), 0) INTO v_used FROM chk c
+     WHERE c.idcast = chk_cr.idcast AND coalesce(c.typechk, 1) = 1 AND coalesce(c.stut, 0) = 1;
+  ELSE
+    SELECT coalesce(t.mab, 0) INTO v_lim FROM tafseal t WHERE t.id = idcast;
+    SELECT coalesce(sum(n.bed - n.bas), 0) INTO v_used FROM naghd n WHERE n.idtafseal = chk_cr.idcast;
+  END IF;
+  IF coalesce(v_lim, 0) <= 0 THEN
+    RETURN QUERY SELECT 0::numeric;
+  ELSE
+    RETURN QUERY SELECT v_lim - v_used - coalesce(mab, 0);
+  END IF;
+END $$;

@@ -585,7 +585,9 @@ ALTER TABLE kol ADD COLUMN IF NOT EXISTS koltypeid integer, ADD COLUMN IF NOT EX
 
 -- sood.calculation (tarazname_new, totreport, sooratsoodziyan): works out the cost of every
 -- invoice line as the weighted average purchase price of its good up to the line's date
--- (mainfprc.avg_pric) and each good's current average (prc.avg_pric); @error 0 when done
+-- (mainfprc.avg_pric, else the line's own pric), and for sold lines their sale (sealt), cost
+-- (bayt) and profit (sodt), marking them worked out (cps 1); each good's current average
+-- cost goes to prc.avg_pric; @error 0 when done
 CREATE OR REPLACE FUNCTION calculation_sp(INOUT error integer DEFAULT 0)
 LANGUAGE plpgsql AS $$
 BEGIN
@@ -595,6 +597,12 @@ BEGIN
                 WHERE b.cod = s.cod AND b.stut = 2 AND coalesce(b.ag, 0) = 0 AND b.dat <= s.dat AND coalesce(b.numb, 0) > 0) AS avgp
         FROM mainfprc s WHERE s.cod IS NOT NULL) c
   WHERE m.id = c.id AND c.avgp IS NOT NULL;
+  UPDATE mainfprc m
+  SET sealt = (coalesce(m.numb, 0) * coalesce(m.price, 0) * (1 - coalesce(m.ptk, 0) / 100) - coalesce(m.takh2, 0))::numeric(19,4),
+      bayt = (coalesce(m.numb, 0) * coalesce(nullif(m.avg_pric, 0), m.pric, 0))::numeric(19,4),
+      cps = 1
+  WHERE m.idtot IS NOT NULL AND ((m.stut = 1 AND coalesce(m.ag, 0) = 0) OR (m.stut = 2 AND m.ag = 1));
+  UPDATE mainfprc m SET sodt = coalesce(m.sealt, 0) - coalesce(m.bayt, 0) WHERE m.cps = 1;
   UPDATE prc p SET avg_pric = c.avgp
   FROM (SELECT b.cod, sum(b.numb * b.pric) / nullif(sum(b.numb), 0) AS avgp FROM mainfprc b
         WHERE b.stut = 2 AND coalesce(b.ag, 0) = 0 AND coalesce(b.numb, 0) > 0 GROUP BY b.cod) c
@@ -956,7 +964,7 @@ LANGUAGE sql STABLE AS $$
 CREATE OR REPLACE FUNCTION totreport_del_sood_sp(INOUT error integer DEFAULT 0)
 LANGUAGE plpgsql AS $$
 BEGIN
-  UPDATE mainfprc SET avg_pric = NULL WHERE avg_pric IS NOT NULL;
+  UPDATE mainfprc SET avg_pric = NULL, sealt = NULL, bayt = NULL, sodt = NULL, cps = 0 WHERE coalesce(cps, 0) <> 0 OR avg_pric IS NOT NULL;
   error := 0;
 END $$;
 
@@ -1181,3 +1189,108 @@ LANGUAGE sql STABLE AS $$
          min(l.kolsharh)::varchar, sum(l.bed), sum(l.bas)
   FROM rpt_lines(d1, d2) l WHERE coalesce(idkol_report, 0) = 0 OR l.idkol = idkol_report
   GROUP BY substr(pdate(l.dat), 1, 7), l.kolcode ORDER BY 1 $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Account summaries (summery_kol, summery_moein, summery_Tafseal, summery_type): each account's
+-- debit, credit and balance (mande, debit less credit) in a range, read as table functions
+-- ("select ... from dbo.fn_summery_kol('d1','d2') where ...")
+-- ---------------------------------------------------------------------------------------------
+ALTER TABLE obdato ADD COLUMN IF NOT EXISTS idmoin integer;
+ALTER TABLE tafseal ADD COLUMN IF NOT EXISTS tafseal integer;
+
+-- summery_kol: by kol account (id, its code cod, its group koltypeid)
+CREATE OR REPLACE FUNCTION fn_summery_kol(d1 timestamp, d2 timestamp)
+RETURNS TABLE(id integer, cod integer, sharh varchar, koltypeid integer, bed numeric, bas numeric, mande numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT k.id, k.idkol, k.sharh::varchar, k.koltypeid, sum(l.bed), sum(l.bas), sum(l.bed) - sum(l.bas)
+  FROM rpt_lines(d1, d2) l JOIN kol k ON k.id = l.idkol
+  GROUP BY k.id, k.idkol, k.sharh, k.koltypeid ORDER BY k.idkol $$;
+
+-- summery_moein: by moein account (id, its code idmoin, its kol idkol and the kol's code cod)
+CREATE OR REPLACE FUNCTION fn_summery_obdato(d1 timestamp, d2 timestamp)
+RETURNS TABLE(id integer, idmoin integer, idkol integer, cod integer, msharh varchar, bed numeric, bas numeric, mande numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT o.id, o.idmoin, o.idkol, k.idkol, o.msharh::varchar, sum(l.bed), sum(l.bas), sum(l.bed) - sum(l.bas)
+  FROM rpt_lines(d1, d2) l JOIN obdato o ON o.id = l.idmoin LEFT JOIN kol k ON k.id = o.idkol
+  GROUP BY o.id, o.idmoin, o.idkol, k.idkol, o.msharh ORDER BY k.idkol, o.idmoin $$;
+
+-- summery_Tafseal: by detail account (id, its code cod, its kol idkol and moein idmoin)
+CREATE OR REPLACE FUNCTION fn_summery_tafseal(d1 timestamp, d2 timestamp)
+RETURNS TABLE(id integer, cod integer, nam varchar, idkol integer, idmoin integer, msharh varchar, bed numeric, bas numeric, mande numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT t.id, coalesce(t.tafseal, t.id), t.nam::varchar, l.idkol, l.idmoin, min(l.msharh)::varchar, sum(l.bed), sum(l.bas),
+         sum(l.bed) - sum(l.bas)
+  FROM rpt_lines(d1, d2) l JOIN tafseal t ON t.id = l.idtafseal
+  GROUP BY t.id, t.tafseal, t.nam, l.idkol, l.idmoin ORDER BY l.idkol, l.idmoin, t.nam $$;
+
+-- summery_type: by account group (tblkoltype: id, firstkol)
+CREATE OR REPLACE FUNCTION fn_summery_type(d1 timestamp, d2 timestamp)
+RETURNS TABLE(id integer, firstkol integer, sharh varchar, bed numeric, bas numeric, mande numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT g.koltypeid, g.firstkol, g.sharh::varchar, sum(l.bed), sum(l.bas), sum(l.bed) - sum(l.bas)
+  FROM rpt_lines(d1, d2) l JOIN kol k ON k.id = l.idkol JOIN tblkoltype g ON g.koltypeid = k.koltypeid
+  GROUP BY g.koltypeid, g.firstkol, g.sharh ORDER BY g.koltypeid $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Totals by party, date, good, goods group or visitor (ReportTotSud, ReportTotSales): the
+-- forms group these views; their kinds and orders are rows of ReportTotSudtype / ...Sort and
+-- ReportTotSalestype / ...Sort (a sort row's sorttext is the ORDER BY the form appends, a
+-- kind's id is the grouping the form's code picks: 1 all, 2 party, 3 date, 4 goods group,
+-- 5 good, 6 visitor).
+-- ---------------------------------------------------------------------------------------------
+
+-- ReportTotSud ("... FROM SudeKala WHERE (CPS = 1) AND (ag = 0) AND (stut = 1) ..."): the
+-- worked-out sale lines (calculation_sp) with their sale (sealt) and cost (bayt)
+CREATE OR REPLACE VIEW sudekala AS
+  SELECT m.id, m.idtot, m.dat, m.stut, coalesce(m.ag, 0) AS ag, coalesce(m.cps, 0) AS cps,
+         t.nam AS tarafhesab, coalesce(p.nam, m.nam) AS kala, g.nam AS kalagroup, v.nam AS visitor,
+         coalesce(m.sealt, 0) AS sealt, coalesce(m.bayt, 0) AS bayt, coalesce(m.sodt, 0) AS sodt
+  FROM mainfprc m LEFT JOIN tafseal t ON t.id = m.idcast LEFT JOIN prc p ON p.id = m.cod
+  LEFT JOIN kalagroup g ON g.id = p.groupid LEFT JOIN tafseal v ON v.id = m.tp
+  WHERE m.idtot IS NOT NULL;
+
+-- ReportTotSales ("... FROM report_sum_kh_fr_v2 WHERE ..."): the invoice lines with their
+-- purchase (fkh), sale (ffr), sale return (fmfr), purchase return (fmkh) amounts and the
+-- visitor's share of sales (vsfr) and of sale returns (vsfmfr)
+CREATE OR REPLACE VIEW report_sum_kh_fr_v2 AS
+  SELECT m.id, m.idtot, m.dat, t.nam AS tarafhesab, coalesce(p.nam, m.nam) AS kala, g.nam AS kalagroup, v.nam AS visitor,
+         CASE WHEN m.stut = 2 AND coalesce(m.ag, 0) = 0 THEN x.net ELSE 0 END AS fkh,
+         CASE WHEN m.stut = 1 AND coalesce(m.ag, 0) = 0 THEN x.net ELSE 0 END AS ffr,
+         CASE WHEN m.stut = 2 AND m.ag = 1 THEN x.net ELSE 0 END AS fmfr,
+         CASE WHEN m.stut = 1 AND m.ag = 1 THEN x.net ELSE 0 END AS fmkh,
+         CASE WHEN m.stut = 1 AND coalesce(m.ag, 0) = 0 THEN x.net * coalesce(m.per_visitor, 0) / 100 ELSE 0 END AS vsfr,
+         CASE WHEN m.stut = 2 AND m.ag = 1 THEN x.net * coalesce(m.per_visitor, 0) / 100 ELSE 0 END AS vsfmfr
+  FROM mainfprc m
+  CROSS JOIN LATERAL (SELECT (coalesce(m.numb, 0) * coalesce(m.price, 0) * (1 - coalesce(m.ptk, 0) / 100) - coalesce(m.takh2, 0))::numeric(19,4) AS net) x
+  LEFT JOIN tafseal t ON t.id = m.idcast LEFT JOIN prc p ON p.id = m.cod
+  LEFT JOIN kalagroup g ON g.id = p.groupid LEFT JOIN tafseal v ON v.id = m.tp
+  WHERE m.idtot IS NOT NULL AND coalesce(m.anbarg, 0) = 0;
+
+-- the kinds and orders the forms list (names and ORDER BY texts, so text columns)
+DO $$
+DECLARE t text;
+BEGIN
+  FOREACH t IN ARRAY ARRAY['reporttotsudsort','reporttotsalessort','reporttotvisitorsort','reporttotlevelsort',
+                           'reporttotpursantsort','reportchksort','reportchktzsort','reporttotchksort','reporttolidlistsort'] LOOP
+    IF EXISTS (SELECT 1 FROM information_schema.columns WHERE table_name = t AND column_name = 'sortnam' AND data_type = 'integer') THEN
+      EXECUTE format('ALTER TABLE %I ALTER COLUMN sortnam TYPE varchar(500), ALTER COLUMN sorttext TYPE varchar(500)', t);
+    END IF;
+  END LOOP;
+END $$;
+
+INSERT INTO reporttotsudtype (id, reportnam, filtertext)
+  SELECT v.id, v.n, '' FROM (VALUES (1, 'کلی'), (2, 'سود به تفکیک طرف حساب'), (3, 'سود به تفکیک تاریخ'),
+                                    (4, 'سود به تفکیک گروه کالا'), (5, 'سود به تفکیک کالا')) v(id, n)
+  WHERE NOT EXISTS (SELECT 1 FROM reporttotsudtype r WHERE r.id = v.id);
+INSERT INTO reporttotsudsort (id, sortnam, sorttext)
+  SELECT v.id, v.n, v.t FROM (VALUES (1, 'نام', 'nam'), (2, 'بیشترین سود', 'pricsud desc'), (7, 'نام طرف حساب', 'nam'),
+                                     (8, 'نام کالا', 'nam'), (9, 'نام گروه کالا', 'nam'), (10, 'تاریخ', 'nam'),
+                                     (11, 'بیشترین درصد سود', 'sud desc')) v(id, n, t)
+  WHERE NOT EXISTS (SELECT 1 FROM reporttotsudsort r WHERE r.id = v.id);
+INSERT INTO reporttotsalestype (id, reportnam, filtertext)
+  SELECT v.id, v.n, '' FROM (VALUES (1, 'کلی'), (2, 'به تفکیک طرف حساب'), (3, 'به تفکیک تاریخ'), (4, 'به تفکیک گروه کالا'),
+                                    (5, 'به تفکیک کالا'), (6, 'به تفکیک ویزیتور')) v(id, n)
+  WHERE NOT EXISTS (SELECT 1 FROM reporttotsalestype r WHERE r.id = v.id);
+INSERT INTO reporttotsalessort (id, sortnam, sorttext)
+  SELECT v.id, v.n, v.t FROM (VALUES (1, 'نام', 'nam'), (2, 'بیشترین فروش', 'SumSales desc'), (3, 'بیشترین خرید', 'SumKharid desc')) v(id, n, t)
+  WHERE NOT EXISTS (SELECT 1 FROM reporttotsalessort r WHERE r.id = v.id);

@@ -789,6 +789,7 @@ namespace CYVELIN
             this.chart1.Name = "chart1";
             this.chart1.Size = new System.Drawing.Size(256, 160);
             this.chart1.TabIndex = 0;
+            this.chart1.Series.Add(new Dundas.Charting.WinControl.Series());
             // 
             // uiGroupBox1
             // 

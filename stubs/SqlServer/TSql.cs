@@ -102,6 +102,8 @@ namespace SqlServerStandIn
                         while (i < n && char.IsDigit(s[i])) i++;
                     }
                     r.Add(new Tok { K = TK.Num, Text = s.Substring(st, i - st), Val = s.Substring(st, i - st) });
+                    // T-SQL reads "0and" as 0 followed by and; PostgreSQL wants the space
+                    if (i < n && char.IsLetter(s[i])) r.Add(new Tok { K = TK.WS, Text = " " });
                 }
                 else if (char.IsLetter(c) || c == '_' || c == '#')
                 {
