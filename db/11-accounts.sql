@@ -2192,25 +2192,63 @@ BEGIN
   END IF;
 END $$;
 
--- frmReportMohasebahoghogh: post a salary calculation to accounting as a voucher: salary expense
--- (debit) against the net pay, insurance, tax and deductions payable (credit); the accounts are
--- the moins of kind 37 (staff) and 4 (expense). @err 1 when it is already posted or no account
--- is set, @idtot the voucher number
+-- the detail accounts salary calculations are posted to (setting_salary)
+CREATE TABLE IF NOT EXISTS setting_salary ();
+ALTER TABLE setting_salary ADD COLUMN IF NOT EXISTS id integer PRIMARY KEY,
+                           ADD COLUMN IF NOT EXISTS onvan varchar(200),
+                           ADD COLUMN IF NOT EXISTS idtafseal integer;
+INSERT INTO setting_salary (id, onvan) VALUES (1, 'هزینه حقوق و دستمزد'), (2, 'حقوق پرداختنی'), (3, 'بیمه پرداختنی'),
+  (4, 'مالیات حقوق پرداختنی'), (5, 'کسورات حقوق') ON CONFLICT (id) DO NOTHING;
+
+-- setting_salary: 1 the headings with their accounts, 2 link a heading to an account
+CREATE OR REPLACE FUNCTION setting_salary_sp(p_st integer, p_id integer DEFAULT 0, p_idtafseal integer DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE c refcursor;
+BEGIN
+  IF p_st = 1 THEN
+    OPEN c FOR SELECT s.id, s.onvan, s.idtafseal, t.nam AS namtafseal FROM setting_salary s
+      LEFT JOIN tafseal t ON t.id = s.idtafseal ORDER BY s.id;
+    RETURN NEXT c;
+  ELSIF p_st = 2 THEN
+    UPDATE setting_salary SET idtafseal = p_idtafseal WHERE id = p_id;
+  END IF;
+END $$;
+
+-- one article of a salary voucher on the account of a setting_salary heading
+CREATE OR REPLACE FUNCTION acc_salary_line(p_no bigint, p_dat timestamp, p_head integer, p_bed numeric, p_bas numeric,
+    p_sharh varchar) RETURNS void LANGUAGE plpgsql AS $$
+DECLARE t record;
+BEGIN
+  IF coalesce(p_bed, 0) = 0 AND coalesce(p_bas, 0) = 0 THEN RETURN; END IF;
+  SELECT f.id, f.idkol, f.idmoin INTO t FROM setting_salary s JOIN tafseal f ON f.id = s.idtafseal WHERE s.id = p_head;
+  PERFORM acc_naghd_add(p_no, p_dat, coalesce(p_bed, 0), coalesce(p_bas, 0), p_sharh, t.idkol, t.idmoin, t.id, 1);
+END $$;
+
+-- frmReportMohasebahoghogh: post a salary calculation to accounting as one voucher: the salary
+-- expense (debit) against the net pay, the insurance, the tax and the deductions (credit), on
+-- the accounts of setting_salary. @err 1 when it is already posted or an account is not set,
+-- @idtot the voucher number
 CREATE OR REPLACE FUNCTION sabt_hoghogh_sp(p_idmohasabat integer, p_dat timestamp, OUT p_err integer, OUT p_idtot integer)
 LANGUAGE plpgsql AS $$
-DECLARE m record; v_no bigint; v_exp record; v_pay record; v_nam varchar;
+DECLARE m record; v_no bigint; v_nam varchar; v_dat timestamp := coalesce(p_dat, localtimestamp);
 BEGIN
   p_err := 0; p_idtot := 0;
   SELECT * INTO m FROM mohasebehoghogh x WHERE x.id = p_idmohasabat;
   IF NOT FOUND OR coalesce(m.idsanad, 0) <> 0 THEN p_err := 1; RETURN; END IF;
-  SELECT o.id, o.idkol INTO v_exp FROM obdato o WHERE o.st_obdato = 4 AND coalesce(o.stut, 0) = 0 ORDER BY coalesce(o.def, 0) DESC, o.id LIMIT 1;
-  SELECT o.id, o.idkol INTO v_pay FROM obdato o WHERE o.st_obdato = 37 AND coalesce(o.stut, 0) = 0 ORDER BY coalesce(o.def, 0) DESC, o.id LIMIT 1;
-  IF v_exp.id IS NULL OR v_pay.id IS NULL THEN p_err := 1; RETURN; END IF;
+  IF EXISTS (SELECT 1 FROM setting_salary s WHERE s.id IN (1, 2) AND s.idtafseal IS NULL)
+     OR (coalesce(m.bimekarmand, 0) <> 0 AND EXISTS (SELECT 1 FROM setting_salary s WHERE s.id = 3 AND s.idtafseal IS NULL))
+     OR (coalesce(m.maliat, 0) <> 0 AND EXISTS (SELECT 1 FROM setting_salary s WHERE s.id = 4 AND s.idtafseal IS NULL))
+     OR (coalesce(m.sumkosorat, 0) <> 0 AND EXISTS (SELECT 1 FROM setting_salary s WHERE s.id = 5 AND s.idtafseal IS NULL)) THEN
+    p_err := 1; RETURN;
+  END IF;
   SELECT coalesce(max(s.idsanad), 0) + 1 INTO v_no FROM sanad s;
   v_nam := 'حقوق ' || coalesce(m.karmandfullname, '') || ' ' || coalesce(m.sal::text, '') || '/' || coalesce(m.mah::text, '');
-  PERFORM acc_sanad_put(v_no, p_dat, v_nam, 0, m.summozdmazaya, 1, 0, 0, 0, NULL, 0);
-  PERFORM acc_naghd_add(v_no, p_dat, m.summozdmazaya, 0, v_nam, v_exp.idkol, v_exp.id, 0, 1);
-  PERFORM acc_naghd_add(v_no, p_dat, 0, m.summozdmazaya, v_nam, v_pay.idkol, v_pay.id, 0, 1);
+  PERFORM acc_sanad_put(v_no, v_dat, v_nam, 0, m.summozdmazaya, 1, 0, 0, 0, NULL, 0);
+  PERFORM acc_salary_line(v_no, v_dat, 1, m.summozdmazaya, 0, v_nam);
+  PERFORM acc_salary_line(v_no, v_dat, 2, 0, m.khalespardakhti, v_nam);
+  PERFORM acc_salary_line(v_no, v_dat, 3, 0, m.bimekarmand, v_nam);
+  PERFORM acc_salary_line(v_no, v_dat, 4, 0, m.maliat, v_nam);
+  PERFORM acc_salary_line(v_no, v_dat, 5, 0, m.sumkosorat, v_nam);
   UPDATE mohasebehoghogh SET idsanad = v_no WHERE id = p_idmohasabat;
   p_idtot := v_no;
 END $$;
@@ -3137,3 +3175,39 @@ BEGIN
   WHERE coalesce(s.deluserid, 0) = 0 AND (v.nf IS NULL OR v.bed <> v.bas)
   ORDER BY f.idtot;
 END $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- The checks main.deletesanad makes before it deletes a voucher
+-- ---------------------------------------------------------------------------------------------
+
+-- main.chktaid: is a voucher approved
+CREATE OR REPLACE FUNCTION chktaid_sp(p_idsanad bigint) RETURNS TABLE(taid boolean) LANGUAGE sql STABLE AS $$
+  SELECT coalesce(max(s.taid), 0) = 1 FROM sanad s WHERE s.idsanad = p_idsanad
+$$;
+
+-- run_sp.chk_agtmp: how many instalment records use an invoice (@outvar, 0 lets it go)
+CREATE OR REPLACE FUNCTION chk_agtmp(p_st integer, p_shfactor bigint, OUT p_outvar integer) LANGUAGE sql STABLE AS $$
+  SELECT count(*)::integer FROM agtmp a WHERE a.numfact = p_shfactor
+$$;
+
+-- run_sp.chk_nagative_numb: would deleting an invoice leave some goods below zero in stock
+-- (@outvar 1): its purchases and sales returns are taken out of each item's quantity on hand
+CREATE OR REPLACE FUNCTION chk_neg_numbprc(p_numfact bigint, OUT p_outvar integer) LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN EXISTS (
+    SELECT 1 FROM (SELECT m.mainid,
+                          sum(CASE WHEN (m.stut = 2 AND coalesce(m.ag, 0) = 0) OR (m.stut = 1 AND m.ag = 1) THEN m.numb ELSE -m.numb END) AS onhand,
+                          sum(CASE WHEN m.idtot = p_numfact THEN
+                                CASE WHEN (m.stut = 2 AND coalesce(m.ag, 0) = 0) OR (m.stut = 1 AND m.ag = 1) THEN m.numb ELSE -m.numb END
+                              ELSE 0 END) AS mine
+                   FROM mainfprc m WHERE m.stut IN (1, 2)
+                     AND m.mainid IN (SELECT x.mainid FROM mainfprc x WHERE x.idtot = p_numfact)
+                   GROUP BY m.mainid) q
+    WHERE q.mine > 0 AND q.onhand - q.mine < 0) THEN 1 ELSE 0 END
+$$;
+
+-- run_sp.chk_stut_tafseal: the detail accounts of a voucher that are deleted or being changed
+CREATE OR REPLACE FUNCTION delsanad_chktaf_sp(p_st integer, p_numfact varchar) RETURNS TABLE(c integer)
+LANGUAGE sql STABLE AS $$
+  SELECT count(*)::integer FROM naghd n JOIN tafseal t ON t.id = n.idtafseal
+  WHERE n.numfact = trim(p_numfact) AND (coalesce(t.stut, 0) = 1 OR coalesce(t.idnaghd_edit, 0) <> 0)
+$$;

@@ -737,7 +737,7 @@ BEGIN
     OPEN c1 FOR SELECT abs(m) AS mand;
     OPEN c2 FOR SELECT sales_tsh(m) AS tsh;
   ELSIF st = 6 THEN
-    OPEN c1 FOR SELECT c.id AS idtemp, c.sh, c.mab, c.paydate, c.bank, c.shhesab, c.stut, c.idfax, c.idkarpardaz,
+    OPEN c1 FOR SELECT c.id AS idtemp, c.sh, c.mab, c.paydate, c.bank, c.shhesab AS shhasab, c.stut, c.idfax, c.idkarpardaz,
                        c.id_chk, c.sharh, c.sh_sayad
       FROM chktmp c WHERE c.idcast = close_sp.idcast ORDER BY c.id;
   ELSIF st = 7 THEN
@@ -1164,7 +1164,7 @@ BEGIN
       FROM bayprctmp b WHERE b.idcast = bayclose_sp.idcast HAVING SUM(COALESCE(b.per_av,0) + COALESCE(b.per_ma,0)) <> 0;
     OPEN c8 FOR SELECT COALESCE((SELECT t.monid FROM tafseal t WHERE t.id = bayclose_sp.idcast), 0) AS monid;
   ELSIF st = 4 THEN
-    OPEN c1 FOR SELECT c.id AS idtemp, c.sh, c.mab, c.paydate, c.bank, c.shhesab, c.stut, c.idbank, c.idtafseal,
+    OPEN c1 FOR SELECT c.id AS idtemp, c.sh, c.mab, c.paydate, c.bank, c.shhesab AS shhasab, c.stut, c.idbank, c.idtafseal,
                        c.chktype, c.sharh, c.sh_sayad, c.idchk AS id_chk
       FROM baychktmp c WHERE c.idcast = bayclose_sp.idcast ORDER BY c.id;
     OPEN c2 FOR SELECT COALESCE(SUM(c.mab), 0) AS sm FROM baychktmp c WHERE c.idcast = bayclose_sp.idcast;
@@ -1453,6 +1453,274 @@ BEGIN
     END LOOP;
   END LOOP;
   cod := 0; nam_kala := ''; RETURN NEXT;
+END $$;
+
+-- Values of a procedure's parameters handed over as one jsonb object (name without @ -> value),
+-- for the procedures the program calls with more parameters than PostgreSQL takes (100).
+CREATE OR REPLACE FUNCTION sales_pn(p jsonb, k text) RETURNS numeric
+LANGUAGE sql IMMUTABLE AS $$ SELECT COALESCE(NULLIF(p ->> k, '')::numeric, 0) $$;
+CREATE OR REPLACE FUNCTION sales_pi(p jsonb, k text) RETURNS integer
+LANGUAGE sql IMMUTABLE AS $$ SELECT COALESCE(round(NULLIF(p ->> k, '')::numeric)::integer, 0) $$;
+CREATE OR REPLACE FUNCTION sales_pt(p jsonb, k text) RETURNS varchar
+LANGUAGE sql IMMUTABLE AS $$ SELECT COALESCE(p ->> k, '')::varchar $$;
+CREATE OR REPLACE FUNCTION sales_pb(p jsonb, k text) RETURNS boolean
+LANGUAGE sql IMMUTABLE AS $$ SELECT COALESCE(lower(p ->> k) IN ('true', '1'), false) $$;
+CREATE OR REPLACE FUNCTION sales_pd(p jsonb, k text) RETURNS timestamp
+LANGUAGE sql IMMUTABLE AS $$ SELECT COALESCE(NULLIF(p ->> k, '')::timestamp, LOCALTIMESTAMP(0)) $$;
+
+-- One accounting row (naghd) of a sales or purchase document; the row's values come from the
+-- parameters named with suffix @s (bas@s, bed@s, stut@s ...), as the program names them.
+CREATE OR REPLACE FUNCTION sales_naghd_row(p jsonb, p_idsanad bigint, p_numfact varchar, p_bas numeric, p_bed numeric,
+  p_stut integer, p_sharh varchar, p_sstut integer, p_yad text, p_idcast integer, p_lastrec integer, p_firstrec integer,
+  p_idchk integer, p_idkol integer, p_idmoin integer, p_idtafseal integer, p_takh numeric, p_mand numeric,
+  p_tsh varchar, p_idvisitor integer DEFAULT 0) RETURNS void
+LANGUAGE sql AS $$
+  INSERT INTO naghd (numfact, idsanad, bas, bed, dat, stut, sharh, sstut, yad, idcast, idcuruser, curusernam,
+    lastrec, idchk, idpc, firstrec, idkol, idmoin, idtafseal, item, radifid, takh, mand, tsh, idsaz, idbank,
+    salbon, sarmaya, pay, nowdate, edit, date_edit, iduser_edit, idvisitor, mand_tasvie, sec_nam, monprice,
+    koltype, aghsati, efte, mand2, radifid2, tsh2, send_sms, id_rel, lvl7, lvl8, idtaf2)
+  VALUES (left(COALESCE(p_numfact, ''), 10), p_idsanad, COALESCE(p_bas, 0), COALESCE(p_bed, 0), sales_pd(p, 'dat'),
+    COALESCE(p_stut, 0), left(COALESCE(p_sharh, ''), 255), COALESCE(p_sstut, 0), p_yad, COALESCE(p_idcast, 0),
+    sales_pi(p, 'idcuruser'), sales_pt(p, 'curusernam'), COALESCE(p_lastrec, 0), COALESCE(p_idchk, 0),
+    sales_pi(p, 'idpc'), COALESCE(p_firstrec, 0), COALESCE(p_idkol, 0), p_idmoin, p_idtafseal, 0, 0,
+    round(COALESCE(p_takh, 0))::int, COALESCE(p_mand, 0), left(COALESCE(p_tsh, ''), 8), sales_pi(p, 'idsaz'),
+    sales_pi(p, 'idbank'), sales_pi(p, 'salbon'), sales_pb(p, 'sarmaya'), sales_pb(p, 'pay'), LOCALTIMESTAMP(0),
+    false, LOCALTIMESTAMP(0), 0, COALESCE(p_idvisitor, 0), 0, sales_pt(p, 'sec_nam'), sales_pn(p, 'monprice'),
+    0, false, 0, 0, 0, '', 0, 0, 0, 0, 0)
+$$;
+
+-- close (closeins_sp, 204 parameters, handed over in @params): saves the open invoice of party
+-- @idcast as a sales invoice (@state 1) or a purchase return (@state 2) under document number
+-- @idsanada: its lines move from prctmp to mainfprc (stut 1 out of the warehouse, the stock of
+-- prc taken out), the accounting rows go to naghd - the party (debit @beda, credit @basa, stut
+-- @stuta), goods (@bas1 / @base1), cash (@bed2 / @bede2), discount (@bed3 / @bede3), cheques
+-- (@bed4 / @bede4), card payment (k), duty and tax (m) and, when @states is 0, the visitor's
+-- commission (s) - the document header to sanad, the document gets the next sales invoice number
+-- (nf2), the cheques entered go to chk, and the party's balance and account state are refreshed.
+-- @error 0 saved, 1 no document number, 2 no lines.
+CREATE OR REPLACE FUNCTION closeins_sp(params jsonb DEFAULT '{}', INOUT error integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+DECLARE
+  p jsonb := COALESCE(params, '{}');
+  idc integer := sales_pi(params, 'idcast');
+  d bigint := COALESCE(NULLIF(params ->> 'idsanada', '')::numeric, 0)::bigint;
+  nf varchar;
+  ret boolean := sales_pi(params, 'state') = 2;
+  v_dat timestamp := sales_pd(params, 'dat');
+BEGIN
+  IF d = 0 THEN error := 1; RETURN; END IF;
+  IF NOT EXISTS (SELECT 1 FROM prctmp t WHERE t.idcast = idc) THEN error := 2; RETURN; END IF;
+  nf := COALESCE(NULLIF(trim(sales_pt(p, 'numfact')), ''), d::varchar);
+
+  -- lines: out of the warehouse
+  INSERT INTO mainfprc (cod, numb, idcast, price, box, pric, idtot, numfacto, stut, mainid, idanbar, tp, ptk, wi,
+                        dat, yad, per_ma, per_av, per_visitor, euprice, exp_dat, lastpric, nam, bachnumber, numb2)
+  SELECT t.cod, t.numb, t.idcast, t.price, t.box, t.pric, d::int, d::int, 1, t.mainid, t.idanbar, t.tp, t.ptk, t.wi,
+         v_dat, t.yad, t.per_ma, t.per_av, t.per_visitor, t.euprice, t.exp_dat, p2.lastpric, p2.nam, t.bachnumber, t.numb2
+  FROM prctmp t LEFT JOIN prc p2 ON p2.id = t.cod WHERE t.idcast = idc ORDER BY t.id;
+  UPDATE prc x SET numb = COALESCE(x.numb, 0) - s.n
+  FROM (SELECT t.cod, SUM(t.numb) AS n FROM prctmp t WHERE t.idcast = idc GROUP BY t.cod) s
+  WHERE x.id = s.cod AND COALESCE(x.ktype, 0) <> 2;
+  UPDATE lot_numbers l SET idtot = d::int
+  WHERE l.idtot IS NULL AND l.id_line IN (SELECT t.id FROM prctmp t WHERE t.idcast = idc);
+  DELETE FROM prctmp t WHERE t.idcast = idc;
+
+  -- the party
+  PERFORM sales_naghd_row(p, d, nf, sales_pn(p, 'basa'), sales_pn(p, 'beda'), sales_pi(p, 'stuta'), sales_pt(p, 'sharha'),
+    sales_pi(p, 'sstuta'), sales_pt(p, 'yada'), sales_pi(p, 'idcasta'), sales_pi(p, 'lastreca'), sales_pi(p, 'firstreca'),
+    sales_pi(p, 'idchka'), sales_pi(p, 'idkola'), sales_pi(p, 'idmoina'), sales_pi(p, 'idtafseala'), sales_pn(p, 'takha'),
+    sales_pn(p, 'manda'), sales_pt(p, 'tsha'), sales_pi(p, 'idcasts'));
+  IF NOT ret THEN
+    PERFORM sales_naghd_row(p, d, nf, sales_pn(p, 'bas1'), sales_pn(p, 'bed1'), sales_pi(p, 'stut1'), sales_pt(p, 'sharh1'),
+      sales_pi(p, 'sstut'), sales_pt(p, 'yad1'), sales_pi(p, 'idcast1'), sales_pi(p, 'lastrec'), 0, sales_pi(p, 'idchk'),
+      sales_pi(p, 'idkol1'), sales_pi(p, 'idmoin1'), sales_pi(p, 'idtafseal1'), 0, 0, '');
+    IF sales_pn(p, 'bed2') <> 0 THEN
+      PERFORM sales_naghd_row(p, d, nf, sales_pn(p, 'bas2'), sales_pn(p, 'bed2'), sales_pi(p, 'stut2'), sales_pt(p, 'sharh2'),
+        sales_pi(p, 'sstut'), sales_pt(p, 'yad2'), sales_pi(p, 'idcast2'), sales_pi(p, 'lastrec'), 0, sales_pi(p, 'idchk'),
+        sales_pi(p, 'idkol2'), sales_pi(p, 'idmoin2'), sales_pi(p, 'idtafseal2'), 0, 0, '');
+    END IF;
+    IF sales_pn(p, 'bed3') <> 0 THEN
+      PERFORM sales_naghd_row(p, d, nf, 0, sales_pn(p, 'bed3'), sales_pi(p, 'stut3'), sales_pt(p, 'sharh3'),
+        sales_pi(p, 'sstut'), sales_pt(p, 'yad3'), sales_pi(p, 'idcast3'), sales_pi(p, 'lastrec'), 0, sales_pi(p, 'idchk'),
+        sales_pi(p, 'idkol3'), sales_pi(p, 'idmoin3'), cod_taf_auto(5, 0), 0, 0, '');
+    END IF;
+    IF sales_pn(p, 'bed4') <> 0 THEN
+      PERFORM sales_naghd_row(p, d, nf, 0, sales_pn(p, 'bed4'), sales_pi(p, 'stut4'), sales_pt(p, 'sharh4'),
+        sales_pi(p, 'sstut'), sales_pt(p, 'yad4'), sales_pi(p, 'idcast4'), sales_pi(p, 'lastrec'), 0, sales_pi(p, 'idchk'),
+        sales_pi(p, 'idkol4'), sales_pi(p, 'idmoin4'), 0, 0, 0, '');
+    END IF;
+  ELSE
+    PERFORM sales_naghd_row(p, d, nf, sales_pn(p, 'base1'), sales_pn(p, 'bede1'), sales_pi(p, 'stute1'), sales_pt(p, 'sharhe1'),
+      sales_pi(p, 'sstute'), sales_pt(p, 'yade1'), sales_pi(p, 'idcaste1'), sales_pi(p, 'lastrece'), 0, sales_pi(p, 'idchke'),
+      sales_pi(p, 'idkole1'), sales_pi(p, 'idmoine1'), sales_pi(p, 'idtafseale'), 0, 0, '');
+    IF sales_pn(p, 'bede2') <> 0 THEN
+      PERFORM sales_naghd_row(p, d, nf, sales_pn(p, 'base2'), sales_pn(p, 'bede2'), sales_pi(p, 'stute2'), sales_pt(p, 'sharhe2'),
+        sales_pi(p, 'sstute'), sales_pt(p, 'yade2'), sales_pi(p, 'idcaste2'), sales_pi(p, 'lastrece'), 0, sales_pi(p, 'idchke'),
+        sales_pi(p, 'idkole2'), sales_pi(p, 'idmoine2'), sales_pi(p, 'idtafseale2'), 0, 0, '');
+    END IF;
+    IF sales_pn(p, 'bede3') <> 0 THEN
+      PERFORM sales_naghd_row(p, d, nf, 0, sales_pn(p, 'bede3'), sales_pi(p, 'stute3'), sales_pt(p, 'sharhe3'),
+        sales_pi(p, 'sstute'), '', sales_pi(p, 'idcaste2'), sales_pi(p, 'lastrece'), 0, sales_pi(p, 'idchke'),
+        sales_pi(p, 'idkole3'), sales_pi(p, 'idmoine3'), cod_taf_auto(24, 0), 0, 0, '');
+    END IF;
+    IF sales_pn(p, 'bede4') <> 0 THEN
+      PERFORM sales_naghd_row(p, d, nf, 0, sales_pn(p, 'bede4'), sales_pi(p, 'stute4'), sales_pt(p, 'sharhe4'),
+        sales_pi(p, 'sstute'), '', 0, sales_pi(p, 'lastrece'), 0, sales_pi(p, 'idchke'),
+        sales_pi(p, 'idkole4'), sales_pi(p, 'idmoine4'), 0, 0, 0, '');
+    END IF;
+  END IF;
+  IF sales_pn(p, 'bedk') <> 0 OR sales_pn(p, 'bask') <> 0 THEN
+    PERFORM sales_naghd_row(p, d, nf, sales_pn(p, 'bask'), sales_pn(p, 'bedk'), sales_pi(p, 'stutk'), sales_pt(p, 'sharhk'),
+      sales_pi(p, 'sstutk'), sales_pt(p, 'yadk'), sales_pi(p, 'idcastk'), sales_pi(p, 'lastreck'), sales_pi(p, 'firstreck'),
+      sales_pi(p, 'idchkk'), sales_pi(p, 'idkolk'), sales_pi(p, 'idmoink'), sales_pi(p, 'idtafsealk'), sales_pn(p, 'takhk'),
+      sales_pn(p, 'mandk'), sales_pt(p, 'tshk'));
+  END IF;
+  IF sales_pn(p, 'basm') <> 0 OR sales_pn(p, 'bedm') <> 0 THEN
+    PERFORM sales_naghd_row(p, d, nf, sales_pn(p, 'basm'), sales_pn(p, 'bedm'), sales_pi(p, 'stutm'), sales_pt(p, 'sharhm'),
+      sales_pi(p, 'sstutm'), sales_pt(p, 'yadm'), sales_pi(p, 'idcastm'), sales_pi(p, 'lastrecm'), sales_pi(p, 'firstrecm'),
+      sales_pi(p, 'idchkm'), sales_pi(p, 'idkolm'), sales_pi(p, 'idmoinm'), sales_pi(p, 'idtafsealm'), sales_pn(p, 'takhm'),
+      sales_pn(p, 'mandm'), sales_pt(p, 'tshm'));
+  END IF;
+  IF sales_pi(p, 'states') = 0 AND (sales_pn(p, 'beds1') <> 0 OR sales_pn(p, 'bass2') <> 0) THEN
+    PERFORM sales_naghd_row(p, d, nf, sales_pn(p, 'bass1'), sales_pn(p, 'beds1'), sales_pi(p, 'stuts1'), sales_pt(p, 'sharhs1'),
+      sales_pi(p, 'sstuts'), sales_pt(p, 'yads'), sales_pi(p, 'idcasts'), sales_pi(p, 'lastrecs'), 0, sales_pi(p, 'idchks'),
+      sales_pi(p, 'idkols1'), sales_pi(p, 'idmoins1'), sales_pi(p, 'idtafseals1'), sales_pn(p, 'takhs'), sales_pn(p, 'mands1'),
+      sales_pt(p, 'tshs1'), sales_pi(p, 'idcasts'));
+    PERFORM sales_naghd_row(p, d, nf, sales_pn(p, 'bass2'), sales_pn(p, 'beds2'), sales_pi(p, 'stuts2'), sales_pt(p, 'sharhs2'),
+      sales_pi(p, 'sstuts'), sales_pt(p, 'yads'), sales_pi(p, 'idcasts'), sales_pi(p, 'lastrecs'), 0, sales_pi(p, 'idchks'),
+      sales_pi(p, 'idkols2'), sales_pi(p, 'idmoins2'), sales_pi(p, 'idtafseals2'), sales_pn(p, 'takhs'), sales_pn(p, 'mands2'),
+      sales_pt(p, 'tshs2'), sales_pi(p, 'idcasts'));
+  END IF;
+
+  -- cheques received with the invoice
+  INSERT INTO chk (sh, mab, nowdate, paydate, idcast, sharh, bank, stut, shhasab, sh_sayad, numfact, numfacto, totid, lock)
+  SELECT NULLIF(regexp_replace(c.sh, '\D', '', 'g'), '')::int, c.mab, c.nowdate, c.paydate, c.idcast, c.sharh, c.bank,
+         COALESCE(c.stut, 0), c.shhesab, c.sh_sayad, d::int, nf, d::int, 0
+  FROM chktmp c WHERE c.idcast = idc ORDER BY c.id;
+  DELETE FROM chktmp c WHERE c.idcast = idc;
+  DELETE FROM closetmp;
+
+  INSERT INTO sanad (idsanad, dat, sharh, stut, sumsanad, idcast, shfactor, idcuruser, taid, sel, ref)
+  VALUES (d, v_dat, left(sales_pt(p, 'sharhta'), 255), sales_pi(p, 'stutta'), sales_pn(p, 'bedta'), idc,
+          sales_pi(p, 'idsaz'), sales_pi(p, 'idcuruser'), 0, 0, sales_pi(p, 'ref'));
+  INSERT INTO nf2 (nf, nf2) VALUES (d, COALESCE((SELECT MAX(x.nf2) FROM nf2 x), 0) + 1);
+  UPDATE tafseal t SET stut = 0, idnaghd_edit = 0 WHERE t.id = idc AND t.stut IN (3, -1);
+  PERFORM asltot(idc);
+  error := 0;
+END $$;
+
+-- bayclose (baycloseins_sp, 144 parameters, handed over in @params): saves supplier @idcast's
+-- purchase invoice as document @idsanadt: the lines move from bayprctmp to mainfprc (stut 2 into
+-- the warehouse; the costs entered in bay_haz are spread over their cost by amount, count or
+-- weight; prc stock, last and average cost updated), the accounting rows go to naghd - purchase
+-- (@bed1), discount (@bas2), the supplier (credit @bas3, debit @bed3, stut 102), transport costs
+-- (s1..s3), cash paid (s4), duty and tax (s5), card payment (@mab_kart from bank @id_bank_kart)
+-- and the cheques paid (baychktmp, credited to their bank account) - the header to sanad, and
+-- the supplier's balance and account state are refreshed. @err 0 saved, 1 no number, 2 no lines.
+CREATE OR REPLACE FUNCTION baycloseins_sp(params jsonb DEFAULT '{}', INOUT err integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+DECLARE
+  p jsonb := COALESCE(params, '{}');
+  idc integer := sales_pi(params, 'idcastl');
+  d bigint := COALESCE(NULLIF(params ->> 'idsanadt', '')::numeric, 0)::bigint;
+  nf varchar;
+  v_dat timestamp := sales_pd(params, 'dat');
+  sumpric numeric; sumnumb numeric; sumwi numeric; r record; k integer;
+BEGIN
+  IF d = 0 THEN err := 1; RETURN; END IF;
+  IF NOT EXISTS (SELECT 1 FROM bayprctmp b WHERE b.idcast = idc) THEN err := 2; RETURN; END IF;
+  nf := COALESCE(NULLIF(trim(sales_pt(p, 'numfact')), ''), d::varchar);
+  SELECT SUM(b.numb * b.pric), SUM(b.numb), SUM(b.numb * COALESCE(b.wi,0)) INTO sumpric, sumnumb, sumwi
+  FROM bayprctmp b WHERE b.idcast = idc;
+
+  -- lines, with their share of the costs
+  INSERT INTO mainfprc (cod, numb, idcast, price, box, pric, idtot, numfacto, stut, mainid, idanbar, ptk, wi, dat, yad,
+                        per_ma, per_av, euprice, exp_dat, lastpric, nam, bachnumber, numb2)
+  SELECT b.cod, b.numb, idc, b.pric, b.box,
+         b.pric + COALESCE((SELECT SUM(CASE COALESCE(h.tashim,1)
+                                  WHEN 2 THEN h.mab / NULLIF(sumnumb,0)
+                                  WHEN 3 THEN h.mab * COALESCE(b.wi,0) / NULLIF(sumwi,0)
+                                  ELSE h.mab * b.pric / NULLIF(sumpric,0) END)
+                            FROM bay_haz h WHERE h.idcast = idc), 0),
+         d::int, d::int, 2, b.mainid, b.idanbar, b.ptk, b.wi, v_dat, b.yad, b.per_ma, b.per_av, b.euprice, b.exp_dat,
+         b.pric, b.nam, b.bachnumber, b.numb2
+  FROM bayprctmp b WHERE b.idcast = idc ORDER BY b.radif, b.id;
+  FOR r IN SELECT f.cod, SUM(f.numb) AS n, SUM(f.numb * f.pric) AS v, MAX(f.price) AS last FROM mainfprc f
+           WHERE f.idtot = d AND f.stut = 2 GROUP BY f.cod LOOP
+    UPDATE prc x SET avg_pric = CASE WHEN COALESCE(x.numb,0) + r.n > 0
+                                     THEN round((GREATEST(COALESCE(x.numb,0),0) * COALESCE(x.avg_pric, x.pric, 0) + r.v)
+                                                / (GREATEST(COALESCE(x.numb,0),0) + r.n), 4)
+                                     ELSE x.avg_pric END,
+                     numb = COALESCE(x.numb,0) + r.n, lastpric = r.last, pric = r.last
+    WHERE x.id = r.cod;
+  END LOOP;
+  DELETE FROM bayprctmp b WHERE b.idcast = idc;
+  DELETE FROM bay_haz h WHERE h.idcast = idc;
+
+  -- purchase, discount, supplier
+  IF sales_pn(p, 'bed1') <> 0 OR sales_pn(p, 'bas1') <> 0 THEN
+    PERFORM sales_naghd_row(p, d, nf, sales_pn(p, 'bas1'), sales_pn(p, 'bed1'), sales_pi(p, 'stut1'), sales_pt(p, 'sharh1'),
+      sales_pi(p, 'sstut'), sales_pt(p, 'yad1'), sales_pi(p, 'idcast'), sales_pi(p, 'lastrec'), sales_pi(p, 'firstrec'),
+      sales_pi(p, 'idchk'), sales_pi(p, 'idkol1'), sales_pi(p, 'idmoin1'), sales_pi(p, 'idtafseal1'), sales_pn(p, 'takh1'),
+      sales_pn(p, 'mandt1'), sales_pt(p, 'tsh1'), sales_pi(p, 'idvisitor'));
+  END IF;
+  IF sales_pn(p, 'bas2') <> 0 OR sales_pn(p, 'bed2') <> 0 THEN
+    PERFORM sales_naghd_row(p, d, nf, sales_pn(p, 'bas2'), sales_pn(p, 'bed2'), sales_pi(p, 'stut2'), sales_pt(p, 'sharh2'),
+      sales_pi(p, 'sstut'), sales_pt(p, 'yad2'), sales_pi(p, 'idcast'), sales_pi(p, 'lastrec'), sales_pi(p, 'firstrec'),
+      sales_pi(p, 'idchk'), sales_pi(p, 'idkol2'), sales_pi(p, 'idmoin2'), sales_pi(p, 'idtafseal2'), sales_pn(p, 'takh2'),
+      sales_pn(p, 'mandt2'), sales_pt(p, 'tsh2'), sales_pi(p, 'idvisitor'));
+  END IF;
+  PERFORM sales_naghd_row(p, d, nf, sales_pn(p, 'bas3'), sales_pn(p, 'bed3'), sales_pi(p, 'stut3'), sales_pt(p, 'sharh3'),
+    sales_pi(p, 'sstut'), sales_pt(p, 'yad3'), sales_pi(p, 'idcast'), sales_pi(p, 'lastrec'), sales_pi(p, 'firstrec'),
+    sales_pi(p, 'idchk'), sales_pi(p, 'idkol3'), sales_pi(p, 'idmoin3'), sales_pi(p, 'idtafseal3'), sales_pn(p, 'takh3'),
+    sales_pn(p, 'mandt3'), sales_pt(p, 'tsh3'), sales_pi(p, 'idvisitor'));
+  -- transport costs (s1..s3), cash paid (s4), duty and tax (s5)
+  FOR k IN 1..5 LOOP
+    CONTINUE WHEN sales_pn(p, 'bass' || k) = 0 AND sales_pn(p, 'beds' || k) = 0;
+    PERFORM sales_naghd_row(p, d, nf, sales_pn(p, 'bass' || k), sales_pn(p, 'beds' || k), sales_pi(p, 'stuts' || k),
+      sales_pt(p, 'sharhs' || k), sales_pi(p, CASE WHEN k > 3 THEN 'sstuts' || k ELSE 'sstuts' END),
+      sales_pt(p, CASE WHEN k > 3 THEN 'yads' || k ELSE 'yads' END), sales_pi(p, 'idcasts' || k), sales_pi(p, 'lastrec'),
+      sales_pi(p, 'firstrec'), 0, sales_pi(p, 'idkols' || k), sales_pi(p, 'idmoins' || k), sales_pi(p, 'idtafseals' || k),
+      0, sales_pn(p, 'mands' || k), sales_pt(p, 'tshs' || k), sales_pi(p, 'idvisitor'));
+  END LOOP;
+  -- card payment out of a bank
+  IF sales_pn(p, 'mab_kart') <> 0 THEN
+    PERFORM sales_naghd_row(p, d, nf, sales_pn(p, 'mab_kart'), 0, 115, 'پرداخت با کارت بابت فاکتور خرید ' || nf, 0, '',
+      idc, sales_pi(p, 'lastrec'), sales_pi(p, 'firstrec'), 0,
+      (SELECT t.idkol FROM tafseal t WHERE t.id = sales_pi(p, 'id_bank_kart')),
+      (SELECT t.idmoin FROM tafseal t WHERE t.id = sales_pi(p, 'id_bank_kart')), sales_pi(p, 'id_bank_kart'), 0, 0, '');
+  END IF;
+  -- cheques paid, each credited to the bank account it is drawn on
+  FOR r IN SELECT c.* FROM baychktmp c WHERE c.idcast = idc ORDER BY c.id LOOP
+    INSERT INTO chk (sh, mab, nowdate, paydate, idcast, sharh, bank, stut, shhasab, sh_sayad, numfact, numfacto, totid, idbank, lock)
+    VALUES (NULLIF(regexp_replace(r.sh, '\D', '', 'g'), '')::int, r.mab, r.nowdate, r.paydate, idc, r.sharh, r.bank,
+            COALESCE(r.stut, 0), r.shhesab, r.sh_sayad, d::int, nf, d::int, r.idbank, 0);
+    PERFORM sales_naghd_row(p, d, nf, r.mab, 0, 3, 'پرداخت چك ' || COALESCE(r.sh,'') || ' بابت فاکتور خرید ' || nf, 0, '',
+      idc, sales_pi(p, 'lastrec'), sales_pi(p, 'firstrec'), 0,
+      (SELECT t.idkol FROM tafseal t WHERE t.id = COALESCE(NULLIF(r.idtafseal,0), r.idbank)),
+      (SELECT t.idmoin FROM tafseal t WHERE t.id = COALESCE(NULLIF(r.idtafseal,0), r.idbank)),
+      COALESCE(NULLIF(r.idtafseal,0), r.idbank), 0, 0, '');
+  END LOOP;
+  DELETE FROM baychktmp c WHERE c.idcast = idc;
+
+  INSERT INTO sanad (idsanad, dat, sharh, stut, sumsanad, idcast, shfactor, idcuruser, taid, sel, ref)
+  VALUES (d, v_dat, left(sales_pt(p, 'sharht1'), 255), 2, sales_pn(p, 'bedt1'), idc, sales_pi(p, 'idsaz'),
+          sales_pi(p, 'idcuruser'), 0, 0, sales_pi(p, 'ref'));
+  UPDATE tafseal t SET stut = 0, idnaghd_edit = 0 WHERE t.id = idc AND t.stut IN (3, -1);
+  PERFORM asltot(idc);
+  err := 0;
+END $$;
+
+ALTER TABLE bayprctmp ADD COLUMN IF NOT EXISTS idtot integer;
+
+-- bayclose (run_sp_baynumfact, before saving): stamps supplier @idcast's purchase lines with the
+-- document number @idtot (@baynumf) they are saved under.
+CREATE OR REPLACE FUNCTION baynumfact(idcast integer, baynumf bigint DEFAULT 0, idtot bigint DEFAULT 0,
+  partakh numeric DEFAULT 0, dat timestamp DEFAULT LOCALTIMESTAMP) RETURNS void
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  UPDATE bayprctmp b SET idtot = COALESCE(NULLIF(baynumfact.idtot, 0), baynumf)::int WHERE b.idcast = baynumfact.idcast;
 END $$;
 
 -- The views the inline SQL reads as fn_x() take the columns added above.

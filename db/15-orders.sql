@@ -1942,7 +1942,7 @@ LANGUAGE sql STABLE AS $$
   SELECT n.id, CASE WHEN trim(n.numfact) ~ '^[0-9]{1,9}$' THEN trim(n.numfact)::integer END, n.dat, n.stut, n.sharh,
          n.bed + n.bas, coalesce(t.s, 0), n.bed + n.bas - coalesce(t.s, 0), coalesce(t.s, 0) > 0
   FROM naghd n LEFT JOIN (SELECT x.id_naghd, sum(x.mab) AS s FROM new_tasvie x GROUP BY 1) t ON t.id_naghd = n.id
-  WHERE n.idtafseal = p_idcast AND n.stut IN (101, 103)
+  WHERE n.idtafseal = p_idcast AND n.stut IN (101, 103) AND n.idoutput IS NULL
   ORDER BY n.dat, n.id
 $$;
 
@@ -1973,7 +1973,8 @@ BEGIN
     RETURN;
   END IF;
   -- what the person paid, and how much of it is already spread over invoices
-  SELECT coalesce(sum(n.bas), 0) INTO v_pay FROM naghd n WHERE n.idtafseal = v_cast AND n.stut NOT IN (101, 103);
+  SELECT coalesce(sum(n.bas), 0) INTO v_pay FROM naghd n
+   WHERE n.idtafseal = v_cast AND (n.stut NOT IN (101, 103) OR n.idoutput IS NOT NULL);
   SELECT coalesce(sum(x.mab), 0) INTO v_done FROM new_tasvie x WHERE x.idcast = v_cast;
   IF st = 2 THEN
     OPEN rs1 FOR SELECT coalesce((SELECT sum(n.bed - n.bas) FROM naghd n WHERE n.idtafseal = v_cast), 0) AS mand,
@@ -2427,10 +2428,10 @@ BEGIN
                         pdate(r.dat) AS date_kart
       FROM orders_settle_rows(v_out, numfact, 125) r LEFT JOIN tafseal b ON b.id = r.idtafseal1;
   ELSIF st = 17 THEN
-    OPEN rs1 FOR SELECT coalesce(sum(r.mab), 0) AS sumchk FROM orders_settle_rows(v_out, numfact, 105) r;
+    OPEN rs1 FOR SELECT round(coalesce(sum(r.mab), 0))::bigint AS sumchk FROM orders_settle_rows(v_out, numfact, 105) r;
     OPEN rs2 FOR SELECT count(*)::integer AS chk_count FROM orders_settle_rows(v_out, numfact, 105) r;
   ELSIF st IN (18, 24, 33, 39) THEN
-    OPEN rs1 FOR EXECUTE format('SELECT abs(coalesce(sum(r.mab), 0)) AS %I FROM orders_settle_rows($1, $2, $3) r',
+    OPEN rs1 FOR EXECUTE format('SELECT round(abs(coalesce(sum(r.mab), 0)))::bigint AS %I FROM orders_settle_rows($1, $2, $3) r',
                                 CASE st WHEN 18 THEN 'sumnaghd' WHEN 24 THEN 'sumtakh' WHEN 33 THEN 'sumezafe' ELSE 'sumkart' END)
       USING v_out, numfact, CASE st WHEN 18 THEN 103 WHEN 24 THEN 109 WHEN 33 THEN 123 ELSE 125 END;
   ELSIF st = 7 THEN
@@ -2685,4 +2686,43 @@ BEGIN
   DELETE FROM chktmp c WHERE c.idcast = p_idcast;
   DELETE FROM banktmp b WHERE b.idcast = p_idcast;
   error := 0;
+END $$;
+
+-- sabtf_aghsat, seal_darai (mainclass.search): the person picker: persons (tafseal, is_cast = 1,
+-- not deleted) whose name, search name, code or phone matches the LIKE pattern sstr, with their
+-- price level and balance.
+CREATE OR REPLACE FUNCTION castq(sstr varchar DEFAULT '%%')
+RETURNS TABLE(id integer, nam varchar, pricetype integer, adr varchar, tel varchar, mand numeric, tsh varchar,
+              stut integer)
+LANGUAGE sql STABLE AS $$
+  SELECT t.id, t.nam, coalesce(t.pricetype, 1), t.adr, t.tel, abs(b.m), persons_tsh(b.m), coalesce(t.stut, 0)
+  FROM tafseal t CROSS JOIN LATERAL (SELECT persons_balance(t.id) AS m) b
+  WHERE t.is_cast = 1 AND coalesce(t.stut, 0) <> 1
+    AND (t.unam LIKE coalesce(nullif($1, ''), '%%') OR t.nam LIKE coalesce(nullif($1, ''), '%%')
+         OR t.id::text LIKE coalesce(nullif($1, ''), '%%') OR coalesce(t.tel, '') LIKE coalesce(nullif($1, ''), '%%'))
+  ORDER BY t.nam
+$$;
+
+-- frmsettle_output, newsanadb, sanad_eftetahiye (run_sp.tasvia): settles the person's sales
+-- invoices automatically: what the person paid (credits that are not invoice rows) is spread over
+-- the sale invoice rows oldest first (new_tasvie), and each row keeps its unsettled part in
+-- naghd.mand_tasvie.
+CREATE OR REPLACE FUNCTION tasvia(idcast integer) RETURNS void
+LANGUAGE plpgsql AS $$
+DECLARE v_pay numeric; r record; v_part numeric;
+BEGIN
+  SELECT coalesce(sum(n.bas), 0) INTO v_pay FROM naghd n
+   WHERE n.idtafseal = tasvia.idcast AND (n.stut NOT IN (101, 103) OR n.idoutput IS NOT NULL);
+  DELETE FROM new_tasvie x WHERE x.idcast = tasvia.idcast;
+  FOR r IN SELECT n.id, n.numfact, n.bed FROM naghd n
+            WHERE n.idtafseal = tasvia.idcast AND n.stut = 101 AND n.idoutput IS NULL AND n.bed > 0
+            ORDER BY n.dat, n.id LOOP
+    v_part := least(v_pay, r.bed);
+    v_pay := v_pay - v_part;
+    IF v_part > 0 THEN
+      INSERT INTO new_tasvie(id_naghd, idcast, idtot, mab)
+      VALUES (r.id, tasvia.idcast, CASE WHEN trim(r.numfact) ~ '^[0-9]{1,9}$' THEN trim(r.numfact)::integer END, v_part);
+    END IF;
+    UPDATE naghd n SET mand_tasvie = r.bed - v_part WHERE n.id = r.id;
+  END LOOP;
 END $$;

@@ -2291,3 +2291,148 @@ BEGIN
     RETURN QUERY SELECT v_lim - v_used - coalesce(mab, 0);
   END IF;
 END $$;
+
+------------------------------------------------------------------------------------------------
+-- Cheque reports: their kinds and orders (reportchk, reportchk_tz, reportchk_tz2, ReportTotChk)
+-- and the cheque tables the ReportTot* forms total (dbo.Totchk and ReportTotChk's views)
+------------------------------------------------------------------------------------------------
+
+-- the cheque list views read the cheques with the columns added above (typechk ...)
+CREATE OR REPLACE VIEW fn_chk AS SELECT * FROM chk;
+
+-- the kinds' and orders' names are display texts and their sorttext an ORDER BY expression
+DO $$
+DECLARE t text;
+BEGIN
+  FOREACH t IN ARRAY ARRAY['reportchksort', 'reportchktzsort', 'reporttotchksort'] LOOP
+    IF EXISTS (SELECT 1 FROM information_schema.columns c WHERE c.table_schema = current_schema()
+                 AND c.table_name = t AND c.column_name = 'sortnam' AND c.data_type = 'integer') THEN
+      EXECUTE format('ALTER TABLE %I ALTER COLUMN sortnam TYPE varchar(500), ALTER COLUMN sorttext TYPE varchar(500)', t);
+    END IF;
+  END LOOP;
+END $$;
+
+-- reportchk (over fn_chk() fn_chk joined to tafseal twice, so the filters name fn_chk): the first
+-- kind adds no filter; kind 12 (cheques passed on) filters the party on idcstt instead of idcast.
+INSERT INTO reportchktype (id, reportnam, filtertext)
+  SELECT v.id, v.n, v.f FROM (VALUES
+    (1, 'كليه چكها', '1 = 1'),
+    (2, 'چكهاي دريافتني', 'fn_chk.typechk = 1'),
+    (3, 'چكهاي دريافتني موجود در صندوق', 'fn_chk.typechk = 1 AND fn_chk.stut = 1 AND (fn_chk.idfax = 0 OR fn_chk.idfax IS NULL) AND (fn_chk.idkarpardaz = 0 OR fn_chk.idkarpardaz IS NULL)'),
+    (4, 'چكهاي دريافتني در جريان وصول', 'fn_chk.typechk = 1 AND fn_chk.stut = 1 AND fn_chk.idfax > 0'),
+    (5, 'چكهاي دريافتني نزد كارپرداز', 'fn_chk.typechk = 1 AND fn_chk.stut = 1 AND fn_chk.idkarpardaz > 0'),
+    (6, 'چكهاي دريافتني وصول شده', 'fn_chk.typechk = 1 AND fn_chk.stut = 2'),
+    (7, 'چكهاي دريافتني برگشتي', 'fn_chk.typechk = 1 AND fn_chk.stut = 4'),
+    (8, 'چكهاي پرداختني', 'fn_chk.typechk = 2'),
+    (9, 'چكهاي پرداختني پاس نشده', 'fn_chk.typechk = 2 AND fn_chk.stut = 2'),
+    (10, 'چكهاي پرداختني پاس شده', 'fn_chk.typechk = 2 AND fn_chk.stut = 4'),
+    (11, 'چكهاي پرداختني باطل شده', 'fn_chk.typechk = 2 AND fn_chk.stut = 5'),
+    (12, 'چكهاي خرج شده نزد اشخاص', 'fn_chk.typechk = 1 AND fn_chk.stut = 3')) v(id, n, f)
+  WHERE NOT EXISTS (SELECT 1 FROM reportchktype r WHERE r.id = v.id);
+
+-- reportchk: orders of the list (columns of fn_chk and of the party, tafseal_2).
+INSERT INTO reportchksort (id, sortnam, sorttext)
+  SELECT v.id, v.n, v.t FROM (VALUES
+    (1, 'تاريخ سررسيد', 'fn_chk.paydate'), (2, 'تاريخ ثبت', 'fn_chk.nowdate'), (3, 'مبلغ', 'fn_chk.mab'),
+    (4, 'شماره سريال', 'fn_chk.sh'), (5, 'طرف حساب', 'tafseal_2.nam'), (6, 'بانك', 'fn_chk.bank'),
+    (7, 'شماره ثبت', 'fn_chk.numfact')) v(id, n, t)
+  WHERE NOT EXISTS (SELECT 1 FROM reportchksort r WHERE r.id = v.id);
+
+-- reportchk_tz, reportchk_tz2: orders of the guarantee cheque list (chk_tz and the party tafseal_2).
+INSERT INTO reportchktzsort (id, sortnam, sorttext)
+  SELECT v.id, v.n, v.t FROM (VALUES
+    (1, 'تاريخ ثبت', 'chk_tz.nowdate'), (2, 'مبلغ', 'chk_tz.mab'), (3, 'شماره سريال', 'chk_tz.sh'),
+    (4, 'طرف حساب', 'tafseal_2.nam'), (5, 'بانك', 'chk_tz.bank')) v(id, n, t)
+  WHERE NOT EXISTS (SELECT 1 FROM reportchktzsort r WHERE r.id = v.id);
+
+-- ReportTotChk: kinds over dbo.Totchk (one view, so the filters name its columns); kinds 6 / 8
+-- group by due date, 7 / 9 by date written, 10-14 read the views below (grouped by bank, by the
+-- party a cheque was passed on to, by collecting bank, by petty-cash holder, returned cheques).
+INSERT INTO reportchktottype (id, reportnam, filtertext)
+  SELECT v.id, v.n, v.f FROM (VALUES
+    (1, 'كليه چكها به تفكيك طرف حساب', '1 = 1'),
+    (2, 'چكهاي دريافتني موجود به تفكيك طرف حساب', 'typechk = 1 AND stut = 1'),
+    (3, 'چكهاي دريافتني وصول شده به تفكيك طرف حساب', 'typechk = 1 AND stut = 2'),
+    (4, 'چكهاي پرداختني پاس نشده به تفكيك طرف حساب', 'typechk = 2 AND stut = 2'),
+    (5, 'چكهاي پرداختني پاس شده به تفكيك طرف حساب', 'typechk = 2 AND stut = 4'),
+    (6, 'چكهاي دريافتني موجود به تفكيك تاريخ سررسيد', 'typechk = 1 AND stut = 1'),
+    (7, 'چكهاي دريافتني به تفكيك تاريخ ثبت', 'typechk = 1'),
+    (8, 'چكهاي پرداختني پاس نشده به تفكيك تاريخ سررسيد', 'typechk = 2 AND stut = 2'),
+    (9, 'چكهاي پرداختني به تفكيك تاريخ صدور', 'typechk = 2'),
+    (10, 'چكهاي پرداختني به تفكيك بانك', 'typechk = 2'),
+    (11, 'چكهاي خرج شده به تفكيك گيرنده', 'typechk = 1 AND stut = 3'),
+    (12, 'چكهاي در جريان وصول به تفكيك بانك', 'typechk = 1 AND stut = 1'),
+    (13, 'چكهاي نزد كارپرداز', 'typechk = 1 AND stut = 1'),
+    (14, 'چكهاي برگشتي', 'typechk = 1 AND stut = 4')) v(id, n, f)
+  WHERE NOT EXISTS (SELECT 1 FROM reportchktottype r WHERE r.id = v.id);
+
+-- ReportTotChk: orders of the grouped list (by aggregates: the list shows nam twice, so a bare
+-- nam would be ambiguous, and the date kinds group by a date).
+INSERT INTO reporttotchksort (id, sortnam, sorttext)
+  SELECT v.id, v.n, v.t FROM (VALUES
+    (1, 'نام', 'MIN(nam)'), (2, 'تعداد چك', 'COUNT(mab)'), (3, 'مبلغ', 'SUM(mab)'),
+    (4, 'تاريخ سررسيد', 'MIN(paydate)'), (5, 'تاريخ ثبت', 'MIN(nowdate)')) v(id, n, t)
+  WHERE NOT EXISTS (SELECT 1 FROM reporttotchksort r WHERE r.id = v.id);
+
+-- the party columns the cheque totals group by
+ALTER TABLE tafseal ADD COLUMN IF NOT EXISTS tel varchar(500),
+                    ADD COLUMN IF NOT EXISTS adr varchar(500),
+                    ADD COLUMN IF NOT EXISTS fax varchar(500),
+                    ADD COLUMN IF NOT EXISTS pricetype integer DEFAULT 1,
+                    ADD COLUMN IF NOT EXISTS idgroup integer,
+                    ADD COLUMN IF NOT EXISTS area_id integer,
+                    ADD COLUMN IF NOT EXISTS maser_id integer,
+                    ADD COLUMN IF NOT EXISTS cod_mali varchar(50),
+                    ADD COLUMN IF NOT EXISTS cod_ag varchar(50);
+
+-- dbo.Totchk was a table of amounts only; the forms read it as the cheques with their party
+DO $$
+BEGIN
+  IF EXISTS (SELECT 1 FROM pg_class k JOIN pg_namespace s ON s.oid = k.relnamespace
+              WHERE k.relname = 'totchk' AND k.relkind = 'r' AND s.nspname = current_schema()) THEN
+    DROP TABLE totchk;
+  END IF;
+END $$;
+
+-- ReportTotChk, ReportTotSales, ReportTotSales3, ReportTotLevel, ReportTotPursant, ReportTotVisitor,
+-- ReportTotSud (dbo.Totchk): every cheque with its party's (idcast) name, address, phone, route, area.
+CREATE OR REPLACE VIEW totchk AS
+  SELECT c.id, c.typechk, c.sh, c.sh_sayad, c.mab, c.nowdate, c.paydate, c.passdate, c.exitdate, c.idcast, c.idbank, c.idts, c.idcstt, c.idfax, c.idkarpardaz, c.idtafseal, c.stut, c.fn_stut, c.lock, c.bank, c.faxbank, c.sharh, c.shhasab, c.numfact, c.numfacto, c.totid, c.idsanad, c.travel, c.yad,
+         t.nam, t.unam, t.adr, t.tel, t.fax, m.maser_nam AS maser, a.area_nam AS area, t.pricetype, t.cod_mali, t.cod_ag, t.idgroup
+  FROM chk c LEFT JOIN tafseal t ON t.id = c.idcast
+  LEFT JOIN maser m ON m.id = t.maser_id LEFT JOIN area a ON a.id = t.area_id;
+-- ReportTotChk kind 10 (dbo.TotChkBank_v): the cheques with their bank as the party.
+CREATE OR REPLACE VIEW totchkbank_v AS
+  SELECT c.id, c.typechk, c.sh, c.sh_sayad, c.mab, c.nowdate, c.paydate, c.passdate, c.exitdate, c.idcast, c.idbank, c.idts, c.idcstt, c.idfax, c.idkarpardaz, c.idtafseal, c.stut, c.fn_stut, c.lock, c.bank, c.faxbank, c.sharh, c.shhasab, c.numfact, c.numfacto, c.totid, c.idsanad, c.travel, c.yad,
+         t.nam, t.unam, t.adr, t.tel, t.fax, m.maser_nam AS maser, a.area_nam AS area, t.pricetype, t.cod_mali, t.cod_ag, t.idgroup
+  FROM chk c LEFT JOIN tafseal t ON t.id = c.idbank
+  LEFT JOIN maser m ON m.id = t.maser_id LEFT JOIN area a ON a.id = t.area_id
+  WHERE coalesce(c.idbank, 0) <> 0;
+-- ReportTotChk kind 11 (dbo.TotChkCstt_v): the cheques passed on, with the party they went to.
+CREATE OR REPLACE VIEW totchkcstt_v AS
+  SELECT c.id, c.typechk, c.sh, c.sh_sayad, c.mab, c.nowdate, c.paydate, c.passdate, c.exitdate, c.idcast, c.idbank, c.idts, c.idcstt, c.idfax, c.idkarpardaz, c.idtafseal, c.stut, c.fn_stut, c.lock, c.bank, c.faxbank, c.sharh, c.shhasab, c.numfact, c.numfacto, c.totid, c.idsanad, c.travel, c.yad,
+         t.nam, t.unam, t.adr, t.tel, t.fax, m.maser_nam AS maser, a.area_nam AS area, t.pricetype, t.cod_mali, t.cod_ag, t.idgroup
+  FROM chk c LEFT JOIN tafseal t ON t.id = c.idcstt
+  LEFT JOIN maser m ON m.id = t.maser_id LEFT JOIN area a ON a.id = t.area_id
+  WHERE coalesce(c.idcstt, 0) <> 0;
+-- ReportTotChk kind 12 (dbo.TotChkfax_v): the cheques deposited for collection, with the collecting bank.
+CREATE OR REPLACE VIEW totchkfax_v AS
+  SELECT c.id, c.typechk, c.sh, c.sh_sayad, c.mab, c.nowdate, c.paydate, c.passdate, c.exitdate, c.idcast, c.idbank, c.idts, c.idcstt, c.idfax, c.idkarpardaz, c.idtafseal, c.stut, c.fn_stut, c.lock, c.bank, c.faxbank, c.sharh, c.shhasab, c.numfact, c.numfacto, c.totid, c.idsanad, c.travel, c.yad,
+         t.nam, t.unam, t.adr, t.tel, t.fax, m.maser_nam AS maser, a.area_nam AS area, t.pricetype, t.cod_mali, t.cod_ag, t.idgroup
+  FROM chk c LEFT JOIN tafseal t ON t.id = c.idfax
+  LEFT JOIN maser m ON m.id = t.maser_id LEFT JOIN area a ON a.id = t.area_id
+  WHERE coalesce(c.idfax, 0) <> 0;
+-- ReportTotChk kind 13 (dbo.TotChkKarpardaz_v): the cheques with a petty-cash holder, with the holder.
+CREATE OR REPLACE VIEW totchkkarpardaz_v AS
+  SELECT c.id, c.typechk, c.sh, c.sh_sayad, c.mab, c.nowdate, c.paydate, c.passdate, c.exitdate, c.idcast, c.idbank, c.idts, c.idcstt, c.idfax, c.idkarpardaz, c.idtafseal, c.stut, c.fn_stut, c.lock, c.bank, c.faxbank, c.sharh, c.shhasab, c.numfact, c.numfacto, c.totid, c.idsanad, c.travel, c.yad,
+         t.nam, t.unam, t.adr, t.tel, t.fax, m.maser_nam AS maser, a.area_nam AS area, t.pricetype, t.cod_mali, t.cod_ag, t.idgroup
+  FROM chk c LEFT JOIN tafseal t ON t.id = c.idkarpardaz
+  LEFT JOIN maser m ON m.id = t.maser_id LEFT JOIN area a ON a.id = t.area_id
+  WHERE coalesce(c.idkarpardaz, 0) <> 0;
+-- ReportTotChk kind 14 (dbo.TotChkBargashti_v): the returned cheques with their drawer.
+CREATE OR REPLACE VIEW totchkbargashti_v AS
+  SELECT c.id, c.typechk, c.sh, c.sh_sayad, c.mab, c.nowdate, c.paydate, c.passdate, c.exitdate, c.idcast, c.idbank, c.idts, c.idcstt, c.idfax, c.idkarpardaz, c.idtafseal, c.stut, c.fn_stut, c.lock, c.bank, c.faxbank, c.sharh, c.shhasab, c.numfact, c.numfacto, c.totid, c.idsanad, c.travel, c.yad,
+         t.nam, t.unam, t.adr, t.tel, t.fax, m.maser_nam AS maser, a.area_nam AS area, t.pricetype, t.cod_mali, t.cod_ag, t.idgroup
+  FROM chk c LEFT JOIN tafseal t ON t.id = c.idcast
+  LEFT JOIN maser m ON m.id = t.maser_id LEFT JOIN area a ON a.id = t.area_id
+  WHERE coalesce(c.typechk, 1) = 1 AND c.stut = 4;

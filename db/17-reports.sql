@@ -471,7 +471,8 @@ END $$;
 -- ---------------------------------------------------------------------------------------------
 
 -- factors, FDetail_factors_naghd_sum: one row an invoice (mainfprc lines of one idtot), with
--- its customer, its total, profit and what was paid against it (naghd lines of that invoice).
+-- its customer, its total, profit and what was paid against it (the invoice's naghd rows:
+-- idsanad the invoice number, stut 1 cash, 3 cheque, 115 card, 101 the party's row).
 -- It was a view in the program's database; it is read only by these two forms.
 DO $$ BEGIN
   IF EXISTS (SELECT 1 FROM pg_class WHERE relname = 'factors_naghd_v' AND relkind = 'r'
@@ -512,11 +513,13 @@ CREATE OR REPLACE VIEW factors_naghd_v AS
                    * (coalesce(m.per_av, 0) + coalesce(m.per_ma, 0)) / 100) AS mab_avma,
                max(m.yad) AS yadf
         FROM mainfprc m WHERE m.idtot IS NOT NULL GROUP BY m.idtot) f
-  LEFT JOIN LATERAL (SELECT max(n.idsanad) AS idsanad, max(n.monprice) AS monprice, max(n.idcuruser) AS idcuruser, max(nullif(n.idvisitor, 0)) AS idvisitor,
-                            sum(CASE WHEN coalesce(n.idchk, 0) = 0 AND coalesce(n.idbank, 0) = 0 THEN n.bas ELSE 0 END) AS mabnaghdi,
-                            sum(CASE WHEN coalesce(n.idchk, 0) <> 0 THEN n.bas ELSE 0 END) AS mabchk,
-                            sum(CASE WHEN coalesce(n.idchk, 0) = 0 AND coalesce(n.idbank, 0) <> 0 THEN n.bas ELSE 0 END) AS mabkart
-                     FROM naghd n WHERE n.numfacto = f.idtot AND n.idcast = f.idcast) p ON true
+  LEFT JOIN LATERAL (SELECT max(n.idsanad) AS idsanad, max(n.monprice) AS monprice, max(n.idcuruser) AS idcuruser,
+                            max(nullif(n.idvisitor, 0)) AS idvisitor,
+                            sum(CASE WHEN n.stut = 1 THEN coalesce(n.bed, 0) ELSE 0 END) AS mabnaghdi,
+                            sum(CASE WHEN n.stut = 3 THEN coalesce(n.bed, 0) ELSE 0 END) AS mabchk,
+                            sum(CASE WHEN n.stut = 115 THEN coalesce(n.bed, 0) ELSE 0 END) AS mabkart
+                     FROM naghd n
+                     WHERE (n.idsanad = f.idtot AND n.stut IN (1, 3, 101, 115)) OR n.numfacto = f.idtot) p ON true
   LEFT JOIN tafseal t ON t.id = f.idcast
   LEFT JOIN tafseal v ON v.id = p.idvisitor
   LEFT JOIN users u ON u.id = p.idcuruser;
@@ -1294,3 +1297,438 @@ INSERT INTO reporttotsalestype (id, reportnam, filtertext)
 INSERT INTO reporttotsalessort (id, sortnam, sorttext)
   SELECT v.id, v.n, v.t FROM (VALUES (1, 'نام', 'nam'), (2, 'بیشترین فروش', 'SumSales desc'), (3, 'بیشترین خرید', 'SumKharid desc')) v(id, n, t)
   WHERE NOT EXISTS (SELECT 1 FROM reporttotsalessort r WHERE r.id = v.id);
+
+-- ---------------------------------------------------------------------------------------------
+-- Profit and loss statement (sooratsoodziyan_dat), sales and purchase charts (GraphForoosh,
+-- ChartKharid, Chart_fr_kh, Chart_ch_price_kala), invoices falling due (frmpardakht)
+-- ---------------------------------------------------------------------------------------------
+
+-- the lines of the profit and loss statement of a range: sales and their returns and
+-- discounts, the cost of what was sold, then the income and expense account groups
+CREATE OR REPLACE FUNCTION rpt_soodziyan(p_d1 timestamp, p_d2 timestamp)
+RETURNS TABLE(radif integer, sharh varchar, mab numeric, jam numeric)
+LANGUAGE sql STABLE AS $$
+  WITH f AS (SELECT
+       coalesce(sum(x.mab) FILTER (WHERE x.stut = 1 AND x.ag = 0), 0) AS forosh,
+       coalesce(sum(x.mab) FILTER (WHERE x.stut = 2 AND x.ag = 1), 0) AS bargasht,
+       coalesce(sum(x.takh) FILTER (WHERE x.stut = 1 AND x.ag = 0), 0) AS takh,
+       coalesce(sum(x.cost) FILTER (WHERE x.stut = 1 AND x.ag = 0), 0) - coalesce(sum(x.cost) FILTER (WHERE x.stut = 2 AND x.ag = 1), 0) AS cost
+     FROM rpt_fprc(p_d1, p_d2) x WHERE x.anbarg = 0),
+  g AS (SELECT (SELECT t.bas - t.bed FROM rpt_group_turnover(p_d1, p_d2, 6) t) AS daramad,
+               (SELECT t.bed - t.bas FROM rpt_group_turnover(p_d1, p_d2, 7) t) AS hazine,
+               (SELECT t.bas - t.bed FROM rpt_group_turnover(p_d1, p_d2, 9) t) AS sayer)
+  SELECT v.r, v.s::varchar, v.m::numeric(19,4), v.j::numeric(19,4) FROM f, g, LATERAL (VALUES
+    (1, 'فروش', f.forosh, NULL::numeric),
+    (2, 'برگشت از فروش', f.bargasht, NULL),
+    (3, 'تخفیفات فروش', f.takh, NULL),
+    (4, 'فروش خالص', NULL, f.forosh - f.bargasht - f.takh),
+    (5, 'بهای تمام شده کالای فروش رفته', f.cost, NULL),
+    (6, 'سود ناخالص', NULL, f.forosh - f.bargasht - f.takh - f.cost),
+    (7, 'درآمدها', g.daramad, NULL),
+    (8, 'هزینه ها', g.hazine, NULL),
+    (9, 'سایر درآمدها و هزینه ها', g.sayer, NULL),
+    (10, 'سود (زیان) خالص', NULL, f.forosh - f.bargasht - f.takh - f.cost + g.daramad - g.hazine + g.sayer)) v(r, s, m, j)
+  ORDER BY v.r $$;
+
+-- sooratsoodziyan_dat: st 3 the first voucher or invoice date (mindat, Shamsi); st 2 the
+-- profit and loss statement of fd..ed
+CREATE OR REPLACE FUNCTION soorat_soodziyan_sp(st integer DEFAULT 2, fd timestamp DEFAULT NULL, ed timestamp DEFAULT NULL,
+  OUT r1 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF st = 3 THEN
+    OPEN r1 FOR SELECT pdate(least((SELECT min(n.dat) FROM naghd n), (SELECT min(m.dat) FROM mainfprc m))) AS mindat;
+  ELSE
+    OPEN r1 FOR SELECT s.radif, s.sharh, s.mab, s.jam, pdate(fd) AS azdat, pdate(ed) AS tadat FROM rpt_soodziyan(fd, ed) s;
+  END IF;
+END $$;
+
+-- sooratsoodziyan_dat (the other layout): the statement of dat1..dat2 with each expense and
+-- income kol account listed under its group
+CREATE OR REPLACE FUNCTION soorat_sood2(dat1 timestamp, dat2 timestamp)
+RETURNS TABLE(radif integer, grp varchar, sharh varchar, mab numeric, jam numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT s.radif * 1000, 'صورت سود و زیان'::varchar, s.sharh, s.mab, s.jam FROM rpt_soodziyan(dat1, dat2) s WHERE s.radif <= 6
+  UNION ALL
+  SELECT 7000 + row_number() OVER (ORDER BY k.koltypeid, min(l.kolcode))::integer, min(g.sharh)::varchar, min(l.kolsharh)::varchar,
+         CASE WHEN k.koltypeid = 7 THEN sum(l.bed - l.bas) ELSE sum(l.bas - l.bed) END, NULL::numeric
+  FROM rpt_lines(dat1, dat2) l JOIN kol k ON k.id = l.idkol JOIN tblkoltype g ON g.koltypeid = k.koltypeid
+  WHERE k.koltypeid IN (6, 7, 9) GROUP BY k.koltypeid, l.idkol
+  UNION ALL
+  SELECT 99000, 'صورت سود و زیان'::varchar, s.sharh, s.mab, s.jam FROM rpt_soodziyan(dat1, dat2) s WHERE s.radif = 10
+  ORDER BY 1 $$;
+
+-- GraphForoosh: st 3 the charts it offers (QueryNumber, nam, KalaListType: 0 one curve,
+-- 1 a curve a good, 2 a curve a goods group, 3 a curve a person; YAxisUnit); st 1 / 4 / 5
+-- the goods / goods groups / persons whose name holds searchtxt; st 2 one curve of chart
+-- QueryNumber over fromDate..toDate by day (reportType 1), week (2), month (3) or season (4),
+-- for the good, group or person prcId (0 all): one row a period (dat, price)
+CREATE OR REPLACE FUNCTION sp_graph_reports(st integer, searchtxt varchar DEFAULT '', querynumber integer DEFAULT 0,
+  reporttype integer DEFAULT 1, fromdate timestamp DEFAULT NULL, todate timestamp DEFAULT NULL, prcid integer DEFAULT 0,
+  OUT r1 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF st = 3 THEN
+    OPEN r1 FOR SELECT v.q AS "QueryNumber", v.n::varchar AS nam, v.k AS "KalaListType", 'ریال'::varchar AS "YAxisUnit"
+      FROM (VALUES (1, 'مبلغ فروش', 0), (2, 'مبلغ خرید', 0), (3, 'سود فروش', 0), (4, 'فروش کالا', 1),
+                   (5, 'فروش گروه کالا', 2), (6, 'فروش به اشخاص', 3), (7, 'قیمت خرید کالا', 1)) v(q, n, k) ORDER BY v.q;
+  ELSIF st = 1 THEN
+    OPEN r1 FOR SELECT p.id, p.nam FROM prc p
+      WHERE coalesce(p.stut, 0) <> 1 AND (coalesce(searchtxt, '') = '' OR p.nam LIKE '%' || searchtxt || '%') ORDER BY p.nam;
+  ELSIF st = 4 THEN
+    OPEN r1 FOR SELECT g.id, g.nam FROM kalagroup g
+      WHERE coalesce(g.stut, 0) = 0 AND (coalesce(searchtxt, '') = '' OR g.nam LIKE '%' || searchtxt || '%') ORDER BY g.nam;
+  ELSIF st = 5 THEN
+    OPEN r1 FOR SELECT t.id, t.nam FROM tafseal t
+      WHERE t.is_cast = 1 AND coalesce(t.stut, 0) <> 1 AND (coalesce(searchtxt, '') = '' OR t.nam LIKE '%' || searchtxt || '%')
+      ORDER BY t.nam;
+  ELSE
+    OPEN r1 FOR
+      SELECT CASE reporttype WHEN 2 THEN min(pdate(x.dat)) WHEN 3 THEN substr(min(pdate(x.dat)), 1, 7)
+                             WHEN 4 THEN substr(min(pdate(x.dat)), 1, 4) || ' - ' || ((substr(min(pdate(x.dat)), 6, 2)::integer + 2) / 3)
+                             ELSE min(pdate(x.dat)) END::varchar AS dat,
+             (sum(CASE querynumber WHEN 2 THEN x.mab - x.takh WHEN 3 THEN x.mab - x.takh - x.cost ELSE x.mab - x.takh END)
+               / CASE WHEN querynumber = 7 THEN nullif(sum(x.numb), 0) ELSE 1 END)::numeric(19,4) AS price
+      FROM rpt_fprc(fromdate, todate) x LEFT JOIN prc p ON p.id = x.cod
+      WHERE x.anbarg = 0 AND x.ag = 0
+        AND x.stut = CASE WHEN querynumber IN (2, 7) THEN 2 ELSE 1 END
+        AND (coalesce(prcid, 0) = 0
+             OR (querynumber IN (4, 7) AND x.cod = prcid) OR (querynumber = 5 AND p.groupid = prcid)
+             OR (querynumber = 6 AND x.idcast = prcid) OR querynumber IN (1, 2, 3))
+      GROUP BY CASE reporttype WHEN 2 THEN (x.dat::date - date '2000-01-01') / 7
+                               WHEN 3 THEN substr(pdate(x.dat), 1, 4)::integer * 100 + substr(pdate(x.dat), 6, 2)::integer
+                               WHEN 4 THEN substr(pdate(x.dat), 1, 4)::integer * 10 + (substr(pdate(x.dat), 6, 2)::integer + 2) / 3
+                               ELSE x.dat::date - date '2000-01-01' END
+      ORDER BY min(x.dat);
+  END IF;
+END $$;
+
+-- ChartKharid (st 2): one good's unit purchase price at each purchase of dat1..dat2 (dat, price);
+-- Chart_ch_price_kala (st 3): its average unit purchase (bay) and sale (seal) price a day, a day
+-- without one repeating the last; Chart_fr_kh (st 4): each good's sales (seal) beside the cost of
+-- what was sold (bay), largest sales first; st 1 the goods (id, nam)
+CREATE OR REPLACE FUNCTION chart_prc_sp(st integer, idprc integer DEFAULT 0, dat1 timestamp DEFAULT NULL,
+  dat2 timestamp DEFAULT NULL, OUT r1 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF st = 1 THEN
+    OPEN r1 FOR SELECT p.id, p.nam FROM prc p WHERE coalesce(p.stut, 0) <> 1 ORDER BY p.nam;
+  ELSIF st = 2 THEN
+    OPEN r1 FOR SELECT pdate(m.dat) AS dat, coalesce(m.pric, m.price) AS price FROM mainfprc m
+      WHERE m.cod = idprc AND m.stut = 2 AND coalesce(m.ag, 0) = 0
+        AND (dat1 IS NULL OR m.dat::date >= dat1::date) AND (dat2 IS NULL OR m.dat::date <= dat2::date)
+      ORDER BY m.dat, m.id;
+  ELSIF st = 3 THEN
+    OPEN r1 FOR
+      WITH d AS (SELECT m.dat::date AS d,
+                        sum(m.numb * coalesce(m.pric, m.price)) FILTER (WHERE m.stut = 2) / nullif(sum(m.numb) FILTER (WHERE m.stut = 2), 0) AS bay,
+                        sum(m.numb * m.price) FILTER (WHERE m.stut = 1) / nullif(sum(m.numb) FILTER (WHERE m.stut = 1), 0) AS seal
+                 FROM mainfprc m
+                 WHERE m.cod = idprc AND coalesce(m.ag, 0) = 0 AND coalesce(m.anbarg, 0) = 0
+                   AND (dat1 IS NULL OR m.dat::date >= dat1::date) AND (dat2 IS NULL OR m.dat::date <= dat2::date)
+                 GROUP BY m.dat::date),
+      g AS (SELECT d.*, count(d.bay) OVER (ORDER BY d.d) AS gb, count(d.seal) OVER (ORDER BY d.d) AS gs FROM d)
+      SELECT pdate(g.d::timestamp) AS dat, coalesce(max(g.bay) OVER (PARTITION BY g.gb), 0)::numeric(19,4) AS bay,
+             coalesce(max(g.seal) OVER (PARTITION BY g.gs), 0)::numeric(19,4) AS seal
+      FROM g ORDER BY g.d;
+  ELSE
+    OPEN r1 FOR SELECT coalesce(min(p.nam), min(x.nam))::varchar AS nam, sum(x.mab - x.takh) AS seal, sum(x.cost) AS bay
+      FROM rpt_fprc(dat1, dat2) x LEFT JOIN prc p ON p.id = x.cod
+      WHERE x.stut = 1 AND x.ag = 0 AND x.anbarg = 0 GROUP BY x.cod ORDER BY 2 DESC;
+  END IF;
+END $$;
+
+-- frmpardakht: the sales invoices whose due date (naghd.fdate) is on or before fdate and that
+-- still have an unsettled amount (mand_tasvie), then their total (s)
+CREATE OR REPLACE FUNCTION frmpardakht_sp(st integer DEFAULT 1, fdate timestamp DEFAULT NULL,
+  OUT r1 refcursor, OUT r2 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  DROP TABLE IF EXISTS pg_temp.pardakht_due;
+  CREATE TEMP TABLE pardakht_due AS
+    SELECT n.id, n.numfacto AS numfact, n.idcast, t.nam, t.tel, t.adr, pdate(n.dat) AS dat, pdate(n.fdate) AS sdat,
+           coalesce(n.bed, 0) AS mab, n.mand_tasvie, n.sharh,
+           NULL::varchar AS t1, NULL::varchar AS t2, NULL::varchar AS t3, NULL::varchar AS t4, NULL::varchar AS t5,
+           NULL::varchar AS t6, NULL::varchar AS t7, NULL::varchar AS t8, NULL::varchar AS t9, NULL::varchar AS t10,
+           NULL::varchar AS t11, NULL::varchar AS t12, NULL::varchar AS t13, NULL::varchar AS t14, NULL::varchar AS t15,
+           NULL::varchar AS t16, NULL::varchar AS t17, NULL::varchar AS t18, NULL::varchar AS t19, NULL::varchar AS t20
+    FROM naghd n LEFT JOIN tafseal t ON t.id = n.idcast
+    WHERE coalesce(n.numfacto, 0) <> 0 AND coalesce(n.mand_tasvie, 0) > 0 AND n.fdate IS NOT NULL
+      AND (frmpardakht_sp.fdate IS NULL OR n.fdate::date <= frmpardakht_sp.fdate::date)
+    ORDER BY n.fdate, n.numfacto;
+  OPEN r1 FOR SELECT * FROM pardakht_due ORDER BY sdat, numfact;
+  OPEN r2 FOR SELECT coalesce(sum(d.mand_tasvie), 0) AS s FROM pardakht_due d;
+END $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Voucher prints (asnad, print_asnad, frmTranshesab, payandresive: RptClass.rptdoc;
+-- printsanad_setup: RptClass.rptdockol)
+-- ---------------------------------------------------------------------------------------------
+ALTER TABLE reportrptdoc_v ADD COLUMN IF NOT EXISTS docno bigint, ADD COLUMN IF NOT EXISTS radif integer,
+  ADD COLUMN IF NOT EXISTS dat timestamp(0), ADD COLUMN IF NOT EXISTS tarikh varchar(10),
+  ADD COLUMN IF NOT EXISTS kolcode integer, ADD COLUMN IF NOT EXISTS kolsharh varchar(255),
+  ADD COLUMN IF NOT EXISTS moeincode integer, ADD COLUMN IF NOT EXISTS msharh varchar(500),
+  ADD COLUMN IF NOT EXISTS tafsilicode integer, ADD COLUMN IF NOT EXISTS tafsilinam varchar(500),
+  ADD COLUMN IF NOT EXISTS sharh varchar(255), ADD COLUMN IF NOT EXISTS bed numeric(19,4),
+  ADD COLUMN IF NOT EXISTS bas numeric(19,4), ADD COLUMN IF NOT EXISTS sharhsanad varchar(255),
+  ADD COLUMN IF NOT EXISTS curusernam varchar(200);
+
+-- RptClass.rptdoc: fills ReportRptdoc_V with the articles of voucher p_docno
+CREATE OR REPLACE FUNCTION reportrptdoc_sp(p_docno bigint) RETURNS void
+LANGUAGE plpgsql AS $$
+BEGIN
+  DELETE FROM reportrptdoc_v;
+  INSERT INTO reportrptdoc_v (docno, radif, dat, tarikh, kolcode, kolsharh, moeincode, msharh, tafsilicode, tafsilinam,
+                              sharh, bed, bas, sharhsanad, curusernam)
+  SELECT n.idsanad, row_number() OVER (ORDER BY coalesce(n.radifid, n.id), n.id)::integer, n.dat, pdate(n.dat),
+         k.idkol, k.sharh, o.idmoin, o.msharh, coalesce(t.tafseal, t.id), t.nam, n.sharh, coalesce(n.bed, 0), coalesce(n.bas, 0),
+         s.sharh, n.curusernam
+  FROM naghd n LEFT JOIN kol k ON k.id = n.idkol LEFT JOIN obdato o ON o.id = n.idmoin LEFT JOIN tafseal t ON t.id = n.idtafseal
+  LEFT JOIN LATERAL (SELECT x.sharh FROM sanad x WHERE x.idsanad = n.idsanad ORDER BY x.id LIMIT 1) s ON true
+  WHERE n.idsanad = p_docno AND (coalesce(n.bed, 0) <> 0 OR coalesce(n.bas, 0) <> 0)
+  ORDER BY coalesce(n.radifid, n.id), n.id;
+END $$;
+
+-- printsanad_setup: voucher idsanad for the print, st 1 article by article, 2/3 summed by
+-- detail account, 4 by moein, 5 by kol
+CREATE OR REPLACE FUNCTION print_sanadkol_sp(idsanad bigint, st integer DEFAULT 1)
+RETURNS TABLE(docno bigint, tarikh varchar, kolcode integer, kolsharh varchar, moeincode integer, msharh varchar,
+              tafsilicode integer, tafsilinam varchar, sharh varchar, bed numeric, bas numeric, sharhsanad varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT min(n.idsanad), min(pdate(n.dat))::varchar, min(k.idkol), min(k.sharh)::varchar,
+         CASE WHEN st <> 5 THEN min(o.idmoin) END, CASE WHEN st <> 5 THEN min(o.msharh) END::varchar,
+         CASE WHEN st IN (1, 2, 3) THEN min(coalesce(t.tafseal, t.id)) END, CASE WHEN st IN (1, 2, 3) THEN min(t.nam) END::varchar,
+         CASE WHEN st = 1 THEN min(n.sharh) END::varchar, sum(coalesce(n.bed, 0)), sum(coalesce(n.bas, 0)),
+         (SELECT x.sharh FROM sanad x WHERE x.idsanad = print_sanadkol_sp.idsanad ORDER BY x.id LIMIT 1)::varchar
+  FROM naghd n LEFT JOIN kol k ON k.id = n.idkol LEFT JOIN obdato o ON o.id = n.idmoin LEFT JOIN tafseal t ON t.id = n.idtafseal
+  WHERE n.idsanad = print_sanadkol_sp.idsanad AND (coalesce(n.bed, 0) <> 0 OR coalesce(n.bas, 0) <> 0)
+  GROUP BY CASE WHEN st = 1 THEN n.id END, n.idkol, CASE WHEN st <> 5 THEN n.idmoin END,
+           CASE WHEN st IN (1, 2, 3) THEN n.idtafseal END, sign(coalesce(n.bed, 0))
+  ORDER BY sign(coalesce(min(n.bed), 0)) DESC, min(k.idkol), 5, 7 $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Account statements (view, view2, view_all: a person's account; viewSarfasl: any account):
+-- printtotcast* fill ReportPrinttotcast_V with the account's lines from row id1 to row id2 of
+-- its statement (rows counted in date order from 1; id2 0 to the end) and the running balance;
+-- printtotcast_parameter keeps the header values; printtotcast_fillreport_v reads both.
+-- ---------------------------------------------------------------------------------------------
+ALTER TABLE reportprinttotcast_v ADD COLUMN IF NOT EXISTS radif integer, ADD COLUMN IF NOT EXISTS idnaghd integer,
+  ADD COLUMN IF NOT EXISTS numfact varchar(20), ADD COLUMN IF NOT EXISTS idsanad bigint,
+  ADD COLUMN IF NOT EXISTS dat timestamp(0), ADD COLUMN IF NOT EXISTS tarikh varchar(10),
+  ADD COLUMN IF NOT EXISTS nam varchar(500), ADD COLUMN IF NOT EXISTS sharh varchar(255),
+  ADD COLUMN IF NOT EXISTS bed numeric(19,4), ADD COLUMN IF NOT EXISTS bas numeric(19,4),
+  ADD COLUMN IF NOT EXISTS mande numeric(19,4), ADD COLUMN IF NOT EXISTS tsh varchar(10);
+
+CREATE TABLE IF NOT EXISTS report_totcast_param ();
+ALTER TABLE report_totcast_param ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+  ADD COLUMN IF NOT EXISTS name varchar(500), ADD COLUMN IF NOT EXISTS fullname varchar(500),
+  ADD COLUMN IF NOT EXISTS cyvelin_txt varchar(500), ADD COLUMN IF NOT EXISTS date varchar(20),
+  ADD COLUMN IF NOT EXISTS title varchar(500), ADD COLUMN IF NOT EXISTS address varchar(500),
+  ADD COLUMN IF NOT EXISTS sumf numeric(19,4), ADD COLUMN IF NOT EXISTS sumkharid numeric(19,4);
+
+-- the statement rows of one account: kind 1 detail account, 2 moein, 3 kol, 4 detail group
+CREATE OR REPLACE FUNCTION rpt_statement(p_kind integer, p_id integer)
+RETURNS TABLE(radif integer, idnaghd integer, numfact varchar, idsanad bigint, dat timestamp, sharh varchar,
+              bed numeric, bas numeric, mande numeric, nam varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT row_number() OVER w::integer, n.id, trim(n.numfact)::varchar, n.idsanad, n.dat, n.sharh::varchar,
+         coalesce(n.bed, 0), coalesce(n.bas, 0), sum(coalesce(n.bed, 0) - coalesce(n.bas, 0)) OVER w, t.nam::varchar
+  FROM naghd n LEFT JOIN tafseal t ON t.id = n.idtafseal
+  WHERE (coalesce(n.bed, 0) <> 0 OR coalesce(n.bas, 0) <> 0)
+    AND CASE p_kind WHEN 1 THEN n.idtafseal = p_id WHEN 2 THEN n.idmoin = p_id WHEN 3 THEN n.idkol = p_id
+                    WHEN 4 THEN n.idtafseal IN (SELECT d.idtafseal FROM taf_group_detail d WHERE d.id_group = p_id) ELSE false END
+  WINDOW w AS (ORDER BY n.dat, n.id) $$;
+
+CREATE OR REPLACE FUNCTION rpt_fill_totcast(p_kind integer, p_id integer, id1 integer, id2 integer) RETURNS void
+LANGUAGE plpgsql AS $$
+BEGIN
+  DELETE FROM reportprinttotcast_v;
+  INSERT INTO reportprinttotcast_v (radif, idnaghd, numfact, idsanad, dat, tarikh, nam, sharh, bed, bas, mande, tsh)
+  SELECT s.radif, s.idnaghd, s.numfact, s.idsanad, s.dat, pdate(s.dat), s.nam, s.sharh, s.bed, s.bas, abs(s.mande),
+         CASE WHEN s.mande > 0 THEN 'بد' WHEN s.mande < 0 THEN 'بس' ELSE '-' END
+  FROM rpt_statement(p_kind, p_id) s
+  WHERE s.radif >= greatest(coalesce(id1, 0), 1) AND (coalesce(id2, 0) = 0 OR s.radif <= id2)
+  ORDER BY s.radif;
+END $$;
+
+-- view, view2, view_all: the statement of person idcast (pkoli_stut picks the layout only)
+CREATE OR REPLACE FUNCTION printtotcast(id1 integer, id2 integer, idcast integer, pkoli_stut integer DEFAULT 1) RETURNS void
+LANGUAGE sql AS $$ SELECT rpt_fill_totcast(1, idcast, id1, id2) $$;
+
+-- view, view2: the statement of moein account idcast
+CREATE OR REPLACE FUNCTION printtotcast_obdato(id1 integer, id2 integer, idcast integer) RETURNS void
+LANGUAGE sql AS $$ SELECT rpt_fill_totcast(2, idcast, id1, id2) $$;
+
+-- viewSarfasl: the statement of the account chosen, stut_condition 1 detail account, 2 moein,
+-- 3 kol, 4 detail group (idcondition its id)
+CREATE OR REPLACE FUNCTION printtotcast_sarfasl(id1 integer, id2 integer, stut_condition integer, idcondition integer) RETURNS void
+LANGUAGE sql AS $$ SELECT rpt_fill_totcast(stut_condition, idcondition, id1, id2) $$;
+
+-- the sales (sumf) and purchases (sumkharid) of the invoices among a statement's rows
+CREATE OR REPLACE FUNCTION rpt_statement_sums(p_kind integer, p_id integer, id1 integer, id2 integer,
+  OUT r1 refcursor, OUT r2 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  DROP TABLE IF EXISTS pg_temp.statement_invoices;
+  CREATE TEMP TABLE statement_invoices AS
+    SELECT DISTINCT s.idsanad AS idtot FROM rpt_statement(p_kind, p_id) s
+    WHERE s.radif >= greatest(coalesce(id1, 0), 1) AND (coalesce(id2, 0) = 0 OR s.radif <= id2) AND s.idsanad IS NOT NULL;
+  OPEN r1 FOR SELECT coalesce(sum(m.numb * m.price), 0)::numeric(19,4) AS sumf FROM mainfprc m
+    WHERE m.idtot IN (SELECT i.idtot FROM statement_invoices i) AND m.stut = 1 AND coalesce(m.ag, 0) = 0
+      AND (p_kind <> 1 OR m.idcast = p_id);
+  OPEN r2 FOR SELECT coalesce(sum(m.numb * m.price), 0)::numeric(19,4) AS sumkharid FROM mainfprc m
+    WHERE m.idtot IN (SELECT i.idtot FROM statement_invoices i) AND m.stut = 2 AND coalesce(m.ag, 0) = 0
+      AND (p_kind <> 1 OR m.idcast = p_id);
+END $$;
+
+-- view, view2, view_all (st 1): the sales and purchases among the printed rows of person idcast
+CREATE OR REPLACE FUNCTION printtotcast_sumnumb(st integer, id1 integer, id2 integer, idcast integer,
+  OUT r1 refcursor, OUT r2 refcursor)
+LANGUAGE plpgsql AS $$
+DECLARE x record;
+BEGIN
+  SELECT * INTO x FROM rpt_statement_sums(1, idcast, id1, id2);
+  r1 := x.r1; r2 := x.r2;
+END $$;
+
+-- viewSarfasl: the same for the account chosen there
+CREATE OR REPLACE FUNCTION printtotcast_sumnumb_sarfasl(id1 integer, id2 integer, stut_condition integer, idcondition integer,
+  OUT r1 refcursor, OUT r2 refcursor)
+LANGUAGE plpgsql AS $$
+DECLARE x record;
+BEGIN
+  SELECT * INTO x FROM rpt_statement_sums(stut_condition, idcondition, id1, id2);
+  r1 := x.r1; r2 := x.r2;
+END $$;
+
+-- view, view2, view_all, viewSarfasl, frmlevelsview: keeps the statement's header values
+CREATE OR REPLACE FUNCTION printtotcast_parameter(name varchar, fullname varchar, cyvelin_txt varchar, date varchar,
+  title varchar, address varchar, sumf numeric DEFAULT 0, sumkharid numeric DEFAULT 0) RETURNS void
+LANGUAGE plpgsql AS $$
+BEGIN
+  DELETE FROM report_totcast_param;
+  INSERT INTO report_totcast_param (name, fullname, cyvelin_txt, date, title, address, sumf, sumkharid)
+  VALUES (printtotcast_parameter.name, printtotcast_parameter.fullname, printtotcast_parameter.cyvelin_txt,
+          printtotcast_parameter.date, printtotcast_parameter.title, printtotcast_parameter.address,
+          printtotcast_parameter.sumf, printtotcast_parameter.sumkharid);
+END $$;
+
+-- RptClass.fill_report_totcast: the statement rows, then the header values
+CREATE OR REPLACE FUNCTION printtotcast_fillreport_v(OUT r1 refcursor, OUT r2 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  OPEN r1 FOR SELECT * FROM reportprinttotcast_v ORDER BY radif;
+  OPEN r2 FOR SELECT * FROM report_totcast_param;
+END $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Day reports of the counters (report_z, report_tot_sandogh): the sale invoices of a day with
+-- what was paid on them (the invoice's naghd rows: stut 1 cash, 115 card, 3 cheque; the
+-- party's row 101 names the computer idpc and the user idcuruser)
+-- ---------------------------------------------------------------------------------------------
+CREATE OR REPLACE FUNCTION rpt_day_invoices(p_d1 timestamp, p_d2 timestamp)
+RETURNS TABLE(idtot integer, idcast integer, nam varchar, ag integer, dat timestamp, idpc integer, pcs varchar,
+              iduser integer, usernam varchar, mab numeric, takh numeric, naghdi numeric, kart numeric, chk numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT f.idtot, f.idcast, t.nam::varchar, f.ag, f.dat, p.idpc, coalesce(pc.pc_nam, p.idpc::varchar)::varchar, p.iduser,
+         coalesce(u.nam, p.usernam)::varchar, f.mab, f.takh, coalesce(p.naghdi, 0), coalesce(p.kart, 0), coalesce(p.chk, 0)
+  FROM (SELECT x.idtot, max(x.idcast) AS idcast, max(x.ag) AS ag, min(x.dat) AS dat,
+               sum(x.mab - x.takh + x.avma) AS mab, sum(x.takh) AS takh
+        FROM rpt_fprc(p_d1, p_d2) x WHERE x.anbarg = 0 AND ((x.stut = 1 AND x.ag = 0) OR (x.stut = 2 AND x.ag = 1))
+        GROUP BY x.idtot) f
+  LEFT JOIN LATERAL (SELECT max(n.idpc) FILTER (WHERE n.stut = 101) AS idpc, max(n.idcuruser) AS iduser,
+                            max(n.curusernam) AS usernam,
+                            sum(coalesce(n.bed, 0)) FILTER (WHERE n.stut = 1) AS naghdi,
+                            sum(coalesce(n.bed, 0)) FILTER (WHERE n.stut = 115) AS kart,
+                            sum(coalesce(n.bed, 0)) FILTER (WHERE n.stut = 3) AS chk
+                     FROM naghd n WHERE n.idsanad = f.idtot AND n.stut IN (1, 3, 101, 115)) p ON true
+  LEFT JOIN tafseal t ON t.id = f.idcast LEFT JOIN pcs pc ON pc.id = p.idpc LEFT JOIN users u ON u.id = p.iduser $$;
+
+-- report_tot_sandogh: today's sales grouped by computer (st 1), user (st 2) or both (st 3)
+CREATE OR REPLACE FUNCTION tot_sandogh_sp(st integer DEFAULT 1)
+RETURNS TABLE(pcs varchar, usernam varchar, countf bigint, mab numeric, naghdi numeric, kart numeric, chk numeric, nesie numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN st IN (1, 3) THEN d.pcs END, CASE WHEN st IN (2, 3) THEN d.usernam END, count(*),
+         sum(CASE WHEN d.ag = 1 THEN -d.mab ELSE d.mab END), sum(d.naghdi), sum(d.kart), sum(d.chk),
+         sum(CASE WHEN d.ag = 1 THEN 0 ELSE greatest(d.mab - d.naghdi - d.kart - d.chk, 0) END)
+  FROM rpt_day_invoices(LOCALTIMESTAMP, LOCALTIMESTAMP) d
+  GROUP BY CASE WHEN st IN (1, 3) THEN d.pcs END, CASE WHEN st IN (2, 3) THEN d.usernam END
+  ORDER BY 1, 2 $$;
+
+-- report_z: the Z report of day dat: sales, returns, discounts, non-cash and credit sales,
+-- receipts from persons outside invoices and the cash of the day; then those receipts, then
+-- the credit sales
+CREATE OR REPLACE FUNCTION report_z_sp(dat timestamp, OUT r1 refcursor, OUT r2 refcursor, OUT r3 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  DROP TABLE IF EXISTS pg_temp.z_invoices;
+  CREATE TEMP TABLE z_invoices AS SELECT * FROM rpt_day_invoices(report_z_sp.dat, report_z_sp.dat);
+  DROP TABLE IF EXISTS pg_temp.z_receipts;
+  CREATE TEMP TABLE z_receipts AS
+    SELECT n.id, t.nam, n.sharh, coalesce(n.bas, 0) AS mab
+    FROM naghd n JOIN tafseal t ON t.id = n.idtafseal
+    WHERE n.dat::date = report_z_sp.dat::date AND coalesce(n.bas, 0) <> 0 AND t.is_cast = 1
+      AND NOT EXISTS (SELECT 1 FROM z_invoices z WHERE z.idtot = n.idsanad);
+  OPEN r1 FOR
+    SELECT coalesce(sum(z.mab) FILTER (WHERE z.ag = 0), 0) AS sum_forosh,
+           coalesce(sum(z.kart + z.chk) FILTER (WHERE z.ag = 0), 0) AS sum_no_naghd,
+           coalesce(sum(z.mab) FILTER (WHERE z.ag = 1), 0) AS mar,
+           coalesce(sum(z.mab) FILTER (WHERE z.ag = 0), 0) - coalesce(sum(z.mab) FILTER (WHERE z.ag = 1), 0) AS tot_forosh,
+           coalesce(sum(z.takh), 0) AS sum_takh,
+           (SELECT coalesce(sum(r.mab), 0) FROM z_receipts r) AS daryaft,
+           coalesce(sum(z.naghdi), 0) AS naghdi,
+           coalesce(sum(z.naghdi), 0) + (SELECT coalesce(sum(r.mab), 0) FROM z_receipts r) AS tot_sandogh
+    FROM z_invoices z;
+  OPEN r2 FOR SELECT r.nam, r.sharh, r.mab FROM z_receipts r ORDER BY r.id;
+  OPEN r3 FOR SELECT z.idtot, z.nam, z.mab, z.mab - z.naghdi - z.kart - z.chk AS nesie FROM z_invoices z
+    WHERE z.ag = 0 AND z.mab - z.naghdi - z.kart - z.chk > 0 ORDER BY z.idtot;
+END $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Summaries by level (summery_kol_level, summery_moein_level, summery_type_level: "exec
+-- dbo.fn_summery_..._level @d1=..., @lvl=..."): an account's debit, credit and balance split by
+-- the level the lines carry, lvl 1 level five (naghd.firstrec), 2 level six (lastrec), 3 level
+-- seven (lvl7), 4 level eight (lvl8)
+-- ---------------------------------------------------------------------------------------------
+CREATE OR REPLACE FUNCTION rpt_level_lines(p_d1 timestamp, p_d2 timestamp, p_lvl integer)
+RETURNS TABLE(idkol integer, idmoin integer, bed numeric, bas numeric, levelid integer, levelnam varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT n.idkol, n.idmoin, coalesce(n.bed, 0), coalesce(n.bas, 0), x.lv,
+         coalesce(CASE p_lvl WHEN 1 THEN (SELECT l5.levelnam FROM level5 l5 WHERE l5.id = x.lv)
+                             WHEN 2 THEN (SELECT l6.levelnam FROM level6 l6 WHERE l6.id = x.lv) END,
+                  CASE WHEN coalesce(x.lv, 0) = 0 THEN 'بدون سطح' ELSE 'سطح ' || x.lv END)::varchar
+  FROM naghd n CROSS JOIN LATERAL (SELECT CASE p_lvl WHEN 1 THEN n.firstrec WHEN 2 THEN n.lastrec WHEN 3 THEN n.lvl7
+                                                     ELSE n.lvl8 END AS lv) x
+  WHERE (p_d1 IS NULL OR n.dat::date >= p_d1::date) AND (p_d2 IS NULL OR n.dat::date <= p_d2::date)
+    AND (coalesce(n.bed, 0) <> 0 OR coalesce(n.bas, 0) <> 0) $$;
+
+-- summery_kol_level: by kol account (id) and level, kol 0 or empty every account
+CREATE OR REPLACE FUNCTION fn_summery_kol_level(d1 timestamp, d2 timestamp, lvl integer DEFAULT 1, kol varchar DEFAULT NULL)
+RETURNS TABLE(id integer, cod integer, sharh varchar, levelid integer, levelnam varchar, bed numeric, bas numeric,
+              mande numeric, tsh varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT k.id, k.idkol, k.sharh::varchar, l.levelid, l.levelnam, sum(l.bed), sum(l.bas), abs(sum(l.bed - l.bas)),
+         (CASE WHEN sum(l.bed - l.bas) <= 0 THEN 'بستانکار' ELSE 'بدهکار' END)::varchar
+  FROM rpt_level_lines(d1, d2, lvl) l JOIN kol k ON k.id = l.idkol
+  WHERE coalesce(nullif(trim(kol), ''), '0')::integer = 0 OR k.id = nullif(trim(kol), '')::integer
+  GROUP BY k.id, k.idkol, k.sharh, l.levelid, l.levelnam ORDER BY k.idkol, l.levelid $$;
+
+-- summery_moein_level: by moein account (id) and level, idmoin 0 every account
+CREATE OR REPLACE FUNCTION fn_summery_obdato_level(d1 timestamp, d2 timestamp, idmoin integer DEFAULT 0, lvl integer DEFAULT 1)
+RETURNS TABLE(id integer, idkol integer, msharh varchar, levelid integer, levelnam varchar, bed numeric, bas numeric,
+              mande numeric, tsh varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT o.id, o.idkol, o.msharh::varchar, l.levelid, l.levelnam, sum(l.bed), sum(l.bas), abs(sum(l.bed - l.bas)),
+         (CASE WHEN sum(l.bed - l.bas) <= 0 THEN 'بستانکار' ELSE 'بدهکار' END)::varchar
+  FROM rpt_level_lines(d1, d2, lvl) l JOIN obdato o ON o.id = l.idmoin
+  WHERE coalesce(fn_summery_obdato_level.idmoin, 0) = 0 OR o.id = fn_summery_obdato_level.idmoin
+  GROUP BY o.id, o.idkol, o.msharh, l.levelid, l.levelnam ORDER BY o.idkol, o.id, l.levelid $$;
+
+-- summery_type_level: by account group (id) and level
+CREATE OR REPLACE FUNCTION fn_summery_type_level(d1 timestamp, d2 timestamp, lvl integer DEFAULT 1)
+RETURNS TABLE(id integer, sharh varchar, levelid integer, levelnam varchar, bed numeric, bas numeric, mande numeric, tsh varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT g.koltypeid, g.sharh::varchar, l.levelid, l.levelnam, sum(l.bed), sum(l.bas), abs(sum(l.bed - l.bas)),
+         (CASE WHEN sum(l.bed - l.bas) <= 0 THEN 'بستانکار' ELSE 'بدهکار' END)::varchar
+  FROM rpt_level_lines(d1, d2, lvl) l JOIN kol k ON k.id = l.idkol JOIN tblkoltype g ON g.koltypeid = k.koltypeid
+  GROUP BY g.koltypeid, g.sharh, l.levelid, l.levelnam ORDER BY g.koltypeid, l.levelid $$;

@@ -43,6 +43,8 @@ for db in "${dbs[@]}"; do
   for f in "$here"/*.sql; do
     psql_su -d "$db" -f "$f"
   done
+  # the fn_* views read "select *": made again, they take the columns the later files added
+  psql_su -d "$db" -f "$here/03-views.sql"
   psql_su -d "$db" -c "ALTER SCHEMA public OWNER TO \"${PGUSER_LOGIN}\""
   echo "database $db created"
 done

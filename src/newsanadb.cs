@@ -1980,7 +1980,7 @@ namespace CYVELIN
         private void InitializeComponent()
         {
             Janus.Windows.GridEX.GridEXLayout dg_sarfasl_newsanad_DesignTimeLayout = new Janus.Windows.GridEX.GridEXLayout();
-            System.Resources.ResourceManager resources = new System.Resources.ResourceManager("CYVELIN.newsanadb", typeof(newsanad).Assembly);
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(newsanad));
             Janus.Windows.GridEX.GridEXLayout dg_listsand_DesignTimeLayout = new Janus.Windows.GridEX.GridEXLayout();
             this.g1 = new Janus.Windows.EditControls.UIGroupBox();
             this.ntb_ref = new Janus.Windows.GridEX.EditControls.NumericEditBox();
