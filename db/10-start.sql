@@ -1,8 +1,22 @@
--- Start of the program, log in, users and permissions, settings, periods, opening/closing
--- vouchers, SMS, backup and data cleanup: written from the program's calls
--- (parameters passed, output parameters and result columns read).
+-- Start of the program, log in, users and permissions, settings, invoice header and footer,
+-- periods, opening and closing vouchers, copying vouchers, SMS and backup: written from the
+-- program's calls (parameters passed, output parameters and result columns read).
 SET client_min_messages = warning;
 SET check_function_bodies = off;
+
+-- Changes a column's type when it is not already that type (so the file loads again after views
+-- on the table exist).
+CREATE OR REPLACE FUNCTION start_retype(p_table text, p_column text, p_type text) RETURNS void
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF EXISTS (SELECT 1 FROM information_schema.columns c WHERE c.table_schema = 'public' AND c.table_name = p_table
+             AND c.column_name = p_column AND format_type((SELECT a.atttypid FROM pg_attribute a
+                 WHERE a.attrelid = ('public.' || quote_ident(p_table))::regclass AND a.attname = p_column),
+                 (SELECT a.atttypmod FROM pg_attribute a WHERE a.attrelid = ('public.' || quote_ident(p_table))::regclass
+                 AND a.attname = p_column)) <> p_type) THEN
+    EXECUTE format('ALTER TABLE %I ALTER COLUMN %I TYPE %s', p_table, p_column, p_type);
+  END IF;
+END $$;
 
 -- ---------------------------------------------------------------- tables and columns
 
@@ -149,11 +163,13 @@ BEGIN
 END $$;
 
 -- margins are centimetres with decimals (setprog_pc sends .2): kept as numbers with two places
-ALTER TABLE printer_option ALTER COLUMN left_margin TYPE numeric(10,2), ALTER COLUMN right_margin TYPE numeric(10,2),
-  ALTER COLUMN top_margin TYPE numeric(10,2), ALTER COLUMN buttom_margin TYPE numeric(10,2),
-  ALTER COLUMN resid_papersource TYPE varchar(300);
-ALTER TABLE printer_option_factor ALTER COLUMN left_margin TYPE numeric(10,2), ALTER COLUMN right_margin TYPE numeric(10,2),
-  ALTER COLUMN top_margin TYPE numeric(10,2), ALTER COLUMN buttom_margin TYPE numeric(10,2);
+DO $$
+BEGIN
+  PERFORM start_retype(t, c, 'numeric(10,2)')
+    FROM unnest(ARRAY['printer_option', 'printer_option_factor']) t,
+         unnest(ARRAY['left_margin', 'right_margin', 'top_margin', 'buttom_margin']) c;
+  PERFORM start_retype('printer_option', 'resid_papersource', 'character varying(300)');
+END $$;
 INSERT INTO printer_option (stut, paper_size, paper_orientation, left_margin, right_margin, top_margin, buttom_margin,
                             left_margin_land, right_margin_land, top_margin_land, buttom_margin_land, tag_stut, tag_lmargin)
   SELECT 0, '4', 1, 1, 1, 1, 1, 1, 1, 1, 1, 0, '0' WHERE NOT EXISTS (SELECT 1 FROM printer_option);
@@ -690,7 +706,7 @@ END $$;
 -- pcs: the workstations of the network settings
 ALTER TABLE pcs ADD COLUMN IF NOT EXISTS userdbnam varchar(200);
 -- pcs.pcs is the name shown for the workstation (pcs_list's tb_pcs)
-ALTER TABLE pcs ALTER COLUMN pcs TYPE varchar(200);
+DO $$ BEGIN PERFORM start_retype('pcs', 'pcs', 'character varying(200)'); END $$;
 
 -- pcs_list («تنظیمات شبکه»), setprog: @st 1 the database users (table 0) and the workstations
 -- (table 1), @st 2 adds a workstation, @st 3 deletes one, @st 4 the workstations for a combo
@@ -716,6 +732,11 @@ BEGIN
 END $$;
 
 -- ---------------------------------------------------------------- users, profiles, permissions
+
+-- users: newuser's insert leaves stut and ver out; a new user is active (stut 0), at version 0
+ALTER TABLE users ALTER COLUMN stut SET DEFAULT 0, ALTER COLUMN ver SET DEFAULT 0;
+UPDATE users SET stut = 0 WHERE stut IS NULL;
+UPDATE users SET ver = 0 WHERE ver IS NULL;
 
 -- profiles: the access profiles a user is given (newuser, change_user_profile, userpermisson_profile);
 -- the denied menu items of each are in profilepermis
@@ -836,9 +857,14 @@ BEGIN
 END $$;
 
 -- children: the menu items; their form names and colours are texts (create_scrept_children)
-ALTER TABLE children ALTER COLUMN formnam_ver1 TYPE varchar(200), ALTER COLUMN formnam_ver3 TYPE varchar(200),
-  ALTER COLUMN colored TYPE varchar(50), ALTER COLUMN cast_option TYPE varchar(50);
-ALTER TABLE parent ALTER COLUMN colored TYPE varchar(50);
+DO $$
+BEGIN
+  PERFORM start_retype('children', 'formnam_ver1', 'character varying(200)');
+  PERFORM start_retype('children', 'formnam_ver3', 'character varying(200)');
+  PERFORM start_retype('children', 'colored', 'character varying(50)');
+  PERFORM start_retype('children', 'cast_option', 'character varying(50)');
+  PERFORM start_retype('parent', 'colored', 'character varying(50)');
+END $$;
 
 -- user_startup_form: the forms each user chose to open at start (frm_report_startup)
 CREATE TABLE IF NOT EXISTS user_startup_form ();
@@ -1688,4 +1714,211 @@ BEGIN
       GROUP BY n.idcuruser, date_trunc('day', n.nowdate)
       ORDER BY date_trunc('day', n.nowdate), 2;
   END IF;
+END $$;
+
+-- ---------------------------------------------------------------- SMS lists
+
+ALTER TABLE tafseal ADD COLUMN IF NOT EXISTS mob varchar(500), ADD COLUMN IF NOT EXISTS adr varchar(500);
+ALTER TABLE chk ADD COLUMN IF NOT EXISTS typechk integer DEFAULT 1;
+
+-- The customers' balances: name, id, balance, its side, the last line's date, mobile and group.
+CREATE OR REPLACE FUNCTION sms_customers() RETURNS TABLE("Nam" varchar, idcast integer, mand numeric, tsh varchar,
+    dat varchar, mob varchar, msharh varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT t.nam, t.id, abs(sum(n.bed - n.bas)),
+         (CASE WHEN sum(n.bed - n.bas) > 0 THEN 'بدهکار' WHEN sum(n.bed - n.bas) < 0 THEN 'بستانکار' ELSE 'تراز' END)::varchar,
+         pdate(max(n.dat)), t.mob, max(o.msharh)
+  FROM tafseal t JOIN naghd n ON n.idtafseal = t.id LEFT JOIN obdato o ON o.id = t.idmoin
+  WHERE coalesce(t.is_cast, 0) <> 0 AND coalesce(t.stut, 0) <> 1 AND coalesce(t.mob, '') <> ''
+  GROUP BY t.id, t.nam, t.mob
+  ORDER BY t.nam;
+$$;
+
+-- frm_SMS_Setting: @QueryNumber 1 the customers with their balance (the debtors' SMS);
+-- 2 the received cheques on hand due @Param1 days from today, with their owner's mobile
+CREATE OR REPLACE FUNCTION sms_queries_sp(querynumber integer, param1 integer DEFAULT 0, param2 timestamp DEFAULT NULL,
+    param3 timestamp DEFAULT NULL, idpatern integer DEFAULT 0, OUT t0 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF querynumber = 1 THEN
+    OPEN t0 FOR SELECT * FROM sms_customers();
+  ELSIF querynumber = 2 THEN
+    OPEN t0 FOR SELECT t.nam, t.mob, c.bank, c.sh, c.mab AS column1, o.msharh, pdate(c.paydate) AS paydate, c.id
+      FROM chk c JOIN tafseal t ON t.id = c.idcast LEFT JOIN obdato o ON o.id = t.idmoin
+      WHERE coalesce(c.typechk, 1) = 1 AND c.stut = 1 AND coalesce(t.mob, '') <> ''
+        AND c.paydate::date = current_date + coalesce(sms_queries_sp.param1, 0)
+      ORDER BY t.nam;
+  END IF;
+END $$;
+
+-- master (the debtors' automatic SMS): @st 1 the customers owing at least @minBedehkari
+CREATE OR REPLACE FUNCTION sms_send_sp(st integer, minbedehkari numeric DEFAULT 0)
+RETURNS TABLE("Nam" varchar, idcast integer, mand numeric, tsh varchar, dat varchar, mob varchar, msharh varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT c.* FROM sms_customers() c WHERE st = 1 AND c.tsh = 'بدهکار' AND c.mand >= coalesce(minbedehkari, 0);
+$$;
+
+-- factor_design: the invoice columns of design_factor (typ 4 the A4 invoice, 7 the A5): shown,
+-- width, order
+CREATE TABLE IF NOT EXISTS factor_design ();
+ALTER TABLE factor_design ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+  ADD COLUMN IF NOT EXISTS typ integer, ADD COLUMN IF NOT EXISTS field varchar(50), ADD COLUMN IF NOT EXISTS visible boolean,
+  ADD COLUMN IF NOT EXISTS w numeric(10,2), ADD COLUMN IF NOT EXISTS ord integer;
+
+-- design_factor: usersettings @st 4 saves the A4 invoice's columns (shown p_, width w_, order
+-- or_) and returns where each shown column starts (l_, the widths of the columns before it);
+-- @err -1 when two shown columns have the same order
+CREATE OR REPLACE FUNCTION usersettings(st integer,
+    p_avma integer,
+    p_yadkala integer,
+    p_takhkala integer,
+    p_ptk integer,
+    p_box integer,
+    p_unit integer,
+    p_numbtxt integer,
+    p_euprice integer,
+    p_namkala integer,
+    p_fjoz integer,
+    p_fkol integer,
+    p_fbox integer,
+    p_mabkol integer,
+    w_avma numeric,
+    w_yadkala numeric,
+    w_takhkala numeric,
+    w_ptk numeric,
+    w_box numeric,
+    w_unit numeric,
+    w_numbtxt numeric,
+    w_numbjoz numeric,
+    w_numbkol numeric,
+    w_euprice numeric,
+    w_namkala numeric,
+    w_fjoz numeric,
+    w_fkol numeric,
+    w_fbox numeric,
+    w_mabkol numeric,
+    or_avma integer,
+    or_yadkala integer,
+    or_takhkala integer,
+    or_ptk integer,
+    or_box integer,
+    or_unit integer,
+    or_numbtxt integer,
+    or_numbjoz integer,
+    or_numbkol integer,
+    or_euprice integer,
+    or_namkala integer,
+    or_fjoz integer,
+    or_fkol integer,
+    or_fbox integer,
+    or_mabkol integer,
+    INOUT err integer DEFAULT 0,
+    OUT t0 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  err := 0;
+  DELETE FROM factor_design d WHERE d.typ = usersettings.st;
+  INSERT INTO factor_design (typ, field, visible, w, ord)
+    SELECT usersettings.st, v.f, v.vis, coalesce(v.w, 0), coalesce(v.o, 0)
+    FROM (VALUES ('avma', usersettings.p_avma <> 0, usersettings.w_avma, usersettings.or_avma),
+      ('yadkala', usersettings.p_yadkala <> 0, usersettings.w_yadkala, usersettings.or_yadkala),
+      ('takhkala', usersettings.p_takhkala <> 0, usersettings.w_takhkala, usersettings.or_takhkala),
+      ('ptk', usersettings.p_ptk <> 0, usersettings.w_ptk, usersettings.or_ptk),
+      ('box', usersettings.p_box <> 0, usersettings.w_box, usersettings.or_box),
+      ('unit', usersettings.p_unit <> 0, usersettings.w_unit, usersettings.or_unit),
+      ('numbtxt', usersettings.p_numbtxt <> 0, usersettings.w_numbtxt, usersettings.or_numbtxt),
+      ('numbjoz', usersettings.p_numbtxt = 0, usersettings.w_numbjoz, usersettings.or_numbjoz),
+      ('numbkol', usersettings.p_numbtxt = 0, usersettings.w_numbkol, usersettings.or_numbkol),
+      ('euprice', usersettings.p_euprice <> 0, usersettings.w_euprice, usersettings.or_euprice),
+      ('namkala', usersettings.p_namkala <> 0, usersettings.w_namkala, usersettings.or_namkala),
+      ('fjoz', usersettings.p_fjoz <> 0, usersettings.w_fjoz, usersettings.or_fjoz),
+      ('fkol', usersettings.p_fkol <> 0, usersettings.w_fkol, usersettings.or_fkol),
+      ('fbox', usersettings.p_fbox <> 0, usersettings.w_fbox, usersettings.or_fbox),
+      ('mabkol', usersettings.p_mabkol <> 0, usersettings.w_mabkol, usersettings.or_mabkol)) v(f, vis, w, o);
+  IF EXISTS (SELECT 1 FROM factor_design d WHERE d.typ = usersettings.st AND d.visible
+             GROUP BY d.ord HAVING count(*) > 1) THEN
+    err := -1;
+    RETURN;
+  END IF;
+  OPEN t0 FOR SELECT coalesce(max(CASE WHEN d.field = 'avma' THEN d.l END), 0) AS "l_avma", coalesce(max(CASE WHEN d.field = 'yadkala' THEN d.l END), 0) AS "l_yadkala", coalesce(max(CASE WHEN d.field = 'takhkala' THEN d.l END), 0) AS "l_takhkala", coalesce(max(CASE WHEN d.field = 'ptk' THEN d.l END), 0) AS "l_ptk", coalesce(max(CASE WHEN d.field = 'box' THEN d.l END), 0) AS "l_box", coalesce(max(CASE WHEN d.field = 'unit' THEN d.l END), 0) AS "l_unit", coalesce(max(CASE WHEN d.field = 'numbtxt' THEN d.l END), 0) AS "l_numbtxt", coalesce(max(CASE WHEN d.field = 'numbjoz' THEN d.l END), 0) AS "l_numbjoz", coalesce(max(CASE WHEN d.field = 'numbkol' THEN d.l END), 0) AS "l_numbkol", coalesce(max(CASE WHEN d.field = 'euprice' THEN d.l END), 0) AS "l_euprice", coalesce(max(CASE WHEN d.field = 'namkala' THEN d.l END), 0) AS "l_namkala", coalesce(max(CASE WHEN d.field = 'fjoz' THEN d.l END), 0) AS "l_fjoz", coalesce(max(CASE WHEN d.field = 'fkol' THEN d.l END), 0) AS "l_fkol", coalesce(max(CASE WHEN d.field = 'fbox' THEN d.l END), 0) AS "l_fbox", coalesce(max(CASE WHEN d.field = 'mabkol' THEN d.l END), 0) AS "l_mabkol"
+    FROM (SELECT x.field, coalesce(sum(x.w) OVER (ORDER BY x.ord ROWS BETWEEN UNBOUNDED PRECEDING AND 1 PRECEDING), 0) AS l
+          FROM factor_design x WHERE x.typ = usersettings.st AND x.visible) d;
+END $$;
+
+-- design_factor: usersettings @st 7, the same for the A5 invoice (A5p_, A5w_, A5or_ -> A5l_)
+CREATE OR REPLACE FUNCTION usersettings(st integer,
+    A5p_avma integer,
+    A5p_yadkala integer,
+    A5p_takhkala integer,
+    A5p_ptk integer,
+    A5p_box integer,
+    A5p_unit integer,
+    A5p_numbtxt integer,
+    A5p_euprice integer,
+    A5p_namkala integer,
+    A5p_fjoz integer,
+    A5p_fkol integer,
+    A5p_fbox integer,
+    A5p_mabkol integer,
+    A5w_avma numeric,
+    A5w_yadkala numeric,
+    A5w_takhkala numeric,
+    A5w_ptk numeric,
+    A5w_box numeric,
+    A5w_unit numeric,
+    A5w_numbtxt numeric,
+    A5w_numbjoz numeric,
+    A5w_numbkol numeric,
+    A5w_euprice numeric,
+    A5w_namkala numeric,
+    A5w_fjoz numeric,
+    A5w_fkol numeric,
+    A5w_fbox numeric,
+    A5w_mabkol numeric,
+    A5or_avma integer,
+    A5or_yadkala integer,
+    A5or_takhkala integer,
+    A5or_ptk integer,
+    A5or_box integer,
+    A5or_unit integer,
+    A5or_numbtxt integer,
+    A5or_numbjoz integer,
+    A5or_numbkol integer,
+    A5or_euprice integer,
+    A5or_namkala integer,
+    A5or_fjoz integer,
+    A5or_fkol integer,
+    A5or_fbox integer,
+    A5or_mabkol integer,
+    INOUT err integer DEFAULT 0,
+    OUT t0 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  err := 0;
+  DELETE FROM factor_design d WHERE d.typ = usersettings.st;
+  INSERT INTO factor_design (typ, field, visible, w, ord)
+    SELECT usersettings.st, v.f, v.vis, coalesce(v.w, 0), coalesce(v.o, 0)
+    FROM (VALUES ('avma', usersettings.A5p_avma <> 0, usersettings.A5w_avma, usersettings.A5or_avma),
+      ('yadkala', usersettings.A5p_yadkala <> 0, usersettings.A5w_yadkala, usersettings.A5or_yadkala),
+      ('takhkala', usersettings.A5p_takhkala <> 0, usersettings.A5w_takhkala, usersettings.A5or_takhkala),
+      ('ptk', usersettings.A5p_ptk <> 0, usersettings.A5w_ptk, usersettings.A5or_ptk),
+      ('box', usersettings.A5p_box <> 0, usersettings.A5w_box, usersettings.A5or_box),
+      ('unit', usersettings.A5p_unit <> 0, usersettings.A5w_unit, usersettings.A5or_unit),
+      ('numbtxt', usersettings.A5p_numbtxt <> 0, usersettings.A5w_numbtxt, usersettings.A5or_numbtxt),
+      ('numbjoz', usersettings.A5p_numbtxt = 0, usersettings.A5w_numbjoz, usersettings.A5or_numbjoz),
+      ('numbkol', usersettings.A5p_numbtxt = 0, usersettings.A5w_numbkol, usersettings.A5or_numbkol),
+      ('euprice', usersettings.A5p_euprice <> 0, usersettings.A5w_euprice, usersettings.A5or_euprice),
+      ('namkala', usersettings.A5p_namkala <> 0, usersettings.A5w_namkala, usersettings.A5or_namkala),
+      ('fjoz', usersettings.A5p_fjoz <> 0, usersettings.A5w_fjoz, usersettings.A5or_fjoz),
+      ('fkol', usersettings.A5p_fkol <> 0, usersettings.A5w_fkol, usersettings.A5or_fkol),
+      ('fbox', usersettings.A5p_fbox <> 0, usersettings.A5w_fbox, usersettings.A5or_fbox),
+      ('mabkol', usersettings.A5p_mabkol <> 0, usersettings.A5w_mabkol, usersettings.A5or_mabkol)) v(f, vis, w, o);
+  IF EXISTS (SELECT 1 FROM factor_design d WHERE d.typ = usersettings.st AND d.visible
+             GROUP BY d.ord HAVING count(*) > 1) THEN
+    err := -1;
+    RETURN;
+  END IF;
+  OPEN t0 FOR SELECT coalesce(max(CASE WHEN d.field = 'avma' THEN d.l END), 0) AS "A5l_avma", coalesce(max(CASE WHEN d.field = 'yadkala' THEN d.l END), 0) AS "A5l_yadkala", coalesce(max(CASE WHEN d.field = 'takhkala' THEN d.l END), 0) AS "A5l_takhkala", coalesce(max(CASE WHEN d.field = 'ptk' THEN d.l END), 0) AS "A5l_ptk", coalesce(max(CASE WHEN d.field = 'box' THEN d.l END), 0) AS "A5l_box", coalesce(max(CASE WHEN d.field = 'unit' THEN d.l END), 0) AS "A5l_unit", coalesce(max(CASE WHEN d.field = 'numbtxt' THEN d.l END), 0) AS "A5l_numbtxt", coalesce(max(CASE WHEN d.field = 'numbjoz' THEN d.l END), 0) AS "A5l_numbjoz", coalesce(max(CASE WHEN d.field = 'numbkol' THEN d.l END), 0) AS "A5l_numbkol", coalesce(max(CASE WHEN d.field = 'euprice' THEN d.l END), 0) AS "A5l_euprice", coalesce(max(CASE WHEN d.field = 'namkala' THEN d.l END), 0) AS "A5l_namkala", coalesce(max(CASE WHEN d.field = 'fjoz' THEN d.l END), 0) AS "A5l_fjoz", coalesce(max(CASE WHEN d.field = 'fkol' THEN d.l END), 0) AS "A5l_fkol", coalesce(max(CASE WHEN d.field = 'fbox' THEN d.l END), 0) AS "A5l_fbox", coalesce(max(CASE WHEN d.field = 'mabkol' THEN d.l END), 0) AS "A5l_mabkol"
+    FROM (SELECT x.field, coalesce(sum(x.w) OVER (ORDER BY x.ord ROWS BETWEEN UNBOUNDED PRECEDING AND 1 PRECEDING), 0) AS l
+          FROM factor_design x WHERE x.typ = usersettings.st AND x.visible) d;
 END $$;

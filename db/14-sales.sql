@@ -669,8 +669,9 @@ END $$;
 --    7 discount of the lines (sumtakh), 8 the last repayment days (salbon), 9 the cash box this
 --    user used last, 10 visitors defined (c), 11 banks, 12 duty and tax (sum_avma), 13 the last
 --    asset-sale flag (monprice), 14 the visitors' commission of the lines (visit), 15 the duty and
---    tax account, 16 the bank this user's last card payment went to; 2 drop the cheques entered (cancel); 4 on saving: 0 total to pay (exp4),
---    1 balance, 2 additions less deductions (summa), 3 duty and tax (sumav); 5 balance of visitor
+--    tax account, 16 the bank this user's last card payment went to; 2 drop the cheques entered
+--    (cancel); 4 on saving: 0 goods total before the lines' discounts (exp4), 1 balance,
+--    2 additions less deductions (summa), 3 duty and tax (sumav); 5 balance of visitor
 --    @idcast (mand, then tsh); 6 the cheques entered; 7 credit limit (cr); 8/10 drop the entered
 --    cheque @idtemp (@error); 11 the rows of invoice @numfact on ledger account @idkol with @stut;
 --    12 the visitor and levels of the party's last invoice; 13 the party's balance before
@@ -724,8 +725,7 @@ BEGIN
     DELETE FROM closetmp;
   ELSIF st = 4 THEN
     m := sales_balance(idcast);
-    OPEN c1 FOR SELECT COALESCE(round(SUM(t.numb * t.price - t.numb * t.price * COALESCE(t.ptk,0) / 100)), 0) AS exp4
-      FROM prctmp t WHERE t.idcast = close_sp.idcast;
+    OPEN c1 FOR SELECT COALESCE(round(SUM(t.numb * t.price)), 0) AS exp4 FROM prctmp t WHERE t.idcast = close_sp.idcast;
     OPEN c2 FOR SELECT abs(m) AS mand, sales_tsh(m) AS tsh;
     OPEN c3 FOR SELECT COALESCE(SUM(CASE WHEN o.st_obdato = 3 THEN c.mab ELSE -c.mab END), 0) AS summa
       FROM closetmp c JOIN obdato o ON o.id = c.idmoin;

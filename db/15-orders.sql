@@ -1973,7 +1973,7 @@ BEGIN
     RETURN;
   END IF;
   -- what the person paid, and how much of it is already spread over invoices
-  SELECT coalesce(sum(n.bas), 0) INTO v_pay FROM naghd n
+  SELECT coalesce(sum(n.bas - n.bed), 0) INTO v_pay FROM naghd n
    WHERE n.idtafseal = v_cast AND (n.stut NOT IN (101, 103) OR n.idoutput IS NOT NULL);
   SELECT coalesce(sum(x.mab), 0) INTO v_done FROM new_tasvie x WHERE x.idcast = v_cast;
   IF st = 2 THEN
@@ -2196,7 +2196,8 @@ END $$;
 -- its invoices goes into one voucher (idsanad = numfact, naghd.idoutput the output) as pairs of
 -- articles (pair_id the first article's id, item the invoice): cheques (stut 3 / 105, with the
 -- cheque in chk and its id in idchk), cash (1 / 103), sales discount (8 / 109), additions to the
--- invoice (122 / 123) and bank cards (124 / 125). The second article is the customer's.
+-- invoice (122 / 123) and bank cards (124 / 125). The second article is the customer's. The
+-- invoice number is kept in monprice too, where the form looks a settlement's cash box up.
 -- ---------------------------------------------------------------------------------------------
 ALTER TABLE naghd ADD COLUMN IF NOT EXISTS idoutput integer, ADD COLUMN IF NOT EXISTS pair_id integer;
 ALTER TABLE anbaroutput ADD COLUMN IF NOT EXISTS stut integer DEFAULT 0;
@@ -2257,7 +2258,8 @@ BEGIN
                    orders_pi(p, pre || 'idkol2'), orders_pi(p, pre || 'idmoin2'), orders_pi(p, pre || 'idtafseal2'),
                    orders_pn(p, pre || 'bed2'), orders_pn(p, pre || 'bas2'), v_user, v_unam, v_pc,
                    orders_pt(p, pre || 'yad'), p_idchk, orders_pt(p, 'shresid'));
-  UPDATE naghd n SET pair_id = v1, idoutput = p_out, item = p_item, idvisitor = orders_pi(p, 'idvisitor'),
+  UPDATE naghd n SET pair_id = v1, idoutput = p_out, item = p_item, monprice = coalesce(p_item, 0),
+                     idvisitor = orders_pi(p, 'idvisitor'),
                      id_rel = coalesce(orders_pi(p, 'idrel_ezafe'), 0), aghsati = false
    WHERE n.id IN (v1, v2);
   UPDATE naghd n SET mand = orders_pn(p, pre || 'mand2'), tsh = coalesce(orders_pt(p, pre || 'tsh2'), '')
@@ -2704,14 +2706,15 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- frmsettle_output, newsanadb, sanad_eftetahiye (run_sp.tasvia): settles the person's sales
--- invoices automatically: what the person paid (credits that are not invoice rows) is spread over
+-- invoices automatically: what the person paid (the net credit of the rows that are not invoice
+-- rows) is spread over
 -- the sale invoice rows oldest first (new_tasvie), and each row keeps its unsettled part in
 -- naghd.mand_tasvie.
 CREATE OR REPLACE FUNCTION tasvia(idcast integer) RETURNS void
 LANGUAGE plpgsql AS $$
 DECLARE v_pay numeric; r record; v_part numeric;
 BEGIN
-  SELECT coalesce(sum(n.bas), 0) INTO v_pay FROM naghd n
+  SELECT greatest(coalesce(sum(n.bas - n.bed), 0), 0) INTO v_pay FROM naghd n
    WHERE n.idtafseal = tasvia.idcast AND (n.stut NOT IN (101, 103) OR n.idoutput IS NOT NULL);
   DELETE FROM new_tasvie x WHERE x.idcast = tasvia.idcast;
   FOR r IN SELECT n.id, n.numfact, n.bed FROM naghd n

@@ -1860,10 +1860,20 @@ BEGIN
   RETURN NEXT c1; RETURN NEXT c2;
 END $$;
 
+-- Internal, for the cheque edit forms: the cheques of a voucher as it was when its editing began
+-- (kind, status, and the last article id then), so that the cheques taken out of it can be told
+-- from those posted again.
+CREATE TABLE IF NOT EXISTS cash_chk_edit_orig ();
+ALTER TABLE cash_chk_edit_orig ADD COLUMN IF NOT EXISTS numfact varchar(20),
+                               ADD COLUMN IF NOT EXISTS idchk integer,
+                               ADD COLUMN IF NOT EXISTS typechk integer,
+                               ADD COLUMN IF NOT EXISTS stut integer,
+                               ADD COLUMN IF NOT EXISTS maxid integer;
+
 -- Internal, for the cheque edit forms (p_type 1 received, 2 paid): st 1 load the cheques of voucher
--- p_numfact into the edit list, 2 the voucher's header and first article, 3 / 7 the edit list,
--- 4 empty the edit list, 5 add cheque p_idchk, 6 take it off, 8 drop the articles of the cheques
--- no longer on the edit list (received ones go back to the box).
+-- p_numfact into the edit list (and note them in cash_chk_edit_orig), 2 the voucher's header and
+-- first article, 3 / 7 the edit list, 4 empty the edit list, 5 add cheque p_idchk, 6 take it off,
+-- 8 after posting again: the cheques taken out of the voucher lose their articles and go back.
 CREATE OR REPLACE FUNCTION cash_chk_edit(p_type integer, st integer, p_numfact varchar, p_idsanad bigint,
     p_idchk integer, p_idtempchk integer, OUT c1 refcursor, OUT c2 refcursor, OUT err integer)
 LANGUAGE plpgsql AS $$
@@ -1884,11 +1894,18 @@ BEGIN
     END IF;
     UPDATE chk c SET fn_stut = 1 WHERE c.id IN (SELECT n.idchk FROM naghd n WHERE trim(n.numfact) = v_no);
     IF NOT FOUND THEN err := 1; END IF;
+    DELETE FROM cash_chk_edit_orig o WHERE o.numfact = v_no;
+    INSERT INTO cash_chk_edit_orig (numfact, idchk, typechk, stut, maxid)
+    SELECT DISTINCT v_no, c.id, coalesce(c.typechk, 1), c.stut,
+           (SELECT max(x.id) FROM naghd x WHERE trim(x.numfact) = v_no)
+      FROM naghd n JOIN chk c ON c.id = n.idchk
+     WHERE trim(n.numfact) = v_no AND coalesce(c.typechk, 1) = p_type;
   ELSIF st = 2 THEN
     OPEN c1 FOR SELECT s.idsanad, pdate(s.dat)::varchar AS dat, s.sharh, s.mchk, s.fchk, s.vchk, s.stut,
                        (SELECT max(n.idbank) FROM naghd n WHERE trim(n.numfact) = v_no) AS idbank
                   FROM sanad s WHERE s.idsanad::text = v_no;
-    OPEN c2 FOR SELECT n.firstrec, n.idvisitor, n.lvl7, n.lvl8 FROM naghd n WHERE trim(n.numfact) = v_no ORDER BY n.id LIMIT 1;
+    OPEN c2 FOR SELECT coalesce(nullif(n.firstrec, 0), n.lvl7) AS firstrec, coalesce(nullif(n.lastrec, 0), n.lvl8) AS lastrec,
+                       n.idvisitor, n.lvl7, n.lvl8 FROM naghd n WHERE trim(n.numfact) = v_no ORDER BY n.id LIMIT 1;
   ELSIF st IN (3, 7) THEN
     FOR r IN SELECT * FROM cash_chk_editlist(p_type) LOOP
       i := i + 1; IF i = 1 THEN c1 := r; ELSE c2 := r; END IF;
@@ -1916,30 +1933,48 @@ BEGIN
     END IF;
     UPDATE chk c SET fn_stut = 0 WHERE c.id = p_idchk;
   ELSIF st = 8 THEN
-    -- cheques taken out of the voucher while editing: their articles go and they are back where they were
+    -- after posting again: the cheques the voucher held when its editing began that were not
+    -- posted again (no article newer than then) were taken out: their old articles go and they
+    -- are back where they were before the voucher (received: in the box; paid: issued, or passed
+    -- again when the voucher had passed them back)
+    CREATE TEMP TABLE IF NOT EXISTS cash_tmp_out (idchk integer, stut integer) ON COMMIT DROP;
+    DELETE FROM cash_tmp_out;
+    INSERT INTO cash_tmp_out
+    SELECT o.idchk, o.stut FROM cash_chk_edit_orig o
+     WHERE o.numfact = v_no AND o.typechk = p_type
+       AND NOT EXISTS (SELECT 1 FROM naghd n WHERE trim(n.numfact) = v_no AND n.idchk = o.idchk AND n.id > coalesce(o.maxid, 0))
+       AND NOT EXISTS (SELECT 1 FROM temp_chkrec_edit w WHERE p_type = 1 AND w.idchk_chkfn = o.idchk)
+       AND NOT EXISTS (SELECT 1 FROM temp_chkpay_edit w WHERE p_type = 2 AND w.idchk_chkfn = o.idchk);
+    DELETE FROM naghd n WHERE trim(n.numfact) = v_no AND n.idchk IN (SELECT t.idchk FROM cash_tmp_out t);
     IF p_type = 1 THEN
       UPDATE chk c SET stut = 1, idfax = 0, idkarpardaz = 0, idcstt = 0, exitdate = NULL, fn_stut = 0
-       WHERE coalesce(c.typechk, 1) = 1
-         AND c.id IN (SELECT n.idchk FROM naghd n WHERE trim(n.numfact) = v_no)
-         AND c.id NOT IN (SELECT w.idchk_chkfn FROM temp_chkrec_edit w);
-      DELETE FROM naghd n WHERE trim(n.numfact) = v_no AND coalesce(n.idchk, 0) <> 0
-         AND n.idchk NOT IN (SELECT w.idchk_chkfn FROM temp_chkrec_edit w);
+       WHERE c.id IN (SELECT t.idchk FROM cash_tmp_out t);
+      DELETE FROM chkdar_last l WHERE l.idchk IN (SELECT t.idchk FROM cash_tmp_out t) AND l.numfact::text = v_no;
     ELSE
-      DELETE FROM naghd n WHERE trim(n.numfact) = v_no AND coalesce(n.idchk, 0) <> 0
-         AND n.idchk NOT IN (SELECT w.idchk_chkfn FROM temp_chkpay_edit w);
+      UPDATE chk c SET stut = CASE t.stut WHEN 2 THEN 4 ELSE 2 END, exitdate = NULL, fn_stut = 0
+        FROM cash_tmp_out t WHERE c.id = t.idchk;
+      DELETE FROM chkpar_last l WHERE l.idchk IN (SELECT t.idchk FROM cash_tmp_out t) AND l.numfact::text = v_no;
     END IF;
+    DELETE FROM cash_chk_edit_orig o WHERE o.numfact = v_no AND o.typechk = p_type;
     UPDATE sanad s SET sumsanad = (SELECT coalesce(sum(n.bed), 0) FROM naghd n WHERE trim(n.numfact) = v_no)
      WHERE s.idsanad::text = v_no;
   END IF;
 END $$;
 
 -- frm_chkdaryafti (load, edit): the received-cheque edit list (see cash_chk_edit).
+-- (st 2 also gives c, how many of the voucher's cheques are locked, as its third result)
+DROP FUNCTION IF EXISTS chk_daryaftani_edit_sp(integer, varchar, bigint, integer, integer, integer, integer);
 CREATE OR REPLACE FUNCTION chk_daryaftani_edit_sp(st integer, numfact varchar DEFAULT '', idsanad bigint DEFAULT 0,
     idchk integer DEFAULT 0, idtempchk integer DEFAULT 0, idmahale_chk integer DEFAULT 0,
-    OUT c1 refcursor, OUT c2 refcursor, INOUT err integer DEFAULT 0)
+    OUT c1 refcursor, OUT c2 refcursor, OUT c3 refcursor, INOUT err integer DEFAULT 0)
 LANGUAGE plpgsql AS $$
 BEGIN
   SELECT x.c1, x.c2, x.err INTO c1, c2, err FROM cash_chk_edit(1, st, numfact, idsanad, idchk, idtempchk) x;
+  IF st = 2 THEN
+    OPEN c3 FOR SELECT count(DISTINCT c.id)::integer AS c FROM naghd n JOIN chk c ON c.id = n.idchk
+                 WHERE trim(n.numfact) = trim(coalesce(nullif(chk_daryaftani_edit_sp.numfact, ''), chk_daryaftani_edit_sp.idsanad::text))
+                   AND coalesce(c.lock, 0) <> 0;
+  END IF;
 END $$;
 
 -- frmchk_pardakhti_fn (edit): the paid-cheque edit list (see cash_chk_edit).
@@ -1963,7 +1998,7 @@ CREATE OR REPLACE FUNCTION chk_daryaftani_naghd_edit_sp(c_sharh varchar, c_stut 
     type_pass integer DEFAULT 0, OUT error integer)
 LANGUAGE plpgsql AS $$
 BEGIN
-  DELETE FROM naghd n WHERE trim(n.numfact) = trim(c_numfact) AND n.idchk = coalesce(nullif(idchk, 0), c_idchk);
+  DELETE FROM naghd n WHERE trim(n.numfact) = trim(c_numfact) AND n.idchk = coalesce(nullif(chk_daryaftani_naghd_edit_sp.idchk, 0), c_idchk);
   SELECT x.error INTO error FROM chk_daryaftani_naghd_sp(c_sharh, c_stut, c_idcstt, c_idfax, idkarpardaz, exitdate,
       idchk, c_dat, c_numfact, c_bas1, c_bas2, c_bed1, c_bed2, c_stut1, c_stut2, c_sharh1, c_sharh2, c_sstut, c_yad,
       c_idcast, c_idcuruser, c_idcurusernam, c_lastrec, c_idchk, c_idkol1, c_idkol2, c_idmoin1, c_idmoin2,
@@ -1983,12 +2018,15 @@ BEGIN
   err := 0;
 END $$;
 
--- frmchk_pardakhti_fn_edit: the header of the paid-cheque voucher @idsanad after editing.
+-- frmchk_pardakhti_fn_edit: the header of the paid-cheque voucher @idsanad after editing; its earlier
+-- cheque articles go (the cheques kept are posted again after it).
 CREATE OR REPLACE FUNCTION update_sanad_chkpar(idsanad numeric, sharh varchar DEFAULT NULL, bas numeric DEFAULT 0,
     bed numeric DEFAULT 0, dat timestamp DEFAULT NULL, stut integer DEFAULT 0, locktype integer DEFAULT 0,
     mchk integer DEFAULT 0, fchk integer DEFAULT 0, vchk integer DEFAULT 0, OUT err integer)
 LANGUAGE plpgsql AS $$
 BEGIN
+  -- the cheques still on the voucher are posted again one by one after this: the earlier articles go
+  DELETE FROM naghd n WHERE trim(n.numfact) = update_sanad_chkpar.idsanad::bigint::text AND coalesce(n.idchk, 0) <> 0;
   SELECT x.err INTO err FROM update_sanad_chkdar(idsanad, sharh, bas, bed, dat, stut, locktype, mchk, fchk, vchk) x;
 END $$;
 
@@ -2436,3 +2474,59 @@ CREATE OR REPLACE VIEW totchkbargashti_v AS
   FROM chk c LEFT JOIN tafseal t ON t.id = c.idcast
   LEFT JOIN maser m ON m.id = t.maser_id LEFT JOIN area a ON a.id = t.area_id
   WHERE coalesce(c.typechk, 1) = 1 AND c.stut = 4;
+
+------------------------------------------------------------------------------------------------
+-- Re-posting paid-cheque operations (frmchk_pardakhti_fn_edit) and other single-article posts
+------------------------------------------------------------------------------------------------
+
+-- run_sp.run_sp_add_to_naghd (frmchk_pardakhti_fn_edit and the forms posting one article at a
+-- time): one article of voucher @numfact; its header is made when the voucher has none, else
+-- its total follows the articles.
+CREATE OR REPLACE FUNCTION add_to_naghd(numfact varchar, bas numeric DEFAULT 0, bed numeric DEFAULT 0,
+    dat timestamp DEFAULT NULL, stut integer DEFAULT 0, sharh varchar DEFAULT NULL, sstut integer DEFAULT 0,
+    yad text DEFAULT NULL, idcast integer DEFAULT 0, idcuruser integer DEFAULT 0, curusernam varchar DEFAULT NULL,
+    lastrec integer DEFAULT 0, idchk integer DEFAULT 0, idkol integer DEFAULT 0, idmoin integer DEFAULT 0,
+    idtafseal integer DEFAULT 0, takh numeric DEFAULT 0, mand numeric DEFAULT 0, tsh varchar DEFAULT NULL,
+    idsanad bigint DEFAULT 0, idsaz integer DEFAULT 0, idbank integer DEFAULT 0, salbon integer DEFAULT 0,
+    sarmaya boolean DEFAULT false, pay boolean DEFAULT false, idpc integer DEFAULT 0, radifid integer DEFAULT 0,
+    firstrec integer DEFAULT 0, idvisitor integer DEFAULT 0) RETURNS void
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE v_no bigint := nullif(trim(numfact), '')::bigint; v_dat timestamp := coalesce(dat, localtimestamp); v_id integer;
+BEGIN
+  IF v_no IS NULL THEN RETURN; END IF;
+  IF NOT EXISTS (SELECT 1 FROM sanad s WHERE s.idsanad = v_no) THEN
+    PERFORM cash_sanad_put(v_no, v_dat, sharh, stut, 0);
+  END IF;
+  -- @mand / @tsh: the account's running balance after the article and its side (بدهكار / بستانكار)
+  v_id := cash_naghd_add(v_no, v_dat, bed, bas, sharh, idkol, nullif(idmoin, 0), nullif(idtafseal, 0), stut, sstut,
+      idcast, idchk, idbank, nullif(trim(yad), ''), idcuruser, curusernam, idpc, round(coalesce(takh, 0))::integer,
+      coalesce(tsh, ''), v_no, NULL, mand);
+  UPDATE naghd n SET lastrec = coalesce(lastrec, 0), firstrec = coalesce(firstrec, 0), idvisitor = coalesce(idvisitor, 0),
+         idsaz = coalesce(idsaz, 0), salbon = coalesce(salbon, 0), sarmaya = coalesce(sarmaya, false),
+         pay = coalesce(pay, false), radifid = coalesce(nullif(radifid, 0), n.radifid)
+   WHERE n.id = v_id;
+  UPDATE sanad s SET sumsanad = (SELECT coalesce(sum(x.bed), 0) FROM naghd x WHERE x.numfact = left(v_no::text, 10))
+   WHERE s.idsanad = v_no;
+END $$;
+
+-- run_sp.lt2 (frmchk_pardakhti_fn_edit, last): the kept balance of party @idcast (lasttot) set to
+-- @mand on side @tsh as of @dat; @error 0 when done.
+CREATE OR REPLACE FUNCTION lt2_sp(idcast integer, mand numeric DEFAULT 0, tsh varchar DEFAULT NULL,
+    dat timestamp DEFAULT NULL, OUT error integer)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  UPDATE lasttot l SET mand = lt2_sp.mand, tsh = lt2_sp.tsh, dat = coalesce(lt2_sp.dat, localtimestamp)
+   WHERE l.idcast = lt2_sp.idcast;
+  IF NOT FOUND THEN
+    INSERT INTO lasttot (idcast, mand, tsh, dat, mab) VALUES (idcast, mand, tsh, coalesce(dat, localtimestamp), 0);
+  END IF;
+  error := 0;
+END $$;
+
+-- main.chksereal (payandresive, frmTranshesab, haz, tfbts, tfbtb, when cheque serials are checked):
+-- c = how many cheque books of bank @id hold leaf @a.
+CREATE OR REPLACE FUNCTION chksereal_sp(id integer, a bigint) RETURNS TABLE(c integer) LANGUAGE sql STABLE AS $$
+  SELECT count(*)::integer FROM chkbook b WHERE b.idbank = chksereal_sp.id AND chksereal_sp.a BETWEEN b.serial1 AND b.serial2
+$$;

@@ -5,7 +5,7 @@ SET client_min_messages = warning;
 SET check_function_bodies = off;
 
 -- ---------------------------------------------------------------------------------------------
--- Scalar helpers the reports' inline SQL names (dbo.pdate, dbo.mandfactor ...)
+-- Scalar functions the reports' inline SQL names (dbo.pdate, dbo.mandfactor ...)
 -- ---------------------------------------------------------------------------------------------
 
 -- inline SQL of many forms (dbo.pdate(dat)): a date as its Shamsi text yyyy/mm/dd
@@ -1109,7 +1109,7 @@ BEGIN
 END $$;
 
 -- ---------------------------------------------------------------------------------------------
--- Text search and the special reports' helpers
+-- Text search and the summary of sales
 -- ---------------------------------------------------------------------------------------------
 
 -- MainFprc_sharh_search: the invoice lines whose note (yad) holds userstr (a LIKE pattern)
@@ -1252,29 +1252,37 @@ CREATE OR REPLACE VIEW sudekala AS
   LEFT JOIN kalagroup g ON g.id = p.groupid LEFT JOIN tafseal v ON v.id = m.tp
   WHERE m.idtot IS NOT NULL;
 
--- ReportTotSales ("... FROM report_sum_kh_fr_v2 WHERE ..."): the invoice lines with their
--- purchase (fkh), sale (ffr), sale return (fmfr), purchase return (fmkh) amounts and the
--- visitor's share of sales (vsfr) and of sale returns (vsfmfr)
-CREATE OR REPLACE VIEW report_sum_kh_fr_v2 AS
-  SELECT m.id, m.idtot, m.dat, t.nam AS tarafhesab, coalesce(p.nam, m.nam) AS kala, g.nam AS kalagroup, v.nam AS visitor,
-         CASE WHEN m.stut = 2 AND coalesce(m.ag, 0) = 0 THEN x.net ELSE 0 END AS fkh,
-         CASE WHEN m.stut = 1 AND coalesce(m.ag, 0) = 0 THEN x.net ELSE 0 END AS ffr,
-         CASE WHEN m.stut = 2 AND m.ag = 1 THEN x.net ELSE 0 END AS fmfr,
-         CASE WHEN m.stut = 1 AND m.ag = 1 THEN x.net ELSE 0 END AS fmkh,
-         CASE WHEN m.stut = 1 AND coalesce(m.ag, 0) = 0 THEN x.net * coalesce(m.per_visitor, 0) / 100 ELSE 0 END AS vsfr,
-         CASE WHEN m.stut = 2 AND m.ag = 1 THEN x.net * coalesce(m.per_visitor, 0) / 100 ELSE 0 END AS vsfmfr
+-- ReportTotSales, ReportTotPursant ("... FROM report_sum_kh_fr_v2 WHERE ..."): the invoice
+-- lines with their purchase (fkh), sale (ffr), sale return (fmfr), purchase return (fmkh)
+-- amounts and the visitor's share of sales (vsfr) and of sale returns (vsfmfr), before
+-- discounts; report_sum_kh_fr_v2_takh the same after the lines' discounts
+CREATE OR REPLACE FUNCTION rpt_sum_kh_fr(p_after_takh boolean)
+RETURNS TABLE(id integer, idtot integer, dat timestamp, tarafhesab varchar, kala varchar, kalagroup varchar, visitor varchar,
+              producer varchar, fkh numeric, ffr numeric, fmfr numeric, fmkh numeric, vsfr numeric, vsfmfr numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT m.id, m.idtot, m.dat, t.nam::varchar, coalesce(p.nam, m.nam)::varchar, g.nam::varchar, v.nam::varchar, NULL::varchar,
+         CASE WHEN m.stut = 2 AND coalesce(m.ag, 0) = 0 THEN x.net ELSE 0 END,
+         CASE WHEN m.stut = 1 AND coalesce(m.ag, 0) = 0 THEN x.net ELSE 0 END,
+         CASE WHEN m.stut = 2 AND m.ag = 1 THEN x.net ELSE 0 END,
+         CASE WHEN m.stut = 1 AND m.ag = 1 THEN x.net ELSE 0 END,
+         (CASE WHEN m.stut = 1 AND coalesce(m.ag, 0) = 0 THEN x.net * coalesce(m.per_visitor, 0) / 100 ELSE 0 END)::numeric(19,4),
+         (CASE WHEN m.stut = 2 AND m.ag = 1 THEN x.net * coalesce(m.per_visitor, 0) / 100 ELSE 0 END)::numeric(19,4)
   FROM mainfprc m
-  CROSS JOIN LATERAL (SELECT (coalesce(m.numb, 0) * coalesce(m.price, 0) * (1 - coalesce(m.ptk, 0) / 100) - coalesce(m.takh2, 0))::numeric(19,4) AS net) x
+  CROSS JOIN LATERAL (SELECT (coalesce(m.numb, 0) * coalesce(m.price, 0)
+                              * CASE WHEN p_after_takh THEN 1 - coalesce(m.ptk, 0) / 100 ELSE 1 END
+                              - CASE WHEN p_after_takh THEN coalesce(m.takh2, 0) ELSE 0 END)::numeric(19,4) AS net) x
   LEFT JOIN tafseal t ON t.id = m.idcast LEFT JOIN prc p ON p.id = m.cod
   LEFT JOIN kalagroup g ON g.id = p.groupid LEFT JOIN tafseal v ON v.id = m.tp
-  WHERE m.idtot IS NOT NULL AND coalesce(m.anbarg, 0) = 0;
+  WHERE m.idtot IS NOT NULL AND coalesce(m.anbarg, 0) = 0 $$;
+CREATE OR REPLACE VIEW report_sum_kh_fr_v2 AS SELECT * FROM rpt_sum_kh_fr(false);
+CREATE OR REPLACE VIEW report_sum_kh_fr_v2_takh AS SELECT * FROM rpt_sum_kh_fr(true);
 
 -- the kinds and orders the forms list (names and ORDER BY texts, so text columns)
 DO $$
 DECLARE t text;
 BEGIN
   FOREACH t IN ARRAY ARRAY['reporttotsudsort','reporttotsalessort','reporttotvisitorsort','reporttotlevelsort',
-                           'reporttotpursantsort','reportchksort','reportchktzsort','reporttotchksort','reporttolidlistsort'] LOOP
+                           'reporttotpursantsort'] LOOP
     IF EXISTS (SELECT 1 FROM information_schema.columns WHERE table_name = t AND column_name = 'sortnam' AND data_type = 'integer') THEN
       EXECUTE format('ALTER TABLE %I ALTER COLUMN sortnam TYPE varchar(500), ALTER COLUMN sorttext TYPE varchar(500)', t);
     END IF;
@@ -1294,6 +1302,14 @@ INSERT INTO reporttotsalestype (id, reportnam, filtertext)
   SELECT v.id, v.n, '' FROM (VALUES (1, 'کلی'), (2, 'به تفکیک طرف حساب'), (3, 'به تفکیک تاریخ'), (4, 'به تفکیک گروه کالا'),
                                     (5, 'به تفکیک کالا'), (6, 'به تفکیک ویزیتور')) v(id, n)
   WHERE NOT EXISTS (SELECT 1 FROM reporttotsalestype r WHERE r.id = v.id);
+INSERT INTO reporttotpursanttype (id, reportnam, filtertext)
+  SELECT v.id, v.n, '' FROM (VALUES (1, 'کلی'), (2, 'پورسانت به تفکیک طرف حساب'), (3, 'پورسانت به تفکیک تاریخ'),
+                                    (4, 'پورسانت به تفکیک گروه کالا'), (5, 'پورسانت به تفکیک کالا'), (6, 'پورسانت به تفکیک ویزیتور'),
+                                    (36, 'پورسانت به تفکیک تاریخ و ویزیتور'), (26, 'پورسانت به تفکیک طرف حساب و ویزیتور')) v(id, n)
+  WHERE NOT EXISTS (SELECT 1 FROM reporttotpursanttype r WHERE r.id = v.id);
+INSERT INTO reporttotpursantsort (id, sortnam, sorttext)
+  SELECT v.id, v.n, v.t FROM (VALUES (1, 'نام', 'nam'), (2, 'بیشترین پورسانت', 'sumkhales desc')) v(id, n, t)
+  WHERE NOT EXISTS (SELECT 1 FROM reporttotpursantsort r WHERE r.id = v.id);
 INSERT INTO reporttotsalessort (id, sortnam, sorttext)
   SELECT v.id, v.n, v.t FROM (VALUES (1, 'نام', 'nam'), (2, 'بیشترین فروش', 'SumSales desc'), (3, 'بیشترین خرید', 'SumKharid desc')) v(id, n, t)
   WHERE NOT EXISTS (SELECT 1 FROM reporttotsalessort r WHERE r.id = v.id);
@@ -1732,3 +1748,347 @@ LANGUAGE sql STABLE AS $$
          (CASE WHEN sum(l.bed - l.bas) <= 0 THEN 'بستانکار' ELSE 'بدهکار' END)::varchar
   FROM rpt_level_lines(d1, d2, lvl) l JOIN kol k ON k.id = l.idkol JOIN tblkoltype g ON g.koltypeid = k.koltypeid
   GROUP BY g.koltypeid, g.sharh, l.levelid, l.levelnam ORDER BY g.koltypeid, l.levelid $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Counter closing (close_s, frmclose_sandogh, frmclose_sandogh_report, frm_current_fish,
+-- tot_sandoghclose). A counter's open receipts ("fish") are the idcasttmp rows of its computer
+-- (idpc; tnff2 the receipt's invoice number, sumf its total, paynaghd / paybank / paybon what
+-- was paid in cash / by card / by voucher, takh* its discounts); closing a counter records a
+-- close_sandogh_v row and moves the receipts to idcasttmp_close under it.
+-- ---------------------------------------------------------------------------------------------
+ALTER TABLE close_sandogh_v ADD COLUMN IF NOT EXISTS dat1 timestamp(0), ADD COLUMN IF NOT EXISTS dat timestamp(0),
+  ADD COLUMN IF NOT EXISTS "time" varchar(8), ADD COLUMN IF NOT EXISTS iduser integer, ADD COLUMN IF NOT EXISTS usernam varchar(500),
+  ADD COLUMN IF NOT EXISTS idpc integer, ADD COLUMN IF NOT EXISTS pcs varchar(500), ADD COLUMN IF NOT EXISTS idsandogh integer,
+  ADD COLUMN IF NOT EXISTS sandogh varchar(500), ADD COLUMN IF NOT EXISTS countf integer, ADD COLUMN IF NOT EXISTS sumf numeric(19,4),
+  ADD COLUMN IF NOT EXISTS paynaghd numeric(19,4), ADD COLUMN IF NOT EXISTS paybank numeric(19,4),
+  ADD COLUMN IF NOT EXISTS paybon numeric(19,4), ADD COLUMN IF NOT EXISTS takh numeric(19,4), ADD COLUMN IF NOT EXISTS mand numeric(19,4);
+ALTER TABLE idcasttmp_close ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY,
+  ADD COLUMN IF NOT EXISTS id_close_sandogh integer, ADD COLUMN IF NOT EXISTS ashtrak integer, ADD COLUMN IF NOT EXISTS idpc integer,
+  ADD COLUMN IF NOT EXISTS tnff2 integer, ADD COLUMN IF NOT EXISTS usernam varchar(500), ADD COLUMN IF NOT EXISTS sumf numeric(19,4),
+  ADD COLUMN IF NOT EXISTS paynaghd numeric(19,4), ADD COLUMN IF NOT EXISTS paybank numeric(19,4),
+  ADD COLUMN IF NOT EXISTS paybon numeric(19,4), ADD COLUMN IF NOT EXISTS takh numeric(19,4),
+  ADD COLUMN IF NOT EXISTS takh_kala numeric(19,4), ADD COLUMN IF NOT EXISTS takh_factor numeric(19,4),
+  ADD COLUMN IF NOT EXISTS dat timestamp(0);
+
+-- the receipts open at counter idpc (0 every counter), with what is left to pay
+CREATE OR REPLACE FUNCTION rpt_open_fish(p_idpc integer)
+RETURNS TABLE(id integer, ashtrak integer, idcast integer, nam varchar, idpc integer, tnff2 integer, usernam varchar,
+              sumf numeric, paynaghd numeric, paybank numeric, paybon numeric, takh numeric, mand numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT i.id, i.ashtrak, i.idcast, t.nam::varchar, i.idpc, i.tnff2, i.usernam::varchar, coalesce(i.sumf, 0),
+         coalesce(i.paynaghd, 0)::numeric, coalesce(i.paybank, 0)::numeric, coalesce(i.paybon, 0)::numeric,
+         (coalesce(i.takh, 0) + coalesce(i.takh_kala, 0) + coalesce(i.takh_factor, 0))::numeric,
+         coalesce(i.sumf, 0) - coalesce(i.paynaghd, 0) - coalesce(i.paybank, 0) - coalesce(i.paybon, 0)
+           - coalesce(i.takh, 0) - coalesce(i.takh_kala, 0) - coalesce(i.takh_factor, 0)
+  FROM idcasttmp i LEFT JOIN tafseal t ON t.id = i.idcast
+  WHERE coalesce(p_idpc, 0) = 0 OR i.idpc = p_idpc ORDER BY i.id $$;
+
+-- close_s: st 1 the cash boxes, then every open receipt; st 4 the computers; st 5 the open
+-- receipts of computer idpc; st 2 the goods and the payments of receipt idtot
+CREATE OR REPLACE FUNCTION close_pc(st integer, idpc integer DEFAULT 0, idtot integer DEFAULT 0,
+  OUT r1 refcursor, OUT r2 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF st = 1 THEN
+    OPEN r1 FOR SELECT t.id, t.nam FROM tafseal t
+      WHERE coalesce(t.stut, 0) <> 1 AND t.idmoin IN (SELECT o.id FROM obdato o WHERE o.st_obdato = 1) ORDER BY t.nam;
+    OPEN r2 FOR SELECT * FROM rpt_open_fish(0);
+  ELSIF st = 4 THEN
+    OPEN r1 FOR SELECT p.id, coalesce(p.pc_nam, p.id::varchar)::varchar AS pc_nam FROM pcs p ORDER BY p.id;
+  ELSIF st = 5 THEN
+    OPEN r1 FOR SELECT * FROM rpt_open_fish(close_pc.idpc);
+  ELSE
+    OPEN r1 FOR SELECT m.id, m.cod, coalesce(p.nam, m.nam) AS nam, m.numb, m.price, coalesce(m.ptk, 0) AS ptk,
+                       (coalesce(m.numb, 0) * coalesce(m.price, 0))::numeric(19,4) AS mab
+      FROM mainfprc m LEFT JOIN prc p ON p.id = m.cod WHERE m.idtot = close_pc.idtot
+      UNION ALL
+      SELECT t.id, t.cod, coalesce(p.nam, '')::varchar, t.numb, t.price, coalesce(t.ptk, 0), (coalesce(t.numb, 0) * coalesce(t.price, 0))::numeric(19,4)
+      FROM prctmp t LEFT JOIN prc p ON p.id = t.cod WHERE t.numfacto = close_pc.idtot
+        AND NOT EXISTS (SELECT 1 FROM mainfprc m WHERE m.idtot = close_pc.idtot)
+      ORDER BY 1;
+    OPEN r2 FOR SELECT n.id, n.stut, n.sharh, coalesce(n.bed, 0) AS bed, coalesce(n.bas, 0) AS bas, pdate(n.dat) AS dat
+      FROM naghd n WHERE n.idsanad = close_pc.idtot AND n.stut IN (1, 3, 115) ORDER BY n.id;
+  END IF;
+END $$;
+
+-- run_sp.close_sp (close_s): closes the counter of computer idpc on day dat into cash box
+-- idsandogh: records the closing and moves the computer's open receipts under it; @error 2
+-- when the computer has no open receipt
+CREATE OR REPLACE FUNCTION ctrl_f6(dat timestamp, idsandogh integer, idpc integer, OUT error integer, OUT err_fishno integer)
+LANGUAGE plpgsql AS $$
+DECLARE cid integer;
+BEGIN
+  err_fishno := 0;
+  IF NOT EXISTS (SELECT 1 FROM idcasttmp i WHERE i.idpc = ctrl_f6.idpc) THEN
+    error := 2; RETURN;
+  END IF;
+  INSERT INTO close_sandogh_v (dat1, dat, "time", iduser, usernam, idpc, pcs, idsandogh, sandogh, countf, sumf, paynaghd,
+                               paybank, paybon, takh, mand)
+  SELECT date_trunc('day', ctrl_f6.dat), LOCALTIMESTAMP(0), to_char(LOCALTIMESTAMP, 'HH24:MI:SS'), u.id, u.nam, ctrl_f6.idpc,
+         (SELECT coalesce(p.pc_nam, p.id::varchar) FROM pcs p WHERE p.id = ctrl_f6.idpc),
+         ctrl_f6.idsandogh, (SELECT t.nam FROM tafseal t WHERE t.id = ctrl_f6.idsandogh),
+         count(*), sum(f.sumf), sum(f.paynaghd), sum(f.paybank), sum(f.paybon), sum(f.takh), sum(f.mand)
+  FROM rpt_open_fish(ctrl_f6.idpc) f
+  LEFT JOIN LATERAL (SELECT x.id, x.nam FROM users x WHERE x.id = (SELECT c.curuserid FROM curuserid_sp() c LIMIT 1)) u ON true
+  GROUP BY u.id, u.nam
+  RETURNING id INTO cid;
+  INSERT INTO idcasttmp_close (idcast, id_close_sandogh, ashtrak, idpc, tnff2, usernam, sumf, paynaghd, paybank, paybon, takh,
+                               takh_kala, takh_factor, dat)
+  SELECT i.idcast, cid, i.ashtrak, i.idpc, i.tnff2, i.usernam, i.sumf, i.paynaghd, i.paybank, i.paybon, i.takh, i.takh_kala,
+         i.takh_factor, ctrl_f6.dat
+  FROM idcasttmp i WHERE i.idpc = ctrl_f6.idpc ORDER BY i.id;
+  DELETE FROM idcasttmp i WHERE i.idpc = ctrl_f6.idpc;
+  error := 0;
+END $$;
+
+-- frmclose_sandogh: st 1 the users and the computers; st 2 every closing
+CREATE OR REPLACE FUNCTION close_sandogh_sp(st integer, OUT r1 refcursor, OUT r2 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF st = 1 THEN
+    OPEN r1 FOR SELECT u.id, u.nam FROM users u WHERE coalesce(u.stut, 0) = 0 ORDER BY u.nam;
+    OPEN r2 FOR SELECT p.id, coalesce(p.pc_nam, p.id::varchar)::varchar AS nam FROM pcs p ORDER BY p.id;
+  ELSE
+    OPEN r1 FOR SELECT * FROM close_sandogh_v ORDER BY dat DESC, id DESC;
+  END IF;
+END $$;
+
+-- frmclose_sandogh_report: st 1 the closings of d1..d2; st 2 the receipts of closing
+-- idclose_sandogh; st 3 the goods of receipt tnff2 of party idcast in it
+CREATE OR REPLACE FUNCTION close_sandogh_rep_sp(st integer, d1 timestamp DEFAULT NULL, d2 timestamp DEFAULT NULL,
+  idclose_sandogh integer DEFAULT 0, tnff2 integer DEFAULT 0, idcast integer DEFAULT 0, OUT r1 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF st = 1 THEN
+    OPEN r1 FOR SELECT c.* FROM close_sandogh_v c
+      WHERE (d1 IS NULL OR c.dat1::date >= d1::date) AND (d2 IS NULL OR c.dat1::date <= d2::date) ORDER BY c.dat, c.id;
+  ELSIF st = 2 THEN
+    OPEN r1 FOR SELECT i.id, i.idcast, t.nam, i.tnff2, i.id_close_sandogh, coalesce(i.ashtrak, 0) AS ashtrak, i.idpc, i.usernam,
+                       i.sumf, i.paynaghd, i.paybank, i.paybon, i.takh
+      FROM idcasttmp_close i LEFT JOIN tafseal t ON t.id = i.idcast
+      WHERE i.id_close_sandogh = close_sandogh_rep_sp.idclose_sandogh ORDER BY i.id;
+  ELSE
+    OPEN r1 FOR SELECT m.id, m.cod, coalesce(p.nam, m.nam) AS nam, m.numb, m.price, coalesce(m.ptk, 0) AS ptk,
+                       (coalesce(m.numb, 0) * coalesce(m.price, 0))::numeric(19,4) AS mab
+      FROM mainfprc m LEFT JOIN prc p ON p.id = m.cod
+      WHERE m.idtot = close_sandogh_rep_sp.tnff2 AND (coalesce(close_sandogh_rep_sp.idcast, 0) = 0 OR m.idcast = close_sandogh_rep_sp.idcast)
+      ORDER BY m.id;
+  END IF;
+END $$;
+
+-- frm_current_fish: st 3 the computers (id, nam) and the users (id, usernam) for its filters;
+-- st 2 the goods of open receipt id
+CREATE OR REPLACE FUNCTION cur_fish_sp(st integer, id integer DEFAULT 0, OUT r1 refcursor, OUT r2 refcursor)
+LANGUAGE plpgsql AS $$
+DECLARE nf integer;
+BEGIN
+  IF st = 3 THEN
+    OPEN r1 FOR SELECT p.id, coalesce(p.pc_nam, p.id::varchar)::varchar AS nam FROM pcs p ORDER BY p.id;
+    OPEN r2 FOR SELECT u.id, u.nam AS usernam FROM users u WHERE coalesce(u.stut, 0) = 0 ORDER BY u.nam;
+    RETURN;
+  END IF;
+  SELECT i.tnff2 INTO nf FROM idcasttmp i WHERE i.id = cur_fish_sp.id;
+  OPEN r1 FOR SELECT t.id, t.cod, coalesce(p.nam, '')::varchar AS nam, t.numb, t.price, coalesce(t.ptk, 0) AS ptk,
+                     (coalesce(t.numb, 0) * coalesce(t.price, 0))::numeric(19,4) AS mab
+    FROM prctmp t LEFT JOIN prc p ON p.id = t.cod WHERE t.numfacto = nf
+    UNION ALL
+    SELECT m.id, m.cod, coalesce(p.nam, m.nam)::varchar, m.numb, m.price, coalesce(m.ptk, 0), (coalesce(m.numb, 0) * coalesce(m.price, 0))::numeric(19,4)
+    FROM mainfprc m LEFT JOIN prc p ON p.id = m.cod WHERE m.idtot = nf
+    ORDER BY 1;
+END $$;
+
+-- tot_sandoghclose: the closings of day dat summed by computer (st 1), user (st 2) or both (st 3)
+CREATE OR REPLACE FUNCTION tot_sandoghclose_sp(st integer, dat timestamp)
+RETURNS TABLE(pcs varchar, usernam varchar, countf bigint, sumf numeric, paynaghd numeric, paybank numeric, paybon numeric,
+              takh numeric, mand numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN st IN (1, 3) THEN c.pcs END::varchar, CASE WHEN st IN (2, 3) THEN c.usernam END::varchar, sum(c.countf)::bigint,
+         sum(c.sumf), sum(c.paynaghd), sum(c.paybank), sum(c.paybon), sum(c.takh), sum(c.mand)
+  FROM close_sandogh_v c WHERE c.dat1::date = tot_sandoghclose_sp.dat::date
+  GROUP BY 1, 2 ORDER BY 1, 2 $$;
+
+-- ReportTotSales2: st 3 the persons (id, nam); st 2 the goods person idc bought in d1..d2, net of
+-- returns (mainid the good)
+CREATE OR REPLACE FUNCTION report_tot_sales(st integer, idc integer DEFAULT 0, d1 timestamp DEFAULT NULL, d2 timestamp DEFAULT NULL,
+  OUT r1 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF st = 3 THEN
+    OPEN r1 FOR SELECT t.id, t.nam FROM tafseal t WHERE t.is_cast = 1 AND coalesce(t.stut, 0) <> 1 ORDER BY t.nam;
+  ELSE
+    OPEN r1 FOR SELECT x.cod AS mainid, coalesce(min(p.nam), min(x.nam))::varchar AS nam,
+                       sum(CASE WHEN x.ag = 1 THEN -x.numb ELSE x.numb END) AS numb,
+                       sum(CASE WHEN x.ag = 1 THEN -(x.mab - x.takh) ELSE x.mab - x.takh END) AS mab,
+                       count(DISTINCT x.idtot) AS countf
+      FROM rpt_fprc(d1, d2) x LEFT JOIN prc p ON p.id = x.cod
+      WHERE x.idcast = idc AND x.anbarg = 0 AND ((x.stut = 1 AND x.ag = 0) OR (x.stut = 2 AND x.ag = 1))
+      GROUP BY x.cod ORDER BY 2;
+  END IF;
+END $$;
+
+-- ReportTotSales3: each good's purchases beside its sales in dat1..dat2 (quantity and amount)
+CREATE OR REPLACE FUNCTION report_pricf_sp(dat1 timestamp, dat2 timestamp)
+RETURNS TABLE(mainid integer, nam varchar, numb_kharid numeric, kharid numeric, numb_forosh numeric, forosh numeric, tafavot numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT x.cod, coalesce(min(p.nam), min(x.nam))::varchar,
+         coalesce(sum(x.numb) FILTER (WHERE x.stut = 2 AND x.ag = 0), 0), coalesce(sum(x.mab - x.takh) FILTER (WHERE x.stut = 2 AND x.ag = 0), 0),
+         coalesce(sum(x.numb) FILTER (WHERE x.stut = 1 AND x.ag = 0), 0), coalesce(sum(x.mab - x.takh) FILTER (WHERE x.stut = 1 AND x.ag = 0), 0),
+         coalesce(sum(x.mab - x.takh) FILTER (WHERE x.stut = 1 AND x.ag = 0), 0) - coalesce(sum(x.mab - x.takh) FILTER (WHERE x.stut = 2 AND x.ag = 0), 0)
+  FROM rpt_fprc(dat1, dat2) x LEFT JOIN prc p ON p.id = x.cod
+  WHERE x.anbarg = 0 AND x.cod IS NOT NULL GROUP BY x.cod ORDER BY 2 $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Special reports (report): the list of the reports it offers and the lists of its filters
+-- ---------------------------------------------------------------------------------------------
+-- the reports «گزارشهای خاص» offers (id: the case of report's switch that runs it), by group
+CREATE TABLE IF NOT EXISTS report_list ();
+ALTER TABLE report_list ADD COLUMN IF NOT EXISTS id integer PRIMARY KEY, ADD COLUMN IF NOT EXISTS sharh varchar(500),
+                        ADD COLUMN IF NOT EXISTS idgroup integer;
+CREATE TABLE IF NOT EXISTS report_list_group ();
+ALTER TABLE report_list_group ADD COLUMN IF NOT EXISTS cod integer PRIMARY KEY, ADD COLUMN IF NOT EXISTS sharh varchar(500);
+
+-- report: st 1 every report, st 2 the reports of group idgroup (id, sharh); st 3 the groups
+-- (cod, sharh); st 4 the persons; st 5 the banks; st 6 the goods (mainid, nam)
+CREATE OR REPLACE FUNCTION sp1(st integer, idgroup integer DEFAULT 0)
+RETURNS TABLE(id integer, sharh varchar, cod integer, nam varchar, mainid integer)
+LANGUAGE sql STABLE AS $$
+  SELECT r.id, r.sharh, NULL::integer, NULL::varchar, NULL::integer FROM report_list r WHERE st = 1 OR (st = 2 AND r.idgroup = sp1.idgroup)
+    AND st IN (1, 2)
+  UNION ALL SELECT NULL, g.sharh, g.cod, NULL, NULL FROM report_list_group g WHERE st = 3
+  UNION ALL SELECT t.id, NULL, NULL, t.nam, NULL FROM tafseal t WHERE st = 4 AND t.is_cast = 1 AND coalesce(t.stut, 0) <> 1
+  UNION ALL SELECT b.id, NULL, NULL, b.nam, NULL FROM bank b WHERE st = 5
+  UNION ALL SELECT p.id, NULL, NULL, p.nam, p.id FROM prc p WHERE st = 6 AND coalesce(p.stut, 0) <> 1
+  ORDER BY 1 $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Tax office system (Tax_gov, send_to_gov_tax): the invoices chosen for sending (tax_factors),
+-- the goods' tax codes (prc.cod_darie) and one invoice's lines as sent (tax_factor_lines)
+-- ---------------------------------------------------------------------------------------------
+ALTER TABLE tax_factors ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY,
+  ADD COLUMN IF NOT EXISTS idtot integer, ADD COLUMN IF NOT EXISTS typ integer, ADD COLUMN IF NOT EXISTS idcast integer,
+  ADD COLUMN IF NOT EXISTS nam varchar(500), ADD COLUMN IF NOT EXISTS mab numeric(19,4), ADD COLUMN IF NOT EXISTS avma numeric(19,4),
+  ADD COLUMN IF NOT EXISTS selected integer;
+ALTER TABLE prc ADD COLUMN IF NOT EXISTS cod_darie varchar(100), ADD COLUMN IF NOT EXISTS id_cod_darie integer;
+CREATE TABLE IF NOT EXISTS tax_factor_lines ();
+ALTER TABLE tax_factor_lines ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+  ADD COLUMN IF NOT EXISTS idtot integer, ADD COLUMN IF NOT EXISTS dat timestamp(0), ADD COLUMN IF NOT EXISTS idcast integer,
+  ADD COLUMN IF NOT EXISTS nam varchar(500), ADD COLUMN IF NOT EXISTS cod integer, ADD COLUMN IF NOT EXISTS kala varchar(500),
+  ADD COLUMN IF NOT EXISTS cod_darie varchar(100), ADD COLUMN IF NOT EXISTS unit varchar(500), ADD COLUMN IF NOT EXISTS numb numeric(19,4),
+  ADD COLUMN IF NOT EXISTS price numeric(19,4), ADD COLUMN IF NOT EXISTS takh numeric(19,4), ADD COLUMN IF NOT EXISTS avma numeric(19,4),
+  ADD COLUMN IF NOT EXISTS mab numeric(19,4);
+
+-- Tax_gov / send_to_gov_tax: st 6 takes the invoices of kind typ (1 sale, 2 purchase, 3 sale
+-- return, 4 purchase return) of d1..d2 as the ones to send; st 7 those invoices, the goods on
+-- them with their tax codes, and the units; st 8 ticks (sel) invoice row id; st 9 gives good id
+-- tax code cod_darie; st 10 the ticked invoices (idtot); st 2 prepares invoice idtot's lines;
+-- st 11 the prepared lines
+CREATE OR REPLACE FUNCTION fill_tbl_tax(st integer, d1 timestamp DEFAULT NULL, d2 timestamp DEFAULT NULL, typ integer DEFAULT 1,
+  id integer DEFAULT 0, sel integer DEFAULT 0, cod_darie varchar DEFAULT NULL, idtot integer DEFAULT 0,
+  OUT r1 refcursor, OUT r2 refcursor, OUT r3 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 6 THEN
+    DELETE FROM tax_factors;
+    INSERT INTO tax_factors (dat, idtot, typ, idcast, nam, mab, avma, selected)
+    SELECT min(x.dat), x.idtot, typ, max(x.idcast), min(t.nam), sum(x.mab - x.takh), sum(x.avma), 1
+    FROM rpt_fprc(d1, d2) x LEFT JOIN tafseal t ON t.id = x.idcast
+    WHERE x.anbarg = 0 AND x.stut = CASE WHEN typ IN (1, 4) THEN 1 ELSE 2 END AND x.ag = CASE WHEN typ IN (1, 2) THEN 0 ELSE 1 END
+    GROUP BY x.idtot ORDER BY x.idtot;
+  ELSIF st = 7 THEN
+    OPEN r1 FOR SELECT f.id, f.idtot, pdate(f.dat) AS dat, f.nam, f.mab, f.avma, f.selected FROM tax_factors f ORDER BY f.idtot;
+    OPEN r2 FOR SELECT DISTINCT p.id, p.nam, p.cod_darie, p.id_cod_darie, p.unit FROM prc p
+      WHERE p.id IN (SELECT m.cod FROM mainfprc m WHERE m.idtot IN (SELECT f.idtot FROM tax_factors f)) ORDER BY p.nam;
+    OPEN r3 FOR SELECT u.id, u.nam FROM units u ORDER BY u.nam;
+  ELSIF st = 8 THEN
+    UPDATE tax_factors f SET selected = sel WHERE f.id = id;
+  ELSIF st = 9 THEN
+    UPDATE prc p SET cod_darie = fill_tbl_tax.cod_darie WHERE p.id = id;
+  ELSIF st = 10 THEN
+    OPEN r1 FOR SELECT f.idtot FROM tax_factors f WHERE f.selected = 1 ORDER BY f.idtot;
+  ELSIF st = 2 THEN
+    DELETE FROM tax_factor_lines;
+    INSERT INTO tax_factor_lines (idtot, dat, idcast, nam, cod, kala, cod_darie, unit, numb, price, takh, avma, mab)
+    SELECT m.idtot, m.dat, m.idcast, t.nam, m.cod, coalesce(p.nam, m.nam), p.cod_darie, p.unit, m.numb, m.price,
+           coalesce(m.numb, 0) * coalesce(m.price, 0) * coalesce(m.ptk, 0) / 100 + coalesce(m.takh2, 0),
+           coalesce(m.numb, 0) * coalesce(m.price, 0) * (1 - coalesce(m.ptk, 0) / 100) * (coalesce(m.per_av, 0) + coalesce(m.per_ma, 0)) / 100,
+           coalesce(m.numb, 0) * coalesce(m.price, 0)
+    FROM mainfprc m LEFT JOIN prc p ON p.id = m.cod LEFT JOIN tafseal t ON t.id = m.idcast
+    WHERE m.idtot = fill_tbl_tax.idtot ORDER BY m.id;
+  ELSIF st = 11 THEN
+    OPEN r1 FOR SELECT * FROM tax_factor_lines ORDER BY id;
+  END IF;
+END $$;
+
+-- ---------------------------------------------------------------------------------------------
+-- Receipt prints (view, view2, view_all, openreport: RptClass.tot1..tot6): the rows of receipt
+-- rtext (its idsanad) for TotReports*.mrt, with the cheque's details where a row names one
+-- ---------------------------------------------------------------------------------------------
+DO $$
+DECLARE t text;
+BEGIN
+  FOREACH t IN ARRAY ARRAY['reporttot1_v','reporttot2_v','reporttot3_v','reporttot4_v','reporttot5_v','reporttot6_v'] LOOP
+    EXECUTE format('ALTER TABLE %I ADD COLUMN IF NOT EXISTS idnaghd integer, ADD COLUMN IF NOT EXISTS idsanad bigint,
+      ADD COLUMN IF NOT EXISTS dat timestamp(0), ADD COLUMN IF NOT EXISTS tarikh varchar(10), ADD COLUMN IF NOT EXISTS idcast integer,
+      ADD COLUMN IF NOT EXISTS nam varchar(500), ADD COLUMN IF NOT EXISTS sharh varchar(255), ADD COLUMN IF NOT EXISTS mab numeric(19,4),
+      ADD COLUMN IF NOT EXISTS sh varchar(50), ADD COLUMN IF NOT EXISTS paydate varchar(10), ADD COLUMN IF NOT EXISTS bank varchar(500),
+      ADD COLUMN IF NOT EXISTS curusernam varchar(200)', t);
+  END LOOP;
+END $$;
+
+CREATE OR REPLACE FUNCTION rpt_fill_receipt(p_table text, p_rtext varchar) RETURNS void
+LANGUAGE plpgsql AS $$
+BEGIN
+  EXECUTE format('DELETE FROM %I', p_table);
+  EXECUTE format($q$
+    INSERT INTO %I (idnaghd, idsanad, dat, tarikh, idcast, nam, sharh, mab, sh, paydate, bank, curusernam)
+    SELECT n.id, n.idsanad, n.dat, pdate(n.dat), n.idtafseal, t.nam, n.sharh, coalesce(n.bed, 0) + coalesce(n.bas, 0),
+           c.sh::varchar, pdate(c.paydate), c.bank, n.curusernam
+    FROM naghd n LEFT JOIN tafseal t ON t.id = n.idtafseal LEFT JOIN chk c ON c.id = nullif(n.idchk, 0)
+    WHERE n.idsanad::text = trim($1) AND (coalesce(n.bed, 0) <> 0 OR coalesce(n.bas, 0) <> 0)
+      AND (t.is_cast = 1 OR n.idtafseal IS NULL OR n.idchk <> 0)
+    ORDER BY n.id$q$, p_table) USING p_rtext;
+END $$;
+
+-- RptClass.tot1 (st 1, cash received) / tot2 (st 2, cash paid)
+CREATE OR REPLACE FUNCTION tot1(rtext varchar, st integer DEFAULT 1) RETURNS void
+LANGUAGE sql AS $$ SELECT rpt_fill_receipt(CASE WHEN st = 2 THEN 'reporttot2_v' ELSE 'reporttot1_v' END, rtext) $$;
+-- RptClass.tot3 (st 1, cheques received) / tot4 (st 2, cheques paid)
+CREATE OR REPLACE FUNCTION tot3(rtext varchar, st integer DEFAULT 1) RETURNS void
+LANGUAGE sql AS $$ SELECT rpt_fill_receipt(CASE WHEN st = 2 THEN 'reporttot4_v' ELSE 'reporttot3_v' END, rtext) $$;
+-- RptClass.tot5 (st 1) / tot6 (st 2): the other receipts
+CREATE OR REPLACE FUNCTION tot5(rtext varchar, st integer DEFAULT 1) RETURNS void
+LANGUAGE sql AS $$ SELECT rpt_fill_receipt(CASE WHEN st = 2 THEN 'reporttot6_v' ELSE 'reporttot5_v' END, rtext) $$;
+
+-- summery_all: every detail account's turnover in dat1..dat2 with its kol and moein (mand 1:
+-- only the accounts left with a balance)
+CREATE OR REPLACE FUNCTION summery_all_sp(st integer DEFAULT 1, dat1 timestamp DEFAULT NULL, dat2 timestamp DEFAULT NULL,
+  mand integer DEFAULT 0)
+RETURNS TABLE(kolcode integer, kolsharh varchar, moeincode integer, msharh varchar, id integer, nam varchar, bed numeric, bas numeric,
+              mande numeric, tsh varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT min(l.kolcode), min(l.kolsharh)::varchar, min(o.idmoin), min(l.msharh)::varchar, l.idtafseal, min(l.tnam)::varchar,
+         sum(l.bed), sum(l.bas), abs(sum(l.bed - l.bas)),
+         (CASE WHEN sum(l.bed - l.bas) > 0 THEN 'بدهکار' WHEN sum(l.bed - l.bas) < 0 THEN 'بستانکار' ELSE '-' END)::varchar
+  FROM rpt_lines(dat1, dat2) l LEFT JOIN obdato o ON o.id = l.idmoin
+  GROUP BY l.idkol, l.idmoin, l.idtafseal
+  HAVING coalesce(summery_all_sp.mand, 0) = 0 OR sum(l.bed - l.bas) <> 0
+  ORDER BY 1, 3, 6 $$;
+
+-- ReportTotLevel ("... FROM sumLevel5_v / sumLevel6_v WHERE dat ... GROUP BY levelnam"): the
+-- voucher lines with the level five (naghd.firstrec) / level six (lastrec) they carry; the
+-- kinds are ReportTotLeveltype 1 (level five) and 2 (level six)
+CREATE OR REPLACE VIEW sumlevel5_v AS
+  SELECT n.id, n.dat, n.firstrec AS idlevel, l.levelnam, coalesce(n.bed, 0) AS bed, coalesce(n.bas, 0) AS bas,
+         coalesce(n.bed, 0) - coalesce(n.bas, 0) AS mande
+  FROM naghd n JOIN level5 l ON l.id = n.firstrec WHERE coalesce(n.bed, 0) <> 0 OR coalesce(n.bas, 0) <> 0;
+CREATE OR REPLACE VIEW sumlevel6_v AS
+  SELECT n.id, n.dat, n.lastrec AS idlevel, l.levelnam, coalesce(n.bed, 0) AS bed, coalesce(n.bas, 0) AS bas,
+         coalesce(n.bed, 0) - coalesce(n.bas, 0) AS mande
+  FROM naghd n JOIN level6 l ON l.id = n.lastrec WHERE coalesce(n.bed, 0) <> 0 OR coalesce(n.bas, 0) <> 0;
+INSERT INTO reporttotleveltype (id, reportnam, filtertext)
+  SELECT v.id, v.n, '' FROM (VALUES (1, 'گردش به تفکیک سطح پنجم'), (2, 'گردش به تفکیک سطح ششم')) v(id, n)
+  WHERE NOT EXISTS (SELECT 1 FROM reporttotleveltype r WHERE r.id = v.id);
+INSERT INTO reporttotlevelsort (id, sortnam, sorttext)
+  SELECT v.id, v.n, v.t FROM (VALUES (1, 'نام', 'nam'), (2, 'بیشترین مانده', 'SUMmande desc')) v(id, n, t)
+  WHERE NOT EXISTS (SELECT 1 FROM reporttotlevelsort r WHERE r.id = v.id);

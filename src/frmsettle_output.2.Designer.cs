@@ -156,7 +156,7 @@ namespace CYVELIN
                     int shfactor = idtafstsh;
                     int cod_m = idmoshtari;
                     int ctaf = run_sp.ckc(cod_m);
-                    int visitor = Convert.ToInt32(tb_takhfif_factor.Text);
+                    int visitor = Convert.ToInt32(tb_takhfif_factor.Text.Replace(",", ""));
                     decimal moshvam = 0;
                     decimal moshshabe = 0;
                     string codeposname = "";

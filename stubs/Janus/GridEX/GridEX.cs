@@ -203,7 +203,8 @@ namespace Janus.Windows.GridEX
                 foreach (PropertyDescriptor p in props)
                 {
                     if (typeof(IList).IsAssignableFrom(p.PropertyType) && p.PropertyType != typeof(byte[])) continue;
-                    GridEXColumn c = rootTable.Columns.FindByDataMember(p.Name);
+                    GridEXColumn c = rootTable.Columns.FindByDataMember(p.Name) ?? rootTable.Columns.TakePlace();
+                    if (c != null && string.IsNullOrEmpty(c.Key)) c.Key = p.Name;
                     if (c == null)
                     {
                         c = new GridEXColumn(p.Name) { DataMember = p.Name, Caption = p.DisplayName };

@@ -282,6 +282,8 @@ namespace Janus.Windows.GridEX
         public object Tag { get; set; }
 
         public override string ToString() => Key;
+
+        internal bool ByPlace;
     }
 
     public class GridEXColumnCollection : IEnumerable<GridEXColumn>
@@ -293,7 +295,22 @@ namespace Janus.Windows.GridEX
 
         public int Count => list.Count;
 
-        public GridEXColumn this[int index] => list[index];
+        /// <summary>The column at that place; before the data has brought its columns, a place
+        /// the grid has no column for yet gets one, which the data's column of that place fills.</summary>
+        public GridEXColumn this[int index]
+        {
+            get
+            {
+                while (index >= list.Count && index >= 0) AddInternal(new GridEXColumn("") { ByPlace = true });
+                return list[index];
+            }
+        }
+
+        internal GridEXColumn TakePlace()
+        {
+            foreach (GridEXColumn c in list) if (c.ByPlace) { c.ByPlace = false; return c; }
+            return null;
+        }
 
         /// <summary>The column of that key; a key the grid has no column for gets one (the layout
         /// that held the program's columns is not shipped, so columns come from the data).</summary>
