@@ -362,6 +362,31 @@ namespace SqlServerStandIn
             string second = sig.Count > 1 ? sig[1].Up : "";
             var rep = ctx.Rep;
             byte done = ctx.InProc ? TdsConst.TokDoneInProc : TdsConst.TokDone;
+            // CREATE / ALTER FUNCTION name() RETURNS TABLE AS RETURN select ...: a parameterless
+            // table function is read as the view of its name (see the README), so it becomes that view
+            if ((first == "CREATE" || first == "ALTER") && second == "FUNCTION")
+            {
+                int n = 2;
+                while (n + 1 < sig.Count && sig[n + 1].K == TK.Dot) n += 2;
+                if (n + 6 < sig.Count && sig[n + 1].K == TK.LPar && sig[n + 2].K == TK.RPar && sig[n + 3].Up == "RETURNS"
+                    && sig[n + 4].Up == "TABLE" && sig[n + 5].Up == "AS" && sig[n + 6].Up == "RETURN")
+                {
+                    string view = Q(sig[n].Val.ToLowerInvariant());
+                    var body = Trim(t.Skip(t.IndexOf(sig[n + 6]) + 1).ToList());
+                    if (body.Count > 1 && body[0].K == TK.LPar && body[body.Count - 1].K == TK.RPar) body = body.Skip(1).Take(body.Count - 2).ToList();
+                    var vps = new List<NpgsqlParameter>();
+                    string select = NewTranslator(ctx, vps).Translate(TempTables(body));
+                    Guarded(() =>
+                    {
+                        using (var c = Cmd("DROP VIEW IF EXISTS " + view, vps)) c.ExecuteNonQuery();
+                        using (var c = Cmd("CREATE VIEW " + view + " AS " + select, vps)) c.ExecuteNonQuery();
+                        return 0;
+                    });
+                    relations = null; routines.Clear();
+                    rep.Done(done, 0, TdsConst.CmdNone, 0);
+                    return true;
+                }
+            }
             switch (first)
             {
                 case "DECLARE":

@@ -177,6 +177,13 @@ namespace SqlServerStandIn
         static Stmt ParseOne(List<Tok> t, ref int i)
         {
             string up = t[i].Up;
+            // CREATE / ALTER FUNCTION is alone in its batch: the rest of the batch is its body
+            if ((up == "CREATE" || up == "ALTER") && UpAt(t, i + 1) == "FUNCTION")
+            {
+                var f = new Stmt { Kind = "simple" };
+                while (i < t.Count) f.Toks.Add(t[i++]);
+                return f;
+            }
             if (up == "BEGIN")
             {
                 string nx = UpAt(t, i + 1);

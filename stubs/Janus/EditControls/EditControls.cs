@@ -201,6 +201,17 @@ namespace Janus.Windows.EditControls
 
         public new UIComboBoxItemCollection Items { get; }
 
+        /// <summary>Bound rows take the place of the items the designer added.</summary>
+        public new object DataSource
+        {
+            get => base.DataSource;
+            set
+            {
+                if (value != null && base.DataSource == null && base.Items.Count > 0) Items.Clear();
+                base.DataSource = value;
+            }
+        }
+
         public new UIComboBoxItem SelectedItem
         {
             get => AsItem(base.SelectedItem);

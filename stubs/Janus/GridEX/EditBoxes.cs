@@ -154,8 +154,12 @@ namespace Janus.Windows.GridEX.EditControls
     }
 
     /// <summary>A drop-down list bound to rows: DisplayMember shows, ValueMember is the Value.</summary>
-    public class MultiColumnCombo : ComboBox
+    public class MultiColumnCombo : ComboBox, ISupportInitialize
     {
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         public MultiColumnCombo()
         {
             AutoCompleteMode = AutoCompleteMode.SuggestAppend;
