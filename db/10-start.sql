@@ -664,6 +664,144 @@ BEGIN
   END IF;
 END $$;
 
+-- An integer from a jsonb object of parameters (a bit comes as true / false).
+CREATE OR REPLACE FUNCTION start_jint(p jsonb, k text) RETURNS integer
+LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE jsonb_typeof(p -> k) WHEN 'boolean' THEN (p ->> k)::boolean::integer
+                                   WHEN 'number' THEN round((p ->> k)::numeric)::integer
+                                   WHEN 'string' THEN nullif(btrim(p ->> k), '')::numeric::integer END;
+$$;
+
+-- setprog («تنظیمات کلی»): usersettings @st 2 saves the general settings: the named switches
+-- and numbers, the period's dates, and the gfs1..gfs100 settings (they come in @params)
+CREATE OR REPLACE FUNCTION usersettings(st integer, n_f boolean, d_p integer DEFAULT 0, u_chk boolean DEFAULT NULL,
+    price_comp boolean DEFAULT NULL, lprice_v boolean DEFAULT NULL, p_haval_anbar boolean DEFAULT NULL,
+    pric_v_fpage boolean DEFAULT NULL, pric_v_ppage boolean DEFAULT NULL, haval_num integer DEFAULT NULL,
+    fp_num integer DEFAULT NULL, pric_kasr boolean DEFAULT NULL, iduser integer DEFAULT 0,
+    use_euprice integer DEFAULT NULL, use_expdat integer DEFAULT NULL, fdate timestamp DEFAULT NULL,
+    edate timestamp DEFAULT NULL, params jsonb DEFAULT '{}')
+RETURNS void LANGUAGE plpgsql AS $$
+BEGIN
+  INSERT INTO userseting (gfs1) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM userseting);
+  UPDATE userseting u SET
+      nagative_forosh = coalesce(usersettings.n_f, u.nagative_forosh),
+      double_print = coalesce(usersettings.d_p, 0) <> 0,
+      use_chksereal = coalesce(usersettings.u_chk, u.use_chksereal),
+      pric_comp = CASE WHEN coalesce(usersettings.price_comp, u.pric_comp <> 0) THEN 1 ELSE 0 END,
+      lastprice_v_fnumb = coalesce(usersettings.lprice_v, u.lastprice_v_fnumb),
+      print_haval_anbar = coalesce(usersettings.p_haval_anbar, u.print_haval_anbar),
+      lastpric_v_fpage = coalesce(usersettings.pric_v_fpage, u.lastpric_v_fpage),
+      lastpric_v_ppage = coalesce(usersettings.pric_v_ppage, u.lastpric_v_ppage),
+      haval_anbar_num = coalesce(usersettings.haval_num, u.haval_anbar_num),
+      fp_num = coalesce(usersettings.fp_num, u.fp_num),
+      pric_comp_kasr = CASE WHEN coalesce(usersettings.pric_kasr, u.pric_comp_kasr <> 0) THEN 1 ELSE 0 END,
+      use_euprice = coalesce(usersettings.use_euprice, u.use_euprice),
+      use_expdat = coalesce(usersettings.use_expdat, u.use_expdat),
+      fdate = coalesce(usersettings.fdate, u.fdate),
+      edate = coalesce(usersettings.edate, u.edate),
+      gfs1 = coalesce(start_jint(usersettings.params, 'gfs1'), u.gfs1),
+      gfs2 = coalesce(start_jint(usersettings.params, 'gfs2'), u.gfs2),
+      gfs3 = coalesce(start_jint(usersettings.params, 'gfs3'), u.gfs3),
+      gfs4 = coalesce(start_jint(usersettings.params, 'gfs4'), u.gfs4),
+      gfs5 = coalesce(start_jint(usersettings.params, 'gfs5'), u.gfs5),
+      gfs6 = coalesce(start_jint(usersettings.params, 'gfs6'), u.gfs6),
+      gfs7 = coalesce(start_jint(usersettings.params, 'gfs7'), u.gfs7),
+      gfs8 = coalesce(start_jint(usersettings.params, 'gfs8'), u.gfs8),
+      gfs9 = coalesce(start_jint(usersettings.params, 'gfs9'), u.gfs9),
+      gfs10 = coalesce(start_jint(usersettings.params, 'gfs10'), u.gfs10),
+      gfs11 = coalesce(start_jint(usersettings.params, 'gfs11'), u.gfs11),
+      gfs12 = coalesce(start_jint(usersettings.params, 'gfs12'), u.gfs12),
+      gfs13 = coalesce(start_jint(usersettings.params, 'gfs13'), u.gfs13),
+      gfs14 = coalesce(start_jint(usersettings.params, 'gfs14'), u.gfs14),
+      gfs15 = coalesce(start_jint(usersettings.params, 'gfs15'), u.gfs15),
+      gfs16 = coalesce(start_jint(usersettings.params, 'gfs16'), u.gfs16),
+      gfs17 = coalesce(start_jint(usersettings.params, 'gfs17'), u.gfs17),
+      gfs18 = coalesce(start_jint(usersettings.params, 'gfs18'), u.gfs18),
+      gfs19 = coalesce(start_jint(usersettings.params, 'gfs19'), u.gfs19),
+      gfs20 = coalesce(start_jint(usersettings.params, 'gfs20'), u.gfs20),
+      gfs21 = coalesce(start_jint(usersettings.params, 'gfs21'), u.gfs21),
+      gfs22 = coalesce(start_jint(usersettings.params, 'gfs22'), u.gfs22),
+      gfs23 = coalesce(start_jint(usersettings.params, 'gfs23'), u.gfs23),
+      gfs24 = coalesce(start_jint(usersettings.params, 'gfs24'), u.gfs24),
+      gfs25 = coalesce(start_jint(usersettings.params, 'gfs25'), u.gfs25),
+      gfs26 = coalesce(start_jint(usersettings.params, 'gfs26'), u.gfs26),
+      gfs27 = coalesce(start_jint(usersettings.params, 'gfs27'), u.gfs27),
+      gfs28 = coalesce(start_jint(usersettings.params, 'gfs28'), u.gfs28),
+      gfs29 = coalesce(start_jint(usersettings.params, 'gfs29'), u.gfs29),
+      gfs30 = coalesce(start_jint(usersettings.params, 'gfs30'), u.gfs30),
+      gfs31 = coalesce(start_jint(usersettings.params, 'gfs31'), u.gfs31),
+      gfs32 = coalesce(start_jint(usersettings.params, 'gfs32'), u.gfs32),
+      gfs33 = coalesce(start_jint(usersettings.params, 'gfs33'), u.gfs33),
+      gfs34 = coalesce(start_jint(usersettings.params, 'gfs34'), u.gfs34),
+      gfs35 = coalesce(start_jint(usersettings.params, 'gfs35'), u.gfs35),
+      gfs36 = coalesce(start_jint(usersettings.params, 'gfs36'), u.gfs36),
+      gfs37 = coalesce(start_jint(usersettings.params, 'gfs37'), u.gfs37),
+      gfs38 = coalesce(start_jint(usersettings.params, 'gfs38'), u.gfs38),
+      gfs39 = coalesce(start_jint(usersettings.params, 'gfs39'), u.gfs39),
+      gfs40 = coalesce(start_jint(usersettings.params, 'gfs40'), u.gfs40),
+      gfs41 = coalesce(start_jint(usersettings.params, 'gfs41'), u.gfs41),
+      gfs42 = coalesce(start_jint(usersettings.params, 'gfs42'), u.gfs42),
+      gfs45 = coalesce(start_jint(usersettings.params, 'gfs45'), u.gfs45),
+      gfs48 = coalesce(start_jint(usersettings.params, 'gfs48'), u.gfs48),
+      gfs49 = coalesce(start_jint(usersettings.params, 'gfs49'), u.gfs49),
+      gfs50 = coalesce(start_jint(usersettings.params, 'gfs50'), u.gfs50),
+      gfs51 = coalesce(start_jint(usersettings.params, 'gfs51'), u.gfs51),
+      gfs52 = coalesce(start_jint(usersettings.params, 'gfs52'), u.gfs52),
+      gfs53 = coalesce(start_jint(usersettings.params, 'gfs53'), u.gfs53),
+      gfs54 = coalesce(start_jint(usersettings.params, 'gfs54'), u.gfs54),
+      gfs55 = coalesce(start_jint(usersettings.params, 'gfs55'), u.gfs55),
+      gfs56 = coalesce(start_jint(usersettings.params, 'gfs56'), u.gfs56),
+      gfs57 = coalesce(start_jint(usersettings.params, 'gfs57'), u.gfs57),
+      gfs58 = coalesce(start_jint(usersettings.params, 'gfs58'), u.gfs58),
+      gfs59 = coalesce(start_jint(usersettings.params, 'gfs59'), u.gfs59),
+      gfs60 = coalesce(start_jint(usersettings.params, 'gfs60'), u.gfs60),
+      gfs61 = coalesce(start_jint(usersettings.params, 'gfs61'), u.gfs61),
+      gfs63 = coalesce(start_jint(usersettings.params, 'gfs63'), u.gfs63),
+      gfs64 = coalesce(start_jint(usersettings.params, 'gfs64'), u.gfs64),
+      gfs65 = coalesce(start_jint(usersettings.params, 'gfs65'), u.gfs65),
+      gfs66 = coalesce(start_jint(usersettings.params, 'gfs66'), u.gfs66),
+      gfs67 = coalesce(start_jint(usersettings.params, 'gfs67'), u.gfs67),
+      gfs68 = coalesce(start_jint(usersettings.params, 'gfs68'), u.gfs68),
+      gfs69 = coalesce(start_jint(usersettings.params, 'gfs69'), u.gfs69),
+      gfs70 = coalesce(start_jint(usersettings.params, 'gfs70'), u.gfs70),
+      gfs71 = coalesce(start_jint(usersettings.params, 'gfs71'), u.gfs71),
+      gfs72 = coalesce(start_jint(usersettings.params, 'gfs72'), u.gfs72),
+      gfs73 = coalesce(start_jint(usersettings.params, 'gfs73'), u.gfs73),
+      gfs74 = coalesce(start_jint(usersettings.params, 'gfs74'), u.gfs74),
+      gfs75 = coalesce(start_jint(usersettings.params, 'gfs75'), u.gfs75),
+      gfs76 = coalesce(start_jint(usersettings.params, 'gfs76'), u.gfs76),
+      gfs77 = coalesce(start_jint(usersettings.params, 'gfs77'), u.gfs77),
+      gfs78 = coalesce(start_jint(usersettings.params, 'gfs78'), u.gfs78),
+      gfs79 = coalesce(start_jint(usersettings.params, 'gfs79'), u.gfs79),
+      gfs80 = coalesce(start_jint(usersettings.params, 'gfs80'), u.gfs80),
+      gfs81 = coalesce(start_jint(usersettings.params, 'gfs81'), u.gfs81),
+      gfs83 = coalesce(start_jint(usersettings.params, 'gfs83'), u.gfs83),
+      gfs84 = coalesce(start_jint(usersettings.params, 'gfs84'), u.gfs84),
+      gfs85 = coalesce(start_jint(usersettings.params, 'gfs85'), u.gfs85),
+      gfs86 = coalesce(start_jint(usersettings.params, 'gfs86'), u.gfs86),
+      gfs87 = coalesce(start_jint(usersettings.params, 'gfs87'), u.gfs87),
+      gfs88 = coalesce(start_jint(usersettings.params, 'gfs88'), u.gfs88),
+      gfs89 = coalesce(start_jint(usersettings.params, 'gfs89'), u.gfs89),
+      gfs90 = coalesce(start_jint(usersettings.params, 'gfs90'), u.gfs90),
+      gfs91 = coalesce(start_jint(usersettings.params, 'gfs91'), u.gfs91),
+      gfs92 = coalesce(start_jint(usersettings.params, 'gfs92'), u.gfs92),
+      gfs93 = coalesce(start_jint(usersettings.params, 'gfs93'), u.gfs93),
+      gfs94 = coalesce(start_jint(usersettings.params, 'gfs94'), u.gfs94),
+      gfs95 = coalesce(start_jint(usersettings.params, 'gfs95'), u.gfs95),
+      gfs96 = coalesce(start_jint(usersettings.params, 'gfs96'), u.gfs96),
+      gfs97 = coalesce(start_jint(usersettings.params, 'gfs97'), u.gfs97),
+      gfs98 = coalesce(start_jint(usersettings.params, 'gfs98'), u.gfs98),
+      gfs99 = coalesce(start_jint(usersettings.params, 'gfs99'), u.gfs99),
+      gfs100 = coalesce(start_jint(usersettings.params, 'gfs100'), u.gfs100),
+      gfs43 = coalesce(start_jint(usersettings.params, 'gfs43'), u.gfs43),
+      gfs44 = coalesce(start_jint(usersettings.params, 'gfs44'), u.gfs44),
+      gfs46 = coalesce(start_jint(usersettings.params, 'gfs46'), u.gfs46),
+      gfs47 = coalesce(start_jint(usersettings.params, 'gfs47'), u.gfs47),
+      gfs62 = coalesce(start_jint(usersettings.params, 'gfs62'), u.gfs62),
+      gfs82 = coalesce(start_jint(usersettings.params, 'gfs82'), u.gfs82)
+    WHERE u.id = (SELECT min(x.id) FROM userseting x);
+END $$;
+
 -- setprog_pc: usersettings @st 5 saves the PC settings, the report, label and invoice printers
 CREATE OR REPLACE FUNCTION usersettings(st integer,
     pfs1 integer, pfs2 integer, pfs3 integer, pfs4 integer, pfs5 integer, pfs6 integer, pfs7 integer,
@@ -1387,7 +1525,7 @@ $$;
 -- reads it; @st 4 / 7 the received / paid cheques and their sum; @st 5 the banks, @st 6 / 11
 -- the bank account of @idcmb; @st 12 the customers' opening balances (by @sstr_factor) and their
 -- sum; @st 13 / 14 / 15 reads / changes / deletes a good of the voucher, @st 16 @outvar 1 when
--- good @cod is already there, @st 17 the stores, @st 18 the good @id; @st 19 the sums of assets,
+-- good @cod is already there, @st 17 the stores, @st 18 the good @id (numb_efte); @st 19 the sums of assets,
 -- liabilities and capital; @st 22 @outvar 1 when the voucher does not balance; @st 23 the lines'
 -- balance; @st 24 @outvar 1 when there is no capital line; @st 25 @outvar 1 when an opening
 -- voucher is saved, @st 28 its date (dat_edit); @st 29 @outvar 1 when lines are being prepared;
@@ -1454,10 +1592,15 @@ BEGIN
       WHERE coalesce(t.is_cast, 0) <> 0 AND t.nam LIKE coalesce(nullif(sanad_eftetahiye_sp.sstr_factor, ''), '%') ORDER BY t.nam;
     OPEN t1 FOR SELECT coalesce(sum(s.bed - s.bas), 0) AS sumf FROM sanadtmp_efte s JOIN tafseal t ON t.id = s.idtafseal
       WHERE coalesce(t.is_cast, 0) <> 0;
-  ELSIF st IN (13, 18) THEN
+  ELSIF st = 13 THEN
     OPEN t0 FOR SELECT b.id, b.mainid, b.cod, b.nam, b.unit, b.box, b.wi, b.numb, b.numb2, b.pric, b.price, b.idanbar,
-        0 AS f_j, 0 AS vi_numb, 0 AS active_numb2
-      FROM tmpbay_eft b WHERE b.id = coalesce(sanad_eftetahiye_sp.idbayprctmp, sanad_eftetahiye_sp.id);
+        b.bachnumber, b.exp_dat
+      FROM tmpbay_eft b WHERE b.id = sanad_eftetahiye_sp.idbayprctmp;
+  ELSIF st = 18 THEN
+    OPEN t0 FOR SELECT p.id, coalesce(p.mainid, p.id) AS mainid, p.nam, p.unit, coalesce(p.box, 0) AS box,
+        coalesce(p.wi, 0) AS wi, coalesce(p.f_j, 0) AS f_j, coalesce(p.vi_numb, 0) AS vi_numb,
+        coalesce(p.avg_pric, p.pric, 0) AS pric, CASE WHEN coalesce(p.unit2, '') <> '' THEN 1 ELSE 0 END AS active_numb2
+      FROM prc p WHERE p.id = sanad_eftetahiye_sp.id;
   ELSIF st = 14 THEN
     UPDATE tmpbay_eft b SET numb = coalesce(sanad_eftetahiye_sp.numb, b.numb), numb2 = coalesce(sanad_eftetahiye_sp.numb2, b.numb2),
         pric = coalesce(sanad_eftetahiye_sp.pric, b.pric), bachnumber = coalesce(sanad_eftetahiye_sp.bachnumber, b.bachnumber),
@@ -1696,24 +1839,30 @@ LANGUAGE sql STABLE AS $$
   ORDER BY s.del_date, s.idsanad;
 $$;
 
--- frmviewworks («کارکرد کاربران»): @st 1 the users; @st 2 the lines each user entered on day
--- @fdate, @st 3 between @fdate and @edate, counted by user and day
+-- frmviewworks («کارکرد کاربران»): @st 1 the users; the lines each user entered, counted by user
+-- and day: @st 2 on day @fdate, 3 between @fdate and @edate, 4 by user @iduser, 5 by the user
+-- between the dates, 6 all, 7 by the user on day @fdate
 CREATE OR REPLACE FUNCTION viewuserwork_sp(st integer, fdate timestamp DEFAULT NULL, edate timestamp DEFAULT NULL,
-    OUT t0 refcursor)
+    iduser integer DEFAULT 0, OUT t0 refcursor)
 LANGUAGE plpgsql AS $$
+DECLARE v_from timestamp; v_to timestamp;
 BEGIN
   IF st = 1 THEN
     OPEN t0 FOR SELECT u.id, u.nam FROM users u WHERE coalesce(u.stut, 0) = 0 ORDER BY u.nam;
-  ELSE
-    OPEN t0 FOR SELECT n.idcuruser AS iduser, max(n.curusernam) AS nam, pdate(date_trunc('day', n.nowdate)) AS dat,
-        count(DISTINCT n.numfact)::integer AS count_sanad, count(*)::integer AS count_line, sum(n.bed) AS bed
-      FROM naghd n
-      WHERE n.nowdate >= date_trunc('day', viewuserwork_sp.fdate)
-        AND n.nowdate < date_trunc('day', CASE WHEN viewuserwork_sp.st = 2 THEN viewuserwork_sp.fdate
-                                               ELSE coalesce(viewuserwork_sp.edate, viewuserwork_sp.fdate) END) + interval '1 day'
-      GROUP BY n.idcuruser, date_trunc('day', n.nowdate)
-      ORDER BY date_trunc('day', n.nowdate), 2;
+    RETURN;
   END IF;
+  IF st IN (2, 3, 5, 7) THEN
+    v_from := date_trunc('day', viewuserwork_sp.fdate);
+    v_to := date_trunc('day', CASE WHEN st IN (3, 5) THEN coalesce(viewuserwork_sp.edate, viewuserwork_sp.fdate)
+                                   ELSE viewuserwork_sp.fdate END) + interval '1 day';
+  END IF;
+  OPEN t0 FOR SELECT n.idcuruser AS iduser, max(n.curusernam) AS nam, pdate(date_trunc('day', n.nowdate)) AS dat,
+      count(DISTINCT n.numfact)::integer AS count_sanad, count(*)::integer AS count_line, sum(n.bed) AS bed
+    FROM naghd n
+    WHERE (v_from IS NULL OR (n.nowdate >= v_from AND n.nowdate < v_to))
+      AND (st NOT IN (4, 5, 7) OR n.idcuruser = viewuserwork_sp.iduser)
+    GROUP BY n.idcuruser, date_trunc('day', n.nowdate)
+    ORDER BY date_trunc('day', n.nowdate), 2;
 END $$;
 
 -- ---------------------------------------------------------------- SMS lists
@@ -1735,7 +1884,8 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- frm_SMS_Setting: @QueryNumber 1 the customers with their balance (the debtors' SMS);
--- 2 the received cheques on hand due @Param1 days from today, with their owner's mobile
+-- 2 the received cheques on hand due @Param1 days from today, with their owner's mobile;
+-- 5 the received cheques registered between @Param2 and @Param3 and whether their SMS went (d_SMS)
 CREATE OR REPLACE FUNCTION sms_queries_sp(querynumber integer, param1 integer DEFAULT 0, param2 timestamp DEFAULT NULL,
     param3 timestamp DEFAULT NULL, idpatern integer DEFAULT 0, OUT t0 refcursor)
 LANGUAGE plpgsql AS $$
@@ -1748,6 +1898,14 @@ BEGIN
       WHERE coalesce(c.typechk, 1) = 1 AND c.stut = 1 AND coalesce(t.mob, '') <> ''
         AND c.paydate::date = current_date + coalesce(sms_queries_sp.param1, 0)
       ORDER BY t.nam;
+  ELSIF querynumber = 5 THEN
+    OPEN t0 FOR SELECT c.id, t.nam, t.mob, c.bank, c.mab AS "Column1", o.msharh, pdate(c.nowdate) AS nowdate,
+        coalesce(c.d_sms, 0) AS "d_SMS"
+      FROM chk c JOIN tafseal t ON t.id = c.idcast LEFT JOIN obdato o ON o.id = t.idmoin
+      WHERE coalesce(c.typechk, 1) = 1 AND coalesce(t.mob, '') <> ''
+        AND c.nowdate >= date_trunc('day', sms_queries_sp.param2)
+        AND c.nowdate < date_trunc('day', sms_queries_sp.param3) + interval '1 day'
+      ORDER BY c.nowdate, c.id;
   END IF;
 END $$;
 
@@ -1766,159 +1924,189 @@ ALTER TABLE factor_design ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAU
   ADD COLUMN IF NOT EXISTS w numeric(10,2), ADD COLUMN IF NOT EXISTS ord integer;
 
 -- design_factor: usersettings @st 4 saves the A4 invoice's columns (shown p_, width w_, order
--- or_) and returns where each shown column starts (l_, the widths of the columns before it);
--- @err -1 when two shown columns have the same order
+-- or_) and returns where each shown column starts (l_: the widths of the shown columns before
+-- it); @st 7 the same for the A5 invoice (A5p_, A5w_, A5or_ -> A5l_); @err -1 when two shown
+-- columns have the same order
 CREATE OR REPLACE FUNCTION usersettings(st integer,
-    p_avma integer,
-    p_yadkala integer,
-    p_takhkala integer,
-    p_ptk integer,
-    p_box integer,
-    p_unit integer,
-    p_numbtxt integer,
-    p_euprice integer,
-    p_namkala integer,
-    p_fjoz integer,
-    p_fkol integer,
-    p_fbox integer,
-    p_mabkol integer,
-    w_avma numeric,
-    w_yadkala numeric,
-    w_takhkala numeric,
-    w_ptk numeric,
-    w_box numeric,
-    w_unit numeric,
-    w_numbtxt numeric,
-    w_numbjoz numeric,
-    w_numbkol numeric,
-    w_euprice numeric,
-    w_namkala numeric,
-    w_fjoz numeric,
-    w_fkol numeric,
-    w_fbox numeric,
-    w_mabkol numeric,
-    or_avma integer,
-    or_yadkala integer,
-    or_takhkala integer,
-    or_ptk integer,
-    or_box integer,
-    or_unit integer,
-    or_numbtxt integer,
-    or_numbjoz integer,
-    or_numbkol integer,
-    or_euprice integer,
-    or_namkala integer,
-    or_fjoz integer,
-    or_fkol integer,
-    or_fbox integer,
-    or_mabkol integer,
-    INOUT err integer DEFAULT 0,
+    INOUT err integer,
+    p_avma integer DEFAULT NULL,
+    p_yadkala integer DEFAULT NULL,
+    p_takhkala integer DEFAULT NULL,
+    p_ptk integer DEFAULT NULL,
+    p_box integer DEFAULT NULL,
+    p_unit integer DEFAULT NULL,
+    p_numbtxt integer DEFAULT NULL,
+    p_euprice integer DEFAULT NULL,
+    p_namkala integer DEFAULT NULL,
+    p_fjoz integer DEFAULT NULL,
+    p_fkol integer DEFAULT NULL,
+    p_fbox integer DEFAULT NULL,
+    p_mabkol integer DEFAULT NULL,
+    w_avma numeric DEFAULT NULL,
+    w_yadkala numeric DEFAULT NULL,
+    w_takhkala numeric DEFAULT NULL,
+    w_ptk numeric DEFAULT NULL,
+    w_box numeric DEFAULT NULL,
+    w_unit numeric DEFAULT NULL,
+    w_numbtxt numeric DEFAULT NULL,
+    w_numbjoz numeric DEFAULT NULL,
+    w_numbkol numeric DEFAULT NULL,
+    w_euprice numeric DEFAULT NULL,
+    w_namkala numeric DEFAULT NULL,
+    w_fjoz numeric DEFAULT NULL,
+    w_fkol numeric DEFAULT NULL,
+    w_fbox numeric DEFAULT NULL,
+    w_mabkol numeric DEFAULT NULL,
+    or_avma integer DEFAULT NULL,
+    or_yadkala integer DEFAULT NULL,
+    or_takhkala integer DEFAULT NULL,
+    or_ptk integer DEFAULT NULL,
+    or_box integer DEFAULT NULL,
+    or_unit integer DEFAULT NULL,
+    or_numbtxt integer DEFAULT NULL,
+    or_numbjoz integer DEFAULT NULL,
+    or_numbkol integer DEFAULT NULL,
+    or_euprice integer DEFAULT NULL,
+    or_namkala integer DEFAULT NULL,
+    or_fjoz integer DEFAULT NULL,
+    or_fkol integer DEFAULT NULL,
+    or_fbox integer DEFAULT NULL,
+    or_mabkol integer DEFAULT NULL,
+    A5p_avma integer DEFAULT NULL,
+    A5p_yadkala integer DEFAULT NULL,
+    A5p_takhkala integer DEFAULT NULL,
+    A5p_ptk integer DEFAULT NULL,
+    A5p_box integer DEFAULT NULL,
+    A5p_unit integer DEFAULT NULL,
+    A5p_numbtxt integer DEFAULT NULL,
+    A5p_euprice integer DEFAULT NULL,
+    A5p_namkala integer DEFAULT NULL,
+    A5p_fjoz integer DEFAULT NULL,
+    A5p_fkol integer DEFAULT NULL,
+    A5p_fbox integer DEFAULT NULL,
+    A5p_mabkol integer DEFAULT NULL,
+    A5w_avma numeric DEFAULT NULL,
+    A5w_yadkala numeric DEFAULT NULL,
+    A5w_takhkala numeric DEFAULT NULL,
+    A5w_ptk numeric DEFAULT NULL,
+    A5w_box numeric DEFAULT NULL,
+    A5w_unit numeric DEFAULT NULL,
+    A5w_numbtxt numeric DEFAULT NULL,
+    A5w_numbjoz numeric DEFAULT NULL,
+    A5w_numbkol numeric DEFAULT NULL,
+    A5w_euprice numeric DEFAULT NULL,
+    A5w_namkala numeric DEFAULT NULL,
+    A5w_fjoz numeric DEFAULT NULL,
+    A5w_fkol numeric DEFAULT NULL,
+    A5w_fbox numeric DEFAULT NULL,
+    A5w_mabkol numeric DEFAULT NULL,
+    A5or_avma integer DEFAULT NULL,
+    A5or_yadkala integer DEFAULT NULL,
+    A5or_takhkala integer DEFAULT NULL,
+    A5or_ptk integer DEFAULT NULL,
+    A5or_box integer DEFAULT NULL,
+    A5or_unit integer DEFAULT NULL,
+    A5or_numbtxt integer DEFAULT NULL,
+    A5or_numbjoz integer DEFAULT NULL,
+    A5or_numbkol integer DEFAULT NULL,
+    A5or_euprice integer DEFAULT NULL,
+    A5or_namkala integer DEFAULT NULL,
+    A5or_fjoz integer DEFAULT NULL,
+    A5or_fkol integer DEFAULT NULL,
+    A5or_fbox integer DEFAULT NULL,
+    A5or_mabkol integer DEFAULT NULL,
     OUT t0 refcursor)
 LANGUAGE plpgsql AS $$
 BEGIN
   err := 0;
   DELETE FROM factor_design d WHERE d.typ = usersettings.st;
-  INSERT INTO factor_design (typ, field, visible, w, ord)
-    SELECT usersettings.st, v.f, v.vis, coalesce(v.w, 0), coalesce(v.o, 0)
-    FROM (VALUES ('avma', usersettings.p_avma <> 0, usersettings.w_avma, usersettings.or_avma),
-      ('yadkala', usersettings.p_yadkala <> 0, usersettings.w_yadkala, usersettings.or_yadkala),
-      ('takhkala', usersettings.p_takhkala <> 0, usersettings.w_takhkala, usersettings.or_takhkala),
-      ('ptk', usersettings.p_ptk <> 0, usersettings.w_ptk, usersettings.or_ptk),
-      ('box', usersettings.p_box <> 0, usersettings.w_box, usersettings.or_box),
-      ('unit', usersettings.p_unit <> 0, usersettings.w_unit, usersettings.or_unit),
-      ('numbtxt', usersettings.p_numbtxt <> 0, usersettings.w_numbtxt, usersettings.or_numbtxt),
-      ('numbjoz', usersettings.p_numbtxt = 0, usersettings.w_numbjoz, usersettings.or_numbjoz),
-      ('numbkol', usersettings.p_numbtxt = 0, usersettings.w_numbkol, usersettings.or_numbkol),
-      ('euprice', usersettings.p_euprice <> 0, usersettings.w_euprice, usersettings.or_euprice),
-      ('namkala', usersettings.p_namkala <> 0, usersettings.w_namkala, usersettings.or_namkala),
-      ('fjoz', usersettings.p_fjoz <> 0, usersettings.w_fjoz, usersettings.or_fjoz),
-      ('fkol', usersettings.p_fkol <> 0, usersettings.w_fkol, usersettings.or_fkol),
-      ('fbox', usersettings.p_fbox <> 0, usersettings.w_fbox, usersettings.or_fbox),
-      ('mabkol', usersettings.p_mabkol <> 0, usersettings.w_mabkol, usersettings.or_mabkol)) v(f, vis, w, o);
-  IF EXISTS (SELECT 1 FROM factor_design d WHERE d.typ = usersettings.st AND d.visible
-             GROUP BY d.ord HAVING count(*) > 1) THEN
+  IF usersettings.st = 4 THEN
+    INSERT INTO factor_design (typ, field, visible, w, ord)
+      SELECT 4, v.f, coalesce(v.vis, false), coalesce(v.w, 0), coalesce(v.o, 0) FROM (VALUES
+        ('avma', usersettings.p_avma <> 0, usersettings.w_avma, usersettings.or_avma),
+        ('yadkala', usersettings.p_yadkala <> 0, usersettings.w_yadkala, usersettings.or_yadkala),
+        ('takhkala', usersettings.p_takhkala <> 0, usersettings.w_takhkala, usersettings.or_takhkala),
+        ('ptk', usersettings.p_ptk <> 0, usersettings.w_ptk, usersettings.or_ptk),
+        ('box', usersettings.p_box <> 0, usersettings.w_box, usersettings.or_box),
+        ('unit', usersettings.p_unit <> 0, usersettings.w_unit, usersettings.or_unit),
+        ('numbtxt', usersettings.p_numbtxt <> 0, usersettings.w_numbtxt, usersettings.or_numbtxt),
+        ('numbjoz', usersettings.p_numbtxt = 0, usersettings.w_numbjoz, usersettings.or_numbjoz),
+        ('numbkol', usersettings.p_numbtxt = 0, usersettings.w_numbkol, usersettings.or_numbkol),
+        ('euprice', usersettings.p_euprice <> 0, usersettings.w_euprice, usersettings.or_euprice),
+        ('namkala', usersettings.p_namkala <> 0, usersettings.w_namkala, usersettings.or_namkala),
+        ('fjoz', usersettings.p_fjoz <> 0, usersettings.w_fjoz, usersettings.or_fjoz),
+        ('fkol', usersettings.p_fkol <> 0, usersettings.w_fkol, usersettings.or_fkol),
+        ('fbox', usersettings.p_fbox <> 0, usersettings.w_fbox, usersettings.or_fbox),
+        ('mabkol', usersettings.p_mabkol <> 0, usersettings.w_mabkol, usersettings.or_mabkol)) v(f, vis, w, o);
+  ELSE
+    INSERT INTO factor_design (typ, field, visible, w, ord)
+      SELECT 7, v.f, coalesce(v.vis, false), coalesce(v.w, 0), coalesce(v.o, 0) FROM (VALUES
+        ('avma', usersettings.A5p_avma <> 0, usersettings.A5w_avma, usersettings.A5or_avma),
+        ('yadkala', usersettings.A5p_yadkala <> 0, usersettings.A5w_yadkala, usersettings.A5or_yadkala),
+        ('takhkala', usersettings.A5p_takhkala <> 0, usersettings.A5w_takhkala, usersettings.A5or_takhkala),
+        ('ptk', usersettings.A5p_ptk <> 0, usersettings.A5w_ptk, usersettings.A5or_ptk),
+        ('box', usersettings.A5p_box <> 0, usersettings.A5w_box, usersettings.A5or_box),
+        ('unit', usersettings.A5p_unit <> 0, usersettings.A5w_unit, usersettings.A5or_unit),
+        ('numbtxt', usersettings.A5p_numbtxt <> 0, usersettings.A5w_numbtxt, usersettings.A5or_numbtxt),
+        ('numbjoz', usersettings.A5p_numbtxt = 0, usersettings.A5w_numbjoz, usersettings.A5or_numbjoz),
+        ('numbkol', usersettings.A5p_numbtxt = 0, usersettings.A5w_numbkol, usersettings.A5or_numbkol),
+        ('euprice', usersettings.A5p_euprice <> 0, usersettings.A5w_euprice, usersettings.A5or_euprice),
+        ('namkala', usersettings.A5p_namkala <> 0, usersettings.A5w_namkala, usersettings.A5or_namkala),
+        ('fjoz', usersettings.A5p_fjoz <> 0, usersettings.A5w_fjoz, usersettings.A5or_fjoz),
+        ('fkol', usersettings.A5p_fkol <> 0, usersettings.A5w_fkol, usersettings.A5or_fkol),
+        ('fbox', usersettings.A5p_fbox <> 0, usersettings.A5w_fbox, usersettings.A5or_fbox),
+        ('mabkol', usersettings.A5p_mabkol <> 0, usersettings.A5w_mabkol, usersettings.A5or_mabkol)) v(f, vis, w, o);
+  END IF;
+  IF EXISTS (SELECT 1 FROM factor_design d WHERE d.typ = usersettings.st AND d.visible GROUP BY d.ord HAVING count(*) > 1) THEN
     err := -1;
     RETURN;
   END IF;
-  OPEN t0 FOR SELECT coalesce(max(CASE WHEN d.field = 'avma' THEN d.l END), 0) AS "l_avma", coalesce(max(CASE WHEN d.field = 'yadkala' THEN d.l END), 0) AS "l_yadkala", coalesce(max(CASE WHEN d.field = 'takhkala' THEN d.l END), 0) AS "l_takhkala", coalesce(max(CASE WHEN d.field = 'ptk' THEN d.l END), 0) AS "l_ptk", coalesce(max(CASE WHEN d.field = 'box' THEN d.l END), 0) AS "l_box", coalesce(max(CASE WHEN d.field = 'unit' THEN d.l END), 0) AS "l_unit", coalesce(max(CASE WHEN d.field = 'numbtxt' THEN d.l END), 0) AS "l_numbtxt", coalesce(max(CASE WHEN d.field = 'numbjoz' THEN d.l END), 0) AS "l_numbjoz", coalesce(max(CASE WHEN d.field = 'numbkol' THEN d.l END), 0) AS "l_numbkol", coalesce(max(CASE WHEN d.field = 'euprice' THEN d.l END), 0) AS "l_euprice", coalesce(max(CASE WHEN d.field = 'namkala' THEN d.l END), 0) AS "l_namkala", coalesce(max(CASE WHEN d.field = 'fjoz' THEN d.l END), 0) AS "l_fjoz", coalesce(max(CASE WHEN d.field = 'fkol' THEN d.l END), 0) AS "l_fkol", coalesce(max(CASE WHEN d.field = 'fbox' THEN d.l END), 0) AS "l_fbox", coalesce(max(CASE WHEN d.field = 'mabkol' THEN d.l END), 0) AS "l_mabkol"
-    FROM (SELECT x.field, coalesce(sum(x.w) OVER (ORDER BY x.ord ROWS BETWEEN UNBOUNDED PRECEDING AND 1 PRECEDING), 0) AS l
-          FROM factor_design x WHERE x.typ = usersettings.st AND x.visible) d;
+  IF usersettings.st = 4 THEN
+    OPEN t0 FOR SELECT coalesce(max(CASE WHEN d.field = 'avma' THEN d.l END), 0) AS "l_avma", coalesce(max(CASE WHEN d.field = 'yadkala' THEN d.l END), 0) AS "l_yadkala", coalesce(max(CASE WHEN d.field = 'takhkala' THEN d.l END), 0) AS "l_takhkala", coalesce(max(CASE WHEN d.field = 'ptk' THEN d.l END), 0) AS "l_ptk", coalesce(max(CASE WHEN d.field = 'box' THEN d.l END), 0) AS "l_box", coalesce(max(CASE WHEN d.field = 'unit' THEN d.l END), 0) AS "l_unit", coalesce(max(CASE WHEN d.field = 'numbtxt' THEN d.l END), 0) AS "l_numbtxt", coalesce(max(CASE WHEN d.field = 'numbjoz' THEN d.l END), 0) AS "l_numbjoz", coalesce(max(CASE WHEN d.field = 'numbkol' THEN d.l END), 0) AS "l_numbkol", coalesce(max(CASE WHEN d.field = 'euprice' THEN d.l END), 0) AS "l_euprice", coalesce(max(CASE WHEN d.field = 'namkala' THEN d.l END), 0) AS "l_namkala", coalesce(max(CASE WHEN d.field = 'fjoz' THEN d.l END), 0) AS "l_fjoz", coalesce(max(CASE WHEN d.field = 'fkol' THEN d.l END), 0) AS "l_fkol", coalesce(max(CASE WHEN d.field = 'fbox' THEN d.l END), 0) AS "l_fbox", coalesce(max(CASE WHEN d.field = 'mabkol' THEN d.l END), 0) AS "l_mabkol"
+      FROM (SELECT x.field, coalesce(sum(x.w) OVER (ORDER BY x.ord ROWS BETWEEN UNBOUNDED PRECEDING AND 1 PRECEDING), 0) AS l
+            FROM factor_design x WHERE x.typ = 4 AND x.visible) d;
+  ELSE
+    OPEN t0 FOR SELECT coalesce(max(CASE WHEN d.field = 'avma' THEN d.l END), 0) AS "A5l_avma", coalesce(max(CASE WHEN d.field = 'yadkala' THEN d.l END), 0) AS "A5l_yadkala", coalesce(max(CASE WHEN d.field = 'takhkala' THEN d.l END), 0) AS "A5l_takhkala", coalesce(max(CASE WHEN d.field = 'ptk' THEN d.l END), 0) AS "A5l_ptk", coalesce(max(CASE WHEN d.field = 'box' THEN d.l END), 0) AS "A5l_box", coalesce(max(CASE WHEN d.field = 'unit' THEN d.l END), 0) AS "A5l_unit", coalesce(max(CASE WHEN d.field = 'numbtxt' THEN d.l END), 0) AS "A5l_numbtxt", coalesce(max(CASE WHEN d.field = 'numbjoz' THEN d.l END), 0) AS "A5l_numbjoz", coalesce(max(CASE WHEN d.field = 'numbkol' THEN d.l END), 0) AS "A5l_numbkol", coalesce(max(CASE WHEN d.field = 'euprice' THEN d.l END), 0) AS "A5l_euprice", coalesce(max(CASE WHEN d.field = 'namkala' THEN d.l END), 0) AS "A5l_namkala", coalesce(max(CASE WHEN d.field = 'fjoz' THEN d.l END), 0) AS "A5l_fjoz", coalesce(max(CASE WHEN d.field = 'fkol' THEN d.l END), 0) AS "A5l_fkol", coalesce(max(CASE WHEN d.field = 'fbox' THEN d.l END), 0) AS "A5l_fbox", coalesce(max(CASE WHEN d.field = 'mabkol' THEN d.l END), 0) AS "A5l_mabkol"
+      FROM (SELECT x.field, coalesce(sum(x.w) OVER (ORDER BY x.ord ROWS BETWEEN UNBOUNDED PRECEDING AND 1 PRECEDING), 0) AS l
+            FROM factor_design x WHERE x.typ = 7 AND x.visible) d;
+  END IF;
 END $$;
 
--- design_factor: usersettings @st 7, the same for the A5 invoice (A5p_, A5w_, A5or_ -> A5l_)
-CREATE OR REPLACE FUNCTION usersettings(st integer,
-    A5p_avma integer,
-    A5p_yadkala integer,
-    A5p_takhkala integer,
-    A5p_ptk integer,
-    A5p_box integer,
-    A5p_unit integer,
-    A5p_numbtxt integer,
-    A5p_euprice integer,
-    A5p_namkala integer,
-    A5p_fjoz integer,
-    A5p_fkol integer,
-    A5p_fbox integer,
-    A5p_mabkol integer,
-    A5w_avma numeric,
-    A5w_yadkala numeric,
-    A5w_takhkala numeric,
-    A5w_ptk numeric,
-    A5w_box numeric,
-    A5w_unit numeric,
-    A5w_numbtxt numeric,
-    A5w_numbjoz numeric,
-    A5w_numbkol numeric,
-    A5w_euprice numeric,
-    A5w_namkala numeric,
-    A5w_fjoz numeric,
-    A5w_fkol numeric,
-    A5w_fbox numeric,
-    A5w_mabkol numeric,
-    A5or_avma integer,
-    A5or_yadkala integer,
-    A5or_takhkala integer,
-    A5or_ptk integer,
-    A5or_box integer,
-    A5or_unit integer,
-    A5or_numbtxt integer,
-    A5or_numbjoz integer,
-    A5or_numbkol integer,
-    A5or_euprice integer,
-    A5or_namkala integer,
-    A5or_fjoz integer,
-    A5or_fkol integer,
-    A5or_fbox integer,
-    A5or_mabkol integer,
-    INOUT err integer DEFAULT 0,
-    OUT t0 refcursor)
+-- sanad_eftetahiye (run_sp.selprcq_eftetahiye): the goods of store @idanbar found by @sstr, with
+-- the quantity and price already entered in the opening voucher
+CREATE OR REPLACE FUNCTION prcq_eftetahiye(idanbar integer, sstr varchar DEFAULT '%%', ns integer DEFAULT 0)
+RETURNS TABLE(id integer, cod integer, nam varchar, unit varchar, numb numeric, pric numeric, mab numeric, idbay integer)
+LANGUAGE sql STABLE AS $$
+  SELECT p.id, coalesce(p.idn, p.id), p.nam, p.unit, b.numb, b.pric, round(coalesce(b.numb, 0) * coalesce(b.pric, 0), 0), b.id
+  FROM prc p LEFT JOIN tmpbay_eft b ON b.cod = p.id
+  WHERE coalesce(p.stut, 0) <> 1 AND (coalesce(prcq_eftetahiye.idanbar, 0) = 0 OR coalesce(p.idanbar, 0) = prcq_eftetahiye.idanbar)
+    AND (p.nam LIKE coalesce(nullif(prcq_eftetahiye.sstr, ''), '%') OR p.barcod LIKE coalesce(nullif(prcq_eftetahiye.sstr, ''), '%'))
+  ORDER BY p.nam;
+$$;
+
+-- numb_efte (run_sp.insintobayprctmp_efte_sp): adds good @cod with its quantity and price to the
+-- opening voucher; @outvar 1 when done
+CREATE OR REPLACE FUNCTION bayprctmpins_efte_sp(cod integer, nam varchar DEFAULT NULL, pric numeric DEFAULT 0,
+    price numeric DEFAULT 0, box numeric DEFAULT 0, unit varchar DEFAULT NULL, idcast integer DEFAULT 0,
+    stut integer DEFAULT 0, mainid integer DEFAULT 0, idanbar integer DEFAULT 0, dat timestamp DEFAULT NULL,
+    numb numeric DEFAULT 0, wi integer DEFAULT 0, INOUT outvar integer DEFAULT 0)
 LANGUAGE plpgsql AS $$
 BEGIN
-  err := 0;
-  DELETE FROM factor_design d WHERE d.typ = usersettings.st;
-  INSERT INTO factor_design (typ, field, visible, w, ord)
-    SELECT usersettings.st, v.f, v.vis, coalesce(v.w, 0), coalesce(v.o, 0)
-    FROM (VALUES ('avma', usersettings.A5p_avma <> 0, usersettings.A5w_avma, usersettings.A5or_avma),
-      ('yadkala', usersettings.A5p_yadkala <> 0, usersettings.A5w_yadkala, usersettings.A5or_yadkala),
-      ('takhkala', usersettings.A5p_takhkala <> 0, usersettings.A5w_takhkala, usersettings.A5or_takhkala),
-      ('ptk', usersettings.A5p_ptk <> 0, usersettings.A5w_ptk, usersettings.A5or_ptk),
-      ('box', usersettings.A5p_box <> 0, usersettings.A5w_box, usersettings.A5or_box),
-      ('unit', usersettings.A5p_unit <> 0, usersettings.A5w_unit, usersettings.A5or_unit),
-      ('numbtxt', usersettings.A5p_numbtxt <> 0, usersettings.A5w_numbtxt, usersettings.A5or_numbtxt),
-      ('numbjoz', usersettings.A5p_numbtxt = 0, usersettings.A5w_numbjoz, usersettings.A5or_numbjoz),
-      ('numbkol', usersettings.A5p_numbtxt = 0, usersettings.A5w_numbkol, usersettings.A5or_numbkol),
-      ('euprice', usersettings.A5p_euprice <> 0, usersettings.A5w_euprice, usersettings.A5or_euprice),
-      ('namkala', usersettings.A5p_namkala <> 0, usersettings.A5w_namkala, usersettings.A5or_namkala),
-      ('fjoz', usersettings.A5p_fjoz <> 0, usersettings.A5w_fjoz, usersettings.A5or_fjoz),
-      ('fkol', usersettings.A5p_fkol <> 0, usersettings.A5w_fkol, usersettings.A5or_fkol),
-      ('fbox', usersettings.A5p_fbox <> 0, usersettings.A5w_fbox, usersettings.A5or_fbox),
-      ('mabkol', usersettings.A5p_mabkol <> 0, usersettings.A5w_mabkol, usersettings.A5or_mabkol)) v(f, vis, w, o);
-  IF EXISTS (SELECT 1 FROM factor_design d WHERE d.typ = usersettings.st AND d.visible
-             GROUP BY d.ord HAVING count(*) > 1) THEN
-    err := -1;
-    RETURN;
-  END IF;
-  OPEN t0 FOR SELECT coalesce(max(CASE WHEN d.field = 'avma' THEN d.l END), 0) AS "A5l_avma", coalesce(max(CASE WHEN d.field = 'yadkala' THEN d.l END), 0) AS "A5l_yadkala", coalesce(max(CASE WHEN d.field = 'takhkala' THEN d.l END), 0) AS "A5l_takhkala", coalesce(max(CASE WHEN d.field = 'ptk' THEN d.l END), 0) AS "A5l_ptk", coalesce(max(CASE WHEN d.field = 'box' THEN d.l END), 0) AS "A5l_box", coalesce(max(CASE WHEN d.field = 'unit' THEN d.l END), 0) AS "A5l_unit", coalesce(max(CASE WHEN d.field = 'numbtxt' THEN d.l END), 0) AS "A5l_numbtxt", coalesce(max(CASE WHEN d.field = 'numbjoz' THEN d.l END), 0) AS "A5l_numbjoz", coalesce(max(CASE WHEN d.field = 'numbkol' THEN d.l END), 0) AS "A5l_numbkol", coalesce(max(CASE WHEN d.field = 'euprice' THEN d.l END), 0) AS "A5l_euprice", coalesce(max(CASE WHEN d.field = 'namkala' THEN d.l END), 0) AS "A5l_namkala", coalesce(max(CASE WHEN d.field = 'fjoz' THEN d.l END), 0) AS "A5l_fjoz", coalesce(max(CASE WHEN d.field = 'fkol' THEN d.l END), 0) AS "A5l_fkol", coalesce(max(CASE WHEN d.field = 'fbox' THEN d.l END), 0) AS "A5l_fbox", coalesce(max(CASE WHEN d.field = 'mabkol' THEN d.l END), 0) AS "A5l_mabkol"
-    FROM (SELECT x.field, coalesce(sum(x.w) OVER (ORDER BY x.ord ROWS BETWEEN UNBOUNDED PRECEDING AND 1 PRECEDING), 0) AS l
-          FROM factor_design x WHERE x.typ = usersettings.st AND x.visible) d;
+  INSERT INTO tmpbay_eft (cod, nam, pric, price, box, unit, idcast, stut, mainid, idanbar, dat, numb, wi)
+  VALUES (bayprctmpins_efte_sp.cod, bayprctmpins_efte_sp.nam, coalesce(bayprctmpins_efte_sp.pric, 0),
+          coalesce(bayprctmpins_efte_sp.price, 0), bayprctmpins_efte_sp.box, bayprctmpins_efte_sp.unit,
+          bayprctmpins_efte_sp.idcast, bayprctmpins_efte_sp.stut, bayprctmpins_efte_sp.mainid,
+          bayprctmpins_efte_sp.idanbar, bayprctmpins_efte_sp.dat, coalesce(bayprctmpins_efte_sp.numb, 0),
+          bayprctmpins_efte_sp.wi);
+  outvar := 1;
+END $$;
+
+-- sanad_eftetahiye (run_sp.edit_sanadefte_final): saves the edited opening voucher on @dat in
+-- place of the saved one, as sanad_eftetahiye_sabt_sp does; @error 0 when done
+CREATE OR REPLACE FUNCTION sanad_eftetahiye_edit_sp(dat timestamp, idcuruser integer DEFAULT 0, curusernam varchar DEFAULT '',
+    INOUT error integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+BEGIN
+  error := (SELECT s.error FROM sanad_eftetahiye_sabt_sp(sanad_eftetahiye_edit_sp.dat, sanad_eftetahiye_edit_sp.idcuruser,
+                                                         sanad_eftetahiye_edit_sp.curusernam) s);
 END $$;
