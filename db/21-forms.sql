@@ -703,3 +703,961 @@ LANGUAGE sql STABLE AS $$
    GROUP BY 1, 2, 3, 4, 5
    ORDER BY 1, 2, 4
 $$;
+
+-- report_cast_takh: st 1 the customers (Id, Nam), st 2 the discounts given on the sales
+-- invoices of customer @idcast (0 all) between @dat1 and @dat2.
+CREATE OR REPLACE FUNCTION report_takh_cast(st integer, dat1 timestamp DEFAULT NULL, dat2 timestamp DEFAULT NULL,
+    idcast integer DEFAULT 0, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 1 THEN
+    OPEN c1 FOR SELECT t.id AS "Id", t.nam AS "Nam" FROM tafseal t
+                 WHERE t.is_cast = 1 AND COALESCE(t.stut, 0) <> 1 ORDER BY t.nam;
+  ELSIF st = 2 THEN
+    OPEN c1 FOR
+      SELECT m.idtot, min(m.dat) AS dat, pdate(min(m.dat)) AS date1, m.idcast, t.nam,
+             sum(COALESCE(m.numb, 0) * COALESCE(m.price, 0)) AS mab,
+             sum(COALESCE(m.takh1, 0) + COALESCE(m.takh2, 0) + COALESCE(m.takh3, 0) + COALESCE(m.takh4, 0)) AS takh,
+             sum(COALESCE(m.numb, 0) * COALESCE(m.price, 0))
+               - sum(COALESCE(m.takh1, 0) + COALESCE(m.takh2, 0) + COALESCE(m.takh3, 0) + COALESCE(m.takh4, 0)) AS mab_kol
+        FROM mainfprc m LEFT JOIN tafseal t ON t.id = m.idcast
+       WHERE m.stut = 1 AND COALESCE(m.ag, 0) = 0 AND COALESCE(m.kind, 0) = 0
+         AND (idcast = 0 OR m.idcast = idcast)
+         AND (dat1 IS NULL OR m.dat >= date_trunc('day', dat1))
+         AND (dat2 IS NULL OR m.dat < date_trunc('day', dat2) + interval '1 day')
+       GROUP BY m.idtot, m.idcast, t.nam
+      HAVING sum(COALESCE(m.takh1, 0) + COALESCE(m.takh2, 0) + COALESCE(m.takh3, 0) + COALESCE(m.takh4, 0)) <> 0
+       ORDER BY min(m.dat), m.idtot;
+  END IF;
+END $$;
+
+-- report_castomer_no_seal: the customers who bought nothing since @dat (their last purchase
+-- and balance).
+CREATE OR REPLACE FUNCTION report_no_seal_sp(dat timestamp DEFAULT NULL)
+RETURNS TABLE(id integer, tafseal integer, nam varchar, tel varchar, last_dat timestamp, date1 varchar, mand numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT t.id, t.tafseal, t.nam, t.tel::varchar, l.d, pdate(l.d),
+         COALESCE((SELECT sum(n.bed - n.bas) FROM naghd n WHERE n.idtafseal = t.id), 0)
+    FROM tafseal t
+    LEFT JOIN LATERAL (SELECT max(m.dat) AS d FROM mainfprc m WHERE m.idcast = t.id AND m.stut = 1) l ON true
+   WHERE t.is_cast = 1 AND COALESCE(t.stut, 0) <> 1
+     AND ($1 IS NULL OR l.d IS NULL OR l.d < date_trunc('day', $1))
+   ORDER BY l.d NULLS FIRST, t.nam
+$$;
+
+-- frmpardakht_bay: st 1 the purchase invoices due on or before @fdate not paid yet (pay, the
+-- tick), then their total s; st 2 with @pay marks invoice row @id as paid.
+CREATE OR REPLACE FUNCTION frmpardakht_bay_sp(st integer DEFAULT 1, fdate timestamp DEFAULT NULL, id integer DEFAULT 0,
+    pay boolean DEFAULT false, OUT r1 refcursor, OUT r2 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 1 THEN
+    OPEN r1 FOR
+      SELECT n.id, n.idsanad AS numfact, n.idtafseal AS idcast, t.nam, t.tel, pdate(n.dat) AS dat, pdate(n.fdate) AS sdat,
+             n.bas AS mab, COALESCE(n.mand_tasvie, n.bas) AS mand_tasvie, n.sharh, false AS pay
+        FROM naghd n LEFT JOIN tafseal t ON t.id = n.idtafseal
+       WHERE n.stut = 102 AND COALESCE(n.bas, 0) > 0 AND COALESCE(n.mand_tasvie, n.bas) > 0 AND n.fdate IS NOT NULL
+         AND (frmpardakht_bay_sp.fdate IS NULL OR n.fdate::date <= frmpardakht_bay_sp.fdate::date)
+       ORDER BY n.fdate, n.idsanad;
+    OPEN r2 FOR
+      SELECT COALESCE(sum(COALESCE(n.mand_tasvie, n.bas)), 0) AS s
+        FROM naghd n
+       WHERE n.stut = 102 AND COALESCE(n.bas, 0) > 0 AND COALESCE(n.mand_tasvie, n.bas) > 0 AND n.fdate IS NOT NULL
+         AND (frmpardakht_bay_sp.fdate IS NULL OR n.fdate::date <= frmpardakht_bay_sp.fdate::date);
+  ELSIF st = 2 AND pay THEN
+    UPDATE naghd n SET mand_tasvie = 0 WHERE n.id = frmpardakht_bay_sp.id;
+  END IF;
+END $$;
+
+-- report_change_mand_cast: the persons whose balance moved on day @dat (that day's debit,
+-- credit, and the balance before and after).
+CREATE OR REPLACE FUNCTION report_change_mand_cast_sp(dat timestamp DEFAULT NULL)
+RETURNS TABLE(idcast integer, tafseal integer, nam varchar, bed numeric, bas numeric, mand_before numeric, mand numeric,
+              tsh varchar)
+LANGUAGE sql STABLE AS $$
+  WITH d AS (SELECT date_trunc('day', COALESCE($1, LOCALTIMESTAMP)) AS f)
+  SELECT t.id, t.tafseal, t.nam, x.bed, x.bas, x.before, x.before + x.bed - x.bas,
+         CASE WHEN x.before + x.bed - x.bas > 0 THEN 'بدهكار' WHEN x.before + x.bed - x.bas < 0 THEN 'بستانكار' ELSE '' END::varchar
+    FROM d,
+         LATERAL (SELECT n.idtafseal,
+                         COALESCE(sum(n.bed) FILTER (WHERE n.dat >= d.f AND n.dat < d.f + interval '1 day'), 0) AS bed,
+                         COALESCE(sum(n.bas) FILTER (WHERE n.dat >= d.f AND n.dat < d.f + interval '1 day'), 0) AS bas,
+                         COALESCE(sum(n.bed - n.bas) FILTER (WHERE n.dat < d.f), 0) AS before
+                    FROM naghd n WHERE n.dat < d.f + interval '1 day' GROUP BY n.idtafseal) x
+    JOIN tafseal t ON t.id = x.idtafseal AND t.is_cast = 1
+   WHERE x.bed <> 0 OR x.bas <> 0
+   ORDER BY t.nam
+$$;
+
+-- report_bazobandi: the sales of each of the last @roz days (invoices, amount, returns).
+CREATE OR REPLACE FUNCTION report_factor_roz(roz integer DEFAULT 1)
+RETURNS TABLE(dat timestamp, date1 varchar, c integer, mab numeric, mab_ag numeric, mab_kol numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT date_trunc('day', m.dat), pdate(date_trunc('day', m.dat)),
+         count(DISTINCT m.idtot) FILTER (WHERE COALESCE(m.ag, 0) = 0)::int,
+         COALESCE(sum(m.numb * m.price) FILTER (WHERE COALESCE(m.ag, 0) = 0), 0),
+         COALESCE(sum(m.numb * m.price) FILTER (WHERE COALESCE(m.ag, 0) = 1), 0),
+         COALESCE(sum(m.numb * m.price) FILTER (WHERE COALESCE(m.ag, 0) = 0), 0)
+           - COALESCE(sum(m.numb * m.price) FILTER (WHERE COALESCE(m.ag, 0) = 1), 0)
+    FROM mainfprc m
+   WHERE m.stut = 1 AND COALESCE(m.kind, 0) = 0
+     AND m.dat >= date_trunc('day', LOCALTIMESTAMP) - (GREATEST(COALESCE($1, 1), 1) - 1) * interval '1 day'
+   GROUP BY 1
+   ORDER BY 1
+$$;
+
+-- FrmSetSupport: stores the backup folder (@rtyp) and the flash drive (@flashp) getpath reads.
+CREATE OR REPLACE FUNCTION setpath(rtyp varchar, flashp varchar DEFAULT '') RETURNS void
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF EXISTS (SELECT 1 FROM backup_setting) THEN
+    UPDATE backup_setting b SET paths = COALESCE(rtyp, ''), flashp = COALESCE(setpath.flashp, '')
+     WHERE b.id = (SELECT min(x.id) FROM backup_setting x);
+  ELSE
+    INSERT INTO backup_setting (paths, flashp) VALUES (COALESCE(rtyp, ''), COALESCE(setpath.flashp, ''));
+  END IF;
+END $$;
+
+-- report_belan_per_day: each day's totals between @dat1 and @dat2: sales, purchases, their
+-- returns, and all the debits and credits of the day's vouchers.
+CREATE OR REPLACE FUNCTION report_belan_per_day(dat1 timestamp DEFAULT NULL, dat2 timestamp DEFAULT NULL)
+RETURNS TABLE(dat timestamp, date1 varchar, forosh numeric, bargasht_forosh numeric, kharid numeric,
+              bargasht_kharid numeric, bed numeric, bas numeric)
+LANGUAGE sql STABLE AS $$
+  WITH days AS (
+    SELECT date_trunc('day', m.dat) AS d FROM mainfprc m
+     WHERE ($1 IS NULL OR m.dat >= date_trunc('day', $1)) AND ($2 IS NULL OR m.dat < date_trunc('day', $2) + interval '1 day')
+    UNION
+    SELECT date_trunc('day', n.dat) FROM naghd n
+     WHERE ($1 IS NULL OR n.dat >= date_trunc('day', $1)) AND ($2 IS NULL OR n.dat < date_trunc('day', $2) + interval '1 day'))
+  SELECT days.d, pdate(days.d),
+         COALESCE(f.s1, 0), COALESCE(f.s1a, 0), COALESCE(f.s2, 0), COALESCE(f.s2a, 0), COALESCE(v.bed, 0), COALESCE(v.bas, 0)
+    FROM days
+    LEFT JOIN LATERAL (SELECT sum(m.numb * m.price) FILTER (WHERE m.stut = 1 AND COALESCE(m.ag, 0) = 0) AS s1,
+                              sum(m.numb * m.price) FILTER (WHERE m.stut = 1 AND COALESCE(m.ag, 0) = 1) AS s1a,
+                              sum(m.numb * m.price) FILTER (WHERE m.stut = 2 AND COALESCE(m.ag, 0) = 0) AS s2,
+                              sum(m.numb * m.price) FILTER (WHERE m.stut = 2 AND COALESCE(m.ag, 0) = 1) AS s2a
+                         FROM mainfprc m
+                        WHERE COALESCE(m.kind, 0) = 0 AND m.dat >= days.d AND m.dat < days.d + interval '1 day') f ON true
+    LEFT JOIN LATERAL (SELECT sum(n.bed) AS bed, sum(n.bas) AS bas FROM naghd n
+                        WHERE n.dat >= days.d AND n.dat < days.d + interval '1 day') v ON true
+   WHERE days.d IS NOT NULL
+   ORDER BY days.d
+$$;
+
+-- sood_level (profit by levels 5 / 6): st 3 the level 5 and level 6 lists; st 1 gathers the
+-- profit-and-loss rows of level 5 @firstrec and level 6 @lastrec (0 any); st 2 reads them:
+-- the rows, then their sums per detail account, per moin and per kol.
+CREATE TABLE IF NOT EXISTS sood_level_tmp ();
+ALTER TABLE sood_level_tmp ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                           ADD COLUMN IF NOT EXISTS idnaghd integer,
+                           ADD COLUMN IF NOT EXISTS idsanad bigint,
+                           ADD COLUMN IF NOT EXISTS dat timestamp(0),
+                           ADD COLUMN IF NOT EXISTS sharh varchar(500),
+                           ADD COLUMN IF NOT EXISTS idkol integer,
+                           ADD COLUMN IF NOT EXISTS idmoin integer,
+                           ADD COLUMN IF NOT EXISTS idtafseal integer,
+                           ADD COLUMN IF NOT EXISTS bed numeric(19,4),
+                           ADD COLUMN IF NOT EXISTS bas numeric(19,4);
+
+CREATE OR REPLACE FUNCTION sood_level_sp(st integer, firstrec integer DEFAULT 0, lastrec integer DEFAULT 0,
+    OUT c1 refcursor, OUT c2 refcursor, OUT c3 refcursor, OUT c4 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 3 THEN
+    OPEN c1 FOR SELECT l.id, l.levelnam AS nam FROM level5 l WHERE COALESCE(l.stut, 0) <> 1 ORDER BY l.levelnam;
+    OPEN c2 FOR SELECT l.id, l.levelnam AS nam FROM level6 l WHERE COALESCE(l.stut, 0) <> 1 ORDER BY l.levelnam;
+  ELSIF st = 1 THEN
+    DELETE FROM sood_level_tmp;
+    INSERT INTO sood_level_tmp (idnaghd, idsanad, dat, sharh, idkol, idmoin, idtafseal, bed, bas)
+    SELECT n.id, n.idsanad, n.dat, n.sharh, n.idkol, n.idmoin, n.idtafseal, n.bed, n.bas
+      FROM naghd n JOIN kol k ON k.id = n.idkol
+     WHERE (COALESCE(k.taraztypeid, 0) = 2 OR (k.taraztypeid IS NULL AND k.koltypeid IN (2, 3, 6, 7)))
+       AND (firstrec = 0 OR n.firstrec = firstrec) AND (lastrec = 0 OR n.lastrec = lastrec);
+  ELSIF st = 2 THEN
+    OPEN c1 FOR SELECT s.idnaghd AS id, s.idsanad, s.dat, pdate(s.dat) AS date1, s.sharh, k.sharh AS kolnam,
+                       o.msharh AS moinnam, t.nam AS tafnam, s.bed, s.bas
+                  FROM sood_level_tmp s LEFT JOIN kol k ON k.id = s.idkol LEFT JOIN obdato o ON o.id = s.idmoin
+                  LEFT JOIN tafseal t ON t.id = s.idtafseal
+                 ORDER BY s.dat, s.idnaghd;
+    OPEN c2 FOR SELECT s.idtafseal AS id, t.tafseal AS cod, t.nam, sum(s.bed) AS bed, sum(s.bas) AS bas,
+                       sum(s.bas - s.bed) AS sood
+                  FROM sood_level_tmp s LEFT JOIN tafseal t ON t.id = s.idtafseal
+                 GROUP BY s.idtafseal, t.tafseal, t.nam ORDER BY t.tafseal;
+    OPEN c3 FOR SELECT s.idmoin AS id, o.idmoin AS cod, o.msharh AS nam, sum(s.bed) AS bed, sum(s.bas) AS bas,
+                       sum(s.bas - s.bed) AS sood
+                  FROM sood_level_tmp s LEFT JOIN obdato o ON o.id = s.idmoin
+                 GROUP BY s.idmoin, o.idmoin, o.msharh ORDER BY o.idmoin;
+    OPEN c4 FOR SELECT s.idkol AS id, k.idkol AS cod, k.sharh AS nam, sum(s.bed) AS bed, sum(s.bas) AS bas,
+                       sum(s.bas - s.bed) AS sood
+                  FROM sood_level_tmp s LEFT JOIN kol k ON k.id = s.idkol
+                 GROUP BY s.idkol, k.idkol, k.sharh ORDER BY k.idkol;
+  END IF;
+END $$;
+
+-- frmReportlistasnad (vouchers by kind): st 0 the kinds (id, typetext); st 1..5 the vouchers
+-- of that kind between @date1 and @date2 (1 sales, 2 purchases, 3 sales returns, 4 purchase
+-- returns, 5 the other vouchers).
+CREATE OR REPLACE FUNCTION reportnaghd_sp(st integer, date1 timestamp DEFAULT NULL, date2 timestamp DEFAULT NULL,
+    OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 0 THEN
+    OPEN c1 FOR SELECT x.id, x.typetext FROM (VALUES (1, 'فاکتورهای فروش'::varchar), (2, 'فاکتورهای خرید'::varchar),
+                                               (3, 'برگشت از فروش'::varchar), (4, 'برگشت از خرید'::varchar),
+                                               (5, 'سایر اسناد'::varchar)) x(id, typetext) ORDER BY x.id;
+  ELSE
+    OPEN c1 FOR
+      SELECT n.idsanad, min(n.dat) AS dat, pdate(min(n.dat)) AS date1, min(n.sharh) AS sharh,
+             sum(n.bed) AS bed, sum(n.bas) AS bas, count(*)::int AS c
+        FROM naghd n
+       WHERE (date1 IS NULL OR n.dat >= date_trunc('day', date1))
+         AND (date2 IS NULL OR n.dat < date_trunc('day', date2) + interval '1 day')
+       GROUP BY n.idsanad
+      HAVING CASE st WHEN 1 THEN bool_or(n.stut = 101) WHEN 2 THEN bool_or(n.stut = 102)
+                     WHEN 3 THEN bool_or(n.stut = 103) WHEN 4 THEN bool_or(n.stut = 104)
+                     ELSE NOT bool_or(n.stut IN (101, 102, 103, 104)) END
+       ORDER BY min(n.dat), n.idsanad;
+  END IF;
+END $$;
+
+-- report_acounting_prc (a good's accounting): st 1 the goods matching @sstr, 2 the detail
+-- accounts its postings go to, 3 the voucher rows of the invoices it is on, 4 its movement
+-- lines.
+CREATE OR REPLACE FUNCTION report_accounting_kala_sp(st integer, sstr varchar DEFAULT '%%', idprc integer DEFAULT 0,
+    OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE g integer;
+BEGIN
+  IF st = 1 THEN
+    OPEN c1 FOR SELECT p.id, p.nam, p.unit, p.numb, a.nam AS anbar FROM prc p LEFT JOIN anbar a ON a.id = p.idanbar
+                 WHERE COALESCE(p.stut, 0) = 0 AND p.nam ILIKE '%' || COALESCE(sstr, '') || '%'
+                 ORDER BY p.nam, p.id;
+  ELSIF st = 2 THEN
+    SELECT COALESCE(p.groupid, 0) INTO g FROM prc p WHERE p.id = idprc;
+    OPEN c1 FOR SELECT k.kind, t.id, t.tafseal, t.nam, o.idmoin, o.msharh, kl.idkol, kl.sharh AS kolnam
+                  FROM unnest(ARRAY[1, 2, 3, 4, 5, 6, 14, 15, 16, 17, 18, 19]) k(kind)
+                  JOIN tafseal t ON t.id = cod_taf_auto(k.kind, COALESCE(g, 0))
+                  LEFT JOIN obdato o ON o.id = t.idmoin LEFT JOIN kol kl ON kl.id = COALESCE(t.idkol, o.idkol)
+                 ORDER BY k.kind;
+  ELSIF st = 3 THEN
+    OPEN c1 FOR SELECT n.id, n.idsanad, n.dat, pdate(n.dat) AS date1, n.sharh, t.nam, n.bed, n.bas
+                  FROM naghd n LEFT JOIN tafseal t ON t.id = n.idtafseal
+                 WHERE n.idsanad IN (SELECT m.idtot FROM mainfprc m WHERE m.cod = idprc)
+                 ORDER BY n.dat, n.id;
+  ELSIF st = 4 THEN
+    OPEN c1 FOR SELECT m.id, m.idtot, m.dat, pdate(m.dat) AS date1, m.stut,
+                       CASE WHEN m.stut = 2 THEN 'ورود' ELSE 'خروج' END::varchar AS stutnam, wh_cast_nam(m.idcast) AS castnam,
+                       m.numb, m.price, m.pric, COALESCE(m.numb, 0) * COALESCE(m.price, 0) AS mab
+                  FROM mainfprc m WHERE m.cod = idprc ORDER BY m.dat, m.id;
+  END IF;
+END $$;
+
+-- frmImportChequeDaryaftaniFromExcel / ...PardakhtaniFromExcel: st 3 the person named @nam,
+-- 4 the bank named @namBank, 5 that bank's detail account, 6 / 7 the persons for the default
+-- counter account (id, nam).
+CREATE OR REPLACE FUNCTION sp_importtafsealfromexcel(st integer, nam varchar DEFAULT '', nambank varchar DEFAULT '',
+    OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 3 THEN
+    OPEN c1 FOR SELECT t.id, t.nam FROM tafseal t
+                 WHERE COALESCE(t.stut, 0) <> 1 AND trim(t.nam) = trim(sp_importtafsealfromexcel.nam) ORDER BY t.is_cast DESC NULLS LAST, t.id;
+  ELSIF st = 4 THEN
+    OPEN c1 FOR SELECT b.id, b.nam FROM bank b
+                 WHERE COALESCE(b.stut, 0) <> 1 AND trim(b.nam) = trim(nambank) ORDER BY b.id;
+  ELSIF st = 5 THEN
+    OPEN c1 FOR SELECT t.id, t.nam FROM tafseal t JOIN bank b ON b.id = t.idbank
+                 WHERE COALESCE(t.stut, 0) <> 1 AND trim(b.nam) = trim(nambank) ORDER BY t.id;
+  ELSIF st IN (6, 7) THEN
+    OPEN c1 FOR SELECT t.id, t.nam FROM tafseal t
+                 WHERE t.is_cast = 1 AND COALESCE(t.stut, 0) <> 1 ORDER BY t.nam;
+  END IF;
+END $$;
+
+-- frmImportPrcFromExcel (st 3 the second goods group named @nam), kala_group2 (st 1 the
+-- groups, 2 a new group).
+CREATE OR REPLACE FUNCTION kalagroup2_sp(st integer, nam varchar DEFAULT '', OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 1 THEN
+    OPEN c1 FOR SELECT g.id, g.nam FROM kalagroup2 g WHERE COALESCE(g.stut, 0) = 0 ORDER BY g.nam;
+  ELSIF st = 2 THEN
+    IF trim(COALESCE(nam, '')) <> '' THEN INSERT INTO kalagroup2 (nam, stut) VALUES (trim(nam), 0); END IF;
+  ELSIF st = 3 THEN
+    OPEN c1 FOR SELECT g.id, g.nam FROM kalagroup2 g WHERE COALESCE(g.stut, 0) = 0 AND trim(g.nam) = trim(nam) ORDER BY g.id;
+  END IF;
+END $$;
+
+-- add_chprice_visit (from listprice): adds to visitors' price list @idlist the goods bought
+-- since @dat (their prices moved) that it lacks, at their sale price.
+CREATE OR REPLACE FUNCTION add_chprc_tovisit_sp(dat timestamp, idlist integer) RETURNS void
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  INSERT INTO listpric (idlist, idprc, nam, price, unit, groupid, selected)
+  SELECT idlist, p.id, p.nam, p.price, p.unit, p.groupid, true
+    FROM prc p
+   WHERE p.id = COALESCE(p.mainid, p.id)
+     AND EXISTS (SELECT 1 FROM mainfprc m WHERE COALESCE(m.mainid, m.cod) = p.id AND m.stut = 2
+                                          AND m.dat >= date_trunc('day', add_chprc_tovisit_sp.dat))
+     AND NOT EXISTS (SELECT 1 FROM listpric l WHERE l.idlist = add_chprc_tovisit_sp.idlist AND l.idprc = p.id);
+END $$;
+
+-- change_date (from viewsanad): moves voucher @idsanad (its rows, header and invoice lines) to
+-- date @dat; err 1 and msg when there is no such voucher.
+CREATE OR REPLACE FUNCTION change_date_sp(idsanad bigint, dat timestamp)
+RETURNS TABLE(err integer, msg varchar)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE v_sanad bigint := change_date_sp.idsanad; v_dat timestamp := change_date_sp.dat;
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM naghd n WHERE n.idsanad = v_sanad) THEN
+    RETURN QUERY SELECT 1, 'سندی با این شماره وجود ندارد'::varchar;
+    RETURN;
+  END IF;
+  UPDATE naghd n SET dat = v_dat WHERE n.idsanad = v_sanad;
+  UPDATE sanad s SET dat = v_dat WHERE s.idsanad = v_sanad;
+  UPDATE mainfprc m SET dat = v_dat WHERE m.idtot = v_sanad;
+  RETURN QUERY SELECT 0, ''::varchar;
+END $$;
+
+-- cast_kala_cardex (a1): what the open account @idcast bought of good @idprc (and returned).
+CREATE OR REPLACE FUNCTION cast_kala_cardx_sp(st integer, idcast integer DEFAULT 0, idprc integer DEFAULT 0,
+    OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 1 THEN
+    OPEN c1 FOR
+      SELECT m.id, m.idtot, m.dat, pdate(m.dat) AS date1,
+             CASE WHEN m.stut = 1 AND COALESCE(m.ag, 0) = 0 THEN 'فروش' WHEN m.stut = 1 THEN 'برگشت از خرید'
+                  WHEN COALESCE(m.ag, 0) = 0 THEN 'خرید' ELSE 'برگشت از فروش' END::varchar AS stutnam,
+             m.nam, m.numb, m.price, m.pric, COALESCE(m.numb, 0) * COALESCE(m.price, 0) AS mab
+        FROM mainfprc m JOIN prc p ON p.id = idprc
+       WHERE m.idcast = cast_kala_cardx_sp.idcast AND COALESCE(m.mainid, m.cod) = COALESCE(p.mainid, p.id)
+       ORDER BY m.dat DESC, m.id DESC;
+  END IF;
+END $$;
+
+-- viewchk (a1): the cheques of account @idcast: st 1 received ones in hand, 2 all received,
+-- 3 issued ones not cleared, 4 all issued, 5 received cheques spent to it.
+CREATE OR REPLACE FUNCTION viewchk_sp(st integer, idcast integer DEFAULT 0, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  OPEN c1 FOR SELECT * FROM cash_chk_rows(
+    CASE st WHEN 1 THEN 'c.idcast = ($1)[1] AND coalesce(c.typechk, 1) = 1 AND c.stut = 1'
+            WHEN 2 THEN 'c.idcast = ($1)[1] AND coalesce(c.typechk, 1) = 1'
+            WHEN 3 THEN 'c.idcast = ($1)[1] AND c.typechk = 2 AND coalesce(c.stut, 0) NOT IN (2, 4, 5)'
+            WHEN 4 THEN 'c.idcast = ($1)[1] AND c.typechk = 2'
+            ELSE 'c.idcstt = ($1)[1] AND c.stut = 3' END,
+    ARRAY[idcast]);
+END $$;
+
+-- frmprctmp_tmp (a1 F12): the lines held aside for the open account @idcast.
+CREATE OR REPLACE FUNCTION prctmpq_tmp_sp(st integer, idcast integer DEFAULT 0, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 1 THEN
+    OPEN c1 FOR SELECT t.idcast, t.numb, t.price, t.ptk, COALESCE(t.numb, 0) * COALESCE(t.price, 0) AS mab
+                  FROM prctmp_tmp t WHERE t.idcast = prctmpq_tmp_sp.idcast;
+  END IF;
+END $$;
+
+-- data_sayer_haval (from frmresid_anbar2, the issue notes): st 1 the saved issue notes of the
+-- other accounts, 2 the goods of note @id_havale, 3 copies them into the issue being entered
+-- for account @idcast.
+CREATE OR REPLACE FUNCTION data_sayer_haval(st integer, idcast integer DEFAULT 0, id_havale integer DEFAULT 0,
+    OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 1 THEN
+    OPEN c1 FOR SELECT r.id, r.idtot, r.dat, pdate(r.dat) AS date1, r.idcast, t.nam, r.sharh
+                  FROM resid_kala r LEFT JOIN tafseal t ON t.id = r.idcast
+                 WHERE r.stut = 101 AND r.idcast <> data_sayer_haval.idcast
+                 ORDER BY r.dat DESC, r.id DESC;
+  ELSIF st = 2 THEN
+    OPEN c1 FOR SELECT m.id, m.cod, m.nam, m.numb, m.pric, m.bachnumber
+                  FROM resid_kala r JOIN mainfprc m ON m.idtot = r.idtot AND m.kind = 101
+                 WHERE r.id = id_havale ORDER BY m.id;
+  ELSIF st = 3 THEN
+    INSERT INTO prctmp_resid (cod, numb, idcast, box, mainid, idanbar, pric, stut, yad, bach)
+    SELECT m.cod, m.numb, data_sayer_haval.idcast, COALESCE(m.box, 1), COALESCE(m.mainid, m.cod), m.idanbar,
+           COALESCE(m.pric, 0), 1, m.yad, m.bachnumber
+      FROM resid_kala r JOIN mainfprc m ON m.idtot = r.idtot AND m.kind = 101
+     WHERE r.id = id_havale ORDER BY m.id;
+  END IF;
+END $$;
+
+-- report_resid_list (cast, Tag list_resid): the goods on the receipts and issues of account @id.
+CREATE OR REPLACE FUNCTION report_resid_list(id integer)
+RETURNS TABLE(idtot integer, dat timestamp, date1 varchar, stutnam varchar, cod integer, nam varchar, unit varchar,
+              numb numeric, pric numeric, mab numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT m.idtot, m.dat, pdate(m.dat), CASE WHEN m.kind = 102 THEN 'رسید' ELSE 'حواله' END::varchar, m.cod,
+         COALESCE(p.nam, m.nam), p.unit, m.numb, m.pric, COALESCE(m.numb, 0) * COALESCE(m.pric, 0)
+    FROM mainfprc m LEFT JOIN prc p ON p.id = m.cod
+   WHERE m.idcast = $1 AND m.kind IN (101, 102)
+   ORDER BY m.dat, m.idtot, m.id
+$$;
+
+-- newcast_web (from newcast1): the customers registered on the web site, st 1 those not taken
+-- yet, 3 all; st 2 marks customer @id as taken.
+ALTER TABLE web_cast ADD COLUMN IF NOT EXISTS shop_nam varchar(200);
+CREATE OR REPLACE FUNCTION newcast_web(st integer, id integer DEFAULT 0, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st IN (1, 3) THEN
+    OPEN c1 FOR SELECT w.id, w.nam, w.tel, w.adr, COALESCE(w.shop_nam, '') AS shop_nam, w.codmali, w.dat,
+                       pdate(w.dat) AS date1, COALESCE(w.stut, 0) AS stut
+                  FROM web_cast w WHERE st = 3 OR COALESCE(w.stut, 0) = 0 ORDER BY w.id DESC;
+  ELSIF st = 2 THEN
+    UPDATE web_cast w SET stut = 1 WHERE w.id = newcast_web.id;
+  END IF;
+END $$;
+
+-- GetHtmlTableData (bank statements read from the bank's page, from gardeshhesab): st 1 c_id,
+-- how many loaded rows are already taken into vouchers (the load starts over only at 0);
+-- st 0 adds one statement row.
+CREATE TABLE IF NOT EXISTS bank_tmp ();
+ALTER TABLE bank_tmp ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                     ADD COLUMN IF NOT EXISTS id_bank integer,
+                     ADD COLUMN IF NOT EXISTS bank_name varchar(200),
+                     ADD COLUMN IF NOT EXISTS sh_sanad varchar(100),
+                     ADD COLUMN IF NOT EXISTS date varchar(50),
+                     ADD COLUMN IF NOT EXISTS bed numeric(19,4),
+                     ADD COLUMN IF NOT EXISTS bes numeric(19,4),
+                     ADD COLUMN IF NOT EXISTS shakhs varchar(500),
+                     ADD COLUMN IF NOT EXISTS shobe varchar(200),
+                     ADD COLUMN IF NOT EXISTS sharh varchar(1000),
+                     ADD COLUMN IF NOT EXISTS idsanad bigint DEFAULT 0;
+
+CREATE OR REPLACE FUNCTION add_to_bank_tmp(st integer, id_bank integer DEFAULT 0, bank_name varchar DEFAULT '',
+    sh_sanad varchar DEFAULT '', date varchar DEFAULT '', bed numeric DEFAULT 0, bes numeric DEFAULT 0,
+    shakhs varchar DEFAULT '', shobe varchar DEFAULT '', sharh varchar DEFAULT '', OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 1 THEN
+    OPEN c1 FOR SELECT count(*)::int AS c_id FROM bank_tmp b WHERE COALESCE(b.idsanad, 0) <> 0;
+  ELSIF st = 0 THEN
+    INSERT INTO bank_tmp (id_bank, bank_name, sh_sanad, date, bed, bes, shakhs, shobe, sharh)
+    VALUES (id_bank, bank_name, sh_sanad, date, COALESCE(bed, 0), COALESCE(bes, 0), shakhs, shobe, sharh);
+  END IF;
+END $$;
+
+-- prc_price_all (from prcview_last): st 1 the goods of group @idgroup (0 all) matching @sstr
+-- with their last purchase and sale prices, 2 sets good @id's sale price to @price, 3 moves
+-- the sale price of the listed goods by @per percent (@rnd 1 rounded to a thousand).
+CREATE OR REPLACE FUNCTION prc_price_all_sp(st integer, idgroup integer DEFAULT 0, sstr varchar DEFAULT '%%',
+    id integer DEFAULT 0, price numeric DEFAULT 0, per numeric DEFAULT 0, rnd integer DEFAULT 0, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 1 THEN
+    OPEN c1 FOR SELECT p.id, p.nam, p.unit, g.nam AS groupnam, COALESCE(p.lastpric, 0) AS lastpric,
+                       COALESCE(p.price, 0) AS price,
+                       CASE WHEN COALESCE(p.lastpric, 0) <> 0 THEN round((COALESCE(p.price, 0) - p.lastpric) * 100 / p.lastpric, 2)
+                            ELSE 0 END AS per_sood
+                  FROM prc p LEFT JOIN kalagroup g ON g.id = p.groupid
+                 WHERE p.id = COALESCE(p.mainid, p.id) AND COALESCE(p.stut, 0) = 0
+                   AND (idgroup = 0 OR p.groupid = idgroup) AND p.nam ILIKE COALESCE(sstr, '%')
+                 ORDER BY p.nam;
+  ELSIF st = 2 THEN
+    UPDATE prc p SET price = prc_price_all_sp.price
+     WHERE p.id = prc_price_all_sp.id OR p.mainid = (SELECT COALESCE(x.mainid, x.id) FROM prc x WHERE x.id = prc_price_all_sp.id);
+  ELSIF st = 3 THEN
+    UPDATE prc p SET price = CASE WHEN rnd = 1 THEN round(COALESCE(p.price, 0) * (100 + per) / 100, -3)
+                                  ELSE round(COALESCE(p.price, 0) * (100 + per) / 100) END
+     WHERE COALESCE(p.stut, 0) = 0 AND (idgroup = 0 OR p.groupid = idgroup) AND p.nam ILIKE COALESCE(sstr, '%');
+  END IF;
+END $$;
+
+-- frmkala_nosood: the goods sold on lines whose cost (avg_pric) is not worked out yet, so their
+-- profit is not known.
+CREATE OR REPLACE FUNCTION kala_nosood_sp()
+RETURNS TABLE(id integer, nam varchar, unit varchar, c integer, numb numeric, first_dat timestamp, date1 varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT p.id, p.nam, p.unit, count(*)::int, sum(m.numb), min(m.dat), pdate(min(m.dat))
+    FROM mainfprc m JOIN prc p ON p.id = COALESCE(m.mainid, m.cod)
+   WHERE m.stut = 1 AND COALESCE(m.kind, 0) = 0 AND COALESCE(m.avg_pric, 0) = 0
+   GROUP BY p.id, p.nam, p.unit
+   ORDER BY p.nam
+$$;
+
+-- report_sell_koli, sell_koli_chart: each seller's (visitor's) sales between @date_from and
+-- @date_to: invoices, sales, returns, net (mab_tp), their cost (price_kh) and the profit.
+CREATE OR REPLACE FUNCTION report_sell_koli(date_from timestamp DEFAULT NULL, date_to timestamp DEFAULT NULL)
+RETURNS TABLE(idvisitor integer, nam varchar, c integer, mab numeric, mab_ag numeric, mab_tp numeric, price_kh numeric,
+              sood numeric)
+LANGUAGE sql STABLE AS $$
+  WITH inv AS (
+    SELECT n.idvisitor, n.idsanad, n.stut, sum(n.bed) AS bed, sum(n.bas) AS bas
+      FROM naghd n
+     WHERE n.stut IN (101, 103) AND COALESCE(n.idvisitor, 0) <> 0
+       AND ($1 IS NULL OR n.dat >= date_trunc('day', $1)) AND ($2 IS NULL OR n.dat < date_trunc('day', $2) + interval '1 day')
+     GROUP BY n.idvisitor, n.idsanad, n.stut),
+  cost AS (
+    SELECT i.idvisitor, sum(CASE WHEN i.stut = 101 THEN 1 ELSE -1 END * COALESCE(m.numb, 0) * forms_line_cost(m)) AS k
+      FROM (SELECT DISTINCT x.idvisitor, x.idsanad, x.stut FROM inv x) i
+      JOIN mainfprc m ON m.idtot = i.idsanad
+     GROUP BY i.idvisitor)
+  SELECT v.id, v.nam,
+         count(DISTINCT i.idsanad) FILTER (WHERE i.stut = 101)::int,
+         COALESCE(sum(i.bed) FILTER (WHERE i.stut = 101), 0),
+         COALESCE(sum(i.bas) FILTER (WHERE i.stut = 103), 0),
+         COALESCE(sum(i.bed) FILTER (WHERE i.stut = 101), 0) - COALESCE(sum(i.bas) FILTER (WHERE i.stut = 103), 0),
+         COALESCE(max(k.k), 0),
+         COALESCE(sum(i.bed) FILTER (WHERE i.stut = 101), 0) - COALESCE(sum(i.bas) FILTER (WHERE i.stut = 103), 0)
+           - COALESCE(max(k.k), 0)
+    FROM inv i JOIN tafseal v ON v.id = i.idvisitor LEFT JOIN cost k ON k.idvisitor = i.idvisitor
+   GROUP BY v.id, v.nam
+   ORDER BY 6 DESC
+$$;
+
+-- frm_re_coding («اصلاح کدینگ»): puts every detail account under the kol of its moin, and every
+-- voucher row under the moin and kol of its detail account.
+CREATE OR REPLACE FUNCTION re_cod_codinng() RETURNS void
+LANGUAGE plpgsql AS $$
+BEGIN
+  UPDATE tafseal t SET idkol = o.idkol FROM obdato o
+   WHERE o.id = t.idmoin AND t.idkol IS DISTINCT FROM o.idkol;
+  UPDATE naghd n SET idmoin = t.idmoin, idkol = t.idkol FROM tafseal t
+   WHERE t.id = n.idtafseal AND COALESCE(t.idmoin, 0) <> 0
+     AND (n.idmoin IS DISTINCT FROM t.idmoin OR n.idkol IS DISTINCT FROM t.idkol);
+END $$;
+
+-- Settling a cash box (frm_tasvie_sandogh, frmAddMixDoc_tasvie): the voucher rows each user
+-- stages before saving.
+CREATE TABLE IF NOT EXISTS tasvie_sandogh_tmp ();
+ALTER TABLE tasvie_sandogh_tmp ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                               ADD COLUMN IF NOT EXISTS iduser integer,
+                               ADD COLUMN IF NOT EXISTS idtaf integer,
+                               ADD COLUMN IF NOT EXISTS sharh varchar(255),
+                               ADD COLUMN IF NOT EXISTS bed numeric(19,4) DEFAULT 0,
+                               ADD COLUMN IF NOT EXISTS bas numeric(19,4) DEFAULT 0,
+                               ADD COLUMN IF NOT EXISTS idl5 integer DEFAULT 0,
+                               ADD COLUMN IF NOT EXISTS idl6 integer DEFAULT 0;
+
+-- st 11 the detail accounts matching @sstr; 12 user @iduser's staged rows; 13 stages a row;
+-- 14 their balance (mand); 15 drops row @id; 16 saves them as voucher @idsanad dated @dat
+-- (@err 1 nothing staged or not balanced).
+CREATE OR REPLACE FUNCTION tasvie_sandogh_sp(st integer, sstr varchar DEFAULT '%%', iduser integer DEFAULT 0,
+    id bigint DEFAULT 0, sharh varchar DEFAULT '', bed numeric DEFAULT 0, bas numeric DEFAULT 0, idtaf integer DEFAULT 0,
+    idl5 integer DEFAULT 0, idl6 integer DEFAULT 0, usernam varchar DEFAULT '', dat timestamp DEFAULT NULL,
+    idpc integer DEFAULT 0, INOUT err integer DEFAULT 0, INOUT idsanad integer DEFAULT 0, OUT c1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE v_no bigint; v_sum numeric; r record;
+BEGIN
+  IF st = 11 THEN
+    OPEN c1 FOR SELECT t.id, t.tafseal AS cod, t.nam, o.msharh AS moinnam, k.sharh AS kolnam,
+                       COALESCE(t.shhasab, '') AS sh, t.idbank
+                  FROM tafseal t LEFT JOIN obdato o ON o.id = t.idmoin LEFT JOIN kol k ON k.id = COALESCE(t.idkol, o.idkol)
+                 WHERE COALESCE(t.stut, 0) <> 1 AND (t.nam ILIKE COALESCE(sstr, '%') OR t.tafseal::text LIKE COALESCE(sstr, '%'))
+                 ORDER BY t.nam;
+  ELSIF st = 12 THEN
+    OPEN c1 FOR SELECT x.id, t.nam, x.sharh, x.bed, x.bas, x.idtaf
+                  FROM tasvie_sandogh_tmp x LEFT JOIN tafseal t ON t.id = x.idtaf
+                 WHERE x.iduser = tasvie_sandogh_sp.iduser ORDER BY x.id;
+  ELSIF st = 13 THEN
+    INSERT INTO tasvie_sandogh_tmp (iduser, idtaf, sharh, bed, bas, idl5, idl6)
+    VALUES (iduser, idtaf, left(sharh, 255), COALESCE(bed, 0), COALESCE(bas, 0), COALESCE(idl5, 0), COALESCE(idl6, 0));
+  ELSIF st = 14 THEN
+    OPEN c1 FOR SELECT COALESCE(sum(x.bed - x.bas), 0) AS mand FROM tasvie_sandogh_tmp x
+                 WHERE x.iduser = tasvie_sandogh_sp.iduser;
+  ELSIF st = 15 THEN
+    DELETE FROM tasvie_sandogh_tmp x WHERE x.id = tasvie_sandogh_sp.id AND x.iduser = tasvie_sandogh_sp.iduser;
+  ELSIF st = 16 THEN
+    err := 0; idsanad := 0;
+    SELECT sum(x.bed) INTO v_sum FROM tasvie_sandogh_tmp x WHERE x.iduser = tasvie_sandogh_sp.iduser;
+    IF v_sum IS NULL OR (SELECT sum(x.bed - x.bas) FROM tasvie_sandogh_tmp x WHERE x.iduser = tasvie_sandogh_sp.iduser) <> 0 THEN
+      err := 1; RETURN;
+    END IF;
+    v_no := greatest(COALESCE((SELECT max(s.idsanad) FROM sanad s), 0), COALESCE((SELECT max(n.idsanad) FROM naghd n), 0)) + 1;
+    PERFORM acc_sanad_put(v_no, COALESCE(dat, LOCALTIMESTAMP(0)), sharh, 1, v_sum, 0, 0, 0, iduser, usernam, idpc);
+    FOR r IN SELECT x.*, t.idkol AS tk, t.idmoin AS tm FROM tasvie_sandogh_tmp x LEFT JOIN tafseal t ON t.id = x.idtaf
+              WHERE x.iduser = tasvie_sandogh_sp.iduser ORDER BY x.id LOOP
+      PERFORM acc_naghd_add(v_no, COALESCE(dat, LOCALTIMESTAMP(0)), r.bed, r.bas, COALESCE(NULLIF(r.sharh, ''), sharh),
+                            r.tk, r.tm, r.idtaf, 1, iduser, usernam, idpc, 0, r.idl5, r.idl6);
+    END LOOP;
+    DELETE FROM tasvie_sandogh_tmp x WHERE x.iduser = tasvie_sandogh_sp.iduser;
+    idsanad := v_no;
+  END IF;
+END $$;
+
+-- frm_zaribNofuzVisitor: the visitors, the areas and the routes for its filters.
+CREATE OR REPLACE FUNCTION sp_zaribnofuz(OUT c1 refcursor, OUT c2 refcursor, OUT c3 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  OPEN c1 FOR SELECT t.id, t.nam FROM tafseal t WHERE t.isf = 1 AND COALESCE(t.stut, 0) <> 1 ORDER BY t.nam;
+  OPEN c2 FOR SELECT a.id, a.area_nam FROM area a WHERE COALESCE(a.stut, 0) <> 1 ORDER BY a.area_nam;
+  OPEN c3 FOR SELECT m.id, m.maser_nam, m.area_id FROM maser m WHERE COALESCE(m.stut, 0) <> 1 ORDER BY m.maser_nam;
+END $$;
+
+-- list_conv_prc (st 22): deletes saved conversion @idtolid (a tolidlist row): its movement
+-- lines come back out of the stock.
+CREATE OR REPLACE FUNCTION tolid_auto(st integer, idtolid integer DEFAULT 0) RETURNS void
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE v_nf integer;
+BEGIN
+  IF st = 22 THEN
+    SELECT l.idsanad INTO v_nf FROM tolidlist l WHERE l.id = idtolid;
+    IF v_nf IS NOT NULL THEN
+      PERFORM wh_undo_doc(v_nf, 6);
+      DELETE FROM tolidlist l WHERE l.id = idtolid;
+    END IF;
+  END IF;
+END $$;
+
+-- Production pre-cards (kart_tolid_pish, add_kart_pish, kart_tolid_getnumb_pish): a planned
+-- card (kart_tolid_pish, idtot its number) with its materials (stut 1) and products (stut 2)
+-- in kart_pish_mainfprc and its costs in kart_pish_haz; nothing moves in the stock until it
+-- is turned into a production card (kart_tolid), whose number nf it then keeps.
+CREATE TABLE IF NOT EXISTS kart_tolid_pish ();
+ALTER TABLE kart_tolid_pish ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                            ADD COLUMN IF NOT EXISTS idtot integer,
+                            ADD COLUMN IF NOT EXISTS nam varchar(500),
+                            ADD COLUMN IF NOT EXISTS dat timestamp(0),
+                            ADD COLUMN IF NOT EXISTS dat2 timestamp(0),
+                            ADD COLUMN IF NOT EXISTS stut integer DEFAULT 0,
+                            ADD COLUMN IF NOT EXISTS nf integer DEFAULT 0;
+ALTER TABLE kart_pish_mainfprc ADD COLUMN IF NOT EXISTS idtot integer,
+                               ADD COLUMN IF NOT EXISTS cod integer,
+                               ADD COLUMN IF NOT EXISTS nam varchar(500),
+                               ADD COLUMN IF NOT EXISTS unit varchar(500),
+                               ADD COLUMN IF NOT EXISTS stut integer,
+                               ADD COLUMN IF NOT EXISTS numb numeric(19,4),
+                               ADD COLUMN IF NOT EXISTS pric numeric(19,4) DEFAULT 0,
+                               ADD COLUMN IF NOT EXISTS per numeric(19,4) DEFAULT 0,
+                               ADD COLUMN IF NOT EXISTS tol numeric(19,4) DEFAULT 0,
+                               ADD COLUMN IF NOT EXISTS arz numeric(19,4) DEFAULT 0,
+                               ADD COLUMN IF NOT EXISTS tadad numeric(19,4) DEFAULT 0,
+                               ADD COLUMN IF NOT EXISTS idanbar integer,
+                               ADD COLUMN IF NOT EXISTS dat timestamp(0) DEFAULT LOCALTIMESTAMP(0);
+CREATE TABLE IF NOT EXISTS kart_pish_haz ();
+ALTER TABLE kart_pish_haz ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                          ADD COLUMN IF NOT EXISTS idtot integer,
+                          ADD COLUMN IF NOT EXISTS idtaf integer,
+                          ADD COLUMN IF NOT EXISTS sharh varchar(255),
+                          ADD COLUMN IF NOT EXISTS mab numeric(19,4),
+                          ADD COLUMN IF NOT EXISTS numb numeric(19,4),
+                          ADD COLUMN IF NOT EXISTS dat timestamp(0) DEFAULT LOCALTIMESTAMP(0);
+
+-- Prices the products of pre-card @idtot from its materials (at their average cost) and costs.
+CREATE OR REPLACE FUNCTION forms_kart_pish_price(p_idtot integer) RETURNS void
+LANGUAGE plpgsql AS $$
+DECLARE v_cost numeric;
+BEGIN
+  UPDATE kart_pish_mainfprc k SET pric = wh_avg_pric((SELECT COALESCE(p.mainid, p.id) FROM prc p WHERE p.id = k.cod))
+   WHERE k.idtot = p_idtot AND k.stut = 1;
+  SELECT COALESCE(sum(k.numb * k.pric), 0) + COALESCE((SELECT sum(h.mab) FROM kart_pish_haz h WHERE h.idtot = p_idtot), 0)
+    INTO v_cost FROM kart_pish_mainfprc k WHERE k.idtot = p_idtot AND k.stut = 1;
+  UPDATE kart_pish_mainfprc k SET pric = CASE WHEN k.numb <> 0 THEN round(v_cost * COALESCE(k.per, 0) / 100 / k.numb, 4) ELSE 0 END
+   WHERE k.idtot = p_idtot AND k.stut = 2;
+END $$;
+
+-- st 1 new pre-card (@nam, @dat); 2 the pre-cards; 3 adds a material or product line (@stut)
+-- to pre-card @idsanad (@err 1 no such card); 4 its lines; 7 adds a cost, 8 its costs, 15
+-- drops cost @idprc; 9 its totals (kala, khadamat, kol); 10 / 14 price its products; 11 a
+-- material short of stock (@err the good, then its nam); 12 @err 1 when the products' shares
+-- are not 100; 13 / 16 its lines to print; 20 the goods to choose (@sstr); 17 nf, the card it
+-- became; 18 the materials short of stock; 19 turns pre-card @idkart into a production card
+-- (nf its number).
+CREATE OR REPLACE FUNCTION kart_tolid_pish_sp(st integer, nam varchar DEFAULT '', dat timestamp DEFAULT NULL,
+    sstr varchar DEFAULT '%%', idsanad integer DEFAULT 0, idkart integer DEFAULT 0, idprc bigint DEFAULT 0,
+    stut integer DEFAULT 1, numb numeric DEFAULT 0, unit varchar DEFAULT '', tol varchar DEFAULT '0',
+    arz varchar DEFAULT '0', tadad varchar DEFAULT '0', price varchar DEFAULT '0', per numeric DEFAULT 0,
+    idtaf integer DEFAULT 0, sharh varchar DEFAULT '', mab numeric DEFAULT 0, INOUT err integer DEFAULT 0,
+    OUT r1 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE v_k record; v_kart integer; v_nf integer; r record;
+BEGIN
+  err := 0;
+  IF st = 1 THEN
+    INSERT INTO kart_tolid_pish (idtot, nam, dat, stut, nf)
+    VALUES (COALESCE((SELECT max(k.idtot) FROM kart_tolid_pish k), 0) + 1, nam, COALESCE(dat, LOCALTIMESTAMP(0)), 0, 0);
+  ELSIF st = 2 THEN
+    OPEN r1 FOR SELECT k.id, k.idtot, k.nam, pdate(k.dat) AS dat, COALESCE(k.nf, 0) AS nf, k.stut
+                  FROM kart_tolid_pish k ORDER BY k.id;
+  ELSIF st = 3 THEN
+    IF NOT EXISTS (SELECT 1 FROM kart_tolid_pish k WHERE k.idtot = idsanad) THEN err := 1; RETURN; END IF;
+    INSERT INTO kart_pish_mainfprc (idtot, cod, nam, unit, stut, numb, pric, per, tol, arz, tadad, idanbar)
+    SELECT idsanad, p.id, COALESCE(NULLIF(nam, ''), p.nam), COALESCE(NULLIF(unit, ''), p.unit), stut, numb,
+           CASE WHEN stut = 1 THEN wh_avg_pric(COALESCE(p.mainid, p.id)) ELSE wh_num(price) END, per,
+           wh_num(tol), wh_num(arz), wh_num(tadad), p.idanbar
+      FROM prc p WHERE p.id = idprc;
+    IF NOT FOUND THEN err := 1; END IF;
+  ELSIF st = 4 THEN
+    OPEN r1 FOR SELECT k.id, k.cod, k.cod AS idprc, k.nam, k.unit, k.stut,
+                       CASE WHEN k.stut = 1 THEN 'مواد مصرفی' ELSE 'محصول' END::varchar AS typnam,
+                       k.numb, k.pric, round(k.numb * k.pric, 4) AS mab, k.per, k.tol, k.arz, k.tadad, a.nam AS anbarnam
+                  FROM kart_pish_mainfprc k LEFT JOIN anbar a ON a.id = k.idanbar
+                 WHERE k.idtot = idsanad ORDER BY k.stut, k.id;
+  ELSIF st = 7 THEN
+    INSERT INTO kart_pish_haz (idtot, idtaf, sharh, mab, numb) VALUES (idsanad, idtaf, sharh, mab, numb);
+  ELSIF st = 8 THEN
+    OPEN r1 FOR SELECT h.id, h.idtaf, t.nam AS tafnam, h.sharh, h.numb, h.mab, pdate(h.dat) AS dat
+                  FROM kart_pish_haz h LEFT JOIN tafseal t ON t.id = h.idtaf WHERE h.idtot = idsanad ORDER BY h.id;
+  ELSIF st = 15 THEN
+    DELETE FROM kart_pish_haz h WHERE h.id = idprc;
+  ELSIF st = 9 THEN
+    OPEN r1 FOR SELECT x.kala, x.khadamat, x.kala + x.khadamat AS kol
+                  FROM (SELECT round(COALESCE((SELECT sum(k.numb * k.pric) FROM kart_pish_mainfprc k
+                                                WHERE k.idtot = idsanad AND k.stut = 1), 0)) AS kala,
+                               round(COALESCE((SELECT sum(h.mab) FROM kart_pish_haz h WHERE h.idtot = idsanad), 0)) AS khadamat) x;
+  ELSIF st IN (10, 14) THEN
+    PERFORM forms_kart_pish_price(idsanad);
+    IF st = 10 THEN UPDATE kart_tolid_pish k SET stut = 1, dat2 = LOCALTIMESTAMP(0) WHERE k.idtot = idsanad; END IF;
+  ELSIF st = 11 THEN
+    SELECT k.cod INTO err FROM kart_pish_mainfprc k JOIN prc p ON p.id = k.cod
+     WHERE k.idtot = idsanad AND k.stut = 1 GROUP BY k.cod, p.numb HAVING COALESCE(p.numb, 0) < sum(k.numb) LIMIT 1;
+    err := COALESCE(err, 0);
+    OPEN r1 FOR SELECT p.nam FROM prc p WHERE p.id = err;
+  ELSIF st = 12 THEN
+    IF (SELECT COALESCE(round(sum(k.per)), 0) FROM kart_pish_mainfprc k WHERE k.idtot = idsanad AND k.stut = 2) <> 100 THEN
+      err := 1;
+    END IF;
+  ELSIF st IN (13, 16) THEN
+    OPEN r1 FOR SELECT h.nam AS kartnam, h.idtot, pdate(h.dat) AS dat, k.stut,
+                       CASE WHEN k.stut = 1 THEN 'مواد مصرفی' ELSE 'محصول' END::varchar AS typnam, k.nam, k.unit, k.numb,
+                       k.pric, round(k.numb * k.pric, 4) AS mab, k.per
+                  FROM kart_tolid_pish h JOIN kart_pish_mainfprc k ON k.idtot = h.idtot
+                 WHERE h.idtot = idsanad ORDER BY k.stut, k.id;
+  ELSIF st = 20 THEN
+    OPEN r1 FOR SELECT * FROM wh_tolid_goods(sstr, 0);
+  ELSIF st = 17 THEN
+    OPEN r1 FOR SELECT COALESCE(k.nf, 0) AS nf FROM kart_tolid_pish k WHERE k.id = idkart;
+  ELSIF st = 18 THEN
+    OPEN r1 FOR SELECT p.nam FROM kart_tolid_pish h JOIN kart_pish_mainfprc k ON k.idtot = h.idtot AND k.stut = 1
+                  JOIN prc p ON p.id = k.cod
+                 WHERE h.id = idkart GROUP BY p.id, p.nam, p.numb HAVING COALESCE(p.numb, 0) < sum(k.numb);
+  ELSIF st = 19 THEN
+    SELECT * INTO v_k FROM kart_tolid_pish k WHERE k.id = idkart;
+    IF NOT FOUND OR COALESCE(v_k.nf, 0) <> 0 THEN err := 1; RETURN; END IF;
+    PERFORM kart_tolid_sp(st => 1, nam => v_k.nam, dat => to_char(LOCALTIMESTAMP(0), 'YYYY-MM-DD HH24:MI:SS'));
+    SELECT max(k.id) INTO v_kart FROM kart_tolid k;
+    SELECT k.idsanad INTO v_nf FROM kart_tolid k WHERE k.id = v_kart;
+    FOR r IN SELECT * FROM kart_pish_mainfprc k WHERE k.idtot = v_k.idtot ORDER BY k.stut, k.id LOOP
+      PERFORM kart_tolid_sp(st => CASE WHEN r.stut = 1 THEN 3 ELSE 5 END, idkart => v_kart, idprc => r.cod::bigint,
+                            stut => r.stut, numb => r.numb, tol => r.tol::varchar, arz => r.arz::varchar,
+                            tadad => r.tadad::varchar, price => r.pric::varchar, per => r.per);
+    END LOOP;
+    FOR r IN SELECT * FROM kart_pish_haz h WHERE h.idtot = v_k.idtot ORDER BY h.id LOOP
+      PERFORM kart_tolid_sp(st => 7, idkart => v_kart, idtaf => r.idtaf, sharh => r.sharh, mab => r.mab, numb => r.numb);
+    END LOOP;
+    UPDATE kart_tolid_pish k SET nf = v_nf WHERE k.id = idkart;
+    OPEN r1 FOR SELECT v_nf AS nf;
+  END IF;
+END $$;
+
+-- reportprc_group (sales by chosen groupings): the groupings offered (sqltxt the column of
+-- mainfprc_prcgroup_v and of tmpreportprc_group it groups by, sel chosen), the filters offered
+-- (fnam the id column of the view they test, chk_zero 1: nothing chosen gives no rows) and
+-- the values of each filter (tmpcondition: idcmb the filter, idnam the value, sel chosen).
+CREATE TABLE IF NOT EXISTS reportprc_tmpgroup ();
+ALTER TABLE reportprc_tmpgroup ADD COLUMN IF NOT EXISTS id integer PRIMARY KEY,
+                               ADD COLUMN IF NOT EXISTS nam varchar(200),
+                               ADD COLUMN IF NOT EXISTS sqltxt varchar(100),
+                               ADD COLUMN IF NOT EXISTS sel integer DEFAULT 0;
+INSERT INTO reportprc_tmpgroup (id, nam, sqltxt, sel)
+SELECT x.id, x.nam, x.sqltxt, 0
+  FROM (VALUES (1, 'گروه کالا', 'kalagroup'), (2, 'کالا', 'kalanam'), (3, 'مشتری', 'castnam'), (4, 'ویزیتور', 'visitor'),
+               (5, 'تاریخ', 'dat'), (6, 'منطقه', 'areanam'), (7, 'مسیر', 'masirnam'), (8, 'تولید کننده', 'producer'),
+               (9, 'نوع قیمت', 'pricetype'), (11, 'گروه مشتری', 'group_mosh')) x(id, nam, sqltxt)
+ WHERE NOT EXISTS (SELECT 1 FROM reportprc_tmpgroup g WHERE g.id = x.id);
+CREATE TABLE IF NOT EXISTS reportprc_cond ();
+ALTER TABLE reportprc_cond ADD COLUMN IF NOT EXISTS id integer PRIMARY KEY,
+                           ADD COLUMN IF NOT EXISTS nam varchar(200),
+                           ADD COLUMN IF NOT EXISTS fnam varchar(100),
+                           ADD COLUMN IF NOT EXISTS chk_zero integer DEFAULT 0;
+INSERT INTO reportprc_cond (id, nam, fnam, chk_zero)
+SELECT x.id, x.nam, x.fnam, 0
+  FROM (VALUES (1, 'گروه کالا', 'idkalagroup'), (2, 'کالا', 'idkala'), (3, 'مشتری', 'idcast'), (4, 'ویزیتور', 'idvisitor'),
+               (6, 'منطقه', 'idarea'), (7, 'مسیر', 'idmasir')) x(id, nam, fnam)
+ WHERE NOT EXISTS (SELECT 1 FROM reportprc_cond c WHERE c.id = x.id);
+ALTER TABLE tmpcondition ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY,
+                         ADD COLUMN IF NOT EXISTS nam varchar(500);
+ALTER TABLE tmpreportprc_group ADD COLUMN IF NOT EXISTS kalagroup varchar(500), ADD COLUMN IF NOT EXISTS kalanam varchar(500),
+                               ADD COLUMN IF NOT EXISTS castnam varchar(500), ADD COLUMN IF NOT EXISTS visitor varchar(500),
+                               ADD COLUMN IF NOT EXISTS dat timestamp(0), ADD COLUMN IF NOT EXISTS areanam varchar(500),
+                               ADD COLUMN IF NOT EXISTS masirnam varchar(500), ADD COLUMN IF NOT EXISTS producer varchar(500),
+                               ADD COLUMN IF NOT EXISTS pricetype varchar(500), ADD COLUMN IF NOT EXISTS group_mosh varchar(500);
+ALTER TABLE tafseal ADD COLUMN IF NOT EXISTS maser_id integer,
+                    ADD COLUMN IF NOT EXISTS pricetype integer DEFAULT 1;
+ALTER TABLE mainfprc ADD COLUMN IF NOT EXISTS kind integer DEFAULT 0;
+
+-- The sales lines (mabf/numbf sold, mabmf/numbmf returned) with what they can be grouped and
+-- filtered by.
+CREATE OR REPLACE VIEW mainfprc_prcgroup_v AS
+  SELECT m.id, m.dat, m.idtot,
+         CASE WHEN COALESCE(m.ag, 0) = 0 THEN COALESCE(m.price, 0) ELSE 0 END AS mabf,
+         CASE WHEN COALESCE(m.ag, 0) = 0 THEN COALESCE(m.numb, 0) ELSE 0 END AS numbf,
+         CASE WHEN COALESCE(m.ag, 0) = 1 THEN COALESCE(m.price, 0) ELSE 0 END AS mabmf,
+         CASE WHEN COALESCE(m.ag, 0) = 1 THEN COALESCE(m.numb, 0) ELSE 0 END AS numbmf,
+         COALESCE(NULLIF(m.box, 0), 1) AS box,
+         p.groupid AS idkalagroup, g.nam AS kalagroup, COALESCE(m.mainid, m.cod) AS idkala, p.nam AS kalanam,
+         m.idcast, c.nam AS castnam, v.idvisitor, vt.nam AS visitor,
+         ms.area_id AS idarea, ar.area_nam AS areanam, c.maser_id AS idmasir, ms.maser_nam AS masirnam,
+         NULL::varchar AS producer, pt.nam AS pricetype, NULL::varchar AS group_mosh
+    FROM mainfprc m
+    LEFT JOIN prc p ON p.id = COALESCE(m.mainid, m.cod)
+    LEFT JOIN kalagroup g ON g.id = p.groupid
+    LEFT JOIN tafseal c ON c.id = m.idcast
+    LEFT JOIN LATERAL (SELECT max(n.idvisitor) AS idvisitor FROM naghd n
+                        WHERE n.idsanad = m.idtot AND n.stut IN (101, 103) AND COALESCE(n.idvisitor, 0) <> 0) v ON true
+    LEFT JOIN tafseal vt ON vt.id = v.idvisitor
+    LEFT JOIN maser ms ON ms.id = c.maser_id
+    LEFT JOIN area ar ON ar.id = ms.area_id
+    LEFT JOIN pricetype pt ON pt.id = c.pricetype
+   WHERE m.stut = 1 AND COALESCE(m.kind, 0) = 0;
+
+-- st 1 the groupings (@st_load 1 starts afresh: none chosen, no filter values) and the filters;
+-- 2 the values of filter @idcmb matching @sstr (filled on first use, all chosen); 3 the
+-- groupings; 4 / 5 chooses grouping @idtmpgroup (@selg) / value @idtmpcond (@selcond); 6 the
+-- filters (id, fnam, chk_zero), then c_group, the groupings chosen; 7 for filter @idcmb c_sel,
+-- its values chosen, then c_all, all of them; 8 chooses (@selcond) the values of filter @idcmb
+-- matching @sstr; 9 the report gathered in tmpreportprc_group.
+CREATE OR REPLACE FUNCTION reportprc_group_sp(st integer, st_load integer DEFAULT 0, sstr varchar DEFAULT '',
+    idcmb integer DEFAULT 0, idtmpgroup integer DEFAULT 0, selg integer DEFAULT 0, idtmpcond integer DEFAULT 0,
+    selcond integer DEFAULT 0, OUT c1 refcursor, OUT c2 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE s varchar := '%' || COALESCE(sstr, '') || '%';
+BEGIN
+  IF st = 1 THEN
+    IF st_load = 1 THEN
+      UPDATE reportprc_tmpgroup g SET sel = 0;
+      DELETE FROM tmpcondition;
+    END IF;
+    OPEN c1 FOR SELECT g.id, g.nam, g.sqltxt, g.sel FROM reportprc_tmpgroup g ORDER BY g.id;
+    OPEN c2 FOR SELECT c.id, c.nam FROM reportprc_cond c ORDER BY c.id;
+  ELSIF st = 2 THEN
+    IF NOT EXISTS (SELECT 1 FROM tmpcondition t WHERE t.idcmb = reportprc_group_sp.idcmb) THEN
+      INSERT INTO tmpcondition (idcmb, idnam, nam, sel)
+      SELECT reportprc_group_sp.idcmb, x.id, x.nam, 1 FROM (
+        SELECT g.id, g.nam FROM kalagroup g WHERE reportprc_group_sp.idcmb = 1 AND COALESCE(g.stut, 0) <> 1
+        UNION ALL SELECT p.id, p.nam FROM prc p WHERE reportprc_group_sp.idcmb = 2 AND p.id = COALESCE(p.mainid, p.id) AND COALESCE(p.stut, 0) = 0
+        UNION ALL SELECT t.id, t.nam FROM tafseal t WHERE reportprc_group_sp.idcmb = 3 AND t.is_cast = 1 AND COALESCE(t.stut, 0) <> 1
+        UNION ALL SELECT t.id, t.nam FROM tafseal t WHERE reportprc_group_sp.idcmb = 4 AND t.isf = 1 AND COALESCE(t.stut, 0) <> 1
+        UNION ALL SELECT a.id, a.area_nam FROM area a WHERE reportprc_group_sp.idcmb = 6 AND COALESCE(a.stut, 0) <> 1
+        UNION ALL SELECT m.id, m.maser_nam FROM maser m WHERE reportprc_group_sp.idcmb = 7 AND COALESCE(m.stut, 0) <> 1) x
+      ORDER BY x.nam;
+    END IF;
+    OPEN c1 FOR SELECT t.id, t.idnam, t.nam, t.sel FROM tmpcondition t
+                 WHERE t.idcmb = reportprc_group_sp.idcmb AND COALESCE(t.nam, '') ILIKE s ORDER BY t.nam;
+  ELSIF st = 3 THEN
+    OPEN c1 FOR SELECT g.id, g.nam, g.sqltxt, g.sel FROM reportprc_tmpgroup g ORDER BY g.id;
+  ELSIF st = 4 THEN
+    UPDATE reportprc_tmpgroup g SET sel = selg WHERE g.id = idtmpgroup;
+  ELSIF st = 5 THEN
+    UPDATE tmpcondition t SET sel = selcond WHERE t.id = idtmpcond;
+  ELSIF st = 6 THEN
+    OPEN c1 FOR SELECT c.id, c.nam, c.fnam, c.chk_zero FROM reportprc_cond c
+                 WHERE EXISTS (SELECT 1 FROM tmpcondition t WHERE t.idcmb = c.id) ORDER BY c.id;
+    OPEN c2 FOR SELECT count(*)::int AS c_group FROM reportprc_tmpgroup g WHERE g.sel = 1;
+  ELSIF st = 7 THEN
+    OPEN c1 FOR SELECT count(*)::int AS c_sel FROM tmpcondition t WHERE t.idcmb = reportprc_group_sp.idcmb AND t.sel = 1;
+    OPEN c2 FOR SELECT count(*)::int AS c_all FROM tmpcondition t WHERE t.idcmb = reportprc_group_sp.idcmb;
+  ELSIF st = 8 THEN
+    UPDATE tmpcondition t SET sel = selcond WHERE t.idcmb = reportprc_group_sp.idcmb AND COALESCE(t.nam, '') ILIKE s;
+  ELSIF st = 9 THEN
+    OPEN c1 FOR SELECT r.kalagroup, r.kalanam, r.castnam, r.visitor, r.dat, r.areanam, r.masirnam, r.producer, r.pricetype,
+                       r.group_mosh, r.sumf, r.summf, r.sumf - r.summf AS sum_kol, r.numbf, r.numbmf
+                  FROM tmpreportprc_group r;
+  END IF;
+END $$;
+
+-- report_notasvie_factor (arrears by invoice): the FDetail_* report pattern (the engine
+-- agr_engine of the invoice reports, report 'notasfactor': batches and group fields in
+-- agr_batch / agr_group, items in Tmp_tblItem_notasfactor, result in Tmp_tblResult_notasfactor)
+-- over the lines of the sales invoices not yet settled (v_mfprc_notasvie_factor).
+CREATE TABLE IF NOT EXISTS agr_batch ();
+ALTER TABLE agr_batch ADD COLUMN IF NOT EXISTS rep varchar(20),
+                      ADD COLUMN IF NOT EXISTS rtype integer,
+                      ADD COLUMN IF NOT EXISTS field_name varchar(200),
+                      ADD COLUMN IF NOT EXISTS rfield varchar(100),
+                      ADD COLUMN IF NOT EXISTS kind varchar(50),
+                      ADD COLUMN IF NOT EXISTS check_zero integer DEFAULT 1;
+CREATE TABLE IF NOT EXISTS agr_group ();
+ALTER TABLE agr_group ADD COLUMN IF NOT EXISTS rep varchar(20),
+                      ADD COLUMN IF NOT EXISTS id integer,
+                      ADD COLUMN IF NOT EXISTS nam varchar(200),
+                      ADD COLUMN IF NOT EXISTS sqltxt varchar(100),
+                      ADD COLUMN IF NOT EXISTS kind varchar(50),
+                      ADD COLUMN IF NOT EXISTS sel integer DEFAULT 0;
+INSERT INTO agr_group (rep, id, nam, sqltxt, kind, sel)
+  SELECT 'notasfactor', v.id, v.nam, v.sqltxt, v.kind, CASE WHEN v.id = 9 THEN 1 ELSE 0 END
+  FROM (VALUES (1, 'ویزیتور', 'idvisitor', 'visitor'), (2, 'گروه کالا', 'idkgroup', 'kgroup'),
+               (3, 'انبار', 'idanbar', 'anbar'), (4, 'طرف حساب', 'idtarafhesab', 'taraf'),
+               (5, 'نوع قیمت', 'idpricetype', 'pricetype'), (6, 'معین', 'idmsharh', 'moin'),
+               (7, 'سطح پنجم', 'idl5', 'l5'), (8, 'سطح ششم', 'idl6', 'l6'), (9, 'تاریخ', 'dat', NULL),
+               (10, 'کالا', 'idkala', 'kala')) v(id, nam, sqltxt, kind)
+  WHERE NOT EXISTS (SELECT 1 FROM agr_group g WHERE g.rep = 'notasfactor' AND g.id = v.id);
+INSERT INTO agr_batch (rep, rtype, field_name, rfield, kind, check_zero)
+  SELECT 'notasfactor', g.id, g.nam, g.sqltxt, g.kind, 1 FROM agr_group g
+  WHERE g.rep = 'notasfactor' AND g.id BETWEEN 1 AND 10 AND g.id <> 9
+    AND NOT EXISTS (SELECT 1 FROM agr_batch a WHERE a.rep = 'notasfactor' AND a.rtype = g.id);
+ALTER TABLE tmp_tblitem_notasfactor ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY,
+                                    ADD COLUMN IF NOT EXISTS nam varchar(500);
+ALTER TABLE tmp_tblresult_notasfactor ADD COLUMN IF NOT EXISTS dat timestamp, ADD COLUMN IF NOT EXISTS mont integer,
+    ADD COLUMN IF NOT EXISTS yeart integer, ADD COLUMN IF NOT EXISTS idvisitor integer, ADD COLUMN IF NOT EXISTS idkgroup integer,
+    ADD COLUMN IF NOT EXISTS idanbar integer, ADD COLUMN IF NOT EXISTS idtarafhesab integer,
+    ADD COLUMN IF NOT EXISTS idpricetype integer, ADD COLUMN IF NOT EXISTS idmsharh integer, ADD COLUMN IF NOT EXISTS idl5 integer,
+    ADD COLUMN IF NOT EXISTS idl6 integer, ADD COLUMN IF NOT EXISTS idkala integer, ADD COLUMN IF NOT EXISTS darsad numeric(19,4);
+ALTER TABLE naghd ADD COLUMN IF NOT EXISTS mand_tasvie numeric(19,4);
+
+-- the lines of the sales invoices whose ledger row still has an unsettled part (mabf the line's
+-- share of that part, numbf its quantity)
+CREATE OR REPLACE VIEW v_mfprc_notasvie_factor AS
+  SELECT m.id, m.idtot, m.dat, split_part(pdate(m.dat), '/', 2)::integer AS mont,
+         split_part(pdate(m.dat), '/', 1)::integer AS yeart, COALESCE(NULLIF(m.box, 0), 1) AS box,
+         (COALESCE(m.price, 0) * n.mand_tasvie / NULLIF(n.bed, 0))::numeric(19,4) AS mabf, COALESCE(m.numb, 0) AS numbf,
+         COALESCE(NULLIF(n.idvisitor, 0), 0) AS idvisitor, COALESCE(p.groupid, 0) AS idkgroup, COALESCE(m.idanbar, 0) AS idanbar,
+         COALESCE(n.idtafseal, m.idcast, 0) AS idtarafhesab, COALESCE(t.pricetype, 0) AS idpricetype,
+         COALESCE(n.idmoin, 0) AS idmsharh, COALESCE(n.firstrec, 0) AS idl5, COALESCE(n.lastrec, 0) AS idl6,
+         COALESCE(m.cod, 0) AS idkala
+    FROM mainfprc m
+    JOIN LATERAL (SELECT x.idtafseal, x.idvisitor, x.idmoin, x.firstrec, x.lastrec, x.bed, COALESCE(x.mand_tasvie, x.bed) AS mand_tasvie
+                    FROM naghd x WHERE x.idsanad = m.idtot AND x.stut = 101 AND COALESCE(x.bed, 0) > 0
+                   ORDER BY x.id LIMIT 1) n ON true
+    LEFT JOIN prc p ON p.id = m.cod
+    LEFT JOIN tafseal t ON t.id = COALESCE(n.idtafseal, m.idcast)
+   WHERE m.stut = 1 AND COALESCE(m.ag, 0) = 0 AND n.mand_tasvie > 0;
+
+-- @stat 2 each row's share of the arrears (darsad), 17 the result rows with their group fields
+-- named (sumf, numbf, darsad); the others are the engine's.
+CREATE OR REPLACE FUNCTION report_notasvie_factor_sp(p_stat integer, p_sel integer DEFAULT 0, p_cod integer DEFAULT 0,
+    p_nam varchar DEFAULT NULL, p_rtype integer DEFAULT 0, p_idcombo integer DEFAULT -1, p_sqltxt text DEFAULT NULL,
+    OUT r1 refcursor, OUT r2 refcursor, INOUT error integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+DECLARE e record; v_tot numeric;
+BEGIN
+  IF p_stat = 2 THEN
+    SELECT sum(t.sumf) INTO v_tot FROM tmp_tblresult_notasfactor t;
+    UPDATE tmp_tblresult_notasfactor t SET darsad = round(COALESCE(t.sumf, 0) * 100 / NULLIF(v_tot, 0), 2);
+  ELSIF p_stat = 17 THEN
+    r1 := agr_invoice_result('notasfactor',
+            'COALESCE(t.sumf, 0) AS sumf, COALESCE(t.numbf, 0) AS numbf, COALESCE(t.darsad, 0) AS darsad');
+  ELSIF p_stat = 8 THEN
+    -- the form reads this one with ExecuteScalar
+    OPEN r1 FOR SELECT count(*)::int AS c_sel FROM tmp_tblitem_notasfactor t WHERE t.rtype = p_rtype AND t.sel = 1;
+  ELSE
+    SELECT * INTO e FROM agr_engine('notasfactor', p_stat, p_sel, p_cod, p_nam, p_rtype, p_idcombo, p_sqltxt);
+    r1 := e.r1; r2 := e.r2; error := e.error;
+  END IF;
+END $$;

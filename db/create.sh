@@ -48,3 +48,21 @@ for db in "${dbs[@]}"; do
   psql_su -d "$db" -c "ALTER SCHEMA public OWNER TO \"${PGUSER_LOGIN}\""
   echo "database $db created"
 done
+
+# The users and their PC settings live in useracount (user1ConnectionString2: the login list,
+# newuser, setprog_local); the period's database user7 reads the same rows, as SQL Server's
+# useracount.dbo.users reaches the other database from a procedure of this one.
+for db in "${dbs[@]}"; do
+  [ "$db" = user7 ] || continue
+  [ "$(psql_su -d postgres -tAc "SELECT 1 FROM pg_database WHERE datname = 'useracount'")" = 1 ] || continue
+  [ "$(psql_su -d user7 -tAc "SELECT 1 FROM pg_foreign_table f JOIN pg_class c ON c.oid = f.ftrelid WHERE c.relname = 'users'")" = 1 ] && continue
+  psql_su -d user7 <<SQL
+SET client_min_messages = warning;
+CREATE EXTENSION IF NOT EXISTS postgres_fdw;
+CREATE SERVER IF NOT EXISTS useracount FOREIGN DATA WRAPPER postgres_fdw OPTIONS (host '127.0.0.1', dbname 'useracount');
+CREATE USER MAPPING IF NOT EXISTS FOR PUBLIC SERVER useracount OPTIONS (user '${PGUSER_LOGIN}', password '${PGPASSWORD_LOGIN}');
+DROP TABLE users, localusersetting CASCADE;
+IMPORT FOREIGN SCHEMA public LIMIT TO (users, localusersetting) FROM SERVER useracount INTO public;
+SQL
+  echo "database user7 reads users from useracount"
+done

@@ -180,9 +180,9 @@ namespace CYVELIN
                 SqlDataAdapter da = new SqlDataAdapter(s);
                 ds.Clear();
                 da.Fill(ds);
-                // Each refill of this grid rebinds both group lists and clears their selection.
-                // The group read above has already been captured, so this fill still uses it.
-                fill_cb_group();
+                // The group lists are filled once: rebinding them here fires their change
+                // handlers, which refill this grid again without end.
+                if (cb_kala_group_2.DataSource == null) fill_cb_group();
                 this.dg_prc_tozih2.AutomaticSort = false;
                 dg_prc_tozih2.DataSource = ds.Tables[0];
             }
