@@ -48,6 +48,17 @@ CREATE OPERATOR = (LEFTARG = integer, RIGHTARG = character, FUNCTION = tsql_int_
 CREATE OPERATOR <> (LEFTARG = character, RIGHTARG = integer, FUNCTION = tsql_char_ne_int, COMMUTATOR = <>, NEGATOR = =);
 CREATE OPERATOR <> (LEFTARG = integer, RIGHTARG = character, FUNCTION = tsql_int_ne_char, COMMUTATOR = <>, NEGATOR = =);
 
+-- a bit sent into a number column, and a number into a datetime one (days after 1900-01-01),
+-- as T-SQL converts them on assignment
+UPDATE pg_cast SET castcontext = 'a'
+ WHERE castsource = 'boolean'::regtype AND casttarget = 'integer'::regtype;
+CREATE OR REPLACE FUNCTION tsql_int_to_datetime(integer) RETURNS timestamp
+  LANGUAGE sql IMMUTABLE AS 'SELECT timestamp ''1900-01-01'' + $1 * interval ''1 day''';
+DO $$ BEGIN
+  CREATE CAST (integer AS timestamp) WITH FUNCTION tsql_int_to_datetime(integer) AS ASSIGNMENT;
+EXCEPTION WHEN duplicate_object THEN NULL;
+END $$;
+
 -- built-in functions
 CREATE OR REPLACE FUNCTION len(text) RETURNS integer
   LANGUAGE sql IMMUTABLE AS 'SELECT length(rtrim($1))';
