@@ -43,7 +43,7 @@ BEGIN
     take := LEAST(avail, need); need := need - take;
     idbuy := b.id; idtot := b.idtot; dat := b.dat; numb := take; pric := COALESCE(b.pric, 0);
     ptk := COALESCE(s.ptk, 0); takh1 := COALESCE(s.takh1, 0);
-    mab := take * COALESCE(b.pric, 0); mab_ptk := take * (COALESCE(s.ptk, 0) - COALESCE(b.pric, 0));
+    mab := round(take * COALESCE(b.pric, 0), 4); mab_ptk := round(take * (COALESCE(s.ptk, 0) - COALESCE(b.pric, 0)), 4);
     RETURN NEXT;
   END LOOP;
 END $$;
@@ -62,9 +62,9 @@ BEGIN
                  ORDER BY p.nam, p.id;
   ELSIF st = 2 THEN
     OPEN c1 FOR SELECT m.id, m.idtot, m.dat, pdate(m.dat) AS date1, m.nam, m.numb, m.price, COALESCE(m.ptk, 0) AS ptk,
-                       COALESCE(m.numb, 0) * COALESCE(m.price, 0) AS mab,
+                       (COALESCE(m.numb, 0) * COALESCE(m.price, 0))::numeric(19,4) AS mab,
                        f.cost AS price_last,
-                       COALESCE(m.numb, 0) * COALESCE(m.price, 0) - COALESCE(f.cost, 0) AS mab_ptk,
+                       (COALESCE(m.numb, 0) * COALESCE(m.price, 0))::numeric(19,4) - COALESCE(f.cost, 0) AS mab_ptk,
                        wh_cast_nam(m.idcast) AS castnam
                   FROM mainfprc m
                   LEFT JOIN LATERAL (SELECT sum(x.mab) AS cost FROM forms_fifo_parts(m.id) x) f ON true
@@ -291,7 +291,7 @@ BEGIN
     OPEN c1 FOR
       SELECT m.idtot, min(m.dat) AS dat, pdate(min(m.dat)) AS date1, max(m.idcast) AS idcast,
              wh_cast_nam(max(m.idcast)) AS nam,
-             sum(COALESCE(m.numb, 0) * COALESCE(m.price, 0)) AS mab,
+             sum((COALESCE(m.numb, 0) * COALESCE(m.price, 0))::numeric(19,4)) AS mab,
              sum(COALESCE(m.numb, 0) * forms_line_cost(m)) AS mab_cost,
              sum(COALESCE(m.numb, 0) * (COALESCE(m.price, 0) - forms_line_cost(m))) AS sood,
              CASE WHEN s.idtot IS NULL THEN 1 ELSE 2 END AS id2
@@ -717,9 +717,9 @@ BEGIN
   ELSIF st = 2 THEN
     OPEN c1 FOR
       SELECT m.idtot, min(m.dat) AS dat, pdate(min(m.dat)) AS date1, m.idcast, t.nam,
-             sum(COALESCE(m.numb, 0) * COALESCE(m.price, 0)) AS mab,
+             sum((COALESCE(m.numb, 0) * COALESCE(m.price, 0))::numeric(19,4)) AS mab,
              sum(COALESCE(m.takh1, 0) + COALESCE(m.takh2, 0) + COALESCE(m.takh3, 0) + COALESCE(m.takh4, 0)) AS takh,
-             sum(COALESCE(m.numb, 0) * COALESCE(m.price, 0))
+             sum((COALESCE(m.numb, 0) * COALESCE(m.price, 0))::numeric(19,4))
                - sum(COALESCE(m.takh1, 0) + COALESCE(m.takh2, 0) + COALESCE(m.takh3, 0) + COALESCE(m.takh4, 0)) AS mab_kol
         FROM mainfprc m LEFT JOIN tafseal t ON t.id = m.idcast
        WHERE m.stut = 1 AND COALESCE(m.ag, 0) = 0 AND COALESCE(m.kind, 0) = 0
@@ -954,7 +954,7 @@ BEGIN
   ELSIF st = 4 THEN
     OPEN c1 FOR SELECT m.id, m.idtot, m.dat, pdate(m.dat) AS date1, m.stut,
                        CASE WHEN m.stut = 2 THEN 'ورود' ELSE 'خروج' END::varchar AS stutnam, wh_cast_nam(m.idcast) AS castnam,
-                       m.numb, m.price, m.pric, COALESCE(m.numb, 0) * COALESCE(m.price, 0) AS mab
+                       m.numb, m.price, m.pric, (COALESCE(m.numb, 0) * COALESCE(m.price, 0))::numeric(19,4) AS mab
                   FROM mainfprc m WHERE m.cod = idprc ORDER BY m.dat, m.id;
   END IF;
 END $$;
@@ -1041,7 +1041,7 @@ BEGIN
       SELECT m.id, m.idtot, m.dat, pdate(m.dat) AS date1,
              CASE WHEN m.stut = 1 AND COALESCE(m.ag, 0) = 0 THEN 'فروش' WHEN m.stut = 1 THEN 'برگشت از خرید'
                   WHEN COALESCE(m.ag, 0) = 0 THEN 'خرید' ELSE 'برگشت از فروش' END::varchar AS stutnam,
-             m.nam, m.numb, m.price, m.pric, COALESCE(m.numb, 0) * COALESCE(m.price, 0) AS mab
+             m.nam, m.numb, m.price, m.pric, (COALESCE(m.numb, 0) * COALESCE(m.price, 0))::numeric(19,4) AS mab
         FROM mainfprc m JOIN prc p ON p.id = idprc
        WHERE m.idcast = cast_kala_cardx_sp.idcast AND COALESCE(m.mainid, m.cod) = COALESCE(p.mainid, p.id)
        ORDER BY m.dat DESC, m.id DESC;
@@ -1069,7 +1069,7 @@ LANGUAGE plpgsql AS $$
 #variable_conflict use_variable
 BEGIN
   IF st = 1 THEN
-    OPEN c1 FOR SELECT t.idcast, t.numb, t.price, t.ptk, COALESCE(t.numb, 0) * COALESCE(t.price, 0) AS mab
+    OPEN c1 FOR SELECT t.idcast, t.numb, t.price, t.ptk, (COALESCE(t.numb, 0) * COALESCE(t.price, 0))::numeric(19,4) AS mab
                   FROM prctmp_tmp t WHERE t.idcast = prctmpq_tmp_sp.idcast;
   END IF;
 END $$;
@@ -1106,7 +1106,7 @@ RETURNS TABLE(idtot integer, dat timestamp, date1 varchar, stutnam varchar, cod 
               numb numeric, pric numeric, mab numeric)
 LANGUAGE sql STABLE AS $$
   SELECT m.idtot, m.dat, pdate(m.dat), CASE WHEN m.kind = 102 THEN 'رسید' ELSE 'حواله' END::varchar, m.cod,
-         COALESCE(p.nam, m.nam), p.unit, m.numb, m.pric, COALESCE(m.numb, 0) * COALESCE(m.pric, 0)
+         COALESCE(p.nam, m.nam), p.unit, m.numb, m.pric, (COALESCE(m.numb, 0) * COALESCE(m.pric, 0))::numeric(19,4)
     FROM mainfprc m LEFT JOIN prc p ON p.id = m.cod
    WHERE m.idcast = $1 AND m.kind IN (101, 102)
    ORDER BY m.dat, m.idtot, m.id
@@ -1114,7 +1114,12 @@ $$;
 
 -- newcast_web (from newcast1): the customers registered on the web site, st 1 those not taken
 -- yet, 3 all; st 2 marks customer @id as taken.
-ALTER TABLE web_cast ADD COLUMN IF NOT EXISTS shop_nam varchar(200);
+CREATE TABLE IF NOT EXISTS web_cast ();
+ALTER TABLE web_cast ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                     ADD COLUMN IF NOT EXISTS nam varchar(200), ADD COLUMN IF NOT EXISTS tel varchar(50),
+                     ADD COLUMN IF NOT EXISTS codmali varchar(50), ADD COLUMN IF NOT EXISTS adr varchar(500),
+                     ADD COLUMN IF NOT EXISTS dat timestamp DEFAULT LOCALTIMESTAMP, ADD COLUMN IF NOT EXISTS stut integer DEFAULT 0,
+                     ADD COLUMN IF NOT EXISTS shop_nam varchar(200);
 CREATE OR REPLACE FUNCTION newcast_web(st integer, id integer DEFAULT 0, OUT c1 refcursor)
 LANGUAGE plpgsql AS $$
 #variable_conflict use_variable
@@ -1621,11 +1626,16 @@ ALTER TABLE tmp_tblresult_notasfactor ADD COLUMN IF NOT EXISTS dat timestamp, AD
     ADD COLUMN IF NOT EXISTS idl6 integer, ADD COLUMN IF NOT EXISTS idkala integer, ADD COLUMN IF NOT EXISTS darsad numeric(19,4);
 ALTER TABLE naghd ADD COLUMN IF NOT EXISTS mand_tasvie numeric(19,4);
 
+-- the Persian date of a day (pdate of the start procedures), through a wrapper so the view
+-- below loads on the shared schema alone
+CREATE OR REPLACE FUNCTION forms_pdate(d timestamp) RETURNS varchar LANGUAGE plpgsql STABLE AS $$
+BEGIN RETURN pdate(d); END $$;
+
 -- the lines of the sales invoices whose ledger row still has an unsettled part (mabf the line's
 -- share of that part, numbf its quantity)
 CREATE OR REPLACE VIEW v_mfprc_notasvie_factor AS
-  SELECT m.id, m.idtot, m.dat, split_part(pdate(m.dat), '/', 2)::integer AS mont,
-         split_part(pdate(m.dat), '/', 1)::integer AS yeart, COALESCE(NULLIF(m.box, 0), 1) AS box,
+  SELECT m.id, m.idtot, m.dat, split_part(forms_pdate(m.dat), '/', 2)::integer AS mont,
+         split_part(forms_pdate(m.dat), '/', 1)::integer AS yeart, COALESCE(NULLIF(m.box, 0), 1) AS box,
          (COALESCE(m.price, 0) * n.mand_tasvie / NULLIF(n.bed, 0))::numeric(19,4) AS mabf, COALESCE(m.numb, 0) AS numbf,
          COALESCE(NULLIF(n.idvisitor, 0), 0) AS idvisitor, COALESCE(p.groupid, 0) AS idkgroup, COALESCE(m.idanbar, 0) AS idanbar,
          COALESCE(n.idtafseal, m.idcast, 0) AS idtarafhesab, COALESCE(t.pricetype, 0) AS idpricetype,
@@ -1659,5 +1669,163 @@ BEGIN
   ELSE
     SELECT * INTO e FROM agr_engine('notasfactor', p_stat, p_sel, p_cod, p_nam, p_rtype, p_idcombo, p_sqltxt);
     r1 := e.r1; r2 := e.r2; error := e.error;
+  END IF;
+END $$;
+
+-- Report_selectivefactor (the invoices picked by number): the picked invoices.
+CREATE TABLE IF NOT EXISTS selfactor_tmp ();
+ALTER TABLE selfactor_tmp ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                          ADD COLUMN IF NOT EXISTS globalid bigint;
+
+-- st 4 empties the pick (form open); st 1 @outvar 1 when sales invoice @globalid exists; 5
+-- @outvar 1 when it is picked already; 2 picks it, then 3 (also alone) the picked invoices,
+-- their goods and sumf, their total; 6 drops pick row @idtmp.
+CREATE OR REPLACE FUNCTION rep_selfactor_sp(st integer, globalid bigint DEFAULT 0, idtmp integer DEFAULT 0,
+    INOUT outvar integer DEFAULT 0, OUT c1 refcursor, OUT c2 refcursor, OUT c3 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF st = 4 THEN
+    DELETE FROM selfactor_tmp;
+    outvar := 1;
+  ELSIF st = 1 THEN
+    outvar := CASE WHEN EXISTS (SELECT 1 FROM mainfprc m WHERE m.idtot = globalid AND m.stut = 1) THEN 1 ELSE 0 END;
+  ELSIF st = 5 THEN
+    outvar := CASE WHEN EXISTS (SELECT 1 FROM selfactor_tmp s WHERE s.globalid = rep_selfactor_sp.globalid) THEN 1 ELSE 0 END;
+  ELSIF st = 6 THEN
+    DELETE FROM selfactor_tmp s WHERE s.id = idtmp;
+    outvar := 1;
+  END IF;
+  IF st = 2 THEN
+    INSERT INTO selfactor_tmp (globalid) VALUES (globalid);
+  END IF;
+  IF st IN (2, 3) THEN
+    OPEN c1 FOR SELECT s.id, s.globalid, f.dat, pdate(f.dat) AS date1, f.idcast, t.nam, f.mab
+                  FROM selfactor_tmp s
+                  LEFT JOIN LATERAL (SELECT min(m.dat) AS dat, max(m.idcast) AS idcast,
+                                            sum((COALESCE(m.numb, 0) * COALESCE(m.price, 0))::numeric(19,4)) AS mab
+                                       FROM mainfprc m WHERE m.idtot = s.globalid AND m.stut = 1) f ON true
+                  LEFT JOIN tafseal t ON t.id = f.idcast
+                 ORDER BY s.id;
+    OPEN c2 FOR SELECT m.cod, COALESCE(p.nam, m.nam) AS nam, p.unit, sum(m.numb) AS numb,
+                       sum((COALESCE(m.numb, 0) * COALESCE(m.price, 0))::numeric(19,4)) AS mab
+                  FROM selfactor_tmp s JOIN mainfprc m ON m.idtot = s.globalid AND m.stut = 1
+                  LEFT JOIN prc p ON p.id = m.cod
+                 GROUP BY m.cod, COALESCE(p.nam, m.nam), p.unit ORDER BY 2;
+    OPEN c3 FOR SELECT COALESCE(sum((COALESCE(m.numb, 0) * COALESCE(m.price, 0))::numeric(19,4)), 0) AS sumf
+                  FROM selfactor_tmp s JOIN mainfprc m ON m.idtot = s.globalid AND m.stut = 1;
+  END IF;
+END $$;
+
+-- The charts whose series a template names (Chart_fr_kh_kol_dat): per form, one row per series:
+-- its procedure (spnam, called with @WhereConn and @stat), the x and y columns and the titles.
+CREATE TABLE IF NOT EXISTS chart_template ();
+ALTER TABLE chart_template ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                           ADD COLUMN IF NOT EXISTS formnam varchar(200),
+                           ADD COLUMN IF NOT EXISTS chartnam varchar(500),
+                           ADD COLUMN IF NOT EXISTS xtitle varchar(200),
+                           ADD COLUMN IF NOT EXISTS ytitle varchar(200),
+                           ADD COLUMN IF NOT EXISTS spnam varchar(200),
+                           ADD COLUMN IF NOT EXISTS xfield varchar(100),
+                           ADD COLUMN IF NOT EXISTS yfield varchar(100),
+                           ADD COLUMN IF NOT EXISTS legendtext varchar(200);
+INSERT INTO chart_template (formnam, chartnam, xtitle, ytitle, spnam, xfield, yfield, legendtext)
+SELECT 'Chart_fr_kh_kol_dat', 'مقایسه جمع فروش و قیمت خرید کالای فروش رفته', 'تاریخ', 'مبلغ', 'chart_fr_kh_kol_dat_sp',
+       'dat', x.yfield, x.legend
+  FROM (VALUES (1, 'mab_f', 'جمع فروش'), (2, 'mab_k', 'قیمت خرید کالای فروش رفته')) x(n, yfield, legend)
+ WHERE NOT EXISTS (SELECT 1 FROM chart_template c WHERE c.formnam = 'Chart_fr_kh_kol_dat')
+ ORDER BY x.n;
+
+-- Chart_fr_kh_kol_dat: the chart's series of form @formnam, in order.
+CREATE OR REPLACE FUNCTION chart_template_sp(formnam varchar)
+RETURNS TABLE(chartnam varchar, "XTitle" varchar, "YTitle" varchar, spnam varchar, "Xfield" varchar, "Yfield" varchar,
+              "LegendText" varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT c.chartnam, c.xtitle, c.ytitle, c.spnam, c.xfield, c.yfield, c.legendtext
+    FROM chart_template c WHERE c.formnam = $1 ORDER BY c.id
+$$;
+
+-- Chart_fr_kh_kol_dat (through its template): the sales (mab_f) and the cost of the goods sold
+-- (mab_k) per Shamsi day (@stat 0), month (1) or year (2), dat the Shamsi date text the form's
+-- condition @WhereConn compares.
+CREATE OR REPLACE FUNCTION chart_fr_kh_kol_dat_sp(whereconn text DEFAULT '', stat integer DEFAULT 0)
+RETURNS TABLE(dat varchar, mab_f numeric, mab_k numeric)
+LANGUAGE plpgsql AS $$
+BEGIN
+  RETURN QUERY EXECUTE format(
+    'SELECT x.dat, sum(x.f)::numeric(19,4), sum(x.k)::numeric(19,4)
+       FROM (SELECT left(pdate(m.dat), $1)::varchar AS dat,
+                    CASE WHEN COALESCE(m.ag, 0) = 0 THEN 1 ELSE -1 END * COALESCE(m.numb, 0) * COALESCE(m.price, 0) AS f,
+                    CASE WHEN COALESCE(m.ag, 0) = 0 THEN 1 ELSE -1 END * COALESCE(m.numb, 0) * forms_line_cost(m) AS k
+               FROM mainfprc m WHERE m.stut = 1 AND COALESCE(m.kind, 0) = 0) x
+      WHERE %s GROUP BY x.dat ORDER BY x.dat',
+    COALESCE(NULLIF(trim(whereconn), ''), 'true'))
+  USING CASE stat WHEN 1 THEN 7 WHEN 2 THEN 4 ELSE 10 END;
+END $$;
+
+-- send_tax_kol (the taxpayer's details for sending invoices to the tax system): the tax
+-- offices, provinces and towns the system codes (filled from the tax system's own lists) and
+-- the one taxpayer row.
+CREATE TABLE IF NOT EXISTS tax_edare ();
+ALTER TABLE tax_edare ADD COLUMN IF NOT EXISTS edarekolcode integer PRIMARY KEY,
+                      ADD COLUMN IF NOT EXISTS edarekolname varchar(300);
+CREATE TABLE IF NOT EXISTS tax_ostan ();
+ALTER TABLE tax_ostan ADD COLUMN IF NOT EXISTS ostancode integer PRIMARY KEY,
+                      ADD COLUMN IF NOT EXISTS ostan varchar(200);
+CREATE TABLE IF NOT EXISTS tax_shahr ();
+ALTER TABLE tax_shahr ADD COLUMN IF NOT EXISTS shahrcode integer PRIMARY KEY,
+                      ADD COLUMN IF NOT EXISTS shahr varchar(200),
+                      ADD COLUMN IF NOT EXISTS ostancode integer;
+CREATE TABLE IF NOT EXISTS tax_payer ();
+ALTER TABLE tax_payer ADD COLUMN IF NOT EXISTS id integer GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+                      ADD COLUMN IF NOT EXISTS taxpayertypefield integer,
+                      ADD COLUMN IF NOT EXISTS companynamefield varchar(300),
+                      ADD COLUMN IF NOT EXISTS nationalcodefield varchar(50),
+                      ADD COLUMN IF NOT EXISTS registrationnofield varchar(50),
+                      ADD COLUMN IF NOT EXISTS edarekolcode integer,
+                      ADD COLUMN IF NOT EXISTS shahrcode integer,
+                      ADD COLUMN IF NOT EXISTS postalcodefield varchar(50),
+                      ADD COLUMN IF NOT EXISTS telnofield varchar(50),
+                      ADD COLUMN IF NOT EXISTS oldeconomicnofield varchar(50),
+                      ADD COLUMN IF NOT EXISTS neweconomicnofield varchar(50),
+                      ADD COLUMN IF NOT EXISTS sabtenam integer,
+                      ADD COLUMN IF NOT EXISTS username varchar(100),
+                      ADD COLUMN IF NOT EXISTS address varchar(1000),
+                      ADD COLUMN IF NOT EXISTS band integer;
+
+-- st 1 the offices, the provinces, the taxpayer and its province; 2 the towns of province
+-- @ostancod; 3 saves the taxpayer.
+CREATE OR REPLACE FUNCTION sendfactor_tax_kol_sp(st integer, ostancod integer DEFAULT 0, noa_sh integer DEFAULT 0,
+    nam varchar DEFAULT '', shsabt varchar DEFAULT '', cod_mali varchar DEFAULT '', mashmol integer DEFAULT 0,
+    adara integer DEFAULT 0, shahrcode integer DEFAULT 0, code_posti varchar DEFAULT '', tel varchar DEFAULT '',
+    ecocode1 varchar DEFAULT '', ecocod2 varchar DEFAULT '', noa_rah integer DEFAULT 0, codrah varchar DEFAULT '',
+    adr varchar DEFAULT '', OUT c1 refcursor, OUT c2 refcursor, OUT c3 refcursor, OUT c4 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE v_id integer;
+BEGIN
+  IF st = 1 THEN
+    OPEN c1 FOR SELECT e.edarekolcode AS "EdareKolCode", e.edarekolname AS "EdareKolName" FROM tax_edare e ORDER BY e.edarekolname;
+    OPEN c2 FOR SELECT o.ostancode AS "OstanCode", o.ostan FROM tax_ostan o ORDER BY o.ostan;
+    OPEN c3 FOR SELECT p.taxpayertypefield AS "taxPayerTypeField", p.companynamefield AS "companyNameField",
+                       p.nationalcodefield AS "nationalCodeField", p.registrationnofield AS "registrationNoField",
+                       p.edarekolcode AS "EdareKolCode", p.shahrcode AS "ShahrCode", p.postalcodefield AS "postalCodeField",
+                       p.telnofield AS "telNoField", p.oldeconomicnofield AS "oldEconomicNoField",
+                       p.neweconomicnofield AS "newEconomicNoField", p.sabtenam AS "SabteNam", p.username AS "UserName",
+                       p.address AS "Address", p.band AS "Band"
+                  FROM tax_payer p ORDER BY p.id LIMIT 1;
+    OPEN c4 FOR SELECT COALESCE(s.ostancode, 0) AS ostancode
+                  FROM (SELECT p.shahrcode FROM tax_payer p ORDER BY p.id LIMIT 1) p LEFT JOIN tax_shahr s ON s.shahrcode = p.shahrcode;
+  ELSIF st = 2 THEN
+    OPEN c1 FOR SELECT s.shahrcode AS "ShahrCode", s.shahr AS "Shahr" FROM tax_shahr s WHERE s.ostancode = ostancod ORDER BY s.shahr;
+  ELSIF st = 3 THEN
+    SELECT min(p.id) INTO v_id FROM tax_payer p;
+    IF v_id IS NULL THEN INSERT INTO tax_payer (taxpayertypefield) VALUES (noa_sh) RETURNING id INTO v_id; END IF;
+    UPDATE tax_payer p SET taxpayertypefield = noa_sh, companynamefield = trim(nam), nationalcodefield = trim(cod_mali),
+                           registrationnofield = trim(shsabt), edarekolcode = adara, shahrcode = sendfactor_tax_kol_sp.shahrcode,
+                           postalcodefield = trim(code_posti), telnofield = trim(tel), oldeconomicnofield = trim(ecocode1),
+                           neweconomicnofield = trim(ecocod2), sabtenam = noa_rah, username = trim(codrah), address = trim(adr),
+                           band = mashmol
+     WHERE p.id = v_id;
   END IF;
 END $$;
