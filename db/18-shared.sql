@@ -213,3 +213,308 @@ LANGUAGE sql STABLE AS $$
   WHERE n.idsanad = $1
   ORDER BY n.id
 $$;
+
+-- bay (main.refreshlastbay, after a purchase line is deleted): the last purchase price (lastpric)
+-- of the goods of main good @mainid, from their latest saved purchase line (mainfprc stut 2).
+CREATE OR REPLACE FUNCTION refreshlastbay_sp(mainid integer) RETURNS void
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  UPDATE prc x SET lastpric = COALESCE(
+           (SELECT f.price FROM mainfprc f WHERE f.cod = x.id AND f.stut = 2 ORDER BY f.dat DESC, f.id DESC LIMIT 1),
+           x.lastpric)
+  WHERE COALESCE(x.mainid, x.id) = refreshlastbay_sp.mainid;
+END $$;
+
+-- moneyunit (run_sp.monunit): @st 1 adds currency @lnam with rate @price, 2 changes currency @id;
+-- @err 0 done, 1 empty name, 2 the name exists.
+CREATE OR REPLACE FUNCTION monunit_sp(st integer, lnam varchar DEFAULT '', price numeric DEFAULT 0, id integer DEFAULT 0,
+  OUT err integer)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  IF COALESCE(trim(lnam), '') = '' THEN err := 1; RETURN; END IF;
+  IF EXISTS (SELECT 1 FROM monunit m WHERE trim(m.nam) = trim(lnam) AND COALESCE(m.stut, 0) = 0
+               AND (st = 1 OR m.id <> monunit_sp.id)) THEN
+    err := 2; RETURN;
+  END IF;
+  IF st = 1 THEN
+    INSERT INTO monunit (nam, lastprice, stut) VALUES (trim(lnam), price, 0);
+  ELSIF st = 2 THEN
+    UPDATE monunit m SET nam = trim(lnam), lastprice = price WHERE m.id = monunit_sp.id;
+  END IF;
+  err := 0;
+END $$;
+
+ALTER TABLE appointments ADD COLUMN IF NOT EXISTS groupnumber integer,
+                         ADD COLUMN IF NOT EXISTS userid integer,
+                         ADD COLUMN IF NOT EXISTS insertdate timestamp(0),
+                         ADD COLUMN IF NOT EXISTS startdate timestamp(0);
+
+-- frm_appointment_list (main.AddAnAppointment): a new note for contact @ContactID on @StartDateTime.
+CREATE OR REPLACE FUNCTION insertnewappointment(contactid integer, startdatetime timestamp, appointmenttext varchar,
+  isdone integer DEFAULT 0, groupnumber integer DEFAULT 0, userid integer DEFAULT 0,
+  insertdate timestamp DEFAULT LOCALTIMESTAMP) RETURNS void
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+  INSERT INTO appointments (appointmentid, contactid, startdate, appointmenttext, isdone, groupnumber, userid, insertdate)
+  VALUES ((SELECT COALESCE(MAX(a.appointmentid), 0) + 1 FROM appointments a), contactid, startdatetime,
+          left(appointmenttext, 500), COALESCE(isdone, 0) <> 0, groupnumber, userid, insertdate);
+END $$;
+
+-- bayprctmp_edit (main.update_bayprctmp_sp): changes line @idbayprctmp of supplier @idcast's
+-- purchase invoice being entered; @outvar 0 changed, 1 the good is unknown, 2 no such line.
+CREATE OR REPLACE FUNCTION bayprctmp_update_sp(cod integer, nam varchar DEFAULT '', unam varchar DEFAULT '',
+  pric numeric DEFAULT 0, price numeric DEFAULT 0, box numeric DEFAULT 1, unit varchar DEFAULT '',
+  idcast integer DEFAULT 0, stut integer DEFAULT 0, mainid integer DEFAULT 0, ptk numeric DEFAULT 0,
+  idanbar integer DEFAULT 1, dat timestamp DEFAULT LOCALTIMESTAMP, numb numeric DEFAULT 0, vi_numb varchar DEFAULT '',
+  radif integer DEFAULT 0, exp_dat varchar DEFAULT '', yad text DEFAULT '', wi double precision DEFAULT 0,
+  per_ma double precision DEFAULT 0, per_av double precision DEFAULT 0, idbayprctmp integer DEFAULT 0,
+  euprice numeric DEFAULT 0, pfactor integer DEFAULT 0, bachnumber varchar DEFAULT '', INOUT outvar integer DEFAULT 0)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE e timestamp;
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM prc p WHERE p.id = cod) THEN outvar := 1; RETURN; END IF;
+  BEGIN e := NULLIF(trim(exp_dat), '')::timestamp; EXCEPTION WHEN others THEN e := NULL; END;
+  UPDATE bayprctmp b SET cod = bayprctmp_update_sp.cod, nam = bayprctmp_update_sp.nam, unam = bayprctmp_update_sp.unam,
+         pric = bayprctmp_update_sp.pric, price = bayprctmp_update_sp.price, box = bayprctmp_update_sp.box,
+         unit = bayprctmp_update_sp.unit, stut = bayprctmp_update_sp.stut, mainid = bayprctmp_update_sp.mainid,
+         ptk = bayprctmp_update_sp.ptk, idanbar = bayprctmp_update_sp.idanbar, dat = bayprctmp_update_sp.dat,
+         numb = bayprctmp_update_sp.numb, vi_numb = bayprctmp_update_sp.vi_numb,
+         radif = CASE WHEN COALESCE(bayprctmp_update_sp.radif, 0) = 0 THEN b.radif ELSE bayprctmp_update_sp.radif END,
+         exp_dat = e, yad = bayprctmp_update_sp.yad, wi = bayprctmp_update_sp.wi, per_ma = bayprctmp_update_sp.per_ma,
+         per_av = bayprctmp_update_sp.per_av, euprice = bayprctmp_update_sp.euprice,
+         pfactor = bayprctmp_update_sp.pfactor, bachnumber = bayprctmp_update_sp.bachnumber
+  WHERE b.id = idbayprctmp AND b.idcast = bayprctmp_update_sp.idcast;
+  outvar := CASE WHEN FOUND THEN 0 ELSE 2 END;
+END $$;
+
+-- sanad_eftetahiye (AccessToDB.get_month): @st 2 the date of the period's oldest voucher other
+-- than the opening voucher (stut 26), as yyyy/mm/dd (mindat).
+CREATE OR REPLACE FUNCTION get_date(st integer DEFAULT 2) RETURNS TABLE (mindat varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT pdate(MIN(n.dat))::varchar FROM naghd n WHERE COALESCE(n.stut, 0) <> 26 AND n.dat IS NOT NULL
+$$;
+
+-- frm_tasvie_sandogh (run_sp.lastsandogh_select): the balance (Expr1, debit less credit) of cash
+-- box @id up to day @dat.
+CREATE OR REPLACE FUNCTION lastsandogh_select(dat timestamp, id integer) RETURNS TABLE ("Expr1" numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(SUM(COALESCE(n.bed, 0) - COALESCE(n.bas, 0)), 0)::numeric
+  FROM naghd n WHERE n.idtafseal = $2 AND n.dat::date <= $1::date
+$$;
+
+-- sanad_nowdate (AccessToDB.Select_sanad_nowdate): the vouchers registered (naghd.nowdate) from
+-- day @date_from to day @date_to: number, date, registration time, description, sum, user.
+CREATE OR REPLACE FUNCTION sanad_nowdate_sp(date_from varchar, date_to varchar)
+RETURNS TABLE (idsanad bigint, numfact varchar, dat varchar, nowdate timestamp, sharh varchar, sumbed numeric,
+               sumbas numeric, curusernam varchar)
+LANGUAGE sql STABLE AS $$
+  SELECT n.idsanad, MAX(trim(n.numfact))::varchar, pdate(MIN(n.dat))::varchar, MIN(n.nowdate),
+         COALESCE(MAX(s.sharh), MAX(n.sharh))::varchar, SUM(n.bed), SUM(n.bas), MAX(n.curusernam)::varchar
+  FROM naghd n LEFT JOIN sanad s ON s.idsanad = n.idsanad
+  WHERE n.nowdate::date BETWEEN NULLIF(trim($1), '')::timestamp::date AND NULLIF(trim($2), '')::timestamp::date
+  GROUP BY n.idsanad
+  ORDER BY MIN(n.nowdate), n.idsanad
+$$;
+
+-- factors (main.print_mainfactor_all, after the chosen invoices went to printprc / printtitle):
+-- the lines of all of them with their invoice's party and date, then each invoice's totals.
+CREATE OR REPLACE FUNCTION rp_sellkala_printprc_all(OUT c1 refcursor, OUT c2 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  OPEN c1 FOR
+    SELECT p.idtot, t.nam AS castnam, pdate(COALESCE(p.dat, MIN(p.dat) OVER (PARTITION BY p.idtot)))::varchar AS dat,
+           p.radef, p.cod, p.nam, p.unit, p.box, p.numb, p.price, COALESCE(p.ptk, 0) AS ptk,
+           COALESCE(p.mab, round(p.numb * p.price)) AS mab, p.yad
+    FROM printprc p LEFT JOIN tafseal t ON t.id = p.idcast
+    ORDER BY p.idtot, p.radef;
+  OPEN c2 FOR
+    SELECT p.idtot, MAX(t.nam)::varchar AS castnam,
+           SUM(COALESCE(p.mab, round(p.numb * p.price))) AS totf,
+           SUM(round(COALESCE(p.mab, p.numb * p.price) * COALESCE(p.ptk, 0) / 100)) AS totf_takh,
+           SUM(COALESCE(p.mab, round(p.numb * p.price))) - SUM(round(COALESCE(p.mab, p.numb * p.price) * COALESCE(p.ptk, 0) / 100)) AS totf_bakasr
+    FROM printprc p LEFT JOIN tafseal t ON t.id = p.idcast
+    GROUP BY p.idtot ORDER BY p.idtot;
+END $$;
+
+-- gozaresheasnad (run_sp.goazresh_asnad): the vouchers dated from @fd to @ed: number, date,
+-- description, debit and credit totals.
+CREATE OR REPLACE FUNCTION gozareshe_asnad_sp(fd timestamp, ed timestamp)
+RETURNS TABLE (idsanad bigint, numfact varchar, dat varchar, sharh varchar, bed numeric, bas numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT n.idsanad, MAX(trim(n.numfact))::varchar, pdate(MIN(n.dat))::varchar,
+         COALESCE(MAX(s.sharh), MAX(n.sharh))::varchar, SUM(COALESCE(n.bed, 0)), SUM(COALESCE(n.bas, 0))
+  FROM naghd n LEFT JOIN sanad s ON s.idsanad = n.idsanad
+  WHERE n.dat::date BETWEEN $1::date AND $2::date
+  GROUP BY n.idsanad
+  ORDER BY MIN(n.dat), n.idsanad
+$$;
+
+-- gozareshesoodefactorhayeforosh (run_sp.sood_factorhayeforosh): each sales invoice dated from
+-- @fd to @ed with its sale (after line discounts), the cost of its goods (their average, else
+-- last, purchase price) and the profit.
+CREATE OR REPLACE FUNCTION sood_factorhayeforosh_sp(fd timestamp, ed timestamp)
+RETURNS TABLE (idtot integer, dat varchar, nam varchar, forosh numeric, kharid numeric, sood numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT x.idtot, pdate(x.dat)::varchar, t.nam::varchar, x.forosh, x.kharid, x.forosh - x.kharid
+  FROM (SELECT f.idtot, MIN(f.dat) AS dat, MAX(f.idcast) AS idcast,
+               SUM(round(COALESCE(f.numb, 0) * COALESCE(f.price, 0) * (100 - COALESCE(f.ptk, 0)) / 100)) AS forosh,
+               SUM(round(COALESCE(f.numb, 0) * COALESCE(NULLIF(f.avg_pric, 0), NULLIF(f.lastpric, 0),
+                                                         NULLIF(p.avg_pric, 0), p.lastpric, 0))) AS kharid
+        FROM mainfprc f LEFT JOIN prc p ON p.id = f.cod
+        WHERE f.stut = 1 AND f.dat::date BETWEEN $1::date AND $2::date
+        GROUP BY f.idtot) x
+  LEFT JOIN tafseal t ON t.id = x.idcast
+  ORDER BY x.dat, x.idtot
+$$;
+
+-- gozareshesoodebar (run_sp.gozareshesoodebar): each purchase invoice dated from @fd to @ed with
+-- its cost, the value of its goods at their selling price and the profit they carry.
+CREATE OR REPLACE FUNCTION gozareshesoodebar_sp(fd timestamp, ed timestamp)
+RETURNS TABLE (idtot integer, dat varchar, nam varchar, kharid numeric, forosh numeric, sood numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT x.idtot, pdate(x.dat)::varchar, t.nam::varchar, x.kharid, x.forosh, x.forosh - x.kharid
+  FROM (SELECT f.idtot, MIN(f.dat) AS dat, MAX(f.idcast) AS idcast,
+               SUM(round(COALESCE(f.numb, 0) * COALESCE(f.price, 0) * (100 - COALESCE(f.ptk, 0)) / 100)) AS kharid,
+               SUM(round(COALESCE(f.numb, 0) * COALESCE(p.price, 0))) AS forosh
+        FROM mainfprc f LEFT JOIN prc p ON p.id = f.cod
+        WHERE f.stut = 2 AND f.dat::date BETWEEN $1::date AND $2::date
+        GROUP BY f.idtot) x
+  LEFT JOIN tafseal t ON t.id = x.idcast
+  ORDER BY x.dat, x.idtot
+$$;
+
+-- FrmNewperiod, new_period_get_name (run_sp.check_prctmps, before a new period is made): what
+-- stops it: c1 sales invoices being entered (prctmp), c2 purchase invoices being entered
+-- (bayprctmp), c3 accounts open or being changed (tafseal stut 3 / -1), c4 goods with negative
+-- stock, c5 goods with stock in a warehouse other than the central one, c6 deleted goods.
+CREATE OR REPLACE FUNCTION check_prctmps(OUT r1 refcursor, OUT r2 refcursor, OUT r3 refcursor, OUT r4 refcursor,
+  OUT r5 refcursor, OUT r6 refcursor)
+LANGUAGE plpgsql AS $$
+BEGIN
+  OPEN r1 FOR SELECT count(*)::integer AS c1 FROM prctmp;
+  OPEN r2 FOR SELECT count(*)::integer AS c2 FROM bayprctmp;
+  OPEN r3 FOR SELECT count(*)::integer AS c3 FROM tafseal t WHERE t.stut IN (3, -1);
+  OPEN r4 FOR SELECT count(*)::integer AS c4 FROM prc p WHERE COALESCE(p.stut, 0) <> 1 AND COALESCE(p.numb, 0) < 0;
+  OPEN r5 FOR SELECT count(*)::integer AS c5 FROM prc p
+    WHERE COALESCE(p.stut, 0) <> 1 AND COALESCE(p.idanbar, 1) <> 1 AND COALESCE(p.numb, 0) <> 0;
+  OPEN r6 FOR SELECT count(*)::integer AS c6 FROM prc p WHERE COALESCE(p.stut, 0) = 1;
+END $$;
+
+-- Net amount of an invoice line: quantity times price less the line discount.
+CREATE OR REPLACE FUNCTION shared_line_net(p_numb numeric, p_price numeric, p_ptk numeric) RETURNS numeric
+LANGUAGE sql IMMUTABLE AS $$
+  SELECT round(COALESCE(p_numb, 0) * COALESCE(p_price, 0) * (100 - COALESCE(p_ptk, 0)) / 100)
+$$;
+
+-- report_factor_neg_sood (run_sp.gozaresh_factror2): the lines of invoice @idtot with their sale
+-- (after discount), their cost (average, else last, purchase price) and profit, losses first.
+CREATE OR REPLACE FUNCTION gozaresh_factro2(idtot integer)
+RETURNS TABLE (id integer, cod integer, nam varchar, numb numeric, price numeric, ptk numeric, mab numeric,
+               pric numeric, totpric numeric, sood numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT m.id, m.cod, COALESCE(p.nam, m.nam)::varchar, m.numb, m.price, COALESCE(m.ptk, 0),
+         shared_line_net(m.numb, m.price, m.ptk),
+         COALESCE(NULLIF(m.avg_pric, 0), NULLIF(m.lastpric, 0), NULLIF(p.avg_pric, 0), p.lastpric, 0),
+         round(COALESCE(m.numb, 0) * COALESCE(NULLIF(m.avg_pric, 0), NULLIF(m.lastpric, 0), NULLIF(p.avg_pric, 0), p.lastpric, 0)),
+         shared_line_net(m.numb, m.price, m.ptk)
+           - round(COALESCE(m.numb, 0) * COALESCE(NULLIF(m.avg_pric, 0), NULLIF(m.lastpric, 0), NULLIF(p.avg_pric, 0), p.lastpric, 0))
+  FROM mainfprc m LEFT JOIN prc p ON p.id = m.cod
+  WHERE m.idtot = $1
+  ORDER BY 10, m.id
+$$;
+
+-- report_visitor_sell (AccessToDB.Select_visitor_sell): the sales invoices of visitor @id (the
+-- line's visitor mainfprc.tp) from day @date_from to @date_to: invoice, date, party, amount and
+-- the visitor's share (per_visitor percent of each line).
+CREATE OR REPLACE FUNCTION report_visitor_sell(date_from varchar, date_to varchar, id integer)
+RETURNS TABLE (idtot integer, dat varchar, nam varchar, mab numeric, mab_visitor numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT m.idtot, pdate(MIN(m.dat))::varchar, MAX(t.nam)::varchar, SUM(shared_line_net(m.numb, m.price, m.ptk)),
+         round(SUM(shared_line_net(m.numb, m.price, m.ptk) * COALESCE(m.per_visitor, 0) / 100))
+  FROM mainfprc m LEFT JOIN tafseal t ON t.id = m.idcast
+  WHERE m.stut = 1 AND m.tp = $3
+    AND m.dat::date BETWEEN NULLIF(trim($1), '')::timestamp::date AND NULLIF(trim($2), '')::timestamp::date
+  GROUP BY m.idtot
+  ORDER BY MIN(m.dat), m.idtot
+$$;
+
+-- report_visitor_sellNeumb (AccessToDB.Select_visitor_sellNumb): what visitor @idcast sold from
+-- day @date_f to @date_t: by good, by goods group, and the totals.
+CREATE OR REPLACE FUNCTION sp_visitor_sellnumb(idcast integer, date_f varchar, date_t varchar,
+  OUT r1 refcursor, OUT r2 refcursor, OUT r3 refcursor)
+LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE d1 date := NULLIF(trim(date_f), '')::timestamp::date; d2 date := NULLIF(trim(date_t), '')::timestamp::date;
+BEGIN
+  OPEN r1 FOR SELECT m.cod, COALESCE(MAX(p.nam), MAX(m.nam))::varchar AS nam, MAX(p.unit)::varchar AS unit,
+                     SUM(m.numb) AS numb, SUM(shared_line_net(m.numb, m.price, m.ptk)) AS mab
+    FROM mainfprc m LEFT JOIN prc p ON p.id = m.cod
+    WHERE m.stut = 1 AND m.tp = idcast AND m.dat::date BETWEEN d1 AND d2
+    GROUP BY m.cod ORDER BY 2;
+  OPEN r2 FOR SELECT g.id AS groupid, COALESCE(g.nam, '')::varchar AS groupnam,
+                     SUM(m.numb) AS numb, SUM(shared_line_net(m.numb, m.price, m.ptk)) AS mab
+    FROM mainfprc m LEFT JOIN prc p ON p.id = m.cod LEFT JOIN kalagroup g ON g.id = p.groupid
+    WHERE m.stut = 1 AND m.tp = idcast AND m.dat::date BETWEEN d1 AND d2
+    GROUP BY g.id, g.nam ORDER BY 2;
+  OPEN r3 FOR SELECT count(DISTINCT m.idtot)::integer AS countf, COALESCE(SUM(m.numb), 0) AS numb,
+                     COALESCE(SUM(shared_line_net(m.numb, m.price, m.ptk)), 0) AS mab,
+                     COALESCE(round(SUM(shared_line_net(m.numb, m.price, m.ptk) * COALESCE(m.per_visitor, 0) / 100)), 0) AS mab_visitor
+    FROM mainfprc m
+    WHERE m.stut = 1 AND m.tp = idcast AND m.dat::date BETWEEN d1 AND d2;
+END $$;
+
+-- report_taj_visitor (AccessToDB.report_taj_visitor): each visitor's sales on the Persian day
+-- @yeart/@mont/@dayt: invoices, amount and share.
+CREATE OR REPLACE FUNCTION report_taj_visitor(yeart integer, mont integer, dayt integer)
+RETURNS TABLE (idvisitor integer, nam varchar, countf integer, mab numeric, mab_visitor numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT m.tp, MAX(v.nam)::varchar, count(DISTINCT m.idtot)::integer, SUM(shared_line_net(m.numb, m.price, m.ptk)),
+         round(SUM(shared_line_net(m.numb, m.price, m.ptk) * COALESCE(m.per_visitor, 0) / 100))
+  FROM mainfprc m LEFT JOIN tafseal v ON v.id = m.tp
+  WHERE m.stut = 1 AND COALESCE(m.tp, 0) <> 0
+    AND pdate(m.dat) = lpad($1::text, 4, '0') || '/' || lpad($2::text, 2, '0') || '/' || lpad($3::text, 2, '0')
+  GROUP BY m.tp
+  ORDER BY 2
+$$;
+
+-- report_cmp_date (AccessToDB.Select_cmp_date): the goods sold to party @idcast (0 all) in two
+-- spans of days, @date_fm..@date_tm and @date_fc..@date_tc, side by side with the change.
+CREATE OR REPLACE FUNCTION cmp_date_st(date_fm varchar, date_tm varchar, date_fc varchar, date_tc varchar,
+  idcast integer DEFAULT 0)
+RETURNS TABLE (cod integer, nam varchar, numb1 numeric, mab1 numeric, numb2 numeric, mab2 numeric,
+               numb_diff numeric, mab_diff numeric)
+LANGUAGE sql STABLE AS $$
+  WITH d AS (SELECT NULLIF(trim($1), '')::timestamp::date AS fm, NULLIF(trim($2), '')::timestamp::date AS tm,
+                    NULLIF(trim($3), '')::timestamp::date AS fc, NULLIF(trim($4), '')::timestamp::date AS tc),
+  x AS (SELECT m.cod,
+               SUM(CASE WHEN m.dat::date BETWEEN d.fm AND d.tm THEN m.numb ELSE 0 END) AS numb1,
+               SUM(CASE WHEN m.dat::date BETWEEN d.fm AND d.tm THEN shared_line_net(m.numb, m.price, m.ptk) ELSE 0 END) AS mab1,
+               SUM(CASE WHEN m.dat::date BETWEEN d.fc AND d.tc THEN m.numb ELSE 0 END) AS numb2,
+               SUM(CASE WHEN m.dat::date BETWEEN d.fc AND d.tc THEN shared_line_net(m.numb, m.price, m.ptk) ELSE 0 END) AS mab2
+        FROM mainfprc m CROSS JOIN d
+        WHERE m.stut = 1 AND (COALESCE($5, 0) = 0 OR m.idcast = $5)
+          AND (m.dat::date BETWEEN d.fm AND d.tm OR m.dat::date BETWEEN d.fc AND d.tc)
+        GROUP BY m.cod)
+  SELECT x.cod, p.nam::varchar, x.numb1, x.mab1, x.numb2, x.mab2, x.numb2 - x.numb1, x.mab2 - x.mab1
+  FROM x LEFT JOIN prc p ON p.id = x.cod
+  ORDER BY p.nam
+$$;
+
+ALTER TABLE kol ADD COLUMN IF NOT EXISTS is_cast integer;
+
+-- frmAccountingCoding (main.kol_fo, adding an account under a heading): countt > 0 when heading
+-- @idkol takes purchases and sales (kol.is_cast = 1), so a new account there is a person.
+CREATE OR REPLACE FUNCTION kol_fo_sp(idkol integer) RETURNS TABLE (countt integer)
+LANGUAGE sql STABLE AS $$
+  SELECT count(*)::integer FROM kol k WHERE k.id = $1 AND COALESCE(k.is_cast, 0) = 1
+$$;
+
+-- form4 (main.cmc4): the moin (idmoin) of detail account @idcast.
+CREATE OR REPLACE FUNCTION cmc4_sp(idcast integer) RETURNS TABLE (idmoin integer)
+LANGUAGE sql STABLE AS $$
+  SELECT t.idmoin FROM tafseal t WHERE t.id = $1
+$$;

@@ -362,6 +362,9 @@ namespace SqlServerStandIn
             string second = sig.Count > 1 ? sig[1].Up : "";
             var rep = ctx.Rep;
             byte done = ctx.InProc ? TdsConst.TokDoneInProc : TdsConst.TokDone;
+            // a statement that is only a procedure's name runs that procedure, as in T-SQL
+            if (t[0].K == TK.Word && !Splitter.Starters.Contains(first) && sig.All(x => x.K == TK.Word || x.K == TK.Dot))
+                return ExecStatement(new List<Tok> { new Tok { K = TK.Word, Text = "EXEC", Val = "EXEC" }, new Tok { K = TK.WS, Text = " " } }.Concat(t).ToList(), ctx);
             // CREATE / ALTER FUNCTION name() RETURNS TABLE AS RETURN select ...: a parameterless
             // table function is read as the view of its name (see the README), so it becomes that view
             if ((first == "CREATE" || first == "ALTER") && second == "FUNCTION")

@@ -144,7 +144,7 @@ namespace SqlServerStandIn
 
     static class Splitter
     {
-        static readonly HashSet<string> Starters = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
+        internal static readonly HashSet<string> Starters = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
             "SELECT", "INSERT", "UPDATE", "DELETE", "EXEC", "EXECUTE", "DECLARE", "SET", "IF", "WHILE",
             "BEGIN", "END", "TRUNCATE", "CREATE", "DROP", "ALTER", "PRINT", "RETURN", "COMMIT", "ROLLBACK",
             "USE", "ELSE", "WITH", "BREAK", "CONTINUE", "RAISERROR", "GO", "MERGE", "SAVE" };
