@@ -201,6 +201,8 @@ namespace SqlServerStandIn
                 Password = password,
                 Enlist = false,
                 ApplicationName = "SqlServerStandIn",
+                // a database made anew ends the old connections; each session opens its own
+                Pooling = false,
             };
             var c = new NpgsqlConnection(csb.ConnectionString);
             c.Open();
