@@ -5,7 +5,7 @@ cd "$(dirname "$0")/.."
 dotnet build tests/CYVELIN.Tests/CYVELIN.Tests.csproj -v q -clp:NoSummary
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -1)"
 export MONO_IOMAP=all
-cmd=(mono "$runner" tests/CYVELIN.Tests/bin/Debug/CYVELIN.Tests.dll -noshadow)
+cmd=(timeout 1800 mono "$runner" tests/CYVELIN.Tests/bin/Debug/CYVELIN.Tests.dll -noshadow)
 if [ -z "${DISPLAY:-}" ]; then cmd=(xvfb-run -a "${cmd[@]}"); fi
 set +e
 "${cmd[@]}" | tee /dev/stderr | awk '/Total: [0-9]+,/ { gsub(",", ""); t += $3; e += $5; f += $7; s += $9 }

@@ -18,6 +18,14 @@ namespace CYVELIN.Tests
 
         public static void Pump(int ms)
         {
+            Answer();
+            var end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+
+        // message boxes are answered from the first form or call on
+        static void Answer()
+        {
             if (closer == null)
             {
                 closer = new Timer { Interval = 200 };
@@ -32,8 +40,6 @@ namespace CYVELIN.Tests
                 };
                 closer.Start();
             }
-            var end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
         }
 
         public static T Open<T>(T form) where T : Form
@@ -45,6 +51,7 @@ namespace CYVELIN.Tests
 
         public static object Call(object form, string method, params object[] args)
         {
+            Answer();
             var m = form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             var r = m.Invoke(form, m.GetParameters().Length == 2 && args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
             Pump(800);

@@ -1,4 +1,3 @@
-using System.Reflection;
 using Xunit;
 
 namespace CYVELIN.Tests
@@ -7,19 +6,14 @@ namespace CYVELIN.Tests
     // set_curuser_sp makes the user the current user that rpti reads back.
     public class LoginTests
     {
-        static object Call(object form, string method, params object[] args)
-        {
-            return form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-        }
-
         [Fact]
         public void Admin_logs_in_with_its_password_only_and_becomes_the_current_user()
         {
             using (var login = new frmLogin())
             {
-                Assert.False((bool)Call(login, "check_password", 1, Security.Hash("not the password")));
-                Assert.True((bool)Call(login, "check_password", 1, Security.Hash("admin")));
-                Assert.True((bool)Call(login, "set_current_user", 1));
+                Assert.False((bool)Forms.Call(login, "check_password", 1, Security.Hash("not the password")));
+                Assert.True((bool)Forms.Call(login, "check_password", 1, Security.Hash("admin")));
+                Assert.True((bool)Forms.Call(login, "set_current_user", 1));
             }
             Assert.Equal(1, rpti.curuserid());
             Assert.Equal("admin", rpti.curusernam().Trim());
