@@ -44,6 +44,7 @@ namespace CYVELIN.Tests
 
         public static T Open<T>(T form) where T : Form
         {
+            Answer();
             form.Show();
             Pump(1000);
             return form;
