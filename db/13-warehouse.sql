@@ -232,14 +232,15 @@ CREATE OR REPLACE FUNCTION prctmpq_resid_ins2_sp(dat timestamp, usernam varchar,
 LANGUAGE sql AS $$ SELECT wh_resid_save($1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, COALESCE($12, 101)) $$;
 
 -- numb_resid, numb dialogs: the chosen good (id, mainid, nam, unit, unit2, box, stock).
--- numb_pishfactor and numb_sefaresh also read the sale price (price) and the sales a day (npd:
--- what went out on invoices since the first sale, by days)
+-- box is a whole number (the count windows take it as one); numb_pishfactor and numb_sefaresh
+-- also read the sale price (price) and the sales a day (npd: what went out on invoices since the
+-- first sale, by days)
 DROP FUNCTION IF EXISTS numbq_haval(integer);
 CREATE OR REPLACE FUNCTION numbq_haval(idprc integer) RETURNS TABLE(id integer, mainid integer, nam varchar,
-    unit varchar, unit2 varchar, box numeric, numb numeric, numbtxt varchar, idanbar integer, f_j integer, pric numeric, lastpric numeric,
+    unit varchar, unit2 varchar, box integer, numb numeric, numbtxt varchar, idanbar integer, f_j integer, pric numeric, lastpric numeric,
     price numeric, npd numeric)
 LANGUAGE sql STABLE AS $$
-  SELECT p.id, COALESCE(p.mainid, p.id), p.nam, p.unit, p.unit2, COALESCE(p.box, 1), COALESCE(p.numb, 0),
+  SELECT p.id, COALESCE(p.mainid, p.id), p.nam, p.unit, p.unit2, COALESCE(p.box, 1)::integer, COALESCE(p.numb, 0),
          numbtext2(p.numb, p.box), p.idanbar, p.f_j, p.pric, p.lastpric, COALESCE(p.price, 0),
          COALESCE((SELECT round(sum(f.numb) / GREATEST(1, current_date - min(f.dat)::date + 1), 2)
                    FROM mainfprc f WHERE f.cod = p.id AND f.stut = 1 AND COALESCE(f.kind, 0) = 0), 0)
