@@ -1485,7 +1485,8 @@ BEGIN
       err := 1;
     END IF;
   ELSIF st IN (4, 11) THEN
-    FOR r IN SELECT * FROM cash_chkdar_worklist(st = 11) LOOP
+    -- 11: the list frm_chkdaryafti posts, read again just before it posts it
+    FOR r IN SELECT * FROM cash_chkdar_worklist(false) LOOP
       i := i + 1;
       IF i = 1 THEN c1 := r; ELSIF i = 2 THEN c2 := r; ELSE c3 := r; END IF;
     END LOOP;
