@@ -85,6 +85,20 @@ RETURNS numeric LANGUAGE sql STABLE AS $$
      AND (p_dat IS NULL OR n.dat < p_dat + interval '1 day')
 $$;
 
+-- Internal: a cheque paid from a bank (chk typechk 2) on voucher p_no, for the transfer and
+-- expense forms; one passed at once (stut 4) leaves on p_exit.
+CREATE OR REPLACE FUNCTION cash_paid_chk(p_sh varchar, p_mab numeric, p_nowdate timestamp, p_paydate timestamp,
+    p_idcast integer, p_sharh varchar, p_bank varchar, p_numfacto varchar, p_no bigint, p_totid bigint, p_stut integer,
+    p_idbank integer, p_idcstt integer, p_idfax integer, p_shhasab varchar, p_travel boolean, p_idtafseal integer,
+    p_exit timestamp) RETURNS void
+LANGUAGE sql AS $$
+  INSERT INTO chk (typechk, sh, mab, nowdate, paydate, idcast, sharh, bank, numfacto, numfact, totid, stut, idbank,
+                   idcstt, idfax, shhasab, travel, idtafseal, idkarpardaz, lock, fn_stut, exitdate, idsanad)
+  VALUES (2, nullif(trim(p_sh), '')::integer, p_mab, p_nowdate, p_paydate, p_idcast, left(p_sharh, 255), p_bank,
+          p_numfacto, p_no::integer, p_totid::integer, p_stut, p_idbank, p_idcstt, p_idfax, p_shhasab,
+          CASE WHEN p_travel THEN 1 ELSE 0 END, p_idtafseal, 0, 0, 0, CASE WHEN p_stut = 4 THEN p_exit END, p_no)
+$$;
+
 -- Internal: a generic two-article voucher as the transfer and deduction forms send it
 -- (line 1 and line 2 with their own accounts, amounts, types and descriptions).
 CREATE OR REPLACE FUNCTION cash_post2(ids bigint, bedt numeric, dat timestamp, stutt integer, sharhtt varchar,
@@ -867,12 +881,8 @@ BEGIN
   PERFORM cash_post2(ids, bedt, dat, stutt, sharhtt, numfact, bas1, bas2, bed1, bed2, stut1, stut2, sharh1, sharh2,
       sstut, yad1, yad2, idcast, idcuruser, idcurusernam, idchk, idkol1, idkol2, idmoin1, idmoin2, idtafseal1,
       idtafseal2, takh, mand1, mand2, tsh1, tsh2, idsanad, idbank, idpc, sharh_user);
-  INSERT INTO chk (typechk, sh, mab, nowdate, paydate, idcast, sharh, bank, numfacto, numfact, totid, stut, idbank,
-                   idcstt, idfax, shhasab, travel, idtafseal, idkarpardaz, lock, fn_stut, exitdate, idsanad)
-  VALUES (2, nullif(trim(sh), '')::integer, mab, nowdate, paydate, idcastt, left(sharh, 255), bank, numfacto,
-          coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint)::integer, totid::integer, stut, idbankt, idcstt,
-          idfax, shhasab, CASE WHEN travel THEN 1 ELSE 0 END, idtafseal, 0, 0, 0,
-          CASE WHEN stut = 4 THEN dat END, coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint));
+  PERFORM cash_paid_chk(sh, mab, nowdate, paydate, idcastt, sharh, bank, numfacto, coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint),
+      totid, stut, idbankt, idcstt, idfax, shhasab, travel, idtafseal, dat);
   error := 0;
 END $$;
 
@@ -900,12 +910,8 @@ BEGIN
          exitdate = CASE WHEN stut = 4 THEN dat END
    WHERE c.id = id_chk;
   IF NOT FOUND THEN
-    INSERT INTO chk (typechk, sh, mab, nowdate, paydate, idcast, sharh, bank, numfacto, numfact, totid, stut, idbank,
-                     idcstt, idfax, shhasab, travel, idtafseal, idkarpardaz, lock, fn_stut, exitdate, idsanad)
-    VALUES (2, nullif(trim(sh), '')::integer, mab, nowdate, paydate, idcastt, left(sharh, 255), bank, numfacto,
-            coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint)::integer, totid::integer, stut, idbankt, idcstt,
-            idfax, shhasab, CASE WHEN travel THEN 1 ELSE 0 END, idtafseal, 0, 0, 0,
-            CASE WHEN stut = 4 THEN dat END, coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint));
+    PERFORM cash_paid_chk(sh, mab, nowdate, paydate, idcastt, sharh, bank, numfacto, coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint),
+        totid, stut, idbankt, idcstt, idfax, shhasab, travel, idtafseal, dat);
     END IF;
   error := 0;
 END $$;
@@ -926,12 +932,8 @@ BEGIN
   PERFORM cash_post2(ids, bedt, dat, stutt, sharhtt, numfact, bas1, bas2, bed1, bed2, stut1, stut2, sharh1, sharh2,
       sstut, yad1, yad2, idcast, idcuruser, idcurusernam, idchk, idkol1, idkol2, idmoin1, idmoin2, idtafseal1,
       idtafseal2, takh, mand1, mand2, tsh1, tsh2, idsanad, idbank, idpc, sharh_user);
-  INSERT INTO chk (typechk, sh, mab, nowdate, paydate, idcast, sharh, bank, numfacto, numfact, totid, stut, idbank,
-                   idcstt, idfax, shhasab, travel, idtafseal, idkarpardaz, lock, fn_stut, exitdate, idsanad)
-  VALUES (2, nullif(trim(sh), '')::integer, mab, nowdate, paydate, idcastt, left(sharh, 255), bank, numfacto,
-          coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint)::integer, totid::integer, stut, idbankt, idcstt,
-          idfax, shhasab, CASE WHEN travel THEN 1 ELSE 0 END, idtafseal, 0, 0, 0,
-          CASE WHEN stut = 4 THEN dat END, coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint));
+  PERFORM cash_paid_chk(sh, mab, nowdate, paydate, idcastt, sharh, bank, numfacto, coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint),
+      totid, stut, idbankt, idcstt, idfax, shhasab, travel, idtafseal, dat);
   error := 0;
 END $$;
 
@@ -959,12 +961,8 @@ BEGIN
          exitdate = CASE WHEN stut = 4 THEN dat END
    WHERE c.id = id_chk;
   IF NOT FOUND THEN
-    INSERT INTO chk (typechk, sh, mab, nowdate, paydate, idcast, sharh, bank, numfacto, numfact, totid, stut, idbank,
-                     idcstt, idfax, shhasab, travel, idtafseal, idkarpardaz, lock, fn_stut, exitdate, idsanad)
-    VALUES (2, nullif(trim(sh), '')::integer, mab, nowdate, paydate, idcastt, left(sharh, 255), bank, numfacto,
-            coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint)::integer, totid::integer, stut, idbankt, idcstt,
-            idfax, shhasab, CASE WHEN travel THEN 1 ELSE 0 END, idtafseal, 0, 0, 0,
-            CASE WHEN stut = 4 THEN dat END, coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint));
+    PERFORM cash_paid_chk(sh, mab, nowdate, paydate, idcastt, sharh, bank, numfacto, coalesce(nullif(ids, 0), nullif(trim(numfact), '')::bigint),
+        totid, stut, idbankt, idcstt, idfax, shhasab, travel, idtafseal, dat);
     END IF;
   error := 0;
 END $$;
@@ -1093,11 +1091,8 @@ BEGIN
   PERFORM cash_naghd_add(v_no, dat, bed2, bas2, sharh2, idkol2, idmoin2, idtafseal2, stut2, sstut2, idcast,
       idchk, idbank, yad2, idcuruser, idcurusernam, idpc, takh, tsh2, idsanad, NULL, mand2);
   UPDATE naghd n SET fdate = hasins2_sp.fdate, edate = hasins2_sp.edate WHERE trim(n.numfact) = v_no::text;
-  INSERT INTO chk (typechk, sh, mab, nowdate, paydate, idcast, sharh, bank, numfacto, numfact, totid, stut, idbank,
-                   idcstt, idfax, shhasab, travel, idtafseal, idkarpardaz, lock, fn_stut, idsanad)
-  VALUES (2, nullif(trim(sh), '')::integer, mab, nowdate, paydate, idcastt, left(sharh, 255), bank, numfacto,
-          v_no::integer, totid::integer, stut, idbankt, idcstt, idfax, shhasab, CASE WHEN travel THEN 1 ELSE 0 END,
-          idtafseal, 0, 0, 0, v_no);
+  PERFORM cash_paid_chk(sh, mab, nowdate, paydate, idcastt, sharh, bank, numfacto, v_no,
+      totid, stut, idbankt, idcstt, idfax, shhasab, travel, idtafseal, NULL);
   error := 0;
 END $$;
 
@@ -1123,11 +1118,8 @@ BEGIN
   PERFORM cash_naghd_add(v_no, dat, bed2, bas2, sharh2, idkol2, idmoin2, idtafseal2, stut2, sstut2, idcast,
       idchk, idbank, yad2, idcuruser, idcurusernam, idpc, takh, tsh2, idsanad, NULL, mand2);
   UPDATE naghd n SET fdate = hasins2_sp_edit.fdate, edate = hasins2_sp_edit.edate, edit = true, iduser_edit = coalesce(hasins2_sp_edit.iduser_edit, 0), date_edit = coalesce(hasins2_sp_edit.date_edit, localtimestamp) WHERE trim(n.numfact) = v_no::text;
-  INSERT INTO chk (typechk, sh, mab, nowdate, paydate, idcast, sharh, bank, numfacto, numfact, totid, stut, idbank,
-                   idcstt, idfax, shhasab, travel, idtafseal, idkarpardaz, lock, fn_stut, idsanad)
-  VALUES (2, nullif(trim(sh), '')::integer, mab, nowdate, paydate, idcastt, left(sharh, 255), bank, numfacto,
-          v_no::integer, totid::integer, stut, idbankt, idcstt, idfax, shhasab, CASE WHEN travel THEN 1 ELSE 0 END,
-          idtafseal, 0, 0, 0, v_no);
+  PERFORM cash_paid_chk(sh, mab, nowdate, paydate, idcastt, sharh, bank, numfacto, v_no,
+      totid, stut, idbankt, idcstt, idfax, shhasab, travel, idtafseal, NULL);
   error := 0;
 END $$;
 
